@@ -1,0 +1,31 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Sfs2X;
+using Sfs2X.Protocol.Serialization;
+using Sfs2X.Util;
+using Sfs2X.Logger;
+using TMPro;
+
+
+public class CORPSEDATA : MonoBehaviour 
+{
+
+    /// <summary>
+    /// Set in Awake; if several copies load, the last one to wake wins, and it stays null before
+    /// any wakes.
+    /// </summary>
+    public static CORPSEDATA instance;
+    public GameObject oaDoorSounds;
+    public GameObject oaWindowSounds;
+    public GameObject deadBodyAPrefab;
+    public GameObject deadBodyWallAPrefab;
+
+
+
+
+    void Awake()
+    {
+        instance = this;
+    }
+
+}

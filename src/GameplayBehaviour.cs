@@ -1,0 +1,6 @@
+using UnityEngine;
+/// <summary>
+/// Has no members, so attaching it to a scene object adds no behaviour.
+/// </summary>
+public class GameplayBehaviour : MonoBehaviour {
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Sfs2X.Entities.Data;
+using Sfs2X.Requests;
+
+public class MatrixGarageService : MonoBehaviour
+{
+    public GameObject groundFloorObject;
+    public GameObject topFloorObject;
+
+    /// <summary>
+    /// Both flags default to false, so a call with no arguments deactivates both floor objects.
+    /// </summary>
+    public void ToggleFloorVisibility(bool showBottomFloor = false, bool showTopFloor = false)
+    {
+        groundFloorObject.SetActive(showTopFloor);
+        topFloorObject.SetActive(showBottomFloor);
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Serializable lets Unity save this inline; renaming fields drops saved inspector data.
+/// </summary>
+[Serializable]
+public class NamedClipGroup
+{
+    public string name;
+
+    public AudioClip[] clips;
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace UI.Xml.Tags
+{
+	public class HorizontalLayoutTagHandler : LayoutBaseTagHandler 
+	{
+		
+		public HorizontalLayoutTagHandler()
+		{
+		}
+	}
+}
