@@ -10,7 +10,7 @@ public class CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Galrator : MonoBehaviou
 	{
 		// Uses scaled time; a timeScale of zero stalls it.
 		yield return new WaitForSeconds(5f);
-		DF2Debug.Log(CF_8572131f54594c489de3f090b7ca315bb00755fb_Galrator.CF_8c7d504e3dc03737ef0d9f3fdd1becdf559c7dd5_Galrator());
+		DF2Debug.Log(CF_8572131f54594c489de3f090b7ca315bb00755fb_Corpsefuscated.CF_8c7d504e3dc03737ef0d9f3fdd1becdf559c7dd5_Corpsefuscated());
 		Application.Quit();
 	}
 

@@ -8,6 +8,11 @@ using UnityEngine.PostProcessing;
 [System.Serializable]
 public class EnvironmentPreset
 {
+	/// <summary>
+	/// The preset in use, read through DefaultPropValues.
+	/// </summary>
+	public static EnvironmentPreset Instance = new EnvironmentPreset();
+
 	public string name;
 
 	[Header("Scene Lighting")]

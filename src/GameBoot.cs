@@ -6,6 +6,7 @@ using System.Threading;
 using System.Xml.Serialization;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using Debug = UnityEngine.Debug;
 
 public class GameBoot : MonoBehaviour
 {
@@ -16,7 +17,7 @@ public class GameBoot : MonoBehaviour
 	{
 		// Logging is on in debug builds and the editor regardless of the flag; in release player
 		// builds only the flag can turn it on.
-		Debug.logger.logEnabled = Debug.isDebugBuild || Application.isEditor || DF2Debug.CF_a5bfbdb56973168ed3e73a85880af25bfba14a5d_Corpsefuscated;
+		Debug.logger.logEnabled = Debug.isDebugBuild || Application.isEditor || DF2Debug.forceLogging;
 		global::CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated.CF_09b3da7efebfd137aef6ae8c8d7f52d381b36dae_Corpsefuscated = Debug.logger.logEnabled;
 		// Culture is set on the current thread, so culture-sensitive parsing and formatting on
 		// this thread follow the chosen language from here on.

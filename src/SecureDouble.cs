@@ -27,7 +27,7 @@ public struct SecureDouble
       get
       {
         // Decoding uses the same call and key as encoding. Reading does not verify the check copy.
-        return SecureValueCrypto.CryptDouble(this.encryptedValue, this.cryptoKey);
+        return SecurityUtils.XorDouble(this.encryptedValue, this.cryptoKey);
       }
       set
       {
@@ -37,9 +37,9 @@ public struct SecureDouble
 
     private void VerifyIntegrity()
     {
-      if (this.encryptedValue == SecureValueCrypto.Scramble(this.checkValue, this.checkKey))
+      if (this.encryptedValue == SecurityUtils.XorLong(this.checkValue, this.checkKey))
         return;
-      SecureValueCrypto.ReportTampering(TamperReasons.DoubleValue());
+      SecurityUtils.CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Corpsefuscated(TamperReasons.DoubleValue());
     }
 
     private void SetValue(double value)
@@ -47,12 +47,12 @@ public struct SecureDouble
       // The old keys are checked before being overwritten. After the next two lines the previous
       // state can no longer be verified.
       this.VerifyIntegrity();
-      this.cryptoKey = SecureValueGenerator.Range(1, 9999999);
-      this.checkKey = SecureValueGenerator.Range(1, 9999999);
-      this.encryptedValue = SecureValueCrypto.CryptDouble(value, this.cryptoKey);
+      this.cryptoKey = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated(1, 9999999);
+      this.checkKey = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated(1, 9999999);
+      this.encryptedValue = SecurityUtils.XorDouble(value, this.cryptoKey);
       // The check copy is derived from the freshly encoded value, so this line must come after the
       // encoding.
-      this.checkValue = SecureValueCrypto.Scramble(this.encryptedValue, this.checkKey);
+      this.checkValue = SecurityUtils.XorLong(this.encryptedValue, this.checkKey);
     }
 
     public override string ToString()

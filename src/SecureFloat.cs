@@ -29,7 +29,7 @@ public struct SecureFloat
       {
         // The same CryptFloat call with the same key turns the encoded long back into the float.
         // Reads do not check integrity; only writes do.
-        float num = SecureValueCrypto.CryptFloat(this.encryptedValue, this.cryptoKey);
+        float num = SecurityUtils.XorFloat(this.encryptedValue, this.cryptoKey);
         return num;
       }
       set
@@ -42,9 +42,9 @@ public struct SecureFloat
     {
       // The check copy must scramble back to exactly the stored encoding with checkKey. Any change
       // to either field alone breaks this.
-      if (this.encryptedValue == SecureValueCrypto.Scramble(this.checkValue, this.checkKey))
+      if (this.encryptedValue == SecurityUtils.XorLong(this.checkValue, this.checkKey))
         return;
-      SecureValueCrypto.ReportTampering(TamperReasons.FloatValue());
+      SecurityUtils.CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Corpsefuscated(TamperReasons.FloatValue());
     }
 
     private void SetValue(float value)
@@ -53,12 +53,12 @@ public struct SecureFloat
       // longer be checked.
       this.VerifyIntegrity();
       // New keys on every write mean the same float is stored differently each time.
-      this.cryptoKey = SecureValueGenerator.Range(1, 9999999);
-      this.checkKey = SecureValueGenerator.Range(1, 9999999);
-      this.encryptedValue = SecureValueCrypto.CryptFloat(value, this.cryptoKey);
+      this.cryptoKey = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated(1, 9999999);
+      this.checkKey = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated(1, 9999999);
+      this.encryptedValue = SecurityUtils.XorFloat(value, this.cryptoKey);
       // This must follow the encoding line, since the check copy is derived from the new
       // encryptedValue.
-      this.checkValue = SecureValueCrypto.Scramble(this.encryptedValue, this.checkKey);
+      this.checkValue = SecurityUtils.XorLong(this.encryptedValue, this.checkKey);
     }
 
     public override string ToString()

@@ -21,7 +21,7 @@ public struct SecureInt {
         get {
             // Decoding reuses EncodeInt with the same key, so the round trip requires EncodeInt to
             // be its own inverse for a given key.
-            int value = SecureValueCipher.EncodeInt( encodedValue, inflationValue );
+            int value = SecurityUtils.CF_1966062b7efb9b4e4eff80a0483cd969204736d4_Corpsefuscated( encodedValue, inflationValue );
             return value;
         } set {
             SetValue( value );
@@ -30,8 +30,8 @@ public struct SecureInt {
     void CheckTampering() {
         // The shadow stores encodedValue encoded again under cryptoKey, so encoding it once more
         // must give back encodedValue exactly.
-        if(encodedValue != SecureValueCipher.EncodeInt( shadowValue, cryptoKey )) {
-            SecureValueCipher.ReportTampering( TamperMessages.IntTampered() );
+        if(encodedValue != SecurityUtils.CF_1966062b7efb9b4e4eff80a0483cd969204736d4_Corpsefuscated( shadowValue, cryptoKey )) {
+            SecurityUtils.CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Corpsefuscated( TamperMessages.IntTampered() );
         }
     }
     void SetValue(int value) {
@@ -40,10 +40,10 @@ public struct SecureInt {
         CheckTampering();
         // Fresh keys on every write, so storing the same number twice leaves different bit
         // patterns in memory.
-        inflationValue = SecureRandom.Range( 1, 9999999 );
-        cryptoKey = SecureRandom.Range( 1, 9999999 );
-        encodedValue = SecureValueCipher.EncodeInt( value, inflationValue );
-        shadowValue = SecureValueCipher.EncodeInt( encodedValue, cryptoKey );
+        inflationValue = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated( 1, 9999999 );
+        cryptoKey = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated( 1, 9999999 );
+        encodedValue = SecurityUtils.CF_1966062b7efb9b4e4eff80a0483cd969204736d4_Corpsefuscated( value, inflationValue );
+        shadowValue = SecurityUtils.CF_1966062b7efb9b4e4eff80a0483cd969204736d4_Corpsefuscated( encodedValue, cryptoKey );
     }
     public override string ToString() {
         return value.ToString();

@@ -21,7 +21,7 @@ public struct SecureLong {
         get {
             // Decoding reuses EncodeLong with the same key, so EncodeLong must be its own inverse
             // for a given key.
-            return SecureValueCipher.EncodeLong( encodedValue, inflationValue );
+            return SecurityUtils.XorLong( encodedValue, inflationValue );
         } set {
             SetValue( value );
         }
@@ -29,8 +29,8 @@ public struct SecureLong {
     void CheckTampering() {
         // The shadow holds encodedValue encoded again under cryptoKey; encoding it once more must
         // give back encodedValue.
-        if(encodedValue != SecureValueCipher.EncodeLong( shadowValue, cryptoKey )) {
-            SecureValueCipher.ReportTampering( TamperMessages.LongTampered() );
+        if(encodedValue != SecurityUtils.XorLong( shadowValue, cryptoKey )) {
+            SecurityUtils.CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Corpsefuscated( TamperMessages.LongTampered() );
         }
     }
     void SetValue(long value) {
@@ -39,10 +39,10 @@ public struct SecureLong {
         CheckTampering();
         // Fresh keys on every write, so the same number is stored with a different bit pattern
         // each time.
-        inflationValue = SecureRandom.Range( 1, 9999999 );
-        cryptoKey = SecureRandom.Range( 1, 9999999 );
-        encodedValue = SecureValueCipher.EncodeLong( value, inflationValue );
-        shadowValue = SecureValueCipher.EncodeLong( encodedValue, cryptoKey );
+        inflationValue = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated( 1, 9999999 );
+        cryptoKey = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated( 1, 9999999 );
+        encodedValue = SecurityUtils.XorLong( value, inflationValue );
+        shadowValue = SecurityUtils.XorLong( encodedValue, cryptoKey );
     }
     public override string ToString() {
         return value.ToString();

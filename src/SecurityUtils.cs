@@ -325,12 +325,12 @@ public static class SecurityUtils {
 	/// <summary>
 	/// The warning is logged before the scene load is requested.
 	/// </summary>
-	public static void ReportViolation(string detail) {
+	public static void CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Corpsefuscated(string detail) {
 		DF2Debug.LogWarning(SecurityStrings.ViolationPrefix() + detail);
 		UnityEngine.SceneManagement.SceneManager.LoadScene("SecurityFail");
 	}
 
-	public static int XorInt(int value, int key) {
+	public static int CF_1966062b7efb9b4e4eff80a0483cd969204736d4_Corpsefuscated(int value, int key) {
 		return value ^= key;
 	}
 	public static long XorLong(long value, int key) {
@@ -356,7 +356,7 @@ public static class SecurityUtils {
 	/// </summary>
 	public static float XorFloatMillis(float value, int key) {
 		int scaled = Mathf.RoundToInt(value * 1000);
-		scaled = XorInt(scaled, key);
+		scaled = CF_1966062b7efb9b4e4eff80a0483cd969204736d4_Corpsefuscated(scaled, key);
 		return scaled / 1000.0f;
 	}
 	/// <summary>
@@ -380,19 +380,19 @@ public static class SecurityUtils {
 	/// <summary>
 	/// True and false map to two fixed ints that are then masked with the key.
 	/// </summary>
-	public static int XorBool(bool value, int key) {
+	public static int CF_3ec67e7be88b84a9fa94b1d71c9d6627e8ac92d3_Corpsefuscated(bool value, int key) {
 		int encoded = 232345;
 		if (!value) {
 			encoded = 7897834;
 		}
-		return XorInt(encoded, key);
+		return CF_1966062b7efb9b4e4eff80a0483cd969204736d4_Corpsefuscated(encoded, key);
 	}
 	/// <summary>
 	/// Only the exact encoding of true decodes to true. Any other value, including a wrong key,
 	/// reads as false.
 	/// </summary>
-	public static bool XorBool(int value, int key) {
-		value = XorInt(value, key);
+	public static bool CF_3ec67e7be88b84a9fa94b1d71c9d6627e8ac92d3_Corpsefuscated(int value, int key) {
+		value = CF_1966062b7efb9b4e4eff80a0483cd969204736d4_Corpsefuscated(value, key);
 		if (value == 232345) {
 			return true;
 		} else {
@@ -414,26 +414,26 @@ public static class SecurityUtils {
 	/// <summary>
 	/// Empty or null text yields an empty array instead of calling ToCharArray.
 	/// </summary>
-	public static char[] Cipher(string text, int key) {
+	public static char[] CF_c84812dd4c06f9941c63bee90def4213a3800916_Corpsefuscated(string text, int key) {
 		try {
 			if (text == string.Empty || text == null) {
 				return new char[0];
 			}
-			return XorChars(text.ToCharArray(), key);
+			return CF_e3692c833b1e99d9877b7c199d8d99fade838d86_Corpsefuscated(text.ToCharArray(), key);
 		} catch {
-			ReportViolation(SecurityStrings.CipherStringFailed() + text);
+			CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Corpsefuscated(SecurityStrings.CipherStringFailed() + text);
 			return new char[0];
 		}
 	}
-	public static string Cipher(char[] chars, int key) {
+	public static string CF_c84812dd4c06f9941c63bee90def4213a3800916_Corpsefuscated(char[] chars, int key) {
 		try {
-			return new string(XorChars(chars, key));
+			return new string(CF_e3692c833b1e99d9877b7c199d8d99fade838d86_Corpsefuscated(chars, key));
 		} catch {
-			ReportViolation(SecurityStrings.CipherCharsFailed());
+			CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Corpsefuscated(SecurityStrings.CipherCharsFailed());
 			return string.Empty;
 		}
 	}
-	public static char[] XorChars(char[] chars, int key) {
+	public static char[] CF_e3692c833b1e99d9877b7c199d8d99fade838d86_Corpsefuscated(char[] chars, int key) {
 		try {
 			char[] result = new char[chars.Length];
 			for (int i = 0; i < chars.Length; i++) {
@@ -444,7 +444,7 @@ public static class SecurityUtils {
 			}
 			return result;
 		} catch {
-			ReportViolation(SecurityStrings.XorCharsFailed());
+			CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Corpsefuscated(SecurityStrings.XorCharsFailed());
 			return new char[0];
 		}
 	}
@@ -452,7 +452,7 @@ public static class SecurityUtils {
 	/// Arrays of different lengths are rejected before any char is compared. The loop returns at
 	/// the first mismatch. A null argument throws.
 	/// </summary>
-	public static bool CharsEqual(char[] first, char[] second) {
+	public static bool CF_3f9c3db2549786a7521f05ef0fdb10bc18845c9c_Corpsefuscated(char[] first, char[] second) {
 		if (first.Length != second.Length) {
 			return false;
 		}

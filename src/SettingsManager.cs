@@ -247,7 +247,7 @@ public static class SettingsManager
     /// Startup order matters. Command-line flags first, then defaults, then saved values, then
     /// memory caps on textures, then resolution detection, then apply.
     /// </summary>
-    public static void Init(bool bypass = false, bool bypassForceReApply = false)
+    public static void CF_d90e63200eafbb6455c0cbe820fa4701dcf7df4e_Corpsefuscated(bool bypass = false, bool bypassForceReApply = false)
     {
         string[] args = System.Environment.GetCommandLineArgs();
         for (var i = 0; i < args.Length; i++)
@@ -714,7 +714,7 @@ public static class SettingsManager
             }
 
             // This loop dereferences every entry. The enabling loop below skips destroyed ones.
-            foreach (Light light in LightRegistry.references)
+            foreach (Light light in LightRegistry.activeLights)
             {
                 light.enabled = false;
             }
@@ -732,7 +732,7 @@ public static class SettingsManager
                 GameCore.mainDirectionalLight.enabled = settings["shadows"] != "0";
             }
 
-            foreach (Light light in LightRegistry.references)
+            foreach (Light light in LightRegistry.activeLights)
             {
                 if (light)
                 {
@@ -749,7 +749,7 @@ public static class SettingsManager
             // mode, skybox reflection cost is dropped.
             RenderSettings.defaultReflectionResolution = 16;
             RenderSettings.defaultReflectionMode = UnityEngine.Rendering.DefaultReflectionMode.Custom;
-            foreach (ReflectionProbe reflection in ReflectionProbeRegistry.references)
+            foreach (ReflectionProbe reflection in ReflectionProbeRegistry.ActiveProbes)
             {
                 reflection.enabled = false;
             }
@@ -759,7 +759,7 @@ public static class SettingsManager
             RenderSettings.reflectionIntensity = 1.0f;
             RenderSettings.defaultReflectionResolution = 256;
             RenderSettings.defaultReflectionMode = UnityEngine.Rendering.DefaultReflectionMode.Skybox;
-            foreach (ReflectionProbe reflection in ReflectionProbeRegistry.references)
+            foreach (ReflectionProbe reflection in ReflectionProbeRegistry.ActiveProbes)
             {
                 reflection.enabled = true;
             }

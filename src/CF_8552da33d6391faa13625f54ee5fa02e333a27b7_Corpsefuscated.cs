@@ -1,0 +1,11 @@
+/// <summary>
+/// The decoder the holders of hidden texts call. It is a stand-in that decodes nothing: it hands the
+/// encoded text back unchanged (shared/DESIGN.md).
+/// </summary>
+public static partial class CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated
+{
+	public static string CF_ee08fe9832372c51753d3f73e87ddcb15ecc645c_Corpsefuscated(string encoded, string key)
+	{
+		return encoded;
+	}
+}

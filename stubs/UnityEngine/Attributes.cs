@@ -1,0 +1,18 @@
+// Stand-in for Unity's inspector attributes: markers with no effect outside the editor.
+using System;
+
+namespace UnityEngine
+{
+	[AttributeUsage(AttributeTargets.Field)]
+	public class HeaderAttribute : Attribute
+	{
+		public HeaderAttribute(string header)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Field)]
+	public class HideInInspector : Attribute
+	{
+	}
+}

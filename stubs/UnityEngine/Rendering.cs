@@ -1,0 +1,154 @@
+// Stand-in for Unity's rendering, screen and system settings: plain state holders (nothing is drawn).
+namespace UnityEngine
+{
+	public enum ShadowQuality { Disable, HardOnly, All }
+
+	public enum ShadowResolution { Low, Medium, High, VeryHigh }
+
+	public enum AnisotropicFiltering { Disable, Enable, ForceEnable }
+
+	public enum RenderingPath { UsePlayerSettings = -1, VertexLit, Forward, DeferredLighting, DeferredShading }
+
+	public struct Resolution
+	{
+		public int width;
+		public int height;
+		public int refreshRate;
+	}
+
+	public static class Screen
+	{
+		public static int width { get; private set; } = 1920;
+		public static int height { get; private set; } = 1080;
+		public static bool fullScreen { get; set; } = true;
+		public static Resolution[] resolutions { get; set; } =
+		{
+			new Resolution { width = 1280, height = 720, refreshRate = 60 },
+			new Resolution { width = 1920, height = 1080, refreshRate = 60 }
+		};
+
+		public static void SetResolution(int width, int height, bool fullscreen)
+		{
+			Screen.width = width;
+			Screen.height = height;
+			fullScreen = fullscreen;
+		}
+	}
+
+	public static class SystemInfo
+	{
+		/// <summary>Megabytes of this machine's memory, as the machine reports it.</summary>
+		public static int systemMemorySize { get; set; } = (int)(System.GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
+		public static int graphicsMemorySize { get; set; } = 2048;
+		public static int processorCount { get { return System.Environment.ProcessorCount; } }
+	}
+
+	public static class QualitySettings
+	{
+		public static int vSyncCount { get; set; }
+		public static AnisotropicFiltering anisotropicFiltering { get; set; }
+		public static int masterTextureLimit { get; set; }
+		public static bool softParticles { get; set; }
+		public static ShadowQuality shadows { get; set; }
+		public static ShadowResolution shadowResolution { get; set; }
+		public static int shadowCascades { get; set; }
+		public static float shadowDistance { get; set; }
+		public static int pixelLightCount { get; set; }
+	}
+
+	public static class RenderSettings
+	{
+		public static float ambientIntensity { get; set; }
+		public static Rendering.AmbientMode ambientMode { get; set; }
+		public static Color ambientLight { get; set; }
+		public static float reflectionIntensity { get; set; }
+		public static int defaultReflectionResolution { get; set; }
+		public static Rendering.DefaultReflectionMode defaultReflectionMode { get; set; }
+	}
+
+	public static class DynamicGI
+	{
+		public static int environmentUpdates { get; private set; }
+
+		public static void UpdateEnvironment()
+		{
+			environmentUpdates++;
+		}
+	}
+
+	public class Shader : Object
+	{
+		public static int globalMaximumLOD { get; set; }
+	}
+
+	public class Renderer : Component
+	{
+		public bool enabled { get; set; } = true;
+	}
+
+	public class MeshRenderer : Renderer
+	{
+	}
+
+	public class Camera : Behaviour
+	{
+		public float fieldOfView { get; set; } = 60f;
+		public float aspect { get; set; } = 16f / 9f;
+
+		/// <summary>Perspective projection: x and y from 0 to 1 across the view, z the distance in front.</summary>
+		public Vector3 WorldToViewportPoint(Vector3 position)
+		{
+			Vector3 local = Quaternion.Inverse(transform.rotation) * (position - transform.position);
+			float halfHeight = Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * local.z;
+			return new Vector3(0.5f + local.x / (halfHeight * aspect) * 0.5f, 0.5f + local.y / halfHeight * 0.5f, local.z);
+		}
+
+		public float nearClipPlane { get; set; } = 0.3f;
+		public float farClipPlane { get; set; } = 1000f;
+		public RenderingPath renderingPath { get; set; }
+	}
+
+	public class Light : Behaviour
+	{
+	}
+
+	public class ReflectionProbe : Behaviour
+	{
+	}
+}
+
+namespace UnityEngine.Rendering
+{
+	public enum AmbientMode { Skybox = 0, Trilight = 1, Flat = 3, Custom = 4 }
+
+	public enum DefaultReflectionMode { Skybox, Custom }
+}
+
+namespace UnityEngine.Audio
+{
+	/// <summary>Stand-in for Unity's audio mixer: stores the exposed floats it is given.</summary>
+	public class AudioMixer : Object
+	{
+		readonly System.Collections.Generic.Dictionary<string, float> floats = new System.Collections.Generic.Dictionary<string, float>();
+
+		public bool SetFloat(string name, float value)
+		{
+			floats[name] = value;
+			return true;
+		}
+
+		public bool GetFloat(string name, out float value)
+		{
+			return floats.TryGetValue(name, out value);
+		}
+	}
+}
+
+namespace UnityEngine
+{
+	public enum FogMode { Linear = 1, Exponential, ExponentialSquared }
+
+	public class Material : Object
+	{
+	}
+}
