@@ -307,4 +307,32 @@ public static partial class CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefu
 		}
 		return CF_b57b1fcbd11693b240a761127d2c408148b7a903_Corpsefuscated;
 	}
+
+	/// <summary>
+	/// Caches of the accessors above. Each starts as the empty value the accessors read as "not yet decoded".
+	/// </summary>
+	private static string CF_0d026042126636c926b3e6a4496b38a9aa45e784_Corpsefuscated = string.Empty;
+	private static string CF_ae2c7c80c00c6310b932ac4fb4fd719f800f1786_Corpsefuscated = string.Empty;
+	private static string CF_ecbf4348fc2179fee2df75301e3f9b2157aef8b9_Corpsefuscated = string.Empty;
+	private static string CF_dc8afcda0ab767c43d75da0db670eec6e41c47f4_Corpsefuscated = string.Empty;
+	private static string CF_cc19f0e2c46c46972006a24871b5cadc41a394d5_Corpsefuscated = string.Empty;
+	private static string CF_d43c6ee5bae049d7a86641967430ed3d34e8505f_Corpsefuscated = string.Empty;
+	private static string CF_f8181e1bc06efc75d27dfd5b09233356385cee8e_Corpsefuscated = string.Empty;
+	private static string CF_6284bf332e0a35ed266243b1308ffd08a05e3150_Corpsefuscated = string.Empty;
+	private static string CF_0dd4e676d6bf8de3167d3dd44bd0a48fc79d5598_Corpsefuscated = string.Empty;
+	private static string CF_6b282279c51279c64e029f38ff28c8ebcb5d5f79_Corpsefuscated = string.Empty;
+	private static string CF_13aefd55da92dc90dae55abcec0c29a56c55710e_Corpsefuscated = string.Empty;
+	private static string CF_09632e37c86488678643905b8dd67db87a2195c5_Corpsefuscated = string.Empty;
+	private static string CF_b10330b097b0579449ee328f837040318f1f4df2_Corpsefuscated = string.Empty;
+	private static string CF_19dff48b817ed4311467f11438fd31ff0f2e4915_Corpsefuscated = string.Empty;
+	private static string CF_fd6116f528be8ad40eb949abac6e221a68767983_Corpsefuscated = string.Empty;
+	private static string CF_a00f817039bae0ef62535338463df8689612ab53_Corpsefuscated = string.Empty;
+	private static string CF_58b319b2981103ae998e9b521c73b5e99e49988d_Corpsefuscated = string.Empty;
+	private static string CF_2d443f722cddd03305726224525099afc5207d2c_Corpsefuscated = string.Empty;
+	private static string CF_d30358e6d408ff179961dd6ed512073d9dc584f7_Corpsefuscated = string.Empty;
+	private static string CF_8d2ee16387860faa451aeb7ed55db56693b42b79_Corpsefuscated = string.Empty;
+	private static string CF_6ab11460fceb50fbe3805a771e9f255dd65a007e_Corpsefuscated = string.Empty;
+	private static string CF_3da2f384c986a691a52c2554397467cfc4790d36_Corpsefuscated = string.Empty;
+	private static string CF_2e918d717720238c8ddaaa15e5321aa65fc9ace5_Corpsefuscated = string.Empty;
+	private static string CF_b57b1fcbd11693b240a761127d2c408148b7a903_Corpsefuscated = string.Empty;
 }

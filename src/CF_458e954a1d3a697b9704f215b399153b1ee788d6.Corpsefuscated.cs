@@ -3,7 +3,7 @@
 /// compare its field with the empty-string sentinel, decode once on a miss, and return the cached
 /// value as a string from then on.
 /// </summary>
-public static class EncodedStrings {
+public static partial class EncodedStrings {
 	/// <summary>
 	/// The comparison, the assignment and the field declaration must all use the same wrapper type.
 	/// Some fields use one type and some the other, so when copying a getter, match the casts to

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public static class EncodedStrings
+public static partial class EncodedStrings
 {
     public static string GetFirstValue ()
     {

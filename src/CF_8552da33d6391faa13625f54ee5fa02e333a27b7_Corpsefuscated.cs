@@ -8,4 +8,28 @@ public static partial class CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefu
 	{
 		return encoded;
 	}
+
+	/// <summary>
+	/// The same decoder under the name the holders give it as StringDecoder and StringCipher.
+	/// </summary>
+	public static string Decode(string encoded, string key)
+	{
+		return CF_ee08fe9832372c51753d3f73e87ddcb15ecc645c_Corpsefuscated(encoded, key);
+	}
+
+	/// <summary>
+	/// The same decoder under the name the holders give it as StringCrypto.
+	/// </summary>
+	public static string Decrypt(string encoded, string key)
+	{
+		return CF_ee08fe9832372c51753d3f73e87ddcb15ecc645c_Corpsefuscated(encoded, key);
+	}
+
+	/// <summary>
+	/// The same decoder under the name the holders give it as StringProtector.
+	/// </summary>
+	public static string Reveal(string encoded, string key)
+	{
+		return CF_ee08fe9832372c51753d3f73e87ddcb15ecc645c_Corpsefuscated(encoded, key);
+	}
 }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 public static class CF_9ffac2755c1626cc0b805450dbb0b02c72bad12f_Corpsefuscated
 {

@@ -460,4 +460,40 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
         return CF_f44b1a52faf5e4a68843ded455026640a466bbcf_Corpsefuscated;
     }
+
+    /// <summary>
+    /// Caches of the accessors above. Each starts as the empty value the accessors read as "not yet decoded".
+    /// </summary>
+    private static string CF_5e009ec73c771cdc3c5cf1ead206a53fdfa494ac_Corpsefuscated = string.Empty;
+    private static string CF_9402a9c8bf43591ac2f198be5ffa80f0fb17bb37_Corpsefuscated = string.Empty;
+    private static string CF_e034220b1a5147e66cbc6850b4037728de1ed0a2_Corpsefuscated = string.Empty;
+    private static string CF_6f5b0ba579c1148601194e533ce7346d3df2ba92_Corpsefuscated = string.Empty;
+    private static string CF_33a0c7dc506528c31a15e90fc95f0814a704e81e_Corpsefuscated = string.Empty;
+    private static string CF_ec2eb0fe3f702a3adac7b8e55c79e126f9fb5394_Corpsefuscated = string.Empty;
+    private static string CF_591ce5a5b249096f5bdddc6fdfc9efa398a7c667_Corpsefuscated = string.Empty;
+    private static string CF_ae8883bef6dd8997fd6b50a232b4fdf0a6eb54a7_Corpsefuscated = string.Empty;
+    private static string CF_9c6dcf890481fd5c0759b17d2f74b06f545be770_Corpsefuscated = string.Empty;
+    private static string CF_58f6b8fcc01d300eb9b1f965d005b6c24d4f3c2f_Corpsefuscated = string.Empty;
+    private static string CF_068de2c9602cec41fb6bca21c4286449b302553b_Corpsefuscated = string.Empty;
+    private static string CF_9ee6bef63197a47af35dc827721146edbc52c9bb_Corpsefuscated = string.Empty;
+    private static string CF_f83d8adb5b8d1ea3416450a22be590747964e280_Corpsefuscated = string.Empty;
+    private static string CF_cfe8b55a71a7106c4cfe18e4aae026c8c0dec03b_Corpsefuscated = string.Empty;
+    private static string CF_3aae6e2092f440bd0e9bc6558226f6a184e38c70_Corpsefuscated = string.Empty;
+    private static string CF_3c4f615cd5608841b218747b9102eb43a26d3bd6_Corpsefuscated = string.Empty;
+    private static string CF_5d0218fc92772dcf12ed694cad01b176b17a0783_Corpsefuscated = string.Empty;
+    private static string CF_6b25ca190c2c913276af811f050acd5b6f4aa498_Corpsefuscated = string.Empty;
+    private static string CF_d3e240e80239618db84d96eeb782e9d32c59c5fe_Corpsefuscated = string.Empty;
+    private static string CF_5e946286c9288f5ab3d79f4a4f4a5a0e0a9f6d7a_Corpsefuscated = string.Empty;
+    private static string CF_13ac73634610eea0e2d0731e5b8e4575ef4ebbf6_Corpsefuscated = string.Empty;
+    private static string CF_90dde63ad1bd6e9f18b7f6068fc881fa48461c7b_Corpsefuscated = string.Empty;
+    private static string CF_692245acab6c26bf2b92070c7e52f79104c2bd4d_Corpsefuscated = string.Empty;
+    private static string CF_a68ff1ceb025b48d84faaa30cd98ba7c3544a9c7_Corpsefuscated = string.Empty;
+    private static string CF_53b5f0cc6d685e5e4fc07f6504ae1803b9d3cf64_Corpsefuscated = string.Empty;
+    private static string CF_bcc50fd6a5b55b37d6c19a93d39b5bb6dcfbb56d_Corpsefuscated = string.Empty;
+    private static string CF_6d24313dccd8c225ad41e8e64836a552ecd591bc_Corpsefuscated = string.Empty;
+    private static string CF_75c9816079662c089e77e01007ecccf0a9c31ef0_Corpsefuscated = string.Empty;
+    private static string CF_49f384b0df9b1d9ac2abe400c8e112baef9a9153_Corpsefuscated = string.Empty;
+    private static string CF_c84ce61db9fc028e03e0446fabfeb5ee4ee268af_Corpsefuscated = string.Empty;
+    private static string CF_560a04f0d0366c291a00449b2356afd3426c9e75_Corpsefuscated = string.Empty;
+    private static string CF_f44b1a52faf5e4a68843ded455026640a466bbcf_Corpsefuscated = string.Empty;
 }

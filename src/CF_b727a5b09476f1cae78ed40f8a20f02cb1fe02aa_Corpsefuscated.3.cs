@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated
 {
@@ -122,4 +121,19 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
         }
         return (string)CF_cc2a5fbb65a6245b7500a2eba2c61d71bfbd8900_Corpsefuscated;
     }
+
+    /// <summary>
+    /// Caches of the accessors above. Each starts as the empty value the accessors read as "not yet decoded".
+    /// </summary>
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_caf16ef06d0fbfa5035066d60911520579e4695f_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_42de5ed2052d5ee8fc25e5d83d8f252c36cec6e8_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_4dbe37113c9d67d0ff8b999e8294b5d5361f7be8_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_fc324452afb87e839f6a8965b487ee16f7fe65ff_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_38fe34fc6c6fd3d3248b655596f539e96fef4c2d_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_bc65a7e4ad8e7a54a710342b77f71614f7919602_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_64c7ffc6059375329ef3194b7a881d57066b6fed_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
+    private static CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated CF_fa861a987c1abe58c41d8e279efa98689c3e7081_Corpsefuscated = (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)string.Empty;
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_063b9b8d7c9d911de1ca7a22590719430ffe466f_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_50f5523b6b3403ebd28176e305e719d4ec94827f_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
+    private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated CF_cc2a5fbb65a6245b7500a2eba2c61d71bfbd8900_Corpsefuscated = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)string.Empty;
 }

@@ -10,7 +10,7 @@ public class AlternativeCharacterView : MonoBehaviour
 /// Each getter decodes its stored value on first call and keeps the result in a matching static
 /// field, so later calls skip the decode.
 /// </summary>
-public static class EncodedStrings
+public static partial class EncodedStrings
 {
    public static string GetString1()
    {

@@ -45,4 +45,22 @@ public static class CF_fd1cd75ea32b2bae39ede7cb1595e5ac7c3d321b_Corpsefuscated
     private static CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated secondText = string.Empty;
 
     private static CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated thirdText = string.Empty;
+
+    /// <summary>
+    /// The _Galrator spellings callers use: the same names as the getters above, handing on to them.
+    /// </summary>
+    public static string CF_053179482e71baa7104c67b29054aa929d3c6dc7_Galrator()
+    {
+        return CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated();
+    }
+
+    public static string CF_809820954666f30f7680d6c537838337a87fb181_Galrator()
+    {
+        return CF_809820954666f30f7680d6c537838337a87fb181_Corpsefuscated();
+    }
+
+    public static string CF_93144a19e29a30a6bf48ce7bf5538b3c30892720_Galrator()
+    {
+        return CF_93144a19e29a30a6bf48ce7bf5538b3c30892720_Corpsefuscated();
+    }
 }

@@ -31,6 +31,23 @@ public static class CryptoUtils {
 		return (string)aes_iv;
 	}
 
+	/// <summary>
+	/// The MD5 hash of the text's UTF-8 bytes, as lowercase hex; the stats check hashes with it.
+	/// </summary>
+	public static string MD5 (string text)
+	{
+		byte[] hash = System.Security.Cryptography.MD5.HashData (System.Text.Encoding.UTF8.GetBytes (text));
+		return System.Convert.ToHexStringLower (hash);
+	}
+
+	/// <summary>
+	/// Combines the joined stats with the salt before they are hashed: the text, then the salt.
+	/// </summary>
+	public static string CF_0503552c00b35ebcaf6179df04fa5fe926258b38_Galrator (string text, string salt)
+	{
+		return text + salt;
+	}
+
 	static string hash_key = string.Empty;
 	static string key_name = string.Empty;
 	static string aes_iv = string.Empty;

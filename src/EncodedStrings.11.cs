@@ -3,7 +3,7 @@
 /// and one encoded literal with its key. Callers get the same cached text on every call after the
 /// first.
 /// </summary>
-public static class EncodedStrings
+public static partial class EncodedStrings
 {
     public static string Text01()
     {

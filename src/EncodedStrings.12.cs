@@ -6,7 +6,7 @@ using UnityEngine;
 /// the copy saved in the matching cache field. Each accessor must read and write only its own
 /// field, so copying one accessor to add another means renaming both the field and the accessor.
 /// </summary>
-public static class EncodedStrings
+public static partial class EncodedStrings
 {
 	/// <summary>
 	/// Returns the decoded text for entry 01 and decodes it at most once per non-empty result. Any

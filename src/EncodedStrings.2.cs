@@ -2,7 +2,7 @@
 /// Each getter decodes its value on the first call and keeps the result in a static field, so later
 /// calls skip decoding.
 /// </summary>
-public static class EncodedStrings
+public static partial class EncodedStrings
 {
     /// <summary>
     /// Every cache starts as the converted empty string; that value marks "not yet decoded".

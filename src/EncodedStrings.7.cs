@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// No locking, so simultaneous first calls may each decode and overwrite the cache.
 /// </summary>
-public static class EncodedStrings
+public static partial class EncodedStrings
 {
 	public static string GetValue1()
 	{

@@ -34,8 +34,8 @@ public static class HiddenStrings {
     public static string GetText04() {
         // The empty sentinel is compared after the conversion to EncodedText, so the test depends
         // on how that type compares two converted empty strings.
-        if (cachedText04 == (EncodedText)string.Empty) {
-            cachedText04 = (EncodedText)StringDecoder.Decode("EDMAUhQ=", "CF_8bd791e6689eb836e6fcadb4feff2c8241834fcc_Corpsefuscated");
+        if (cachedText04 == (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)string.Empty) {
+            cachedText04 = (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)StringDecoder.Decode("EDMAUhQ=", "CF_8bd791e6689eb836e6fcadb4feff2c8241834fcc_Corpsefuscated");
         }
         return (string)cachedText04;
     }
@@ -100,6 +100,25 @@ public static class HiddenStrings {
         return (string)cachedText14;
     }
     /// <summary>
+    /// Getters callers use that no slot above holds: no hidden text to give, so each returns its own
+    /// name as an opaque token.
+    /// </summary>
+    public static string CellFoundText() {
+        return nameof(CellFoundText);
+    }
+    public static string KeyFoundText() {
+        return nameof(KeyFoundText);
+    }
+    public static string ValueMatchedText() {
+        return nameof(ValueMatchedText);
+    }
+    public static string NoSeedMessage() {
+        return nameof(NoSeedMessage);
+    }
+    public static string Get() {
+        return nameof(Get);
+    }
+    /// <summary>
     /// Every field starts as converted empty, which is the state the getters read as "not decoded
     /// yet". A new slot needs both a getter and a field initialised this same way.
     /// </summary>
@@ -109,7 +128,7 @@ public static class HiddenStrings {
     /// <summary>
     /// Typed EncodedText to match GetText04; keep the two in step.
     /// </summary>
-    private static EncodedText cachedText04 = (EncodedText)string.Empty;
+    private static CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated cachedText04 = (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)string.Empty;
     private static EncodedString cachedText05 = (EncodedString)string.Empty;
     private static EncodedString cachedText06 = (EncodedString)string.Empty;
     private static EncodedString cachedText07 = (EncodedString)string.Empty;

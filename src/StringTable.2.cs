@@ -1,4 +1,4 @@
-public static class StringTable
+public static partial class StringTable
 {
     private static string cachedFirst = string.Empty;
     public static string GetFirst() {

@@ -3,7 +3,7 @@
 /// and then returns the cached result. The accessors share no state, so calling one never decodes
 /// another. Adding a value means adding an accessor and its own backing field together.
 /// </summary>
-public static class StringTable
+public static partial class StringTable
 {
 	/// <summary>
 	/// The other accessors follow the same pattern as this one. An empty field means "not yet

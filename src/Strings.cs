@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Each accessor decodes its value on the first call and returns the cached result on later calls.
 /// </summary>
-public static class Strings
+public static partial class Strings
 {
 	private static CachedStringA cachedValue1=(CachedStringA)string.Empty;
 	private static CachedStringB cachedValue2=(CachedStringB)string.Empty;

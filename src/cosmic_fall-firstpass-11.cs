@@ -1,10 +1,4 @@
-using FluffyUnderware.DevTools.Extensions;
-using I2.Loc;
-using Merge;
-using Pixelplacement;
-using TinyClues;
 using UnityEngine;
-using UnityEngine.UI;
 
 public class PlaceholderBehaviour : MonoBehaviour
 {
@@ -14,7 +8,7 @@ public class PlaceholderBehaviour : MonoBehaviour
 /// Each getter decodes its value on first call and keeps the result in a matching static field, so
 /// later calls skip the decode.
 /// </summary>
-public static class EncodedStrings
+public static partial class EncodedStrings
 {
 	public static string GetEntry1()
 	{
