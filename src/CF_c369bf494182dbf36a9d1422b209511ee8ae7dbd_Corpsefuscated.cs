@@ -1,6 +1,4 @@
-using SimpleJSON;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Runs once when the scene starts and writes each value to the debug log before and after an

@@ -9,7 +9,7 @@ public static class ComputedFields
     /// indent widens the accepted viewport by that fraction on every side. z &gt;= 0 turns away
     /// points behind the camera, which would otherwise project into range.
     /// </summary>
-    public static bool IsCameraSeePosition(Camera camera, Vector3 position, float indent = .1f)
+    public static bool CF_ec38fc678f1e3eb2d6d988b9d3496e61fc5c41aa_Corpsefuscated(Camera camera, Vector3 position, float indent = .1f)
     {
         Vector3 vp = camera.WorldToViewportPoint(position);
         bool val = ((vp.x + indent >= 0) && (vp.y + indent >= 0)

@@ -88,7 +88,7 @@ public static class ObjectPool
 	/// <summary>
 	/// Every pooled object is deactivated but kept in its pool for reuse.
 	/// </summary>
-	public static void DestroyAll()
+	public static void CF_5322f6032ae00e927db62b4a44ca04fe865028e1_Corpsefuscated()
 	{
 		foreach (List<GameObject> value in objectPools.Values)
 		{

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using JSON;
 using JsonFx.Json;
 using UnityEngine;
 using System.Text;

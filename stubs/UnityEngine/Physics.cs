@@ -1,0 +1,57 @@
+// Stand-in for Unity's physics: layer masks, colliders and rigidbodies keep their values; queries such as
+// Physics.Raycast report no hit (nothing is simulated).
+namespace UnityEngine
+{
+	public struct LayerMask
+	{
+		int mask;
+
+		public int value { get { return mask; } set { mask = value; } }
+
+		public static implicit operator int(LayerMask layerMask)
+		{
+			return layerMask.mask;
+		}
+
+		public static implicit operator LayerMask(int intVal)
+		{
+			LayerMask layerMask = new LayerMask();
+			layerMask.mask = intVal;
+			return layerMask;
+		}
+	}
+
+	public class Collider : Component
+	{
+	}
+
+	public class SphereCollider : Collider
+	{
+	}
+
+	public class Rigidbody : Component
+	{
+	}
+
+	public struct RaycastHit
+	{
+		public Collider collider { get; set; }
+		public float distance { get; set; }
+		public Vector3 normal { get; set; }
+		public Vector3 point { get; set; }
+		public Rigidbody rigidbody { get; set; }
+		public Transform transform { get; set; }
+	}
+
+	public static class Physics
+	{
+		public const int DefaultRaycastLayers = -5;
+
+		/// <summary>No physics world is simulated: the ray hits nothing and hitInfo is left empty.</summary>
+		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
+		{
+			hitInfo = new RaycastHit();
+			return false;
+		}
+	}
+}
