@@ -38,4 +38,9 @@ public static class CF_16b63944fb3ca108c847331de45d57e73c0b4014_Corpsefuscated
 	{
 		return nameof(DoubleValue);
 	}
+
+	public static string StringValue()
+	{
+		return nameof(StringValue);
+	}
 }

@@ -27,7 +27,7 @@ public struct SecureString
     {
       get
       {
-        string empty = SecureValueCrypto.CryptString(this.encryptedValue, this.cryptoKey);
+        string empty = SecurityUtils.CF_c84812dd4c06f9941c63bee90def4213a3800916_Corpsefuscated(this.encryptedValue, this.cryptoKey);
         return empty;
       }
       set
@@ -39,19 +39,19 @@ public struct SecureString
     private void VerifyIntegrity()
     {
       // The check copy, scrambled with checkKey, must match the stored chars exactly.
-      if (SecureValueCrypto.CharsEqual(this.encryptedValue, SecureValueCrypto.ScrambleChars(this.checkValue, this.checkKey)))
+      if (SecurityUtils.CF_3f9c3db2549786a7521f05ef0fdb10bc18845c9c_Corpsefuscated(this.encryptedValue, SecurityUtils.CF_e3692c833b1e99d9877b7c199d8d99fade838d86_Corpsefuscated(this.checkValue, this.checkKey)))
         return;
-      SecureValueCrypto.ReportTampering(TamperReasons.StringValue());
+      SecurityUtils.CF_238e11fbeae0023d6d1f76d7d9a1a340b792bad0_Corpsefuscated(TamperReasons.StringValue());
     }
 
     private void SetValue(string value)
     {
       this.VerifyIntegrity();
-      this.cryptoKey = SecureValueGenerator.Range(1, 9999999);
-      this.checkKey = SecureValueGenerator.Range(1, 9999999);
-      this.encryptedValue = SecureValueCrypto.CryptString(value, this.cryptoKey);
+      this.cryptoKey = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated(1, 9999999);
+      this.checkKey = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_c535c0e1c2c3794c71dcb4c865e13e0e87a761d1_Corpsefuscated(1, 9999999);
+      this.encryptedValue = SecurityUtils.CF_c84812dd4c06f9941c63bee90def4213a3800916_Corpsefuscated(value, this.cryptoKey);
       // Derived from the new encryptedValue, so this must run after the encoding line.
-      this.checkValue = SecureValueCrypto.ScrambleChars(this.encryptedValue, this.checkKey);
+      this.checkValue = SecurityUtils.CF_e3692c833b1e99d9877b7c199d8d99fade838d86_Corpsefuscated(this.encryptedValue, this.checkKey);
     }
 
     public int Length

@@ -173,7 +173,7 @@ public static class SecurityUtils {
 	/// zero, so 2.9 gives 2 and -2.9 gives -2. Anything else goes through Convert, which throws on
 	/// text it cannot parse or types it cannot convert.
 	/// </summary>
-	public static int GetInt(object obj) {
+	public static int CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(object obj) {
 		if (obj is ObscuredInt) {
 			return (int)(ObscuredInt)obj;
 		}
@@ -199,7 +199,7 @@ public static class SecurityUtils {
 	/// <summary>
 	/// A long or a large int is widened to float and can lose precision above 2^24.
 	/// </summary>
-	public static float GetFloat(object obj) {
+	public static float CF_0f5c968b52dfaa0c4bc12f30940d247fa2850d57_Corpsefuscated(object obj) {
 		if (obj is ObscuredFloat) {
 			return (float)(ObscuredFloat)obj;
 		}
@@ -224,7 +224,7 @@ public static class SecurityUtils {
 	/// <summary>
 	/// Plain longs have no branch of their own and are handled by the Convert fallback.
 	/// </summary>
-	public static long GetLong(object obj) {
+	public static long CF_4a3fd9c140ebb0d2e456441f70947f92b9ed5a1e_Corpsefuscated(object obj) {
 		if (obj is ObscuredInt) {
 			return (int)(ObscuredInt)obj;
 		}
@@ -269,7 +269,7 @@ public static class SecurityUtils {
 	/// Strings are parsed by Convert.ToBoolean, which accepts only "True" or "False" in any letter
 	/// case. Other text throws.
 	/// </summary>
-	public static bool GetBool(object obj) {
+	public static bool CF_7d91a1d9b26b24b25d1d5bc235c175a704093422_Corpsefuscated(object obj) {
 		if (obj is ObscuredBool) {
 			return (bool)(ObscuredBool)obj;
 		}
@@ -286,7 +286,7 @@ public static class SecurityUtils {
 	/// The value must be an ObscuredString array, or the cast throws InvalidCastException. The same
 	/// rule holds for the other array helpers below.
 	/// </summary>
-	public static string[] ToStringArray(object value) {
+	public static string[] CF_ce00a2452cadeb3918671203aaee80296604da21_Corpsefuscated(object value) {
 		ObscuredString[] source = (ObscuredString[])value;
 		string[] result = new string[source.Length];
 		for (int i = 0; i < source.Length; i++) {
@@ -295,7 +295,7 @@ public static class SecurityUtils {
 		return result;
 	}
 
-	public static int[] ToIntArray(object value) {
+	public static int[] CF_6c51908fce13a070fac91bfee7b61a9118ff9923_Corpsefuscated(object value) {
 		ObscuredInt[] source = (ObscuredInt[])value;
 		int[] result = new int[source.Length];
 		for (int i = 0; i < source.Length; i++) {

@@ -265,7 +265,7 @@ public static class SettingsManager
             }
         }
 
-        SaveGameManager.Initialize();
+        SaveGameManager.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
 
         // Records the size the player launched with before anything can change it.
         ResolutionWidth = Screen.width;

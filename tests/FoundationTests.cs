@@ -88,8 +88,8 @@ public class FoundationTests
 	[Fact]
 	public void ErrorLogReportsOnce()
 	{
-		ErrorLog.ReportValue1 = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)"first";
-		ErrorLog.ReportValue4 = (CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)"fourth";
+		ErrorLog.ReportValue1 = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"first";
+		ErrorLog.ReportValue4 = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"fourth";
 
 		ErrorLog.LogError("crash");
 		ErrorLog.LogError("second");

@@ -1,6 +1,6 @@
 // Stand-in for JsonFx (JsonFx.Json): its reader and writer hand on to Newtonsoft.Json. Read as JsonFx reads it,
-// a JSON object becomes a Dictionary<string, object>, an array an object[], a whole number an int (a long when
-// it does not fit) and any other number a double.
+// a JSON object becomes a Dictionary<string, object>, an array an array of its items' common type (object[] when
+// they differ), a whole number an int (a long when it does not fit) and any other number a double.
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -43,11 +43,20 @@ namespace JsonFx.Json
 				case JTokenType.Array:
 					JArray array = (JArray)token;
 					object[] items = new object[array.Count];
+					System.Type common = null;
 					for (int i = 0; i < items.Length; i++)
 					{
 						items[i] = ToPlain(array[i]);
+						System.Type type = items[i] == null ? typeof(object) : items[i].GetType();
+						common = common == null || common == type ? type : typeof(object);
 					}
-					return items;
+					if (common == null || common == typeof(object))
+					{
+						return items;
+					}
+					System.Array typed = System.Array.CreateInstance(common, items.Length);
+					System.Array.Copy(items, typed, items.Length);
+					return typed;
 				case JTokenType.Integer:
 					long number = token.Value<long>();
 					return number >= int.MinValue && number <= int.MaxValue ? (object)(int)number : number;
