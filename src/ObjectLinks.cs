@@ -23,7 +23,7 @@ public class ObjectLinks : MonoBehaviour
     /// Lookups scan linearly and return the first entry with that name, so a duplicate name later
     /// in the list is never reached. A missing name returns null.
     /// </summary>
-    public GameObject GetGameObject(string name)
+    public GameObject CF_399736d38df4d8fee4beb1604014fc35894e4d15_Corpsefuscated(string name)
     {
         foreach (GameObjectLink link in gameObjectLinks)
         {
@@ -35,7 +35,7 @@ public class ObjectLinks : MonoBehaviour
         return null;
     }
 
-    public LayerMask GetMask(string name)
+    public LayerMask CF_fa5d5e1a369982076b143a671302abf6a019a9b8_Corpsefuscated(string name)
     {
         foreach (MaskLink link in maskLinks)
         {
@@ -49,7 +49,7 @@ public class ObjectLinks : MonoBehaviour
         return -5;
     }
 
-    public GameObject[] GetGameObjects(string name)
+    public GameObject[] CF_b468fdf4a7d3956a9ef3c54a17007944dd06f7c9_Corpsefuscated(string name)
     {
         foreach (GameObjectsLink link in gameObjectsLinks)
         {
@@ -69,7 +69,7 @@ public class ObjectLinks : MonoBehaviour
     {
         foreach (string name in names)
         {
-            GameObject[] array = GetGameObjects(name);
+            GameObject[] array = CF_b468fdf4a7d3956a9ef3c54a17007944dd06f7c9_Corpsefuscated(name);
             if (array == null)
             {
                 continue;
@@ -95,7 +95,7 @@ public class ObjectLinks : MonoBehaviour
     {
         foreach (string o in names)
         {
-            GameObject[] array = GetGameObjects(o);
+            GameObject[] array = CF_b468fdf4a7d3956a9ef3c54a17007944dd06f7c9_Corpsefuscated(o);
             if (array == null)
             {
                 continue;
@@ -112,7 +112,7 @@ public class ObjectLinks : MonoBehaviour
         }
     }
 
-    public AudioClip[] GetAudioClips(string name)
+    public AudioClip[] CF_3e76fd0e5b98f93c280f6972f6745c7c7a3fc153_Corpsefuscated(string name)
     {
         foreach (AudioClipsLink link in audioClipsLinks)
         {
@@ -124,7 +124,7 @@ public class ObjectLinks : MonoBehaviour
         return null;
     }
 
-    public SphereCollider[] GetSphereColliders(string name)
+    public SphereCollider[] CF_40d92ae427d15d50bd9e43dc6d79ba83062b98ff_Corpsefuscated(string name)
     {
         foreach (SphereCollidersLink link in sphereCollidersLinks)
         {
@@ -136,7 +136,7 @@ public class ObjectLinks : MonoBehaviour
         return null;
     }
 
-    public WeaponEntry[] GetEntries(string name)
+    public WeaponEntry[] CF_4f1cd115044cbda9dd7823d2c65271396aeda79f_Corpsefuscated(string name)
     {
         foreach (EntriesLink link in entriesLinks)
         {

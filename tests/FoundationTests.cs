@@ -154,4 +154,92 @@ public class FoundationTests
 		// A secure double keeps six decimals.
 		Assert.Equal(new[] { first, first + second, "923492349234", "923492349233", "492.349234", "984.698468" }, Debug.lines);
 	}
+	[Fact]
+	public void SharedRandomSoundAndSortHelpers()
+	{
+		Random.InitState(7);
+		HashSet<int> drawn = new HashSet<int>();
+		for (int i = 0; i < 200; i++)
+		{
+			drawn.Add(CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(0, 2));
+			float f = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Galrator(-0.5f, 0.5f);
+			Assert.InRange(f, -0.5f, 0.5f);
+		}
+		Assert.Equal(new HashSet<int> { 0, 1, 2 }, drawn);
+
+		AudioSource src = new GameObject("Voice").AddComponent<AudioSource>();
+		AudioClip[] clips = { new AudioClip(), new AudioClip(), new AudioClip() };
+		int played = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, 1f, -1, 0.05f, 1.5f);
+		Assert.InRange(played, 0, 2);
+		Assert.InRange(src.pitch, 1.45f, 1.55f);
+		Assert.Equal(2, CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, 0.5f, 2));
+		Assert.Equal(-1, CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, new AudioClip[0], 1f));
+		Assert.Equal(1, CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_1f7de17dfe5375d756b21ed4fb9f57b637d7417e_Corpsefuscated(src, clips, 1f, 1, 0.05f, 1f));
+		Assert.Same(clips[1], src.clip);
+		Assert.True(src.isPlaying);
+
+		Assert.Equal(1, CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_ff48afb53dbed49effffe7ae2100d0c35bda6236_Corpsefuscated("b", new[] { "a", "b" }));
+		Assert.Equal(-1, CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_ff48afb53dbed49effffe7ae2100d0c35bda6236_Corpsefuscated("c", new[] { "a", "b" }));
+		Assert.Equal("1,234,567", CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_7fa07e9810b335757cd5429fbe8cd17c88a457f3_Corpsefuscated(1234567));
+		Assert.Equal("1:05", CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_9b5a9c479b659031fd20c9d42cec31fc0bbd82c2_Corpsefuscated(65));
+		Assert.Equal("red", CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_922a599922a875f5f3e5009c48017b73e74a1306_Corpsefuscated("<color=#f00>red</color>"));
+
+		GameObject root = new GameObject("Spots");
+		Transform[] spots = new Transform[3];
+		float[] distances = { 3f, 1f, 2f };
+		for (int i = 0; i < 3; i++)
+		{
+			spots[i] = new GameObject("Spot" + i).transform;
+			spots[i].SetParent(root.transform);
+			spots[i].position = new Vector3(distances[i], 0f, 0f);
+		}
+		Transform[] byDistance = (Transform[])spots.Clone();
+		byDistance.CF_1fe27b89656f75c394b5ece9fb64d177df5d354c_Corpsefuscated();
+		Assert.Equal(new[] { spots[1], spots[2], spots[0] }, byDistance);
+		Assert.Equal(spots, CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.GetObjectsOfTypeSortedBySiblingIndex(new List<Transform>(byDistance)));
+	}
+
+	[Fact]
+	public void NamedLinksGetAndClone()
+	{
+		GameObject template = new GameObject("Template");
+		GameObject head = new GameObject("Head");
+		head.transform.SetParent(template.transform);
+		GameObject gun = new GameObject("Gun");
+		gun.transform.SetParent(template.transform);
+		AudioClip[] clips = { new AudioClip() };
+		ObjectLinks links = template.AddComponent<ObjectLinks>();
+		links.gameObjectLinks.Add(new NamedGameObject { name = "head", obj = head });
+		links.maskLinks.Add(new NamedLayerMask { name = "hit", mask = 256 });
+		links.gameObjectsLinks.Add(new NamedObjectGroup { name = "parts", objects = new[] { head, gun } });
+		links.audioClipsLinks.Add(new NamedClipGroup { name = "fire", clips = clips });
+		links.sphereCollidersLinks.Add(new NamedColliderGroup { name = "zones", colliders = new[] { gun.AddComponent<SphereCollider>() } });
+		links.entriesLinks.Add(new NamedEntryGroup { name = "weapons", entries = new[] { new WeaponEntry { name = "main", weapon = gun.AddComponent<CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated>() } } });
+
+		Assert.Same(head, links.CF_399736d38df4d8fee4beb1604014fc35894e4d15_Corpsefuscated("head"));
+		Assert.Null(links.CF_399736d38df4d8fee4beb1604014fc35894e4d15_Corpsefuscated("tail"));
+		Assert.Equal(256, (int)links.CF_fa5d5e1a369982076b143a671302abf6a019a9b8_Corpsefuscated("hit"));
+		Assert.Equal(-5, (int)links.CF_fa5d5e1a369982076b143a671302abf6a019a9b8_Corpsefuscated("miss"));
+		Assert.Same(clips, links.CF_3e76fd0e5b98f93c280f6972f6745c7c7a3fc153_Corpsefuscated("fire"));
+		Assert.Null(links.CF_4f1cd115044cbda9dd7823d2c65271396aeda79f_Corpsefuscated("none"));
+
+		GameObject copy = new GameObject("Copy");
+		GameObject copyHead = new GameObject("Head");
+		GameObject body = new GameObject("Body");
+		body.transform.SetParent(copy.transform);
+		copyHead.transform.SetParent(body.transform);
+		GameObject copyGun = new GameObject("Gun");
+		copyGun.transform.SetParent(copy.transform);
+		SphereCollider copyZone = copyGun.AddComponent<SphereCollider>();
+		CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated copyWeapon = copyGun.AddComponent<CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated>();
+		ObjectLinks copyLinks = copyHead.AddComponent<ObjectLinks>();
+		copyLinks.clone = links;
+		copyLinks.Clone();
+
+		Assert.Same(copyHead, copyLinks.CF_399736d38df4d8fee4beb1604014fc35894e4d15_Corpsefuscated("head"));
+		Assert.Equal(new[] { copyHead, copyGun }, copyLinks.CF_b468fdf4a7d3956a9ef3c54a17007944dd06f7c9_Corpsefuscated("parts"));
+		Assert.Same(copyZone, copyLinks.CF_40d92ae427d15d50bd9e43dc6d79ba83062b98ff_Corpsefuscated("zones")[0]);
+		Assert.Same(copyWeapon, copyLinks.CF_4f1cd115044cbda9dd7823d2c65271396aeda79f_Corpsefuscated("weapons")[0].weapon);
+		Assert.Equal(256, (int)copyLinks.CF_fa5d5e1a369982076b143a671302abf6a019a9b8_Corpsefuscated("hit"));
+	}
 }

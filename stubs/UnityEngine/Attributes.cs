@@ -15,4 +15,9 @@ namespace UnityEngine
 	public class HideInInspector : Attribute
 	{
 	}
+
+	[AttributeUsage(AttributeTargets.Field)]
+	public class SerializeField : Attribute
+	{
+	}
 }

@@ -1,7 +1,36 @@
-// Stand-in for Unity's audio assets: an AudioClip is a plain object (no sound data is loaded or played).
+// Stand-in for Unity's audio: an AudioClip is a plain object (no sound data is loaded or played); an AudioSource
+// keeps its settings and plays by setting clip, isPlaying and time.
 namespace UnityEngine
 {
 	public class AudioClip : Object
 	{
+	}
+
+	public class AudioSource : Behaviour
+	{
+		public AudioClip clip { get; set; }
+		public float volume { get; set; } = 1f;
+		public float pitch { get; set; } = 1f;
+		public float spatialBlend { get; set; }
+		public float time { get; set; }
+		public bool isPlaying { get; private set; }
+
+		/// <summary>Plays the source's own clip from the start; without a clip nothing plays.</summary>
+		public void Play()
+		{
+			time = 0f;
+			isPlaying = clip != null;
+		}
+
+		public void Stop()
+		{
+			time = 0f;
+			isPlaying = false;
+		}
+
+		/// <summary>A one-shot plays over the source's own clip and leaves clip and isPlaying as they are.</summary>
+		public void PlayOneShot(AudioClip clip, float volumeScale = 1f)
+		{
+		}
 	}
 }

@@ -29,6 +29,10 @@ namespace UnityEngine
 	{
 	}
 
+	public class MeshCollider : Collider
+	{
+	}
+
 	public class Rigidbody : Component
 	{
 	}
