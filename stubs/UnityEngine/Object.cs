@@ -219,7 +219,11 @@ namespace UnityEngine
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					object member = f.GetValue(value);
-					if (member != null && f.FieldType.IsClass && !(member is Object) && !(member is string) && !(member is Delegate) && !(member is Array) && member.GetType().Assembly != typeof(object).Assembly)
+					if (member is IDictionary || member is IList && !(member is Array))
+					{
+						f.SetValue(copy, Activator.CreateInstance(member.GetType(), member));
+					}
+					else if (member != null && f.FieldType.IsClass && !(member is Object) && !(member is string) && !(member is Delegate) && !(member is Array) && member.GetType().Assembly != typeof(object).Assembly)
 					{
 						f.SetValue(copy, DeepCopy(member));
 					}
@@ -285,6 +289,14 @@ namespace UnityEngine
 			ownTransform = CreateTransform();
 		}
 
+		/// <summary>An object outside every scene, as a prefab asset is: it runs nothing until it is instantiated.</summary>
+		internal static GameObject CreateAsset(string name)
+		{
+			GameObject asset = new GameObject(true);
+			asset.name = name;
+			return asset;
+		}
+
 		Transform CreateTransform()
 		{
 			Transform t = new Transform();
@@ -294,6 +306,38 @@ namespace UnityEngine
 		}
 
 		public Transform transform { get { return ownTransform; } }
+
+		/// <summary>UI objects carry a RectTransform in place of their Transform, in the same place of the hierarchy.</summary>
+		internal RectTransform UseRectTransform()
+		{
+			if (ownTransform is RectTransform rect)
+			{
+				return rect;
+			}
+			Transform old = ownTransform;
+			rect = new RectTransform();
+			rect.owner = this;
+			rect.localPosition = old.localPosition;
+			rect.localRotation = old.localRotation;
+			rect.localScale = old.localScale;
+			rect.parentTransform = old.parentTransform;
+			if (old.parentTransform != null)
+			{
+				int index = old.parentTransform.children.IndexOf(old);
+				old.parentTransform.children[index] = rect;
+			}
+			foreach (Transform child in old.children)
+			{
+				child.parentTransform = rect;
+				rect.children.Add(child);
+			}
+			components[components.IndexOf(old)] = rect;
+			ownTransform = rect;
+			return rect;
+		}
+
+		/// <summary>The old name of activeSelf.</summary>
+		public bool active { get { return activeSelf; } set { SetActive(value); } }
 
 		public GameObject gameObject { get { return this; } }
 
@@ -371,6 +415,14 @@ namespace UnityEngine
 		internal GameObject CloneTree(Dictionary<Object, Object> map, Transform parent)
 		{
 			GameObject copy = new GameObject(true);
+			if (ownTransform is RectTransform rect)
+			{
+				RectTransform copied = copy.UseRectTransform();
+				copied.sizeDelta = rect.sizeDelta;
+				copied.anchoredPosition = rect.anchoredPosition;
+				copied.offsetMin = rect.offsetMin;
+				copied.offsetMax = rect.offsetMax;
+			}
 			copy.name = name;
 			copy.tag = tag;
 			copy.layer = layer;
@@ -410,6 +462,14 @@ namespace UnityEngine
 
 		public Component AddComponent(Type componentType)
 		{
+			if (componentType == typeof(RectTransform))
+			{
+				return RectTransform.Of(this);
+			}
+			if (componentType.IsSubclassOf(typeof(UI.UIBehaviour)) || componentType == typeof(Canvas))
+			{
+				RectTransform.Of(this);
+			}
 			Component c = (Component)Activator.CreateInstance(componentType, true);
 			c.owner = this;
 			components.Add(c);

@@ -13,6 +13,14 @@ namespace UnityEngine
 			return layerMask.mask;
 		}
 
+		static readonly string[] builtinLayers = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
+
+		/// <summary>The layer of that name among Unity's built-in layers; -1 for any other name.</summary>
+		public static int NameToLayer(string layerName)
+		{
+			return string.IsNullOrEmpty(layerName) ? -1 : System.Array.IndexOf(builtinLayers, layerName);
+		}
+
 		public static implicit operator LayerMask(int intVal)
 		{
 			LayerMask layerMask = new LayerMask();

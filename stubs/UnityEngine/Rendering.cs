@@ -41,6 +41,7 @@ namespace UnityEngine
 		public static int systemMemorySize { get; set; } = (int)(System.GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
 		public static int graphicsMemorySize { get; set; } = 2048;
 		public static int processorCount { get { return System.Environment.ProcessorCount; } }
+		public static string deviceUniqueIdentifier { get { return System.Environment.MachineName; } }
 	}
 
 	public static class QualitySettings
@@ -84,6 +85,8 @@ namespace UnityEngine
 	public class Renderer : Component
 	{
 		public bool enabled { get; set; } = true;
+		public Material[] materials { get; set; } = { new Material() };
+		public Material material { get { return materials[0]; } set { materials[0] = value; } }
 	}
 
 	public class MeshRenderer : Renderer
@@ -94,6 +97,15 @@ namespace UnityEngine
 	{
 		public float fieldOfView { get; set; } = 60f;
 		public float aspect { get; set; } = 16f / 9f;
+
+		public float[] layerCullDistances { get; set; } = new float[32];
+
+		/// <summary>Screen pixels: viewport scaled by the screen size, z the distance in front.</summary>
+		public Vector3 WorldToScreenPoint(Vector3 position)
+		{
+			Vector3 v = WorldToViewportPoint(position);
+			return new Vector3(v.x * Screen.width, v.y * Screen.height, v.z);
+		}
 
 		/// <summary>Perspective projection: x and y from 0 to 1 across the view, z the distance in front.</summary>
 		public Vector3 WorldToViewportPoint(Vector3 position)
@@ -150,5 +162,23 @@ namespace UnityEngine
 
 	public class Material : Object
 	{
+		readonly System.Collections.Generic.Dictionary<string, Color> colors = new System.Collections.Generic.Dictionary<string, Color> { { "_Color", Color.white } };
+
+		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
+
+		public bool HasProperty(string name)
+		{
+			return colors.ContainsKey(name);
+		}
+
+		public Color GetColor(string name)
+		{
+			return colors.TryGetValue(name, out Color c) ? c : Color.clear;
+		}
+
+		public void SetColor(string name, Color value)
+		{
+			colors[name] = value;
+		}
 	}
 }

@@ -61,6 +61,14 @@ namespace UnityEngine
 			set { dataFolder = value; }
 		}
 
+		/// <summary>The last address the game asked the system to open (no browser here).</summary>
+		public static string openedURL { get; private set; }
+
+		public static void OpenURL(string url)
+		{
+			openedURL = url;
+		}
+
 		public static void Quit()
 		{
 			EngineHost.quitRequested = true;

@@ -1,0 +1,28 @@
+// Stand-in for Unity's RectTransform: a Transform with the rectangle of a UI element (size and anchored position).
+namespace UnityEngine
+{
+	public class RectTransform : Transform
+	{
+		public Vector2 sizeDelta { get; set; } = new Vector2(100f, 100f);
+		public Vector2 anchoredPosition { get; set; }
+		public Vector2 offsetMin { get; set; }
+		public Vector2 offsetMax { get; set; }
+
+		public Rect rect { get { return new Rect(-sizeDelta.x * 0.5f, -sizeDelta.y * 0.5f, sizeDelta.x, sizeDelta.y); } }
+
+		/// <summary>The corners of the rectangle in world space, from bottom left, clockwise.</summary>
+		public void GetWorldCorners(Vector3[] fourCornersArray)
+		{
+			Rect r = rect;
+			fourCornersArray[0] = TransformPoint(new Vector3(r.x, r.y, 0f));
+			fourCornersArray[1] = TransformPoint(new Vector3(r.x, r.y + r.height, 0f));
+			fourCornersArray[2] = TransformPoint(new Vector3(r.x + r.width, r.y + r.height, 0f));
+			fourCornersArray[3] = TransformPoint(new Vector3(r.x + r.width, r.y, 0f));
+		}
+
+		internal static RectTransform Of(GameObject gameObject)
+		{
+			return gameObject.UseRectTransform();
+		}
+	}
+}
