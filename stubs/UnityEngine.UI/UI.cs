@@ -63,6 +63,7 @@ namespace UnityEngine.UI
 
 	public class Mask : UIBehaviour
 	{
+		public bool showMaskGraphic { get; set; } = true;
 	}
 
 	public abstract class LayoutGroup : UIBehaviour
@@ -72,10 +73,13 @@ namespace UnityEngine.UI
 
 	public class GridLayoutGroup : LayoutGroup
 	{
+		public Vector2 cellSize { get; set; } = new Vector2(100f, 100f);
+		public Vector2 spacing { get; set; }
 	}
 
 	public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup
 	{
+		public float spacing { get; set; }
 	}
 
 	public class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup
@@ -169,6 +173,9 @@ namespace UnityEngine.UI
 
 	public class ScrollRect : UIBehaviour
 	{
+		public RectTransform content { get; set; }
+		public bool horizontal { get; set; } = true;
+		public bool vertical { get; set; } = true;
 		public float verticalNormalizedPosition { get; set; } = 1f;
 		public bool inertia { get; set; } = true;
 		public Scrollbar verticalScrollbar { get; set; }

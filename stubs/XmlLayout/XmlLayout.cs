@@ -1,0 +1,251 @@
+// Stand-in for XmlLayout (namespace UI.Xml): the layout reads its XML view into child objects, one per element,
+// each with a RectTransform, an XmlElement (id, attributes) and the components of its element prefab; each tag
+// is handled by the ElementTagHandler named after it (found in any loaded assembly), and event attributes call
+// methods of the layout's XmlLayoutController by name.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace UI.Xml
+{
+	public enum ParseXmlResult
+	{
+		Changed,
+		Unchanged,
+		Failed
+	}
+
+	public class XmlLayout : MonoBehaviour
+	{
+		/// <summary>The XML view, as the inspector sets it: a root XmlLayout tag holding the elements.</summary>
+		public string Xml;
+
+		readonly Dictionary<string, XmlElement> elementsById = new Dictionary<string, XmlElement>();
+		readonly List<GameObject> builtElements = new List<GameObject>();
+		string builtXml;
+
+		public XmlLayoutController XmlLayoutController
+		{
+			get { return GetComponent<XmlLayoutController>(); }
+		}
+
+		public bool isHidden { get; private set; }
+
+		public void Show(Action onCompleteCallback = null)
+		{
+			isHidden = false;
+			gameObject.SetActive(true);
+			if (onCompleteCallback != null)
+			{
+				onCompleteCallback();
+			}
+		}
+
+		public void Hide(Action onCompleteCallback = null)
+		{
+			isHidden = true;
+			gameObject.SetActive(false);
+			if (onCompleteCallback != null)
+			{
+				onCompleteCallback();
+			}
+		}
+
+		/// <summary>Builds the elements of Xml again (only when it changed, unless forced), then tells the controller.</summary>
+		public void RebuildLayout(bool forceEvenIfXmlUnchanged = false, bool throwExceptionIfXmlIsInvalid = false)
+		{
+			XmlLayoutController controller = XmlLayoutController;
+			if (!forceEvenIfXmlUnchanged && builtXml != null && builtXml == Xml)
+			{
+				if (controller != null)
+				{
+					controller.LayoutRebuilt(ParseXmlResult.Unchanged);
+				}
+				return;
+			}
+			System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+			try
+			{
+				document.LoadXml(Xml ?? "");
+			}
+			catch (System.Xml.XmlException e)
+			{
+				Debug.LogError("[XmlLayout] " + name + ": the XML is invalid: " + e.Message);
+				if (throwExceptionIfXmlIsInvalid)
+				{
+					throw;
+				}
+				if (controller != null)
+				{
+					controller.LayoutRebuilt(ParseXmlResult.Failed);
+				}
+				return;
+			}
+			ClearLayout();
+			RectTransform root = gameObject.AddComponent<RectTransform>();
+			System.Xml.XmlElement top = document.DocumentElement;
+			if (top.Name == "XmlLayout")
+			{
+				ParseChildElements(top, root);
+			}
+			else
+			{
+				ParseElement(top, root);
+			}
+			builtXml = Xml;
+			if (controller != null)
+			{
+				controller.LayoutRebuilt(ParseXmlResult.Changed);
+			}
+		}
+
+		public XmlElement GetElementById(string id)
+		{
+			XmlElement element;
+			if (id != null && elementsById.TryGetValue(id, out element) && element != null)
+			{
+				return element;
+			}
+			return null;
+		}
+
+		public T GetElementById<T>(string id) where T : Component
+		{
+			XmlElement element = GetElementById(id);
+			return element == null ? null : element.GetComponent<T>();
+		}
+
+		/// <summary>The value of every element with an id whose tag handler gives a form value, by id.</summary>
+		public Dictionary<string, string> GetFormData()
+		{
+			Dictionary<string, string> data = new Dictionary<string, string>();
+			foreach (KeyValuePair<string, XmlElement> pair in elementsById)
+			{
+				if (pair.Value != null && pair.Value.tagHandler is IHasXmlFormValue)
+				{
+					data[pair.Key] = pair.Value.GetValue();
+				}
+			}
+			return data;
+		}
+
+		void ClearLayout()
+		{
+			foreach (GameObject built in builtElements)
+			{
+				if (built != null)
+				{
+					DestroyImmediate(built);
+				}
+			}
+			builtElements.Clear();
+			elementsById.Clear();
+		}
+
+		void ParseChildElements(System.Xml.XmlNode node, RectTransform parent)
+		{
+			foreach (System.Xml.XmlNode child in node.ChildNodes)
+			{
+				if (child is System.Xml.XmlElement childElement)
+				{
+					ParseElement(childElement, parent);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Builds one element: the handler opens it, its children are built inside it, then the handler applies its
+		/// attributes and closes it (so a group's handler sees its children, and theirs see the open group).
+		/// </summary>
+		void ParseElement(System.Xml.XmlElement node, RectTransform parent)
+		{
+			ElementTagHandler tagHandler = ElementTagHandler.GetTagHandler(node.Name);
+			if (tagHandler == null)
+			{
+				Debug.LogWarning("[XmlLayout] " + name + ": no tag handler for <" + node.Name + ">");
+				return;
+			}
+			AttributeDictionary attributes = new AttributeDictionary();
+			foreach (System.Xml.XmlAttribute attribute in node.Attributes)
+			{
+				attributes[attribute.Name] = attribute.Value;
+			}
+			if (!node.HasChildNodes || node.FirstChild == node.LastChild && node.FirstChild is System.Xml.XmlText)
+			{
+				if (node.InnerText.Trim().Length > 0 && !attributes.ContainsKey("text"))
+				{
+					attributes["text"] = node.InnerText.Trim();
+				}
+			}
+			RectTransform instance = tagHandler.CreateInstance(parent, node.Name);
+			if (parent == transform)
+			{
+				builtElements.Add(instance.gameObject);
+			}
+			XmlElement element = instance.gameObject.AddComponent<XmlElement>();
+			element.Init(this, node.Name, attributes);
+			if (element.id != null)
+			{
+				elementsById[element.id] = element;
+			}
+			AttributeDictionary elementAttributes = new AttributeDictionary(attributes);
+			tagHandler.SetInstance(instance, this);
+			tagHandler.Open(elementAttributes);
+			ParseChildElements(node, tagHandler.transformToAddChildrenTo);
+			tagHandler.SetInstance(instance, this);
+			tagHandler.ApplyAttributes(elementAttributes);
+			tagHandler.Close();
+		}
+	}
+
+	public class XmlLayoutController : MonoBehaviour
+	{
+		public XmlLayout xmlLayout
+		{
+			get { return GetComponent<XmlLayout>(); }
+		}
+
+		/// <summary>Called by the layout after each RebuildLayout.</summary>
+		public virtual void LayoutRebuilt(ParseXmlResult parseResult, Dictionary<string, object> data = null)
+		{
+		}
+
+		/// <summary>Calls this controller's method of that name, with the value converted to its parameter if it has one.</summary>
+		public void ReceiveMessage(string methodName, string value, RectTransform source = null)
+		{
+			System.Reflection.MethodInfo method = null;
+			int wanted = value == null ? 0 : 1;
+			for (Type type = GetType(); type != null && (method == null || method.GetParameters().Length != wanted); type = type.BaseType)
+			{
+				foreach (System.Reflection.MethodInfo candidate in type.GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+				{
+					int count = candidate.GetParameters().Length;
+					if (candidate.Name == methodName && count <= 1 && (method == null || count == wanted))
+					{
+						method = candidate;
+					}
+				}
+			}
+			if (method == null)
+			{
+				Debug.LogWarning("[XmlLayout] " + GetType().Name + " has no method " + methodName);
+				return;
+			}
+			System.Reflection.ParameterInfo[] parameters = method.GetParameters();
+			object[] arguments = new object[parameters.Length];
+			if (parameters.Length == 1)
+			{
+				Type type = parameters[0].ParameterType;
+				arguments[0] = value != null ? XmlLayoutConvert.To(type, value) : type.IsValueType ? Activator.CreateInstance(type) : null;
+			}
+			try
+			{
+				method.Invoke(this, arguments);
+			}
+			catch (System.Reflection.TargetInvocationException e)
+			{
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+			}
+		}
+	}
+}
