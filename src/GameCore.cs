@@ -1,8 +1,10 @@
+using System.Collections;
 using UnityEngine;
 
 /// <summary>
 /// Scene state SettingsManager reads when it applies the settings: the camera rig, the vehicle the
-/// player drives, the main light and the mission being played ("" when none).
+/// player drives, the main light and the mission being played ("" when none). ServerRequest also
+/// calls it for the time, a random number and a coroutine host, which ComputedFields provides.
 /// </summary>
 public static class GameCore
 {
@@ -20,5 +22,23 @@ public static class GameCore
 	public static void UpdateStereoEffect()
 	{
 		stereoEffect = SettingsManager.settings[SettingsKeys.USE_POST_EFFECTS] == DefaultSettingsValues.ON;
+	}
+
+	public static Coroutine StartCoroutineStatic(IEnumerator routine)
+	{
+		return ComputedFields.StartCoroutineStatic(routine);
+	}
+
+	public static int RandomRange(int min, int max)
+	{
+		return ComputedFields.Random(min, max);
+	}
+
+	/// <summary>
+	/// Seconds since the Unix epoch (UTC), with the fraction.
+	/// </summary>
+	public static double GetTimestamp()
+	{
+		return ComputedFields.GetTime();
 	}
 }

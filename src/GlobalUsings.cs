@@ -79,3 +79,6 @@ global using EntriesLink = NamedEntryGroup;
 global using CF_2df505e50d1534b1b51e3f3294c76fb8da1d82bb_Corpsefuscated = WeaponEntry;
 global using CF_2df505e50d1534b1b51e3f3294c76fb8da1d82bb_Galrator = WeaponEntry;
 global using Weapon = CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated;
+global using CF_922e824f809ffb895b9f378e091017d7a847f578_Corpsefuscated = ServerRequest;
+global using CF_922e824f809ffb895b9f378e091017d7a847f578_Galrator = ServerRequest;
+global using ServerSession = CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated;

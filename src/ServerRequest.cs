@@ -24,7 +24,7 @@ public class ServerRequest {
 	private IEnumerator Run(string action, Dictionary<ProtectedString, object> parameters = null, int retries = 5, int retryDelay = 2, Dictionary<ProtectedString, object> clientInfo = null, float timeout = 99999)
 	{
 		Dictionary<string, object> request = DataUtil.ToPlain(parameters);
-		if (ServerSession.ServerUrl == null || ServerSession.ServerPath == null)
+		if (ServerSession.CF_9d71a4cb5462397121ea0321ade2e92889c6af8e_Corpsefuscated == null || ServerSession.CF_bca4a3bf1f2085223985dd1ab6cf050429260ea3_Corpsefuscated == null)
 		{
 			DF2Debug.LogError(Strings.NoServerConfigured());
 			yield break;
@@ -59,7 +59,7 @@ public class ServerRequest {
 		request[Strings.ClientInfoKey()] = clientInfo[(ProtectedString)Strings.ClientInfoParam()].ToString();
 		request[Strings.SessionKey()] = ServerSession.SessionId;
 		string requestJson = JsonFx.Json.JsonWriter.Serialize(request);
-		if (ServerSession.VerboseLogging)
+		if (ServerSession.CF_09b3da7efebfd137aef6ae8c8d7f52d381b36dae_Corpsefuscated)
 		{
 			DF2Debug.Log(Strings.SendingPrefix() + requestJson);
 		}
@@ -72,7 +72,7 @@ public class ServerRequest {
 		form.AddField("hmac", hmac);
 		ServerSession.LastRequestJson = (ProtectedString)requestJson;
 		ServerSession.LastRequestEncrypted = (ProtectedString)encryptedRequest;
-		string url = ServerSession.ServerUrl + ServerSession.ServerPath + action + cacheBuster;
+		string url = ServerSession.CF_9d71a4cb5462397121ea0321ade2e92889c6af8e_Corpsefuscated + ServerSession.CF_bca4a3bf1f2085223985dd1ab6cf050429260ea3_Corpsefuscated + action + cacheBuster;
 		for (int attempt = 0; attempt < retries; attempt++)
 		{
 			lastError = null;
@@ -133,7 +133,7 @@ public class ServerRequest {
 					data = Crypto.Decompress(data);
 					ServerSession.LastResponseData = (ProtectedString)data;
 					ServerSession.LastResponseRaw = (ProtectedString)responseText;
-					if (ServerSession.VerboseLogging)
+					if (ServerSession.CF_09b3da7efebfd137aef6ae8c8d7f52d381b36dae_Corpsefuscated)
 					{
 						DF2Debug.Log(Strings.DecodedResponseLabel() + data);
 					}

@@ -1,0 +1,222 @@
+// Stand-in for the game's HTTP server, the one ServerRequest (CF_922e824f) posts its signed requests to: a plain
+// server on 127.0.0.1, at a free port unless one is given, started by the player and the tests. It does what
+// ServerRequest expects of its server, with the game's own keys and cipher (Strings, Crypto), so a request
+// really round-trips:
+// - the form's "hmac" must be the HMAC of its "data" under the request key, else 403 (the client retries);
+// - "data" must decrypt to a JSON object carrying the sequence, else 400;
+// - the reply is what was sent, plus the next sequence (the one sent + 1), the session id (a new one when none
+//   was sent) and the action's own answer, if it has one; compressed, encrypted and signed under the reply key,
+//   with an info and a debug line beside it.
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Web;
+using JsonFx.Json;
+
+public class GameServer : IDisposable
+{
+	readonly HttpListener listener;
+	readonly Dictionary<string, Action<Dictionary<string, object>, Dictionary<string, object>>> actions = new Dictionary<string, Action<Dictionary<string, object>, Dictionary<string, object>>>();
+	int answered;
+	int refused;
+
+	public GameServer() : this(0)
+	{
+	}
+
+	public GameServer(int port)
+	{
+		for (int attempt = 0; ; attempt++)
+		{
+			Port = port != 0 ? port : FreePort();
+			listener = new HttpListener();
+			listener.Prefixes.Add(Url + "/");
+			try
+			{
+				listener.Start();
+				break;
+			}
+			catch (HttpListenerException)
+			{
+				listener.Close();
+				if (port != 0 || attempt == 4)
+				{
+					throw;
+				}
+			}
+		}
+		// The game's test action (CF_67acff21): answered, under the key it reads back, with the action and
+		// sequence it was sent.
+		string testAction = CF_9ffac2755c1626cc0b805450dbb0b02c72bad12f_Corpsefuscated.CF_c0e38a3b55e605f7996209d94f62e27cdab1cbf2_Corpsefuscated();
+		On(testAction, (request, reply) => reply[CF_9ffac2755c1626cc0b805450dbb0b02c72bad12f_Corpsefuscated.CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated()] = testAction + " " + request[Strings.SequenceKey()]);
+		Task.Run(Serve);
+	}
+
+	public int Port { get; private set; }
+
+	/// <summary>The address the game is pointed at: scheme, host and port.</summary>
+	public string Url
+	{
+		get { return "http://127.0.0.1:" + Port; }
+	}
+
+	/// <summary>Requests answered, and requests turned away (bad signature, malformed).</summary>
+	public int Answered
+	{
+		get { return answered; }
+	}
+
+	public int Refused
+	{
+		get { return refused; }
+	}
+
+	/// <summary>
+	/// Gives an action its own answer: the handler gets the request sent and adds to the reply being built.
+	/// </summary>
+	public void On(string action, Action<Dictionary<string, object>, Dictionary<string, object>> handler)
+	{
+		lock (actions)
+		{
+			actions[action] = handler;
+		}
+	}
+
+	public void Dispose()
+	{
+		listener.Close();
+	}
+
+	static int FreePort()
+	{
+		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+		probe.Start();
+		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+		probe.Stop();
+		return port;
+	}
+
+	async Task Serve()
+	{
+		while (true)
+		{
+			HttpListenerContext context;
+			try
+			{
+				context = await listener.GetContextAsync();
+			}
+			catch (Exception)
+			{
+				// Closed.
+				return;
+			}
+			_ = Task.Run(() => Answer(context));
+		}
+	}
+
+	void Answer(HttpListenerContext context)
+	{
+		int status;
+		string body;
+		try
+		{
+			body = Reply(context.Request, out status);
+		}
+		catch (Exception e)
+		{
+			status = 500;
+			body = e.Message;
+		}
+		if (status == 200)
+		{
+			Interlocked.Increment(ref answered);
+		}
+		else
+		{
+			Interlocked.Increment(ref refused);
+		}
+		byte[] bytes = Encoding.UTF8.GetBytes(body);
+		try
+		{
+			context.Response.StatusCode = status;
+			context.Response.ContentType = status == 200 ? "application/json" : "text/plain";
+			context.Response.ContentLength64 = bytes.Length;
+			context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+			context.Response.Close();
+		}
+		catch (Exception)
+		{
+			// The client went away.
+		}
+	}
+
+	string Reply(HttpListenerRequest request, out int status)
+	{
+		string form;
+		using (StreamReader reader = new StreamReader(request.InputStream, Encoding.UTF8))
+		{
+			form = reader.ReadToEnd();
+		}
+		NameValueCollection fields = HttpUtility.ParseQueryString(form);
+		string data = fields["data"];
+		string hmac = fields["hmac"];
+		if (request.HttpMethod != "POST" || data == null || hmac == null)
+		{
+			status = 400;
+			return "a signed form (data, hmac) is expected";
+		}
+		// The signature covers the encrypted text, so it is checked before anything is decrypted.
+		string expected = Crypto.ComputeHmac(data, Crypto.BuildKey(string.Empty, Strings.RequestHmacSecret()));
+		if (!CryptographicOperations.FixedTimeEquals(Encoding.UTF8.GetBytes(expected), Encoding.UTF8.GetBytes(hmac)))
+		{
+			status = 403;
+			return "bad signature";
+		}
+		string encryptionKey = Crypto.BuildKey(string.Empty, Strings.EncryptionSecret());
+		Dictionary<string, object> sent;
+		long sequence;
+		try
+		{
+			sent = JsonReader.Deserialize<Dictionary<string, object>>(Crypto.Decrypt(data, encryptionKey));
+			sequence = Convert.ToInt64(sent[Strings.SequenceKey()]);
+		}
+		catch (Exception)
+		{
+			status = 400;
+			return "the data is not a request with a sequence";
+		}
+		string path = request.Url.AbsolutePath;
+		string action = Uri.UnescapeDataString(path.Substring(path.LastIndexOf('/') + 1));
+		Dictionary<string, object> reply = new Dictionary<string, object>(sent);
+		object session;
+		if (!sent.TryGetValue(Strings.SessionKey(), out session) || session == null || session.ToString() == string.Empty)
+		{
+			reply[Strings.SessionKey()] = Guid.NewGuid().ToString("N");
+		}
+		reply[Strings.NextSequenceKey()] = sequence + 1;
+		Action<Dictionary<string, object>, Dictionary<string, object>> handler;
+		lock (actions)
+		{
+			actions.TryGetValue(action, out handler);
+		}
+		if (handler != null)
+		{
+			handler(sent, reply);
+		}
+		string replyData = Crypto.Encrypt(Crypto.Compress(JsonWriter.Serialize(reply)), encryptionKey);
+		Dictionary<string, object> envelope = new Dictionary<string, object>();
+		envelope["data"] = replyData;
+		envelope["hmac"] = Crypto.ComputeHmac(replyData, Crypto.BuildKey(string.Empty, Strings.ResponseHmacSecret()));
+		envelope[Strings.ResponseInfoKey()] = action + " answered, sequence " + sequence + ", next " + (sequence + 1);
+		envelope[Strings.ResponseDebugKey()] = reply.Count + " fields, " + form.Length + " bytes received";
+		status = 200;
+		return JsonWriter.Serialize(envelope);
+	}
+}
