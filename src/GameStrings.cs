@@ -38,4 +38,9 @@ public static class GameStrings
 	{
 		return nameof(ErrorValue4Key);
 	}
+
+	public static string GetQuitMessage()
+	{
+		return nameof(GetQuitMessage);
+	}
 }

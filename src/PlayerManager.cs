@@ -1,9 +1,17 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The local player's object, set when the player spawns.
+/// The local player's object, set when the player spawns; the players known by id; the range name labels show in.
 /// </summary>
 public static class PlayerManager
 {
 	public static GameObject localPlayer;
+
+	public static Dictionary<string, PlayerInfo> players = new Dictionary<string, PlayerInfo>();
+
+	/// <summary>
+	/// Name labels left at range -1 take this one.
+	/// </summary>
+	public static SecureFloat nameRange = 20f;
 }
