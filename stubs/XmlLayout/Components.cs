@@ -102,6 +102,8 @@ namespace UI.Xml
 		public bool followMouse;
 		public TooltipPosition tooltipPosition;
 
+		public string text { get; private set; } = "";
+
 		Color borderColor;
 		Color textOutlineColor;
 		RectOffset tooltipPadding = new RectOffset();
@@ -113,6 +115,7 @@ namespace UI.Xml
 
 		public void SetText(string text)
 		{
+			this.text = text;
 			if (TextComponent != null)
 			{
 				TextComponent.text = text;
@@ -167,24 +170,27 @@ namespace UI.Xml
 			tooltipPadding = padding;
 		}
 
-		/// <summary>Places the tooltip next to the mouse, on the side tooltipPosition names.</summary>
+		/// <summary>Pixels between the cursor and the near edge of the tooltip.</summary>
+		const float CursorGap = 8f;
+
+		/// <summary>Centres the tooltip beside the cursor: half its size and the gap away, on the side tooltipPosition names.</summary>
 		public void SetPositionAdjacentToCursor()
 		{
-			Vector2 size = RectTransform.Of(gameObject).sizeDelta;
-			Vector3 offset = Vector3.zero;
+			Vector2 half = RectTransform.Of(gameObject).sizeDelta * 0.5f;
+			Vector3 offset;
 			switch (tooltipPosition)
 			{
 				case TooltipPosition.Above:
-					offset = new Vector3(0f, size.y * 0.5f, 0f);
+					offset = new Vector3(0f, half.y + CursorGap, 0f);
 					break;
 				case TooltipPosition.Below:
-					offset = new Vector3(0f, -size.y * 0.5f, 0f);
+					offset = new Vector3(0f, -half.y - CursorGap, 0f);
 					break;
 				case TooltipPosition.Left:
-					offset = new Vector3(-size.x * 0.5f, 0f, 0f);
+					offset = new Vector3(-half.x - CursorGap, 0f, 0f);
 					break;
-				case TooltipPosition.Right:
-					offset = new Vector3(size.x * 0.5f, 0f, 0f);
+				default:
+					offset = new Vector3(half.x + CursorGap, 0f, 0f);
 					break;
 			}
 			transform.position = Input.mousePosition + offset;
