@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
 using UnityEngine.SceneManagement;
 using Sfs2X;
-using Sfs2X.Core;
 using Sfs2X.Entities;
-using Sfs2X.Entities.Data;
-using Sfs2X.Requests;
-using Sfs2X.Util;
-using Sfs2X.Logging;
 
 
 

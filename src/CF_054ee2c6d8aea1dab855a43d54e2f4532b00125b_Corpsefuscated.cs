@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
 
 public class CF_054ee2c6d8aea1dab855a43d54e2f4532b00125b_Corpsefuscated : MonoBehaviour
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
-using TMPro;
 
 /// <summary>
 /// CF_071c63c8610daa0c9b57a161ba699373f85db610_Corpsefuscated holds the avatar and camera rig prefabs and a static instance for easy access.

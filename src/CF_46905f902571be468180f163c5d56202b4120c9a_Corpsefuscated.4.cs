@@ -5,12 +5,9 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using UnityEngine.Networking;
 using System.Runtime.CompilerServices;
 using System.Collections;
 
-using TMPro;
-using Sfs2X.Entities.Data;
 
 public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated
 {

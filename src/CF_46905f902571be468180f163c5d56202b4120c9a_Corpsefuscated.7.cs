@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Sfs2X;
 using Sfs2X.Entities;
-using Sfs2X.Logging;
-using Sfs2X.Requests;
-using Sfs2X.Entities.Variables;
-using Sfs2X.Entities.Data;
 using UnityEngine;
 
 public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated

@@ -5,11 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 using Sfs2X;
-using Sfs2X.Core;
 using Sfs2X.Entities;
-using Sfs2X.Entities.Data;
-using Sfs2X.Requests;
-using Sfs2X.Logging;
 
 
 public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated

@@ -1,13 +1,12 @@
 using System;
 using UnityEngine;
 using UnityEngine.AI;
-using UnityEngine.Serialization;
 /// <summary>
 /// Keeps one enemy's parts, effects, sounds, components, health and settings. Most public fields
 /// are NonSerialized, so they start from their initializers and are set from code, not from the
 /// Inspector or saved scene data.
 /// </summary>
-public class CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated : MonoBehaviour
+public partial class CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated : MonoBehaviour
 {
     /// <summary>
     /// Changes only static fields, so every instance sees the result. The parameters are never

@@ -1,4 +1,3 @@
-using BWSGame;
 using UnityEngine;
 
 public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated : MonoBehaviour

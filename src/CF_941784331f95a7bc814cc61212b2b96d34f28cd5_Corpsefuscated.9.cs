@@ -3,16 +3,9 @@
 using System;
 using System.Xml.Serialization;
 using Sfs2X;
-using Sfs2X.Bitswarm;
-using Sfs2X.Bitswarm.BBox;
-using Sfs2X.Core;
-using Sfs2X.Protocol;
-using Sfs2X.Protocol.Serialization;
-using Sfs2X.Util;
 using UnityEngine;
 using UnityEngine.UI;
 
-using TMPro;
 
 public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated : MonoBehaviour
 {

@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 using Sfs2X;
 using Sfs2X.Entities;
-using Sfs2X.Entities.Data;
 
 
 public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated : MonoBehaviour {

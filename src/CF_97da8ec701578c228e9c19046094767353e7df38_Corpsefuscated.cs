@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using CF_209ce59c9d3528c8220579e26c8ab70ffd62a417_Corpsefuscated;
-using CF_2cb4ceb979e1e9b60c09df570b38ee2f236a50c9_Corpsefuscated;
-using CF_a16ef3f16ca108ee5a055a61185fcb0fd818b10b_Corpsefuscated;
 using UnityEngine;
 using UnityEngine.AI;
 

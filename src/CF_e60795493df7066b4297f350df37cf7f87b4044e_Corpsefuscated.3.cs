@@ -4,9 +4,7 @@ using System.Collections.Generic;
 
 using UnityEngine.UI;
 
-using TMPro;
 using UnityEngine;
-using UnityEngine.SocialPlatforms.GameCenter;
 
 public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated {
     /// <summary>

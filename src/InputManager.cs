@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System;
 using System.Collections.Generic;
-using Sfs2X.Entities.Data;
 
 using UI;
 using UI.Xml;

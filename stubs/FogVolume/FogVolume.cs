@@ -9,3 +9,16 @@ public class FogVolume : MonoBehaviour
 	public bool EnableInscattering;
 	public bool VolumeFogInscattering;
 }
+
+/// <summary>The scene's fog settings holder: the camera the fog is drawn for; the last one awake is instance.</summary>
+public class FogVolumeData : MonoBehaviour
+{
+	public static FogVolumeData instance;
+
+	public Camera GameCamera;
+
+	void Awake()
+	{
+		instance = this;
+	}
+}

@@ -11,3 +11,7 @@ public class HxVolumetricCamera : MonoBehaviour
 public class HxVolumetricImageEffect : MonoBehaviour
 {
 }
+
+public class HxVolumetricLight : MonoBehaviour
+{
+}

@@ -33,4 +33,9 @@ namespace UnityEngine
 		{
 		}
 	}
+
+	/// <summary>A reverb zone: a plain holder (no sound is processed).</summary>
+	public class AudioReverbZone : Behaviour
+	{
+	}
 }

@@ -66,4 +66,15 @@ namespace UnityEngine
 			return false;
 		}
 	}
+
+	/// <summary>What a collision message carries; the host or a test builds it, as the physics engine would.</summary>
+	public class Collision
+	{
+		public Collision(Collider collider)
+		{
+			this.collider = collider;
+		}
+
+		public Collider collider { get; private set; }
+	}
 }

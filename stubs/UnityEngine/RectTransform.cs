@@ -25,4 +25,16 @@ namespace UnityEngine
 			return gameObject.UseRectTransform();
 		}
 	}
+
+	public static class RectTransformUtility
+	{
+		/// <summary>The screen point in the rectangle's local space, as for a screen-space overlay canvas: screen
+		/// pixels are world units there, so the camera is not needed.</summary>
+		public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
+		{
+			Vector3 local = rect.InverseTransformPoint(new Vector3(screenPoint.x, screenPoint.y, 0f));
+			localPoint = new Vector2(local.x, local.y);
+			return true;
+		}
+	}
 }

@@ -1,0 +1,14 @@
+// Stand-in for Unity's Standard Assets image effects (UnityStandardAssets.ImageEffects): plain holders of the
+// settings the game sets; nothing is rendered.
+using UnityEngine;
+
+namespace UnityStandardAssets.ImageEffects
+{
+	public class BlurOptimized : MonoBehaviour
+	{
+	}
+
+	public class Grayscale : MonoBehaviour
+	{
+	}
+}
