@@ -1,10 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using Sfs2X;
-using Sfs2X.Protocol.Serialization;
-using Sfs2X.Util;
-using Sfs2X.Logger;
-using TMPro;
 
 
 public class CORPSEDATA : MonoBehaviour 

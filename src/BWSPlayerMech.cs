@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class BWSPlayerMech : MonoBehaviour
+{
+	public enum MechType
+	{
+	}
+}

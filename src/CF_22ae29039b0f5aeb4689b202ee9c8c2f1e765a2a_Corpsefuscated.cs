@@ -1,0 +1,3 @@
+public enum CF_22ae29039b0f5aeb4689b202ee9c8c2f1e765a2a_Corpsefuscated
+{
+}

@@ -1,0 +1,3 @@
+public class CF_445c88a40f3c91d066b5cf0aba508b3de88d0e0a_Corpsefuscated
+{
+}

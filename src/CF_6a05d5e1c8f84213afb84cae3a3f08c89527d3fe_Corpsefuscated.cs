@@ -1,0 +1,3 @@
+public class CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated
+{
+}

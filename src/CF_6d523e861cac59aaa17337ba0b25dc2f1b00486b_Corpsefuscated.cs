@@ -1,0 +1,3 @@
+public class CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated
+{
+}

@@ -1,0 +1,3 @@
+public enum CF_7ff0adba998cfcdd8b9e98fae6e12e46d620e49b_Corpsefuscated
+{
+}

@@ -1,0 +1,3 @@
+public enum CF_84df46c90e15a6efa17a7908cd7b6a90bcee3fb3_Corpsefuscated
+{
+}
