@@ -1199,4 +1199,559 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 	{
 		return nameof(CF_ff9c33c17ad06a54485c9f6515a115adecb54f7d_Galrator);
 	}
+
+	public static string CF_12853af90fd8d5a5e72d37d52bc003352daf4c09_Corpsefuscated()
+	{
+		return nameof(CF_12853af90fd8d5a5e72d37d52bc003352daf4c09_Corpsefuscated);
+	}
+
+	public static string CF_1547a124b21d290386189dc688f8e538110f2775_Corpsefuscated()
+	{
+		return nameof(CF_1547a124b21d290386189dc688f8e538110f2775_Corpsefuscated);
+	}
+
+	public static string CF_1ba232aa2e90d33f79b65d242eeb164e86805b7c_Corpsefuscated()
+	{
+		return nameof(CF_1ba232aa2e90d33f79b65d242eeb164e86805b7c_Corpsefuscated);
+	}
+
+	public static string CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated()
+	{
+		return nameof(CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated);
+	}
+
+	public static string CF_2314402fd0008d48922e41f8470779823350239d_Corpsefuscated()
+	{
+		return nameof(CF_2314402fd0008d48922e41f8470779823350239d_Corpsefuscated);
+	}
+
+	public static string CF_2696e3c2a80cbf2436047b1e14ef1724bcf4a88d_Corpsefuscated()
+	{
+		return nameof(CF_2696e3c2a80cbf2436047b1e14ef1724bcf4a88d_Corpsefuscated);
+	}
+
+	public static string CF_2cf072ea2f9274c8a0251c2020b09a3641088b5d_Corpsefuscated()
+	{
+		return nameof(CF_2cf072ea2f9274c8a0251c2020b09a3641088b5d_Corpsefuscated);
+	}
+
+	public static string CF_2d041a3b80af926385abe4d321e5c5d11b31600e_Corpsefuscated()
+	{
+		return nameof(CF_2d041a3b80af926385abe4d321e5c5d11b31600e_Corpsefuscated);
+	}
+
+	public static string CF_2d8724c4f66223433c0d1e07b64f10f924e2d54e_Corpsefuscated()
+	{
+		return nameof(CF_2d8724c4f66223433c0d1e07b64f10f924e2d54e_Corpsefuscated);
+	}
+
+	public static string CF_2e2e3193d0fadde0a4063094fbb326434c639d00_Corpsefuscated()
+	{
+		return nameof(CF_2e2e3193d0fadde0a4063094fbb326434c639d00_Corpsefuscated);
+	}
+
+	public static string CF_3577714148142744ccc05852021b3007a6176aa0_Corpsefuscated()
+	{
+		return nameof(CF_3577714148142744ccc05852021b3007a6176aa0_Corpsefuscated);
+	}
+
+	public static string CF_41f13ade635245cf06c0518c9c4c4d86f7d76856_Corpsefuscated()
+	{
+		return nameof(CF_41f13ade635245cf06c0518c9c4c4d86f7d76856_Corpsefuscated);
+	}
+
+	public static string CF_449b5e675c3a04c35d27f1371b04cb52e4c2f2bf_Corpsefuscated()
+	{
+		return nameof(CF_449b5e675c3a04c35d27f1371b04cb52e4c2f2bf_Corpsefuscated);
+	}
+
+	public static string CF_4a17100b05ea6c647d3ea23282e537183c43e5d8_Corpsefuscated()
+	{
+		return nameof(CF_4a17100b05ea6c647d3ea23282e537183c43e5d8_Corpsefuscated);
+	}
+
+	public static string CF_4bb171f5fed1f023d90491a03c349059b19e1167_Corpsefuscated()
+	{
+		return nameof(CF_4bb171f5fed1f023d90491a03c349059b19e1167_Corpsefuscated);
+	}
+
+	public static string CF_4e5005e5cc25abf919de098eff109dc5ab5e9b40_Corpsefuscated()
+	{
+		return nameof(CF_4e5005e5cc25abf919de098eff109dc5ab5e9b40_Corpsefuscated);
+	}
+
+	public static string CF_4fc3144d5a067d8826ee1817c970cc6464a09a04_Corpsefuscated()
+	{
+		return nameof(CF_4fc3144d5a067d8826ee1817c970cc6464a09a04_Corpsefuscated);
+	}
+
+	public static string CF_4ff7163b22b892bea57eec584805bcc0947a535b_Corpsefuscated()
+	{
+		return nameof(CF_4ff7163b22b892bea57eec584805bcc0947a535b_Corpsefuscated);
+	}
+
+	public static string CF_51e3ccd614eb65c71d49c2f4b18009d8f0aa7d56_Corpsefuscated()
+	{
+		return nameof(CF_51e3ccd614eb65c71d49c2f4b18009d8f0aa7d56_Corpsefuscated);
+	}
+
+	public static string CF_5467fd143208d60d21073176e9062131ea159519_Corpsefuscated()
+	{
+		return nameof(CF_5467fd143208d60d21073176e9062131ea159519_Corpsefuscated);
+	}
+
+	public static string CF_55a1c8866683d213404955dbebff333547c5a208_Corpsefuscated()
+	{
+		return nameof(CF_55a1c8866683d213404955dbebff333547c5a208_Corpsefuscated);
+	}
+
+	public static string CF_57143ee6ac8657952676752b6cfe8725e91e5750_Corpsefuscated()
+	{
+		return nameof(CF_57143ee6ac8657952676752b6cfe8725e91e5750_Corpsefuscated);
+	}
+
+	public static string CF_5e23ee312ce76753da8d7946a128df1355ff2aab_Corpsefuscated()
+	{
+		return nameof(CF_5e23ee312ce76753da8d7946a128df1355ff2aab_Corpsefuscated);
+	}
+
+	public static string CF_5e98ea1d94ec5f66ce44ded9cbef9f3fb4ee81b9_Corpsefuscated()
+	{
+		return nameof(CF_5e98ea1d94ec5f66ce44ded9cbef9f3fb4ee81b9_Corpsefuscated);
+	}
+
+	public static string CF_69b383fa30529612889e680b72fe27b418486447_Corpsefuscated()
+	{
+		return nameof(CF_69b383fa30529612889e680b72fe27b418486447_Corpsefuscated);
+	}
+
+	public static string CF_6a4c3c0912585646f742e5d3aea8d5a84561430b_Corpsefuscated()
+	{
+		return nameof(CF_6a4c3c0912585646f742e5d3aea8d5a84561430b_Corpsefuscated);
+	}
+
+	public static string CF_7adfc3562ce2db41c38710ed173d385f7658a2f6_Corpsefuscated()
+	{
+		return nameof(CF_7adfc3562ce2db41c38710ed173d385f7658a2f6_Corpsefuscated);
+	}
+
+	public static string CF_832a6d01ca7acb46de994c656aa9a33804405680_Corpsefuscated()
+	{
+		return nameof(CF_832a6d01ca7acb46de994c656aa9a33804405680_Corpsefuscated);
+	}
+
+	public static string CF_89f1941f8a91e2cb13603d2b08dc7cf01e4dead9_Corpsefuscated()
+	{
+		return nameof(CF_89f1941f8a91e2cb13603d2b08dc7cf01e4dead9_Corpsefuscated);
+	}
+
+	public static string CF_8b430d4a3ea41a7f84def399bdc510953965d1fb_Corpsefuscated()
+	{
+		return nameof(CF_8b430d4a3ea41a7f84def399bdc510953965d1fb_Corpsefuscated);
+	}
+
+	public static string CF_9842d57c8dc9c4d880cc554c36dc5dfd96bc98a7_Corpsefuscated()
+	{
+		return nameof(CF_9842d57c8dc9c4d880cc554c36dc5dfd96bc98a7_Corpsefuscated);
+	}
+
+	public static string CF_99c35e2f9855c47324b3c1e66167184cdee42302_Corpsefuscated()
+	{
+		return nameof(CF_99c35e2f9855c47324b3c1e66167184cdee42302_Corpsefuscated);
+	}
+
+	public static string CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Corpsefuscated()
+	{
+		return nameof(CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Corpsefuscated);
+	}
+
+	public static string CF_a66a4b76d87dc0cbd441adfcf8e059630fae0621_Corpsefuscated()
+	{
+		return nameof(CF_a66a4b76d87dc0cbd441adfcf8e059630fae0621_Corpsefuscated);
+	}
+
+	public static string CF_b3e78eba11f714914d42cd253966c71cb99d7394_Corpsefuscated()
+	{
+		return nameof(CF_b3e78eba11f714914d42cd253966c71cb99d7394_Corpsefuscated);
+	}
+
+	public static string CF_b5a4e57333270c777c01204be162ce4bb52dbf09_Corpsefuscated()
+	{
+		return nameof(CF_b5a4e57333270c777c01204be162ce4bb52dbf09_Corpsefuscated);
+	}
+
+	public static string CF_b99c6314a9b37416511b7c901885950d53398964_Corpsefuscated()
+	{
+		return nameof(CF_b99c6314a9b37416511b7c901885950d53398964_Corpsefuscated);
+	}
+
+	public static string CF_ba78705aa6b48ce4a8d275a13d6d9251cffed400_Corpsefuscated()
+	{
+		return nameof(CF_ba78705aa6b48ce4a8d275a13d6d9251cffed400_Corpsefuscated);
+	}
+
+	public static string CF_bc9807437e0a11ff16532f50e843611eda039451_Corpsefuscated()
+	{
+		return nameof(CF_bc9807437e0a11ff16532f50e843611eda039451_Corpsefuscated);
+	}
+
+	public static string CF_c6f46c28579e67a01720152e8d5bfa11e68e5030_Corpsefuscated()
+	{
+		return nameof(CF_c6f46c28579e67a01720152e8d5bfa11e68e5030_Corpsefuscated);
+	}
+
+	public static string CF_cee0260f233d4c0966c49797d3ea549c38a58578_Corpsefuscated()
+	{
+		return nameof(CF_cee0260f233d4c0966c49797d3ea549c38a58578_Corpsefuscated);
+	}
+
+	public static string CF_cf22bc8b99c2ad9f0712a92d10043cfacdbce1fc_Corpsefuscated()
+	{
+		return nameof(CF_cf22bc8b99c2ad9f0712a92d10043cfacdbce1fc_Corpsefuscated);
+	}
+
+	public static string CF_ddeec3b092c2b40e236dccb7879515bc2279c8b3_Corpsefuscated()
+	{
+		return nameof(CF_ddeec3b092c2b40e236dccb7879515bc2279c8b3_Corpsefuscated);
+	}
+
+	public static string CF_deda90ec0b2a235b53acf68876ffe5175ae281a1_Corpsefuscated()
+	{
+		return nameof(CF_deda90ec0b2a235b53acf68876ffe5175ae281a1_Corpsefuscated);
+	}
+
+	public static string CF_e2b5c88818ae5286fcb8e9818e0ef54d24a5d370_Corpsefuscated()
+	{
+		return nameof(CF_e2b5c88818ae5286fcb8e9818e0ef54d24a5d370_Corpsefuscated);
+	}
+
+	public static string CF_e8347d6a1b4b386e16dab4fc87bc636ff7504696_Corpsefuscated()
+	{
+		return nameof(CF_e8347d6a1b4b386e16dab4fc87bc636ff7504696_Corpsefuscated);
+	}
+
+	public static string CF_e8e92d7e55c47b6d8ea378c23c5e3390e1c2d5a8_Corpsefuscated()
+	{
+		return nameof(CF_e8e92d7e55c47b6d8ea378c23c5e3390e1c2d5a8_Corpsefuscated);
+	}
+
+	public static string CF_f3853dbf52491eef94e832d9c9684e77d37cff9b_Corpsefuscated()
+	{
+		return nameof(CF_f3853dbf52491eef94e832d9c9684e77d37cff9b_Corpsefuscated);
+	}
+
+	public static string CF_f67a874769a480cd78712f21540b57f979121002_Corpsefuscated()
+	{
+		return nameof(CF_f67a874769a480cd78712f21540b57f979121002_Corpsefuscated);
+	}
+
+	public static string CF_f9ed60b181bdf84a448bd20a28a4946185d0fe70_Corpsefuscated()
+	{
+		return nameof(CF_f9ed60b181bdf84a448bd20a28a4946185d0fe70_Corpsefuscated);
+	}
+
+	public static string CF_faf7c9c24714c36aa1122ef650f8a0c2b5857c4e_Corpsefuscated()
+	{
+		return nameof(CF_faf7c9c24714c36aa1122ef650f8a0c2b5857c4e_Corpsefuscated);
+	}
+
+	public static string CF_fe4f77549a3bea1b60ef6c153a101acf42992efe_Corpsefuscated()
+	{
+		return nameof(CF_fe4f77549a3bea1b60ef6c153a101acf42992efe_Corpsefuscated);
+	}
+
+	public static string CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated()
+	{
+		return nameof(CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated);
+	}
+
+	public static string CF_0096804844efa43d4e494d2da36b0f3f7a15d336_Corpsefuscated()
+	{
+		return nameof(CF_0096804844efa43d4e494d2da36b0f3f7a15d336_Corpsefuscated);
+	}
+
+	public static string CF_08a23a1cbff1f02c23e6d9b794280d848390d1c0_Corpsefuscated()
+	{
+		return nameof(CF_08a23a1cbff1f02c23e6d9b794280d848390d1c0_Corpsefuscated);
+	}
+
+	public static string CF_0ae59dc9af5368e9ad67c9c41f10bd654a0cf2a6_Corpsefuscated()
+	{
+		return nameof(CF_0ae59dc9af5368e9ad67c9c41f10bd654a0cf2a6_Corpsefuscated);
+	}
+
+	public static string CF_0d0bcf6b94355f6f488c222139293ab27fbfad1d_Corpsefuscated()
+	{
+		return nameof(CF_0d0bcf6b94355f6f488c222139293ab27fbfad1d_Corpsefuscated);
+	}
+
+	public static string CF_0f79a603fc876ffb4fe827c795e802cd552033af_Corpsefuscated()
+	{
+		return nameof(CF_0f79a603fc876ffb4fe827c795e802cd552033af_Corpsefuscated);
+	}
+
+	public static string CF_2923258d3764adac1b4c7e091819335667018dd8_Corpsefuscated()
+	{
+		return nameof(CF_2923258d3764adac1b4c7e091819335667018dd8_Corpsefuscated);
+	}
+
+	public static string CF_2be09335460231b67cb51dca19e6b72c85cb791a_Corpsefuscated()
+	{
+		return nameof(CF_2be09335460231b67cb51dca19e6b72c85cb791a_Corpsefuscated);
+	}
+
+	public static string CF_2fbd6b9e407c5cfb10de814e3edc89a0aff7d344_Corpsefuscated()
+	{
+		return nameof(CF_2fbd6b9e407c5cfb10de814e3edc89a0aff7d344_Corpsefuscated);
+	}
+
+	public static string CF_3022a68a2a1e15a57a735dad0a9045d2f101e8e6_Corpsefuscated()
+	{
+		return nameof(CF_3022a68a2a1e15a57a735dad0a9045d2f101e8e6_Corpsefuscated);
+	}
+
+	public static string CF_31afb8bad18716c18563903204185ae6a29f1a33_Corpsefuscated()
+	{
+		return nameof(CF_31afb8bad18716c18563903204185ae6a29f1a33_Corpsefuscated);
+	}
+
+	public static string CF_37a78b99bcab4deb7c8b7226bfba8002b2e80e20_Corpsefuscated()
+	{
+		return nameof(CF_37a78b99bcab4deb7c8b7226bfba8002b2e80e20_Corpsefuscated);
+	}
+
+	public static string CF_37c1bf7bbd54273589c2d1835e4f9f616b82c381_Corpsefuscated()
+	{
+		return nameof(CF_37c1bf7bbd54273589c2d1835e4f9f616b82c381_Corpsefuscated);
+	}
+
+	public static string CF_3ae906bb088e59f14af2d0735a5d81a51df62d39_Corpsefuscated()
+	{
+		return nameof(CF_3ae906bb088e59f14af2d0735a5d81a51df62d39_Corpsefuscated);
+	}
+
+	public static string CF_3b3cff07d3328ea1837ac093bf3bb52ca587c8c6_Corpsefuscated()
+	{
+		return nameof(CF_3b3cff07d3328ea1837ac093bf3bb52ca587c8c6_Corpsefuscated);
+	}
+
+	public static string CF_3c18fd258d725de929b712871f02bc27a72a8f5e_Corpsefuscated()
+	{
+		return nameof(CF_3c18fd258d725de929b712871f02bc27a72a8f5e_Corpsefuscated);
+	}
+
+	public static string CF_4307e31e2a8addb27d52ff8b277b9e1049bae988_Corpsefuscated()
+	{
+		return nameof(CF_4307e31e2a8addb27d52ff8b277b9e1049bae988_Corpsefuscated);
+	}
+
+	public static string CF_430eda8f43718c5d3dfcdc2a965315fec4e968d0_Corpsefuscated()
+	{
+		return nameof(CF_430eda8f43718c5d3dfcdc2a965315fec4e968d0_Corpsefuscated);
+	}
+
+	public static string CF_475447befeaee608f4521c7a6d68944e5498ca32_Corpsefuscated()
+	{
+		return nameof(CF_475447befeaee608f4521c7a6d68944e5498ca32_Corpsefuscated);
+	}
+
+	public static string CF_4999fc8e35379f610ef04acec73f8ff17d5c428f_Corpsefuscated()
+	{
+		return nameof(CF_4999fc8e35379f610ef04acec73f8ff17d5c428f_Corpsefuscated);
+	}
+
+	public static string CF_4ba647e9c8d42fbb648e5a4342a3090cdce8a2e7_Corpsefuscated()
+	{
+		return nameof(CF_4ba647e9c8d42fbb648e5a4342a3090cdce8a2e7_Corpsefuscated);
+	}
+
+	public static string CF_4bd8e25fdb82bd375cdfa26a231c0cba2f66416d_Corpsefuscated()
+	{
+		return nameof(CF_4bd8e25fdb82bd375cdfa26a231c0cba2f66416d_Corpsefuscated);
+	}
+
+	public static string CF_5866df4cae3f18e31df6e99992477449962b119a_Corpsefuscated()
+	{
+		return nameof(CF_5866df4cae3f18e31df6e99992477449962b119a_Corpsefuscated);
+	}
+
+	public static string CF_5ccd1b556c9f3be6930732b02e2fa533eb048b23_Corpsefuscated()
+	{
+		return nameof(CF_5ccd1b556c9f3be6930732b02e2fa533eb048b23_Corpsefuscated);
+	}
+
+	public static string CF_5f3b09d533897e3897d0ec349336b923d6227594_Corpsefuscated()
+	{
+		return nameof(CF_5f3b09d533897e3897d0ec349336b923d6227594_Corpsefuscated);
+	}
+
+	public static string CF_5f99c30cf31754c4fbd223f385534cc475dee34d_Corpsefuscated()
+	{
+		return nameof(CF_5f99c30cf31754c4fbd223f385534cc475dee34d_Corpsefuscated);
+	}
+
+	public static string CF_64057995d27340535c9bfe97cf74bceb6a447478_Corpsefuscated()
+	{
+		return nameof(CF_64057995d27340535c9bfe97cf74bceb6a447478_Corpsefuscated);
+	}
+
+	public static string CF_64b14a580bec96d96b71c8a3957d9ca5a7bd203b_Corpsefuscated()
+	{
+		return nameof(CF_64b14a580bec96d96b71c8a3957d9ca5a7bd203b_Corpsefuscated);
+	}
+
+	public static string CF_715c61072b5cde15f6bb67a7071ef272af48aea5_Corpsefuscated()
+	{
+		return nameof(CF_715c61072b5cde15f6bb67a7071ef272af48aea5_Corpsefuscated);
+	}
+
+	public static string CF_79bbd4273dbbec6908e59819b97d2292c5972d3d_Corpsefuscated()
+	{
+		return nameof(CF_79bbd4273dbbec6908e59819b97d2292c5972d3d_Corpsefuscated);
+	}
+
+	public static string CF_7e28d5ee1a0aa785462e49750fba3eb4f040e223_Corpsefuscated()
+	{
+		return nameof(CF_7e28d5ee1a0aa785462e49750fba3eb4f040e223_Corpsefuscated);
+	}
+
+	public static string CF_863bcf7360229e4c18f6d11660253d1beffa9b29_Corpsefuscated()
+	{
+		return nameof(CF_863bcf7360229e4c18f6d11660253d1beffa9b29_Corpsefuscated);
+	}
+
+	public static string CF_866ff0a1cdaf78074d9044013c3a0dd627dccc92_Corpsefuscated()
+	{
+		return nameof(CF_866ff0a1cdaf78074d9044013c3a0dd627dccc92_Corpsefuscated);
+	}
+
+	public static string CF_8902267bb068d42ac02156c03844820d4353f88f_Corpsefuscated()
+	{
+		return nameof(CF_8902267bb068d42ac02156c03844820d4353f88f_Corpsefuscated);
+	}
+
+	public static string CF_8d9b8bb529546bf1c02c0c1259a02d32824ff0f6_Corpsefuscated()
+	{
+		return nameof(CF_8d9b8bb529546bf1c02c0c1259a02d32824ff0f6_Corpsefuscated);
+	}
+
+	public static string CF_946fa8c5c3ae9d933b2ff9a0b700742e24a0d682_Corpsefuscated()
+	{
+		return nameof(CF_946fa8c5c3ae9d933b2ff9a0b700742e24a0d682_Corpsefuscated);
+	}
+
+	public static string CF_958f75d723922a6a932e66620eb84b8aca903453_Corpsefuscated()
+	{
+		return nameof(CF_958f75d723922a6a932e66620eb84b8aca903453_Corpsefuscated);
+	}
+
+	public static string CF_9650e4f75cafb52a1349f0cf562d5d3de14faeb5_Corpsefuscated()
+	{
+		return nameof(CF_9650e4f75cafb52a1349f0cf562d5d3de14faeb5_Corpsefuscated);
+	}
+
+	public static string CF_96e53fa30d47da1540b46a020917db2825853607_Corpsefuscated()
+	{
+		return nameof(CF_96e53fa30d47da1540b46a020917db2825853607_Corpsefuscated);
+	}
+
+	public static string CF_97252e3d70fc824ed0cd9c59e232545059b2ee16_Corpsefuscated()
+	{
+		return nameof(CF_97252e3d70fc824ed0cd9c59e232545059b2ee16_Corpsefuscated);
+	}
+
+	public static string CF_9c154fec20c542b6a97ad6a888ed79c3c67e4360_Corpsefuscated()
+	{
+		return nameof(CF_9c154fec20c542b6a97ad6a888ed79c3c67e4360_Corpsefuscated);
+	}
+
+	public static string CF_a72d0fa26cfe532b61ae9d1d78d806bd0efee269_Corpsefuscated()
+	{
+		return nameof(CF_a72d0fa26cfe532b61ae9d1d78d806bd0efee269_Corpsefuscated);
+	}
+
+	public static string CF_a80a39d4a6220714b82b3e3fa05ae580c39090c5_Corpsefuscated()
+	{
+		return nameof(CF_a80a39d4a6220714b82b3e3fa05ae580c39090c5_Corpsefuscated);
+	}
+
+	public static string CF_b06cbef7ab20a6c90499590d58e71558aa863a6e_Corpsefuscated()
+	{
+		return nameof(CF_b06cbef7ab20a6c90499590d58e71558aa863a6e_Corpsefuscated);
+	}
+
+	public static string CF_c1759f12416e3cf6013e61a08e5155c492532efe_Corpsefuscated()
+	{
+		return nameof(CF_c1759f12416e3cf6013e61a08e5155c492532efe_Corpsefuscated);
+	}
+
+	public static string CF_c22566626f0ed498f88a7916de2918ad9e2996d6_Corpsefuscated()
+	{
+		return nameof(CF_c22566626f0ed498f88a7916de2918ad9e2996d6_Corpsefuscated);
+	}
+
+	public static string CF_c5e08e962c07d2300839d60b272e510b246217c8_Corpsefuscated()
+	{
+		return nameof(CF_c5e08e962c07d2300839d60b272e510b246217c8_Corpsefuscated);
+	}
+
+	public static string CF_cf68d1170ff7da871b231bca36314ac2ddecb8c4_Corpsefuscated()
+	{
+		return nameof(CF_cf68d1170ff7da871b231bca36314ac2ddecb8c4_Corpsefuscated);
+	}
+
+	public static string CF_d0648e6e806e56261727134e7d89ab412700c345_Corpsefuscated()
+	{
+		return nameof(CF_d0648e6e806e56261727134e7d89ab412700c345_Corpsefuscated);
+	}
+
+	public static string CF_d516b897bd50d21bfb6a94de94f8db271a10beb1_Corpsefuscated()
+	{
+		return nameof(CF_d516b897bd50d21bfb6a94de94f8db271a10beb1_Corpsefuscated);
+	}
+
+	public static string CF_d5ee6b98ad95069b9c6372407af02e96dcef8bc3_Corpsefuscated()
+	{
+		return nameof(CF_d5ee6b98ad95069b9c6372407af02e96dcef8bc3_Corpsefuscated);
+	}
+
+	public static string CF_d8949acb98cf61ad1c24eb53a48d2aa205bd2ce7_Corpsefuscated()
+	{
+		return nameof(CF_d8949acb98cf61ad1c24eb53a48d2aa205bd2ce7_Corpsefuscated);
+	}
+
+	public static string CF_e949d8ee68196bd7496538afb183110ce9967330_Corpsefuscated()
+	{
+		return nameof(CF_e949d8ee68196bd7496538afb183110ce9967330_Corpsefuscated);
+	}
+
+	public static string CF_ee75a5d43b67b9e34a99b9b310b78ff5cce0129d_Corpsefuscated()
+	{
+		return nameof(CF_ee75a5d43b67b9e34a99b9b310b78ff5cce0129d_Corpsefuscated);
+	}
+
+	public static string CF_f046e8625fa08e21606041643a560493216a491b_Corpsefuscated()
+	{
+		return nameof(CF_f046e8625fa08e21606041643a560493216a491b_Corpsefuscated);
+	}
+
+	public static string CF_fa25ba504d25f3e9abfcdff7c1f9e403d5999cea_Corpsefuscated()
+	{
+		return nameof(CF_fa25ba504d25f3e9abfcdff7c1f9e403d5999cea_Corpsefuscated);
+	}
+
+	public static string CF_fa4dc9e614cc9751047a61a8d7a7ad04264940c3_Corpsefuscated()
+	{
+		return nameof(CF_fa4dc9e614cc9751047a61a8d7a7ad04264940c3_Corpsefuscated);
+	}
+
+	public static string CF_ff9c33c17ad06a54485c9f6515a115adecb54f7d_Corpsefuscated()
+	{
+		return nameof(CF_ff9c33c17ad06a54485c9f6515a115adecb54f7d_Corpsefuscated);
+	}
+
+	public static string CF_85923866a3673c56e331f4c7490f079ee6f00a0c_Corpsefuscated()
+	{
+		return nameof(CF_85923866a3673c56e331f4c7490f079ee6f00a0c_Corpsefuscated);
+	}
 }

@@ -104,4 +104,14 @@ public static partial class CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefu
 	{
 		return nameof(CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Galrator);
 	}
+
+	public static string CF_2be09335460231b67cb51dca19e6b72c85cb791a_Corpsefuscated()
+	{
+		return nameof(CF_2be09335460231b67cb51dca19e6b72c85cb791a_Corpsefuscated);
+	}
+
+	public static string CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated()
+	{
+		return nameof(CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated);
+	}
 }

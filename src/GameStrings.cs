@@ -43,4 +43,59 @@ public static class GameStrings
 	{
 		return nameof(GetQuitMessage);
 	}
+
+	public static string LanguageKey()
+	{
+		return nameof(LanguageKey);
+	}
+
+	public static string SceneLoadFailedBody()
+	{
+		return nameof(SceneLoadFailedBody);
+	}
+
+	public static string SceneLoadFailedTitle()
+	{
+		return nameof(SceneLoadFailedTitle);
+	}
+
+	public static string SceneLoadFailedWarning()
+	{
+		return nameof(SceneLoadFailedWarning);
+	}
+
+	public static string SettingsFileName()
+	{
+		return nameof(SettingsFileName);
+	}
+
+	public static string UnloadedAssetsTimeMessage()
+	{
+		return nameof(UnloadedAssetsTimeMessage);
+	}
+
+	public static string UnloadingAssetsMessage()
+	{
+		return nameof(UnloadingAssetsMessage);
+	}
+
+	public static string DefaultLanguage()
+	{
+		return nameof(DefaultLanguage);
+	}
+
+	public static string DefaultLanguagePath()
+	{
+		return nameof(DefaultLanguagePath);
+	}
+
+	public static string PathSeparator()
+	{
+		return nameof(PathSeparator);
+	}
+
+	public static string ResourcesRootPath()
+	{
+		return nameof(ResourcesRootPath);
+	}
 }

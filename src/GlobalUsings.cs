@@ -103,3 +103,4 @@ global using CF_19661caa7576c744bd0c81d7a469a27362c22e07_Corpsefuscated = SpawnA
 global using CF_0b4e858f400aab542ba4f615dfb34e29956f3933_Corpsefuscated = CORPSEDATA;
 global using PlayerUIMain = CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated;
 global using GameUI = UIHelper;
+global using CF_458e954a1d3a697b9704f215b399153b1ee788d6_Corpsefuscated = EncodedStrings;
