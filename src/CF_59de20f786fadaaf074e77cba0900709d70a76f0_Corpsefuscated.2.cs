@@ -54,7 +54,7 @@ public partial class CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated 
         }
         // Voice is played with the pitch argument scaled by 1.5 compared with the charge and
         // volley calls.
-        this.CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(CF_2678ecf298bbd88690801dc9421626eab5fe8ee9_Corpsefuscated, CF_cba6fb23c7a6be75eb2291e8387a33abe127b577_Corpsefuscated, voiceVolume, -1, 0.05f, CF_7544629215b43b7ff0adcbc3d0ec25aba1bb68cd_Corpsefuscated*1.5f);
+        CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(CF_2678ecf298bbd88690801dc9421626eab5fe8ee9_Corpsefuscated, CF_cba6fb23c7a6be75eb2291e8387a33abe127b577_Corpsefuscated, voiceVolume, -1, 0.05f, CF_7544629215b43b7ff0adcbc3d0ec25aba1bb68cd_Corpsefuscated*1.5f);
         CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_7652756f28d8e975b1571bf67a4024960552b1b9_Corpsefuscated(base.transform.position, CF_83b4bf77eb9ea20a012201b9946bbfaa30ff05e6_Corpsefuscated, CF_93b9655685f35c3fc3506e02fd0c603903c1b9c9_Corpsefuscated);
         // The active time is split in two: the first half runs before damage is applied, the
         // second half after. With 1.0 s, damage lands 0.5 s after the effect and the busy flag
@@ -138,7 +138,7 @@ public partial class CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated 
                 CF_55d77ab0aac91f557060f09ad0b3c252527a4097_Corpsefuscated.SetFloat(CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated.CF_01be8bf97cff9061b3edffb95e16c3b89fa47622_Corpsefuscated(), (float)((int)CF_8b032efc0e9f8f7b84a11812741880a8067cb8cb_Corpsefuscated));
             }
         }
-        this.CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(audioSrc, CF_7dea9737be5b0c341285112c0fc725a4db3836be_Corpsefuscated, voiceVolume, -1, 0.05f, CF_7544629215b43b7ff0adcbc3d0ec25aba1bb68cd_Corpsefuscated);
+        CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(audioSrc, CF_7dea9737be5b0c341285112c0fc725a4db3836be_Corpsefuscated, voiceVolume, -1, 0.05f, CF_7544629215b43b7ff0adcbc3d0ec25aba1bb68cd_Corpsefuscated);
         // Wind-up wait. The enemy keeps normal speed during it; the dash only starts after the
         // second cancel check.
         yield return new WaitForSeconds(CF_93f001f065937d7d3ae55163d8625de88c6224fc_Corpsefuscated);
@@ -213,7 +213,7 @@ public partial class CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated 
                     CF_55d77ab0aac91f557060f09ad0b3c252527a4097_Corpsefuscated.SetFloat(CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated.CF_447aea9e1d2b251ada1b2c55127954c7f3419c7c_Corpsefuscated(), CF_7779be237b0fd76a143d829573854e6849ccaee6_Corpsefuscated);
                 }
             }
-            this.CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(audioSrc, CF_2faf3ad95b07ad2d3e2f7833e33a19c144afa23b_Corpsefuscated, voiceVolume, -1, 0.05f, CF_7544629215b43b7ff0adcbc3d0ec25aba1bb68cd_Corpsefuscated);
+            CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(audioSrc, CF_2faf3ad95b07ad2d3e2f7833e33a19c144afa23b_Corpsefuscated, voiceVolume, -1, 0.05f, CF_7544629215b43b7ff0adcbc3d0ec25aba1bb68cd_Corpsefuscated);
             // Shots start after the configured delay; the animation and voice start right away.
             base.StartCoroutine(CF_5121c0f6a50f34fce99312d6c456bbdc3eb1044b_Corpsefuscated(CF_4ceecbfbb253dac3359eda2abb34aa4b14830d3f_Corpsefuscated));
         }

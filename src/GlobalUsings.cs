@@ -104,3 +104,5 @@ global using CF_0b4e858f400aab542ba4f615dfb34e29956f3933_Corpsefuscated = CORPSE
 global using PlayerUIMain = CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated;
 global using GameUI = UIHelper;
 global using CF_458e954a1d3a697b9704f215b399153b1ee788d6_Corpsefuscated = EncodedStrings;
+global using CF_b6c5068affaebf91afd05951540efa92503d50ba_Corpsefuscated = UIHelper;
+global using CF_231af560eb7bb788342a8829e386a250721e16b2_Corpsefuscated = InputManager;

@@ -12,5 +12,73 @@ namespace UnityEngine
 
 	public class Animator : Behaviour
 	{
+		readonly System.Collections.Generic.Dictionary<string, object> parameters = new System.Collections.Generic.Dictionary<string, object>();
+		readonly System.Collections.Generic.Dictionary<AvatarIKGoal, Vector3> ikPositions = new System.Collections.Generic.Dictionary<AvatarIKGoal, Vector3>();
+		readonly System.Collections.Generic.Dictionary<AvatarIKGoal, Quaternion> ikRotations = new System.Collections.Generic.Dictionary<AvatarIKGoal, Quaternion>();
+		readonly System.Collections.Generic.Dictionary<AvatarIKGoal, float> ikPositionWeights = new System.Collections.Generic.Dictionary<AvatarIKGoal, float>();
+		readonly System.Collections.Generic.Dictionary<AvatarIKGoal, float> ikRotationWeights = new System.Collections.Generic.Dictionary<AvatarIKGoal, float>();
+
+		public float speed { get; set; } = 1f;
+
+		/// <summary>The state last asked for by Play or CrossFadeInFixedTime, and its layer.</summary>
+		public string playedState { get; private set; }
+		public int playedLayer { get; private set; }
+
+		public void SetBool(string name, bool value)
+		{
+			parameters[name] = value;
+		}
+
+		public bool GetBool(string name)
+		{
+			return parameters.TryGetValue(name, out object v) && v is bool b && b;
+		}
+
+		public void SetFloat(string name, float value)
+		{
+			parameters[name] = value;
+		}
+
+		public float GetFloat(string name)
+		{
+			return parameters.TryGetValue(name, out object v) && v is float f ? f : 0f;
+		}
+
+		public void Play(string stateName, int layer = -1, float normalizedTime = float.NegativeInfinity)
+		{
+			playedState = stateName;
+			playedLayer = layer;
+		}
+
+		public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f)
+		{
+			playedState = stateName;
+			playedLayer = layer;
+		}
+
+		public void SetIKPosition(AvatarIKGoal goal, Vector3 goalPosition)
+		{
+			ikPositions[goal] = goalPosition;
+		}
+
+		public Vector3 GetIKPosition(AvatarIKGoal goal)
+		{
+			return ikPositions.TryGetValue(goal, out Vector3 v) ? v : Vector3.zero;
+		}
+
+		public void SetIKRotation(AvatarIKGoal goal, Quaternion goalRotation)
+		{
+			ikRotations[goal] = goalRotation;
+		}
+
+		public void SetIKPositionWeight(AvatarIKGoal goal, float value)
+		{
+			ikPositionWeights[goal] = value;
+		}
+
+		public void SetIKRotationWeight(AvatarIKGoal goal, float value)
+		{
+			ikRotationWeights[goal] = value;
+		}
 	}
 }

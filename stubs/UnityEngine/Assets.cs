@@ -55,6 +55,8 @@ namespace UnityEngine
 
 	public class Canvas : Behaviour
 	{
+		public Camera worldCamera { get; set; }
+
 		public static int updates { get; private set; }
 
 		public static void ForceUpdateCanvases()
@@ -131,6 +133,14 @@ namespace UnityEngine
 		public static T Load<T>(string path) where T : Object
 		{
 			return (T)Load(path, typeof(T));
+		}
+
+		/// <summary>Nothing is loaded, so nothing is unloaded: the operation completes at the end of the next frame.</summary>
+		public static AsyncOperation UnloadUnusedAssets()
+		{
+			AsyncOperation op = new AsyncOperation();
+			SceneManagement.SceneManager.Schedule(op);
+			return op;
 		}
 
 		public static Object Load(string path, Type systemTypeInstance)

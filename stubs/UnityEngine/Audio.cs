@@ -12,6 +12,7 @@ namespace UnityEngine
 		public float volume { get; set; } = 1f;
 		public float pitch { get; set; } = 1f;
 		public float spatialBlend { get; set; }
+		public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
 		public float time { get; set; }
 		public bool isPlaying { get; private set; }
 

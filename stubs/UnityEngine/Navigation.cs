@@ -1,16 +1,49 @@
 // Stand-in for Unity's navigation (UnityEngine.AI): a NavMeshAgent stores its destination and settings and does
-// not move; there is no baked navigation mesh, so sampling finds no point on it.
+// not move. The world counts as one walkable mesh: an enabled agent is on it, and sampling a position finds that
+// same position.
 namespace UnityEngine.AI
 {
 	public class NavMeshAgent : Behaviour
 	{
+		public float speed { get; set; } = 3.5f;
+		public float angularSpeed { get; set; } = 120f;
+		public float stoppingDistance { get; set; }
+		public int avoidancePriority { get; set; } = 50;
+		public bool updatePosition { get; set; } = true;
+		public bool updateRotation { get; set; } = true;
+		public Vector3 destination { get; set; }
+		public bool hasPath { get; private set; }
+
+		public bool isOnNavMesh
+		{
+			get { return enabled && gameObject.activeInHierarchy; }
+		}
+
+		public bool SetDestination(Vector3 target)
+		{
+			destination = target;
+			hasPath = true;
+			return true;
+		}
+
+		public void ResetPath()
+		{
+			hasPath = false;
+		}
 	}
 
 	public struct NavMeshHit
 	{
+		public Vector3 position { get; set; }
+		public bool hit { get; set; }
 	}
 
 	public static class NavMesh
 	{
+		public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
+		{
+			hit = new NavMeshHit { position = sourcePosition, hit = true };
+			return true;
+		}
 	}
 }

@@ -31,10 +31,15 @@ namespace UnityEngine
 
 	public class Collider : Component
 	{
+		public bool enabled { get; set; } = true;
+
+		/// <summary>The collider's box in world space: a unit box around its object (shapes are not kept).</summary>
+		public Bounds bounds { get { return new Bounds(transform.position, Vector3.one); } }
 	}
 
 	public class SphereCollider : Collider
 	{
+		public float radius { get; set; } = 0.5f;
 	}
 
 	public class MeshCollider : Collider
@@ -64,6 +69,12 @@ namespace UnityEngine
 		{
 			hitInfo = new RaycastHit();
 			return false;
+		}
+
+		/// <summary>No physics world is simulated: nothing overlaps.</summary>
+		public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers)
+		{
+			return new Collider[0];
 		}
 	}
 

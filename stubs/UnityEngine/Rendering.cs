@@ -138,6 +138,11 @@ namespace UnityEngine.Rendering
 
 namespace UnityEngine.Audio
 {
+	/// <summary>A group of a mixer that sources play through: a plain holder.</summary>
+	public class AudioMixerGroup : Object
+	{
+	}
+
 	/// <summary>Stand-in for Unity's audio mixer: stores the exposed floats it is given.</summary>
 	public class AudioMixer : Object
 	{

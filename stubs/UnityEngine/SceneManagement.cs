@@ -77,6 +77,12 @@ namespace UnityEngine.SceneManagement
 			return op;
 		}
 
+		/// <summary>An operation that completes as the loads do, at the end of a later frame.</summary>
+		internal static void Schedule(AsyncOperation op)
+		{
+			pending.Add(new KeyValuePair<AsyncOperation, int>(op, Time.frameCount));
+		}
+
 		static void Load(string sceneName, LoadSceneMode mode)
 		{
 			if (mode == LoadSceneMode.Single)

@@ -163,6 +163,13 @@ namespace UnityEngine
 			Rotate(new Vector3(xAngle, yAngle, zAngle));
 		}
 
+		public void RotateAround(Vector3 point, Vector3 axis, float angle)
+		{
+			Quaternion q = Quaternion.AngleAxis(angle, axis);
+			position = point + q * (position - point);
+			rotation = q * rotation;
+		}
+
 		public void LookAt(Vector3 worldPosition)
 		{
 			Vector3 dir = worldPosition - position;

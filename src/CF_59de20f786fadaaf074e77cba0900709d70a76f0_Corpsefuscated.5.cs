@@ -1,0 +1,163 @@
+using UnityEngine;
+
+public partial class CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated : MonoBehaviour
+{
+	public float attackRangeBeginRatio;
+	public float awakeTimeBeforeAttack;
+	public float angularSpeed;
+	public float voiceVolume = 1f;
+	public SecureFloat CF_0016180d040daad0722b21d8fa8e6b15e2dc2921_Corpsefuscated;
+	public float CF_042e9872fb4fdb5bd9ef9b4b2287d349a5c636ea_Corpsefuscated;
+	public float CF_04e38eeeb19026614b64abb960af28961b553e2c_Corpsefuscated;
+	public float CF_05910e94a8ef891e528fb9ca9139a2aceb6cff29_Corpsefuscated;
+	public float[] CF_094b4261b789de7304b1621b4317a45185a66a48_Corpsefuscated;
+	public SecureFloat CF_0e7b984547583a78a073875ef91dace14f5454fc_Corpsefuscated;
+	public GameObject[] CF_0ec9df8a18d540cdcb481ca558b96523b8d8daab_Corpsefuscated;
+	public float CF_11bce6beffb8be08912c9a88175ff92808c51015_Corpsefuscated;
+	public bool CF_16230ec56639001d91dca8731b12d9c9c6ff28f6_Corpsefuscated;
+	public CF_28bcc562bad7e4c408a496af8ee81d6af2a367cb_Corpsefuscated CF_1672388a70e0ea53f605303bfe94771bf93dd079_Corpsefuscated;
+	public int CF_1771d2031bad3ad444feea0d8bad9048a176cbdf_Corpsefuscated;
+	public float CF_1dedfdd4c37fe0934f8dda8393a1c4dda296baee_Corpsefuscated;
+	public bool CF_1ecab5863e3f27343b2f96bfa371d82a8711059d_Corpsefuscated;
+	public CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated CF_1d226806add71b2395d74e01f42318428efdc18a_Corpsefuscated;
+	public SecureFloat CF_2247c20f59bb4fa4597224f75a51ae632f2dad1d_Corpsefuscated;
+	public float CF_22dd32053669b5f6dc396a6738dda38a98e59540_Corpsefuscated;
+	public SecureFloat CF_243d19c4a74099e7b87341ae69e4f6a4598184cd_Corpsefuscated;
+	public AudioSource CF_2678ecf298bbd88690801dc9421626eab5fe8ee9_Corpsefuscated;
+	public float CF_2756a814071a7e99a725e9705998b67ee3fb556c_Corpsefuscated;
+	public bool CF_292e46d807d120a8a20b1102e2f31ad1021d6594_Corpsefuscated;
+	public float CF_2db34fa6d715beeec022c101e0ad74682559220d_Corpsefuscated;
+	public AudioClip[] CF_2faf3ad95b07ad2d3e2f7833e33a19c144afa23b_Corpsefuscated;
+	public float CF_36c29ee268eac52517d27f7c9e177ef6b0c0b819_Corpsefuscated;
+	public float CF_38f09c2ce76125aa7e1fd96a01bd9eb55891ed8e_Corpsefuscated;
+	public Vector3 CF_3d278217abd26cfa673c6299120659a0dfcf384f_Corpsefuscated;
+	public bool CF_3e7401bd2f225044fba4ac9b54157ecdb3a1d14a_Corpsefuscated;
+	public float CF_418e676da3bd9e76fc2802cf41830ecdbb42239f_Corpsefuscated;
+	public float CF_435d4f66225a455f3e2ac5ee9e762120e2995861_Corpsefuscated;
+	public float CF_49308324714e5cc41463490330857a474780b574_Corpsefuscated;
+	public CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated CF_4bdf014775209219ceaf9fd030974662c6a4d8b3_Corpsefuscated;
+	public SecureFloat CF_4c4f0f6dc46e126830f2b966dab8cb0a2b411107_Corpsefuscated;
+	public float CF_4ceecbfbb253dac3359eda2abb34aa4b14830d3f_Corpsefuscated;
+	public SecureInt CF_4d2f76d16af00e02dfcc297805f387dacc0f6bfc_Corpsefuscated;
+	public float CF_4db970acca3c6ab08636d1de2fd72f79dd435afa_Corpsefuscated;
+	public CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated;
+	public Light CF_51cd13435eb7f908a63e96ddc98b3f788772c700_Corpsefuscated;
+	public float CF_51e100187d9d5cd32c7d19cd463614c2435c8953_Corpsefuscated;
+	public CF_8eb276e6d77fb25161e5215809a6a6875cd3b489_Corpsefuscated CF_547d4f8fd8ca8b1c14f8240bddbf521cd4760d2f_Corpsefuscated;
+	public Animator CF_55d77ab0aac91f557060f09ad0b3c252527a4097_Corpsefuscated;
+	public float CF_5892956289300a23cc72f04f929c37977b5e025f_Corpsefuscated;
+	public float CF_591efc1cdfbf8e7c8e95e7ef5b452202f097ac22_Corpsefuscated;
+	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_5db8f7ad4208e83246d0ea0c2f6a50a49ea7d364_Corpsefuscated;
+	public float CF_5fac294af7732577b9486942a6394d7eeee81f0d_Corpsefuscated;
+	public SecureFloat CF_62fe7fb1445c26b52e5440a90bf95ce40bb01aaf_Corpsefuscated;
+	public GameObject CF_6bdb6bfd30d8a3bda0e9c0bb932573e6e2bd6c21_Corpsefuscated;
+	public float CF_7544629215b43b7ff0adcbc3d0ec25aba1bb68cd_Corpsefuscated;
+	public float CF_76366daf2ee9922609f522495d7a32602e93ca1b_Corpsefuscated;
+	public float CF_772264b94f88c4ec387d44b3afbf44f1eab284a2_Corpsefuscated;
+	public float CF_7779be237b0fd76a143d829573854e6849ccaee6_Corpsefuscated;
+	public SecureFloat CF_777cb0159a240d3fc240ddd189d269dcaafddf0a_Corpsefuscated;
+	public float CF_78381f82a27869192dfd3525674e7acba99cf271_Corpsefuscated;
+	public SecureFloat CF_7879a64d5c78524c40262f06b72ef693330b0af9_Corpsefuscated;
+	public float CF_7aa8cdbaba974d6bed3f78639db80576078eca07_Corpsefuscated;
+	public AudioClip[] CF_7dea9737be5b0c341285112c0fc725a4db3836be_Corpsefuscated;
+	public float CF_7e6c92672c767173d258e79c9c0a870c98e3eda0_Corpsefuscated;
+	public bool CF_7e9b8b63901b4ad9065a338da2758e11ba1c9781_Corpsefuscated;
+	public SecureInt CF_8215a5c2aac527ab1910b33920a38c5caf23b222_Corpsefuscated;
+	public float CF_83b4bf77eb9ea20a012201b9946bbfaa30ff05e6_Corpsefuscated;
+	public GameObject CF_87cbe6f23a83b2cc85444eea8416a4c5c4500189_Corpsefuscated;
+	public float CF_879fef42bcfae7a183acce6d473eac47d1a69de7_Corpsefuscated;
+	public float CF_893c83bf5765b8bf74a5cbf198baa8beaa801fad_Corpsefuscated;
+	public float CF_8abed5dbec6f8178f615adcd966888d2efd7516c_Corpsefuscated;
+	public float CF_8b032efc0e9f8f7b84a11812741880a8067cb8cb_Corpsefuscated;
+	public bool CF_8c6ba19116388bf37bac0412ef840823a0220b8d_Corpsefuscated;
+	public CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated CF_8c81481402bdb10bcfbd920ea8e080c742386352_Corpsefuscated;
+	public float CF_8de1fcd178f9899b3839351606e91f79fcea169c_Corpsefuscated;
+	public bool CF_8fb4ecdad3f104b50921c439f003d0875d741ead_Corpsefuscated;
+	public SecureFloat CF_939dad1a8a187e3ce31496ba446ea49900c03b0e_Corpsefuscated;
+	public float CF_93b9655685f35c3fc3506e02fd0c603903c1b9c9_Corpsefuscated;
+	public float CF_93f001f065937d7d3ae55163d8625de88c6224fc_Corpsefuscated;
+	public float CF_9af9fc741505c102a33e23dab5686b0d08f04776_Corpsefuscated;
+	public bool CF_9b06302a0bbfe90f57a6add8468ba3fc180f1c67_Corpsefuscated;
+	public AudioClip[] CF_a154c8237e140e87f483c3e3ecd9f85c632e1c63_Corpsefuscated;
+	public float CF_a34d730164b69fcf70515c837a3dfacd27c8f095_Corpsefuscated;
+	public SecureFloat CF_a4e265d644a87758a27530ec76bc4a9d51b7566e_Corpsefuscated;
+	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_a8d7ec5fed6a886847d35c48eaf6d750d18a006d_Corpsefuscated;
+	public SecureFloat CF_abd14d8e66be482f35639cc9a5ea0d6c26029c2b_Corpsefuscated;
+	public GameObject CF_ae5cfda4c42de544c006d28dc8e4d9ba42c4dcec_Corpsefuscated;
+	public float CF_b216fa766548182b054c7b337194b51df7a92580_Corpsefuscated;
+	public bool CF_bdbd48e0771f9570351da393627cef206bc8ff7a_Corpsefuscated;
+	public float CF_c6ecf75f080265c46c435bc3a398591d5ba7ee2b_Corpsefuscated;
+	public float CF_caf502e3992fb4438a2dc0f55453cc6a55a2a609_Corpsefuscated;
+	public AudioClip[] CF_cba6fb23c7a6be75eb2291e8387a33abe127b577_Corpsefuscated;
+	public float CF_ce27c1192a49dd0b4234497ccca7626b49f8d3c8_Corpsefuscated;
+	public CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated CF_d2f606918499f85de358b3ba7d0760b417adc490_Corpsefuscated;
+	public bool CF_d3c806741da4873ee7bb319aae47e52a22ecab98_Corpsefuscated;
+	public float CF_d66e3e73f0971c2f486a7ea2fecc131e87fd6aa4_Corpsefuscated;
+	public float CF_d6cf082b183abbe8c9427a5fba087432871cd711_Corpsefuscated;
+	public float CF_d790591383c99e8746754619f8dd36e2d343df2e_Corpsefuscated;
+	public UnityEngine.AI.NavMeshAgent CF_d7c94eec9dba93dfcfbae49a82e379cba663e6de_Corpsefuscated;
+	public bool CF_dbae8a11ff0ea9984b59c2ceb16d18b04893db37_Corpsefuscated;
+	public float CF_dbca949268d52920792b1ee40f7b2b32d002894f_Corpsefuscated;
+	public float CF_de1a545c323c0d4ab65343a1c40224baa3c95daa_Corpsefuscated;
+	public float CF_e24a280c947d231c012a19e90dfa15d13483f8bf_Corpsefuscated;
+	public float CF_e39e240192f6d45f251eb4b70db9f213c7cde1ea_Corpsefuscated;
+	public int CF_e85166d13c71d7ffc4537f676227f2147e804fa7_Corpsefuscated;
+	public float CF_e93b54b7337171ed96e772699a62c2e6fccd153e_Corpsefuscated;
+	public GameObject CF_ec13d13b10db1b40d496ab429ca7ecd0200b27a6_Corpsefuscated;
+	public bool CF_ec324824ab8b9f1d3081e5533507cc2110f365a4_Corpsefuscated;
+	public float CF_ede5c1e8443211cd32d34b83c62429c77f4b1ec4_Corpsefuscated;
+	public GameObject CF_ee4047c68c1944158cf122cef172208249049c79_Corpsefuscated;
+	public float CF_f091e543ff2966af59adfc3bc3993d8911653908_Corpsefuscated;
+	public float[] CF_f394fb3a02cd758a1e84dc580f70f1beac623dc4_Corpsefuscated;
+	public float CF_f5aa4b307be7b4715ecfe6664a5a1eb70bfbbd0c_Corpsefuscated;
+	public float CF_f6cfbd9d20817322ee6bfdf351af063d55830982_Corpsefuscated;
+	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_f83b6e42a2b171cc4f3dbfd9982a5572dc612f45_Corpsefuscated;
+	public float CF_fc00cbeb80d154cdfe72e678ae6d06a093b55b45_Corpsefuscated;
+	public SecureFloat CF_fe247db0a7d88f23ad837785e97c7ebd90d6d567_Corpsefuscated;
+
+	/// <summary>
+	/// True while this enemy cannot act: its body (the part it drives) is down or gone.
+	/// </summary>
+	public bool CF_4262603a1a0266d1091231e5feec9e629995a3fb_Corpsefuscated()
+	{
+		return !CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated || CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated.CF_4262603a1a0266d1091231e5feec9e629995a3fb_Corpsefuscated();
+	}
+
+	/// <summary>
+	/// Called when the body is knocked down: the attack in progress is dropped.
+	/// </summary>
+	public void CF_771f2dda3d219e050603ec8486d8116ecf9c69cb_Corpsefuscated()
+	{
+		CF_ec324824ab8b9f1d3081e5533507cc2110f365a4_Corpsefuscated = false;
+		CF_16230ec56639001d91dca8731b12d9c9c6ff28f6_Corpsefuscated = false;
+		CF_bdbd48e0771f9570351da393627cef206bc8ff7a_Corpsefuscated = false;
+	}
+
+	/// <summary>
+	/// Called once the knockdown has played: the chase starts over from no target position.
+	/// </summary>
+	public void CF_6ab1b6af3c8e81bb520148422d0373282929824a_Corpsefuscated()
+	{
+		CF_4dc98a7d10a019ee8f5e93ff4674a1daef9fddfa_Corpsefuscated();
+		if (CF_d7c94eec9dba93dfcfbae49a82e379cba663e6de_Corpsefuscated && CF_d7c94eec9dba93dfcfbae49a82e379cba663e6de_Corpsefuscated.isOnNavMesh)
+		{
+			CF_d7c94eec9dba93dfcfbae49a82e379cba663e6de_Corpsefuscated.ResetPath();
+		}
+	}
+
+	/// <summary>
+	/// Turns to face the target while one of the two attacks is under way.
+	/// </summary>
+	private void CF_aeb309f270c4a22e32c76866cda9fdc9d0f8b149_Corpsefuscated()
+	{
+		if (target)
+		{
+			Vector3 direction = target.transform.position - base.transform.position;
+			direction.y = 0f;
+			if (direction != Vector3.zero)
+			{
+				base.transform.rotation = Quaternion.LookRotation(direction);
+			}
+		}
+	}
+}
