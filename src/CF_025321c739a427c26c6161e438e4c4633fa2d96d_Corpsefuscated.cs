@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Object = UnityEngine.Object;
 
-public class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated : MonoBehaviour 
+public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated : MonoBehaviour 
 {
 	public static CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 	                                                                        instance;

@@ -1,5 +1,24 @@
 using UnityEngine;
 
+/// <summary>
+/// A door exit of a room: where the player arrives from the linked room, and the arrival object to stand on.
+/// </summary>
 public class CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated : MonoBehaviour
 {
+	public SecureInt linkToRoomID = -1;
+	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_de72623cac5f30e13c83db3d7133441081b59d83_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty;
+	public GameObject CF_098ed06b214e3c774e821b2092b294d60c4c2d9d_Corpsefuscated;
+	public float CF_3ae9457ad10b1df1d91e681ada77ebfc6ee47642_Corpsefuscated;
+
+	/// <summary>
+	/// The player has just been placed here: the sound of the door being used is played (its AudioSource, if any).
+	/// </summary>
+	public void CF_ae990443475c9e0d25415288e175b58f88558a28_Corpsefuscated()
+	{
+		AudioSource source = GetComponent<AudioSource>();
+		if (source)
+		{
+			source.Play();
+		}
+	}
 }

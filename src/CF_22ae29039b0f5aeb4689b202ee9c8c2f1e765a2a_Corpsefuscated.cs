@@ -1,3 +1,10 @@
+/// <summary>Where a hit landed.</summary>
 public enum CF_22ae29039b0f5aeb4689b202ee9c8c2f1e765a2a_Corpsefuscated
 {
+	CF_3851a85ce65f78c7f0ff777d43300d8b6d9c166d_Corpsefuscated,
+	CF_ad42498a16a53462e607cd1e01496b378a35c132_Corpsefuscated,
+	CF_8c088b3689632fa5ba6ac148de5ae7e5b8f05d69_Corpsefuscated,
+	CF_db545d4698211c40d6f3348e1c244fea98405e8e_Corpsefuscated,
+	CF_d9241b3593d38431b853b9cfab0538ce1f8af209_Corpsefuscated,
+	CF_3a53ebcb0bf8056ec0500a052309236edbba9057_Corpsefuscated
 }

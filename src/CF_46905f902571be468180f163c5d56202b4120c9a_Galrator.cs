@@ -121,7 +121,7 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
         GameManager.StopPlayerActions();
         CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated = false;
         yield return new WaitForSeconds(delay);
-        CF_dedfac9dee72293615e3f23dbe4112cb31357ef1_Corpsefuscated.Die();
+        CF_dedfac9dee72293615e3f23dbe4112cb31357ef1_Corpsefuscated.CF_73ce050a71e41df7e3d0b446077c96d368e0983d_Corpsefuscated();
         // Actions are stopped and the flag cleared again after each wait, because other code may
         // restore them while the routine is paused.
         GameManager.StopPlayerActions();

@@ -1,3 +1,7 @@
+/// <summary>Who was hit.</summary>
 public enum CF_84df46c90e15a6efa17a7908cd7b6a90bcee3fb3_Corpsefuscated
 {
+	CF_53f69ca2840187e61e471b288ab187d325ab61cb_Corpsefuscated,
+	CF_e5139736b9ddecd1ce435239a0d1d7fc83e1f924_Corpsefuscated,
+	CF_eec3350937915d9807340757733e640ec991ab1d_Corpsefuscated
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;
 
-public class CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated : MonoBehaviour
+public partial class CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated : MonoBehaviour
 {
     [NonSerialized] public GameObject CF_1608663b7d73ae954cd51d3791bdfffe35181be7_Corpsefuscated;
     [NonSerialized] public GameObject[] CF_91482dbabdfd0ebbfc27f161c935fbc9a11a54a7_Corpsefuscated;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated : MonoBehaviour
+public partial class CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated : MonoBehaviour
 {
 	public CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated useTemplate; 
 	public SphereCollider[] colliders; 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityStandardAssets.ImageEffects;
 
-public class CameraController : MonoBehaviour
+public partial class CameraController : MonoBehaviour
 {
     public static CameraController instance;
 

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using UnityEngine;
-public static class ComputedFields
+public static partial class ComputedFields
 {
     public static MonoBehaviour coroutineCaller;
     /// <summary>

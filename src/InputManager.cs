@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using UI;
 using UI.Xml;
 
-public class InputManager : MonoBehaviour
+public partial class InputManager : MonoBehaviour
 {
 	public static bool waitingForKey = false;
 	public static float keyInputTimer = 0f;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public static class ObjectPool
+public static partial class ObjectPool
 {
 	public static Dictionary<string, List<GameObject>> objectPools = new Dictionary<string, List<GameObject>>();
 

@@ -6,7 +6,7 @@ using UnityEngine;
 /// Simple script that gives a more human looking animation by adding adjustable
 /// perlin noise over the top of the existing animation.
 /// </summary>
-public class PerlinMotion : MonoBehaviour {
+public partial class PerlinMotion : MonoBehaviour {
 	/// <summary>
 	/// The rotation extra offset.
 	/// </summary>

@@ -10,7 +10,7 @@ using UnityEngine.Audio;
 /// Static store of every player option as strings, shared by all scenes. Values are compared
 /// against DefaultSettingsValues constants or digit strings, never parsed into typed fields.
 /// </summary>
-public static class SettingsManager
+public static partial class SettingsManager
 {
     /// <summary>
     /// Flat key to value map. PlayerPrefs persists it, each key prefixed with

@@ -8,7 +8,7 @@ using UnityEngine.EventSystems;
 using UI.Xml;
 using Sfs2X.Entities;
 
-public static class UIHelper
+public static partial class UIHelper
 {
 	public static bool isPopupOpen = false;
 	public static UnityEngine.Camera uiCamera;

@@ -50,6 +50,12 @@ namespace UnityEngine
 			playedLayer = layer;
 		}
 
+		public void PlayInFixedTime(string stateName, int layer = -1, float fixedTime = float.NegativeInfinity)
+		{
+			playedState = stateName;
+			playedLayer = layer;
+		}
+
 		public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f)
 		{
 			playedState = stateName;

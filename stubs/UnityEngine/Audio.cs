@@ -4,6 +4,8 @@ namespace UnityEngine
 {
 	public class AudioClip : Object
 	{
+		/// <summary>Samples per second of the clip's sound (no sound data is loaded).</summary>
+		public int frequency { get; set; } = 44100;
 	}
 
 	public class AudioSource : Behaviour

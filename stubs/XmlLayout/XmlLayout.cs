@@ -20,6 +20,17 @@ namespace UI.Xml
 		/// <summary>The XML view, as the inspector sets it: a root XmlLayout tag holding the elements.</summary>
 		public string Xml;
 
+		/// <summary>The project's copy of XmlLayout names its XML text so (its source was renamed with the game's):
+		/// the same text as Xml.</summary>
+		public string CF_122a34B1aG
+		{
+			get { return Xml; }
+			set { Xml = value; }
+		}
+
+		/// <summary>A second text the project's copy carries: the view's source as last set, before substitution.</summary>
+		public string CF_122a34B1aG2;
+
 		readonly Dictionary<string, XmlElement> elementsById = new Dictionary<string, XmlElement>();
 		readonly List<GameObject> builtElements = new List<GameObject>();
 		string builtXml;
