@@ -13,7 +13,7 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
         {
             return 0f;
         }
-        ShakeCamera(2f, 0.25f);
+        CF_7652756f28d8e975b1571bf67a4024960552b1b9_Corpsefuscated(2f, 0.25f);
         CF_630b7504b22752607742be30ed4d89b5c9376085_Corpsefuscated = attackerId;
         // The raw damage is added to this running total before armour takes its share.
         CF_f365a706cd797eaf571679a5c2e43b3660d7f495_Corpsefuscated += damage;
@@ -72,7 +72,7 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
     }
 
 
-    public static void ShakeCamera(Vector3 position, float intensity = 2f, float duration = 0.25f)
+    public static void CF_7652756f28d8e975b1571bf67a4024960552b1b9_Corpsefuscated(Vector3 position, float intensity = 2f, float duration = 0.25f)
     {
         if (CF_ac0ec4f6dd558d8102e390a0b2eb530384ca404b_Corpsefuscated == null)
         {
@@ -82,17 +82,17 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
         // duration. Beyond that there is no shake.
         if (Vector3.Distance(CF_ac0ec4f6dd558d8102e390a0b2eb530384ca404b_Corpsefuscated.transform.position, position) <= 15f)
         {
-            ShakeCamera(intensity, duration);
+            CF_7652756f28d8e975b1571bf67a4024960552b1b9_Corpsefuscated(intensity, duration);
         }
         else if (Vector3.Distance(CF_ac0ec4f6dd558d8102e390a0b2eb530384ca404b_Corpsefuscated.transform.position, position) <= 30f)
         {
-            ShakeCamera(intensity * 0.5f, duration * 0.5f);
+            CF_7652756f28d8e975b1571bf67a4024960552b1b9_Corpsefuscated(intensity * 0.5f, duration * 0.5f);
         }
     }
 
-    public static void ShakeCamera(float intensity = 2f, float duration = 0.25f)
+    public static void CF_7652756f28d8e975b1571bf67a4024960552b1b9_Corpsefuscated(float intensity = 2f, float duration = 0.25f)
     {
-        CF_21adc8c843cef13b5263d7eae057d36e29c68eb4_Corpsefuscated.ShakeCamera(intensity, duration);
+        CF_21adc8c843cef13b5263d7eae057d36e29c68eb4_Corpsefuscated.Shake(intensity, duration);
     }
 
 

@@ -32,4 +32,13 @@ public static partial class CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefu
 	{
 		return CF_ee08fe9832372c51753d3f73e87ddcb15ecc645c_Corpsefuscated(encoded, key);
 	}
+
+	/// <summary>
+	/// The other direction, which the menus use to turn a method name into its encoded name: like the decoder it
+	/// encodes nothing and hands the name back unchanged.
+	/// </summary>
+	public static string CF_820d388b678419c62fdb02342e98ed60bb56cd54_Corpsefuscated(string text, string key)
+	{
+		return text;
+	}
 }

@@ -120,7 +120,7 @@ public partial class CameraController : MonoBehaviour
     /// A later call restarts the duration but leaves blurAmount where it is, so the new ramp
     /// continues from the current blur.
     /// </summary>
-    public void Blur(float amount = 1f, float duration = 10f, float speed = 1f)
+    public void CF_8b4476c9dc5c23246526e5eeaa95cef0a8d9f54d_Corpsefuscated(float amount = 1f, float duration = 10f, float speed = 1f)
     {
         blurTarget = amount;
         blurSpeed = speed;

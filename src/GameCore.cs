@@ -8,7 +8,7 @@ using UnityEngine;
 /// </summary>
 public static class GameCore
 {
-	public static CharacterCamera baseCamera;
+	public static CameraController baseCamera;
 	public static GameObject activeVehicle;
 	public static Light mainDirectionalLight;
 	public static string mission = string.Empty;

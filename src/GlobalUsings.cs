@@ -107,3 +107,4 @@ global using CF_458e954a1d3a697b9704f215b399153b1ee788d6_Corpsefuscated = Encode
 global using CF_b6c5068affaebf91afd05951540efa92503d50ba_Corpsefuscated = UIHelper;
 global using CF_231af560eb7bb788342a8829e386a250721e16b2_Corpsefuscated = InputManager;
 global using PlayerPlus_Perlin = PerlinMotion;
+global using CharacterCamera = CameraController;

@@ -7,11 +7,10 @@ public static class PlayerController
 {
 	public static Camera playerCamera;
 	public static Camera characterCamera;
-	/// <summary>
-	/// The HUD; its type comes in with the HUD's own area.
-	/// </summary>
-	public static dynamic uiMain;
+	public static PlayerUIMain uiMain;
 	public static bool overlaysOn;
+	/// <summary>Whether the local player may move; a scene change stops it until the scene is ready.</summary>
+	public static bool canMove = true;
 
 	/// <summary>
 	/// Overlays show only with post effects on.
@@ -19,5 +18,16 @@ public static class PlayerController
 	public static void UpdateOverlays()
 	{
 		overlaysOn = SettingsManager.settings[SettingsKeys.USE_POST_EFFECTS] == DefaultSettingsValues.ON;
+	}
+
+	/// <summary>A scene change: the player stands still until the new scene lets them move.</summary>
+	public static void ResetForScene()
+	{
+		canMove = false;
+	}
+
+	public static void StopMovement()
+	{
+		canMove = false;
 	}
 }

@@ -111,6 +111,25 @@ namespace UnityEngine
 		}
 		public static Vector3 Scale(Vector3 a, Vector3 b) { return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z); }
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) { t = Mathf.Clamp01(t); return a + (b - a) * t; }
+
+		/// <summary>Turns a toward b by the fraction t along the arc between them, lengths blended linearly.</summary>
+		public static Vector3 Slerp(Vector3 a, Vector3 b, float t)
+		{
+			t = Mathf.Clamp01(t);
+			float la = a.magnitude;
+			float lb = b.magnitude;
+			if (la == 0f || lb == 0f)
+			{
+				return Lerp(a, b, t);
+			}
+			Vector3 axis = Cross(a, b);
+			float angle = Angle(a, b);
+			if (axis.magnitude < 1e-6f)
+			{
+				return Lerp(a, b, t);
+			}
+			return Quaternion.AngleAxis(angle * t, axis) * (a / la) * Mathf.Lerp(la, lb, t);
+		}
 		public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDistanceDelta)
 		{
 			Vector3 d = target - current;

@@ -87,6 +87,8 @@ namespace UnityEngine
 		public bool enabled { get; set; } = true;
 		public Material[] materials { get; set; } = { new Material() };
 		public Material material { get { return materials[0]; } set { materials[0] = value; } }
+		/// <summary>Nothing is drawn, so no renderer is seen by a camera.</summary>
+		public bool isVisible { get { return false; } }
 	}
 
 	public class MeshRenderer : Renderer

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+
+public static partial class ComputedFields
+{
+	/// <summary>The index of item in array; -1 when it is not there.</summary>
+	public static int CF_ff48afb53dbed49effffe7ae2100d0c35bda6236_Corpsefuscated<T>(T[] array, T item)
+	{
+		return Array.IndexOf(array, item);
+	}
+
+	/// <summary>The part of a stored key that names a group: the group's key itself.</summary>
+	public static string CF_3ed4f2bf592fde9b9b1d43bd203c352f9c437251_Corpsefuscated(string groupKey)
+	{
+		return groupKey;
+	}
+
+	/// <summary>
+	/// The entries of data whose keys start with prefix, keyed by the rest of the key when removePrefix is set (by
+	/// the whole key otherwise).
+	/// </summary>
+	public static object CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(Dictionary<string, object> data, string prefix, bool removePrefix)
+	{
+		Dictionary<string, object> result = new Dictionary<string, object>();
+		foreach (KeyValuePair<string, object> entry in data)
+		{
+			if (entry.Key.StartsWith(prefix, StringComparison.Ordinal))
+			{
+				result[removePrefix ? entry.Key.Substring(prefix.Length) : entry.Key] = entry.Value;
+			}
+		}
+		return result;
+	}
+
+	public static object CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data, string prefix, bool removePrefix)
+	{
+		Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> result = new Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>();
+		foreach (KeyValuePair<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> entry in data)
+		{
+			string key = entry.Key;
+			if (key.StartsWith(prefix, StringComparison.Ordinal))
+			{
+				result[(CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)(removePrefix ? key.Substring(prefix.Length) : key)] = entry.Value;
+			}
+		}
+		return result;
+	}
+}
