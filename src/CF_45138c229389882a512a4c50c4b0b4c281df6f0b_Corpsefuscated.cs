@@ -27,4 +27,12 @@ public class CF_45138c229389882a512a4c50c4b0b4c281df6f0b_Corpsefuscated : MonoBe
 		this.extraData = extraData;
 		loaded = apply;
 	}
+
+	/// <summary>The body is about to go: the data applied to it is dropped.</summary>
+	public void CF_beedb036e4a2f5451e62b3ec0ebfb28f743bcb51_Corpsefuscated()
+	{
+		characterData = null;
+		extraData = null;
+		loaded = false;
+	}
 }

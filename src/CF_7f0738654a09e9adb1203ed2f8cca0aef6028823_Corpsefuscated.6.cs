@@ -94,4 +94,10 @@ public partial class CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated
 			}
 		}
 	}
+
+	/// <summary>The part of the body hit at a location: the body itself, since its parts are not told apart here.</summary>
+	public GameObject CF_5ce59dc903c8b5c51a8fa6dff355c974f0a354e4_Corpsefuscated(int location)
+	{
+		return gameObject;
+	}
 }

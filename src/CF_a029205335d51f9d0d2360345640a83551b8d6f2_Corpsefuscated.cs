@@ -9,7 +9,7 @@ public class CF_a029205335d51f9d0d2360345640a83551b8d6f2_Corpsefuscated : MonoBe
 	public float fadeTime;
 	public bool fadedOut;
 
-	public void CF_51fb9c05a66cf81b9c9b07c6b07fde055e8a13d2_Corpsefuscated(string reason, int seconds)
+	public void CF_51fb9c05a66cf81b9c9b07c6b07fde055e8a13d2_Corpsefuscated(string reason, float seconds)
 	{
 		this.reason = reason;
 		fadeTime = seconds;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [System.Serializable]
-public struct SecureInt {
+public partial struct SecureInt {
     int encodedValue; // Encoded Integer
     int shadowValue; // Shadow for encodedValue
     int cryptoKey; // Cryptokey for Encoding & Decoding
