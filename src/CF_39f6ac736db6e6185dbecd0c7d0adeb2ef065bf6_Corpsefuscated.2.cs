@@ -387,4 +387,10 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 		}
 		return null;
 	}
+
+	/// <summary>The name the player's routines give the float range (as RandomUtils).</summary>
+	public static float Range(float min, float max)
+	{
+		return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max);
+	}
 }

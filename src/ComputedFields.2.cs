@@ -3,10 +3,26 @@ using System.Collections.Generic;
 
 public static partial class ComputedFields
 {
-	/// <summary>The index of item in array; -1 when it is not there.</summary>
-	public static int CF_ff48afb53dbed49effffe7ae2100d0c35bda6236_Corpsefuscated<T>(T[] array, T item)
+	/// <summary>The name callers give GetIndex.</summary>
+	public static int CF_ff48afb53dbed49effffe7ae2100d0c35bda6236_Corpsefuscated(string[] array, string find)
 	{
-		return Array.IndexOf(array, item);
+		return GetIndex(array, find);
+	}
+
+	public static int CF_ff48afb53dbed49effffe7ae2100d0c35bda6236_Corpsefuscated(int[] array, int find)
+	{
+		return GetIndex(array, find);
+	}
+
+	/// <summary>The names the player's routines give Random and GetInt (as CoroutineHelper and CommonFunction).</summary>
+	public static int Range(int min, int max)
+	{
+		return Random(min, max);
+	}
+
+	public static int GetIntValue(object obj)
+	{
+		return GetInt(obj);
 	}
 
 	/// <summary>The part of a stored key that names a group: the group's key itself.</summary>

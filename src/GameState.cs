@@ -1,0 +1,14 @@
+/// <summary>
+/// The state of the game the player's routines check: loading or changing area, the area and spawn point the player
+/// is in and was in before, and whether input is taken.
+/// </summary>
+public static class GameState
+{
+	public static bool IsLoading;
+	public static bool IsTransitioning;
+	public static bool inputEnabled = true;
+	public static ProtectedString CurrentArea = (ProtectedString)string.Empty;
+	public static int CurrentSpawnPoint;
+	public static string PreviousArea = string.Empty;
+	public static int PreviousSpawnPoint;
+}
