@@ -12,7 +12,7 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 	}
 
 	if (data == null) {
-	  data = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
+	  data = SecurityUtils.ToPlain(CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated());
 	}
 
 	CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();

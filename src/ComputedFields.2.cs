@@ -61,4 +61,15 @@ public static partial class ComputedFields
 		}
 		return result;
 	}
+
+	/// <summary>The names the camera gives these helpers (as CameraUtil and ConvertUtil).</summary>
+	public static bool IsOnScreen(UnityEngine.Camera camera, UnityEngine.Vector3 position, float margin = 0.1f)
+	{
+		return CF_ec38fc678f1e3eb2d6d988b9d3496e61fc5c41aa_Corpsefuscated(camera, position, margin);
+	}
+
+	public static float ToFloat(object obj)
+	{
+		return GetFloat(obj);
+	}
 }

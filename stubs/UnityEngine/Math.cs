@@ -37,6 +37,12 @@ namespace UnityEngine
 		public static int Clamp(int value, int min, int max) { return value < min ? min : value > max ? max : value; }
 		public static float Clamp01(float value) { return Clamp(value, 0f, 1f); }
 		public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
+
+		/// <summary>Perlin noise at the point, from 0 to 1 (Ken Perlin's improved noise on the z = 0 plane).</summary>
+		public static float PerlinNoise(float x, float y)
+		{
+			return Noise.Sample(x, y);
+		}
 		public static float InverseLerp(float a, float b, float value) { return a != b ? Clamp01((value - a) / (b - a)) : 0f; }
 		public static float MoveTowards(float current, float target, float maxDelta)
 		{
@@ -398,6 +404,57 @@ namespace UnityEngine
 		public static float Range(float min, float max)
 		{
 			return min + (max - min) * value;
+		}
+	}
+
+	static class Noise
+	{
+		static readonly int[] p = new int[512];
+
+		static Noise()
+		{
+			System.Random random = new System.Random(0);
+			int[] permutation = new int[256];
+			for (int i = 0; i < 256; i++)
+			{
+				permutation[i] = i;
+			}
+			for (int i = 255; i > 0; i--)
+			{
+				int j = random.Next(i + 1);
+				int t = permutation[i];
+				permutation[i] = permutation[j];
+				permutation[j] = t;
+			}
+			for (int i = 0; i < 512; i++)
+			{
+				p[i] = permutation[i & 255];
+			}
+		}
+
+		static float Fade(float t) { return t * t * t * (t * (t * 6f - 15f) + 10f); }
+
+		static float Grad(int hash, float x, float y)
+		{
+			int h = hash & 3;
+			return ((h & 1) == 0 ? x : -x) + ((h & 2) == 0 ? y : -y);
+		}
+
+		public static float Sample(float x, float y)
+		{
+			int xi = (int)System.Math.Floor(x) & 255;
+			int yi = (int)System.Math.Floor(y) & 255;
+			float xf = x - (float)System.Math.Floor(x);
+			float yf = y - (float)System.Math.Floor(y);
+			float u = Fade(xf);
+			float v = Fade(yf);
+			int aa = p[p[xi] + yi];
+			int ab = p[p[xi] + yi + 1];
+			int ba = p[p[xi + 1] + yi];
+			int bb = p[p[xi + 1] + yi + 1];
+			float x1 = Mathf.Lerp(Grad(aa, xf, yf), Grad(ba, xf - 1f, yf), u);
+			float x2 = Mathf.Lerp(Grad(ab, xf, yf - 1f), Grad(bb, xf - 1f, yf - 1f), u);
+			return Mathf.Clamp01((Mathf.Lerp(x1, x2, v) + 1f) / 2f);
 		}
 	}
 }

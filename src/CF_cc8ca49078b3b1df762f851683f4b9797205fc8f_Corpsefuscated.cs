@@ -1,0 +1,32 @@
+/// <summary>
+/// The item tooltip: shown for an item id (941075e5) or compared with the equipped item (f3d080af), and hidden
+/// (5ee0a38e). What it shows is kept.
+/// </summary>
+public static class CF_cc8ca49078b3b1df762f851683f4b9797205fc8f_Corpsefuscated
+{
+	public static string shownItem;
+	public static string compareType;
+	public static string compareSubtype;
+	public static bool shown;
+
+	public static void CF_941075e544dc7590dc51f6dcbe4d4c746edc1d4a_Corpsefuscated(string itemId)
+	{
+		shownItem = itemId;
+		compareType = null;
+		compareSubtype = null;
+		shown = true;
+	}
+
+	public static void CF_f3d080af1648b56d8e275bd39bb6f742cca8faf6_Corpsefuscated(string itemId, string compareTooltipType, string compareTooltipSubtype)
+	{
+		shownItem = itemId;
+		compareType = compareTooltipType;
+		compareSubtype = compareTooltipSubtype;
+		shown = true;
+	}
+
+	public static void CF_5ee0a38ee2f8d9cb45ba0abd83af8069def76642_Corpsefuscated()
+	{
+		shown = false;
+	}
+}

@@ -1,0 +1,5 @@
+/// <summary>Whether a dialogue is open.</summary>
+public static class DialogState
+{
+	public static bool isActive;
+}
