@@ -92,7 +92,7 @@ public static partial class UIHelper
 		uiMain.CF_b96e4c9abb19d1201d5517731f58a3c581ee85df_Corpsefuscated ();
 	}
 	
-	public static void RestoreUI ()
+	public static void CF_02be506f6bd63a67eea642a967e2faab56bd48ab_Corpsefuscated ()
 	{
 		Init ();
 		uiMain.CF_02be506f6bd63a67eea642a967e2faab56bd48ab_Corpsefuscated ();
@@ -148,7 +148,7 @@ public static partial class UIHelper
 	/// <summary>
 	/// Returns the file path to desired xml layout file
 	/// </summary>
-	public static string GetCurrentMenu ()
+	public static string CF_fc2ff736dc6416e63cb76827db59a50906df623b_Corpsefuscated ()
 	{
 		Init ();
 		return xmlMenus.CF_fc2ff736dc6416e63cb76827db59a50906df623b_Corpsefuscated ();
@@ -157,7 +157,7 @@ public static partial class UIHelper
 	/// <summary>
 	/// Creates the two notification objects and hides them
 	/// </summary>
-	public static void CreateNotifications ()
+	public static void CF_75bb6f4ee940449af73605277f4ae1e54c5698bc_Corpsefuscated ()
 	{
 		// Without this instance there is nothing to attach the notifications to, and both
 		// notification fields keep their previous values.
@@ -175,7 +175,7 @@ public static partial class UIHelper
 		// later.
 		HideNotifications ();
 	}
-	public static bool IsUIBusy ()
+	public static bool CF_788678ae3dbd729beb371159c9b765178070704c_Corpsefuscated ()
 	{
 		// The UI counts as busy while the menu system reports busy or while any black-out alpha
 		// remains, for example during a fade at alpha 0.3.
@@ -211,14 +211,14 @@ public static partial class UIHelper
 	/// <summary>
 	/// Add the recently completed quest to the quests on the scene questtracker
 	/// </summary>
-	public static void AddQuestToTracker (string name)
+	public static void CF_8f8438399cbba02e872d948f9880245d443035a8_Corpsefuscated (string name)
 	{
 		uiMain.CF_8f8438399cbba02e872d948f9880245d443035a8_Corpsefuscated (name);
 	}
 	/// <summary>
 	/// Remove a quest from the scene questTracker
 	/// </summary>
-	public static void RemoveQuestFromTracker (string name)
+	public static void CF_092af956066cddcb55234ba305e998ece0aaf194_Corpsefuscated (string name)
 	{
 		uiMain.CF_092af956066cddcb55234ba305e998ece0aaf194_Corpsefuscated (name);
 	}
@@ -389,7 +389,7 @@ public static partial class UIHelper
 		mainLoop.CF_49b0cb55f7c35c05b378fc40c5c3dfb551500571_Corpsefuscated ();
 	}
 	
-	public static void SetCurrentMode (int id)
+	public static void NwIHDyUnCVhNOCscPCcOiY (int id)
 	{
 		if (CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated != null) {
 			CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_36334881236ba7e636735d5bd1374674eac2ba83_Corpsefuscated = (CF_b927badc0c077f681fb2d6943169f7f87a8dafe1_Corpsefuscated)id;
@@ -504,7 +504,7 @@ public static partial class UIHelper
 		}
 	}
 
-	public static void RefreshUI ()
+	public static void CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated ()
 	{
 		uiMain.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated ();
 	}
@@ -975,7 +975,7 @@ public static partial class UIHelper
 	/// <summary>
 	/// Alerts the user to a message, with the given title and highlighted color. Will wait a given duration to send the message
 	/// </summary>
-	public static void Alert (string message, string color, string title, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data, float delay = 2.0f)
+	public static void CF_a756c19a7019571290295bec2b098d6bebc1ff0f_Corpsefuscated (string message, string color, string title, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data, float delay = 2.0f)
 	{
 		// The same rule as CustomizeText applies. Placeholder substitution runs only when the
 		// message contains "{".
@@ -1062,7 +1062,7 @@ public static partial class UIHelper
 		LoadMenu (menu, isPopup);
 	}
 
-	public static void ConfirmBox (string message, System.Action action = null, string serverAction = "")
+	public static void CF_97cc9267808e23b750d419750131f1af2a57dee5_Corpsefuscated (string message, System.Action action = null, string serverAction = "")
 	{
 		SetMessageBoxData (new Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> () {
 			{ CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated (), ProcessText (message) }
@@ -1096,7 +1096,7 @@ public static partial class UIHelper
 		CF_96c8d1f01869241edd13c97dd96bf5eb9c6a2fcf_Corpsefuscated.StartCoroutineStatic (CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_4945ce42cb9d5977a98aec48993672aef5a8bfe7_Corpsefuscated (action, null));
 	}
 	
-	public static void SetTitle (string title)
+	public static void CF_f9949b7557c9f25773c6f4d890b40f02c8738903_Corpsefuscated (string title)
 	{		
 		Init ();
 		xmlMenus.CF_f9949b7557c9f25773c6f4d890b40f02c8738903_Corpsefuscated (title);
@@ -1178,7 +1178,7 @@ public static partial class UIHelper
 		}
 	}
 
-	public static void SetItemReferenceValues (Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> item, string extra = "")
+	public static void CF_cde03b9608f5df78538850ca596d3bd8c7badb61_Corpsefuscated (Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> item, string extra = "")
 	{
 		// If the item has no level key, the level falls back to this default value.
 		string level = CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_c48d79783c31ff90f2a59983c87c33b8b78173b4_Corpsefuscated ();
