@@ -4,7 +4,7 @@ using UI.Xml;
 using System;
 using System.Collections.Generic;
 
-public class CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated : MonoBehaviour {
+public partial class CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated : MonoBehaviour {
 
 	
 	public static CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated instance;

@@ -46,7 +46,7 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
 	/// </summary>
 	public static Dictionary<string, object> AppendProgressData(Dictionary<string, object> data)
 	{
-		Dictionary<string, double> dictionary = CF_9c1cc9ac7922f3e7691f1679d49a4083bd3cd93b_Corpsefuscated.CF_71338795dc1c08c600b60c4611080ee67b5a1fef_Corpsefuscated();
+		Dictionary<string, double> dictionary = ShotCounts(CF_9c1cc9ac7922f3e7691f1679d49a4083bd3cd93b_Corpsefuscated.CF_71338795dc1c08c600b60c4611080ee67b5a1fef_Corpsefuscated());
 		using (Dictionary<string, double>.KeyCollection.Enumerator enumerator = dictionary.Keys.GetEnumerator())
 		{
 			while (enumerator.MoveNext())
@@ -86,7 +86,7 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
 		CF_b33f4771be48823fc25c93e935bf282b607c5287_Corpsefuscated = Time.realtimeSinceStartup;
 		if (CF_9c1cc9ac7922f3e7691f1679d49a4083bd3cd93b_Corpsefuscated)
 		{
-			Dictionary<string, double> dictionary = CF_9c1cc9ac7922f3e7691f1679d49a4083bd3cd93b_Corpsefuscated.CF_71338795dc1c08c600b60c4611080ee67b5a1fef_Corpsefuscated();
+			Dictionary<string, double> dictionary = ShotCounts(CF_9c1cc9ac7922f3e7691f1679d49a4083bd3cd93b_Corpsefuscated.CF_71338795dc1c08c600b60c4611080ee67b5a1fef_Corpsefuscated());
 			CF_9c1cc9ac7922f3e7691f1679d49a4083bd3cd93b_Corpsefuscated.CF_6598b9b3f58b193b639f3cde5fb67b0ae82b490b_Corpsefuscated();
 		}
 		CF_82dc7b7051f59530117adb6cdd8cc84be1c75285_Corpsefuscated.Clear();

@@ -115,4 +115,21 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
 	{
 		SetTarget(targetId, data);
 	}
+
+	/// <summary>The weapon's shot counts by type, as the progress data writes them (plain keys, numbers).</summary>
+	static Dictionary<string, double> ShotCounts(Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, SecureInt> counts)
+	{
+		Dictionary<string, double> result = new Dictionary<string, double>();
+		foreach (KeyValuePair<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, SecureInt> entry in counts)
+		{
+			result[(string)entry.Key] = (int)entry.Value;
+		}
+		return result;
+	}
+
+	/// <summary>ShakeCamera with the strength and time given as text (as the weapon's stats read them).</summary>
+	public static void CF_7652756f28d8e975b1571bf67a4024960552b1b9_Corpsefuscated(string intensity, string duration)
+	{
+		CF_7652756f28d8e975b1571bf67a4024960552b1b9_Corpsefuscated(Conversions.ToSingle(intensity), Conversions.ToSingle(duration));
+	}
 }

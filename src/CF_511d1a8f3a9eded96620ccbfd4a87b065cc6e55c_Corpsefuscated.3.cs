@@ -23,8 +23,8 @@ public static void CF_b4889cdaa574d70b51a8fbbab35b9fa9231cecc5_Corpsefuscated(Di
 
    	// This is read before the lookup check, so extraData must always carry this key even when the
    	// character turns out to be missing; otherwise the indexer throws KeyNotFoundException.
-   	Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object> stats = (Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object>) extraData[(byte)CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()];
-	int characterId = CF_7b71ba6440ce0fba49568ed7ae19208b8e1f813d_Corpsefuscated.CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(characterData[(byte)CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]);
+   	Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object> stats = (Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object>) extraData[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()];
+	int characterId = CF_7b71ba6440ce0fba49568ed7ae19208b8e1f813d_Corpsefuscated.CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(characterData[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]);
 
 	CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated character = null;
 	// The character stays null both when the id is absent and when the stored entry is null; the
@@ -45,22 +45,22 @@ public static void CF_b4889cdaa574d70b51a8fbbab35b9fa9231cecc5_Corpsefuscated(Di
     character.CF_4acc0074b690cc302391211d4717e496620608d0_Corpsefuscated = false;
 
 	// Set the character name so it can be found by client functions
-	Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object> nameData = (Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object>) characterData[(byte)CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()];
-	character.CF_ecd8cbce1939fefbf60099c547e573e9eb55a986_Corpsefuscated = nameData[(byte)CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_bece638818b1048a86caa41ade01b06c168e93cd_Corpsefuscated()].ToString();
-	character.CF_6c446d76480227d84bc4f9e3c121f470b8b2441a_Corpsefuscated = characterData[(byte)CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_60607fed7d81b0bb2cf1a33e0271584b74f9f6eb_Corpsefuscated()].ToString();
+	Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object> nameData = (Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object>) characterData[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()];
+	character.CF_ecd8cbce1939fefbf60099c547e573e9eb55a986_Corpsefuscated = nameData[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_bece638818b1048a86caa41ade01b06c168e93cd_Corpsefuscated()].ToString();
+	character.CF_6c446d76480227d84bc4f9e3c121f470b8b2441a_Corpsefuscated = characterData[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_60607fed7d81b0bb2cf1a33e0271584b74f9f6eb_Corpsefuscated()].ToString();
 
 	// A name mismatch only counts when the stored characterID equals the id from the data. The
 	// character is then marked with the same flag that the stale sweep and the report skip, and
 	// setup stops before any model work.
-	if (character.name != (string)characterData[(byte)CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()].ToString() &&
-		character.characterID == (int) CF_7b71ba6440ce0fba49568ed7ae19208b8e1f813d_Corpsefuscated.CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(characterData[(byte)CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]))
+	if (character.name != (string)characterData[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()].ToString() &&
+		character.characterID == (int) CF_7b71ba6440ce0fba49568ed7ae19208b8e1f813d_Corpsefuscated.CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(characterData[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]))
 	{
 		DF2Debug.LogWarning(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_a86cdb4f26f6d2a26655b16b58bc7b0e3565b1be_Corpsefuscated());
 		character.CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated = true;
 		return;
 	}
 	// Only the presence of this key matters; its value is never read.
-	if (characterData.ContainsKey((byte)CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_b0d2bed5755e8eefb8c2b7acc9bcdc5a0849097b_Corpsefuscated()))
+	if (characterData.ContainsKey(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_b0d2bed5755e8eefb8c2b7acc9bcdc5a0849097b_Corpsefuscated()))
 	{
 		DF2Debug.LogWarning(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_bdec66696dde3c7a6b8030e4a9f6c4bf25769440_Corpsefuscated());
 		character.CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated = true;
@@ -68,7 +68,7 @@ public static void CF_b4889cdaa574d70b51a8fbbab35b9fa9231cecc5_Corpsefuscated(Di
 	}
 	// This is a plain string comparison, so any other value, including a different casing, gives
 	// false.
-	character.CF_80401abc4f39bfe5957a944fd47bf410f0ce1df7_Corpsefuscated = (characterData[(byte)CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_6e27d57fcda0b7893f53eeb6c445337f1a1a2fe8_Corpsefuscated()].ToString() == CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated());
+	character.CF_80401abc4f39bfe5957a944fd47bf410f0ce1df7_Corpsefuscated = (characterData[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_6e27d57fcda0b7893f53eeb6c445337f1a1a2fe8_Corpsefuscated()].ToString() == CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated());
 
 	// Need to wait for everything to setup first
     CF_b1e42e3077aae74cf2b75f1f64d7206bc6f879da_Corpsefuscated(character, false);

@@ -8,6 +8,7 @@ using UnityEngine;
 public class CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated
 {
 	public int id = -1;
+	public int oid = -1;
 	public CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated;
 	public GameObject CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated;
 	public CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated CF_636774a442cd79f8a10e7616a315435d2c8a66a6_Corpsefuscated;

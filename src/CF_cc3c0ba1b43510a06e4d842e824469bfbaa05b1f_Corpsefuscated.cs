@@ -284,7 +284,7 @@ public class CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated : MonoBe
         {
             // When no lookup data is passed, the default source is used, so callers can leave it
             // out.
-            lookupData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
+            lookupData = SecurityUtils.ToPlain(CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated());
         }
         int itemQuantity = 0;
         if (newItem != null)

@@ -4,7 +4,7 @@ using UnityEngine;
 
 public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated
 {
-	public static int CF_03730398fe33ddf31a4f5952bad22757b05eef4f_Corpsefuscated;
+	public static float CF_03730398fe33ddf31a4f5952bad22757b05eef4f_Corpsefuscated;
 	public static bool CF_0439379db90093a1e3f86ce0a4c02567002c7795_Corpsefuscated;
 	public static float CF_1088e5e3db873c3e8a56859b5217b92dba636972_Corpsefuscated;
 	public static CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_11dd065a22c9f5518e2b54016dc83a575659f827_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty;

@@ -155,7 +155,7 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 			{
 				timeout = (float)CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_88dee66c2184acb05c42b466ef449ba0dae190a3_Corpsefuscated;
 			}
-			yield return request.Go(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0314df10d2c3c47129fbbab00e488d85d11d7270_Corpsefuscated(), dictionary, 5, 2, CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, timeout);
+			yield return request.Go(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0314df10d2c3c47129fbbab00e488d85d11d7270_Corpsefuscated(), SecurityUtils.ToObscured(dictionary), 5, 2, CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, timeout);
 			// The loop stops on a clean result. It also stops on any failure once the cache holds
 			// the settings section, so retry-until-success applies only before settings have been
 			// received. After that, failures fall through to the error handling below.
@@ -273,7 +273,7 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 			{
 				results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97252e3d70fc824ed0cd9c59e232545059b2ee16_Corpsefuscated()] = new Dictionary<string, object>();
 			}
-			CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97252e3d70fc824ed0cd9c59e232545059b2ee16_Corpsefuscated()] = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_8a34c59c2c49cc42923ffa633fa74aa61e982383_Corpsefuscated((Dictionary<string, object>)CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()], CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, (Dictionary<string, object>)results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97252e3d70fc824ed0cd9c59e232545059b2ee16_Corpsefuscated()], false, false);
+			CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97252e3d70fc824ed0cd9c59e232545059b2ee16_Corpsefuscated()] = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_8a34c59c2c49cc42923ffa633fa74aa61e982383_Corpsefuscated(SecurityUtils.ToObscured((Dictionary<string, object>)CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()]), CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, SecurityUtils.ToObscured((Dictionary<string, object>)results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97252e3d70fc824ed0cd9c59e232545059b2ee16_Corpsefuscated()]), false, false);
 		}
 		if (results.ContainsKey(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_37a78b99bcab4deb7c8b7226bfba8002b2e80e20_Corpsefuscated()))
 		{
@@ -282,7 +282,7 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 				results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_37a78b99bcab4deb7c8b7226bfba8002b2e80e20_Corpsefuscated()] = new Dictionary<string, object>();
 			}
 			// Same merge as above, with the first flag set to true instead of false.
-			CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_37a78b99bcab4deb7c8b7226bfba8002b2e80e20_Corpsefuscated()] = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_8a34c59c2c49cc42923ffa633fa74aa61e982383_Corpsefuscated((Dictionary<string, object>)CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()], CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, (Dictionary<string, object>)results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_37a78b99bcab4deb7c8b7226bfba8002b2e80e20_Corpsefuscated()], true, false);
+			CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_37a78b99bcab4deb7c8b7226bfba8002b2e80e20_Corpsefuscated()] = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_8a34c59c2c49cc42923ffa633fa74aa61e982383_Corpsefuscated(SecurityUtils.ToObscured((Dictionary<string, object>)CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()]), CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, SecurityUtils.ToObscured((Dictionary<string, object>)results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_37a78b99bcab4deb7c8b7226bfba8002b2e80e20_Corpsefuscated()]), true, false);
 		}
 		if (results.ContainsKey(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_946fa8c5c3ae9d933b2ff9a0b700742e24a0d682_Corpsefuscated()))
 		{
@@ -290,7 +290,7 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 			{
 				results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_946fa8c5c3ae9d933b2ff9a0b700742e24a0d682_Corpsefuscated()] = new Dictionary<string, object>();
 			}
-			CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_946fa8c5c3ae9d933b2ff9a0b700742e24a0d682_Corpsefuscated()] = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_8a34c59c2c49cc42923ffa633fa74aa61e982383_Corpsefuscated((Dictionary<string, object>)CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()], CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, (Dictionary<string, object>)results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_946fa8c5c3ae9d933b2ff9a0b700742e24a0d682_Corpsefuscated()], true, false);
+			CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_946fa8c5c3ae9d933b2ff9a0b700742e24a0d682_Corpsefuscated()] = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_8a34c59c2c49cc42923ffa633fa74aa61e982383_Corpsefuscated(SecurityUtils.ToObscured((Dictionary<string, object>)CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()]), CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, SecurityUtils.ToObscured((Dictionary<string, object>)results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_946fa8c5c3ae9d933b2ff9a0b700742e24a0d682_Corpsefuscated()]), true, false);
 		}
 		if (results.ContainsKey(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4909610a7f82d9d0a9f319607b939e119bf5b6cd_Corpsefuscated()))
 		{
@@ -298,7 +298,7 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 			{
 				results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4909610a7f82d9d0a9f319607b939e119bf5b6cd_Corpsefuscated()] = new Dictionary<string, object>();
 			}
-			CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4909610a7f82d9d0a9f319607b939e119bf5b6cd_Corpsefuscated()] = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_8a34c59c2c49cc42923ffa633fa74aa61e982383_Corpsefuscated((Dictionary<string, object>)CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()], CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, (Dictionary<string, object>)results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4909610a7f82d9d0a9f319607b939e119bf5b6cd_Corpsefuscated()], true, false);
+			CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4909610a7f82d9d0a9f319607b939e119bf5b6cd_Corpsefuscated()] = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_8a34c59c2c49cc42923ffa633fa74aa61e982383_Corpsefuscated(SecurityUtils.ToObscured((Dictionary<string, object>)CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()]), CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated, SecurityUtils.ToObscured((Dictionary<string, object>)results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4909610a7f82d9d0a9f319607b939e119bf5b6cd_Corpsefuscated()]), true, false);
 		}
 		if (results.ContainsKey(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_5ccd1b556c9f3be6930732b02e2fa533eb048b23_Corpsefuscated()))
 		{
@@ -455,7 +455,7 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 			{
 				foreach (string key in updates.Keys)
 				{
-					CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_b4889cdaa574d70b51a8fbbab35b9fa9231cecc5_Corpsefuscated((Dictionary<string, object>)updates[key], CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated);
+					CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_b4889cdaa574d70b51a8fbbab35b9fa9231cecc5_Corpsefuscated(SecurityUtils.ToObscured((Dictionary<string, object>)updates[key]), CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated);
 				}
 			}
 		}

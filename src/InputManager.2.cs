@@ -1,4 +1,5 @@
 using UI.Xml;
+using UnityEngine;
 
 /// <summary>
 /// The names the game's scripts give InputManager's members (they call it CF_231af560): each hands on to the
@@ -42,5 +43,16 @@ public partial class InputManager
 	public static void NwYfDiEZLV9Y()
 	{
 		SaveButtons();
+	}
+
+	/// <summary>The names the key binding prompt gives waitingForKey and SetKey.</summary>
+	public static bool IsRebinding
+	{
+		get { return waitingForKey; }
+	}
+
+	public static void SetKeyBinding(string buttonName, KeyCode keyCode, int slot)
+	{
+		SetKey(buttonName, keyCode, slot);
 	}
 }

@@ -1,8 +1,8 @@
 /// <summary>
 /// Holder of hidden texts that src calls and no file holds; each getter has no text to give, so it returns its own
-/// name as an opaque token (shared/DESIGN.md).
+/// name as an opaque token (shared/DESIGN.md). Internal, so it does not clash with the player's own Program class.
 /// </summary>
-public static class Program
+internal static class Program
 {
 	public static string AimButton()
 	{

@@ -56,9 +56,9 @@ public static partial class UIHelper
 		ReloadUI();
 	}
 
-	public static void KxcMBSUSM18(string menu, bool isPopup = false, bool hideUI = false)
+	public static void KxcMBSUSM18(string menu, bool isPopup = false, bool preventReset = false)
 	{
-		LoadMenu(menu, isPopup, hideUI);
+		LoadMenu(menu, isPopup, preventReset);
 	}
 
 	public static void NwIdKAQeOERYESs8JgU3KzA(string key, string value, string key2 = null, string value2 = null, string key3 = null, string value3 = null, string key4 = null, string value4 = null, string key5 = null, string value5 = null)

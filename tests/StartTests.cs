@@ -77,7 +77,7 @@ public class StartTests
 		player.GetComponent<PostProcessingBehaviour>().profile = shared;
 		PlayerController.playerCamera = player.GetComponent<Camera>();
 		PlayerController.characterCamera = new GameObject("CharacterCamera", typeof(Camera)).GetComponent<Camera>();
-		CharacterCamera rig = new GameObject("Rig").AddComponent<CharacterCamera>();
+		CameraController rig = new GameObject("Rig").AddComponent<CameraController>();
 		rig.cameraObj = new GameObject("View", typeof(Camera));
 		rig.fog = new GameObject("Fog", typeof(FogVolume));
 		GameCore.baseCamera = rig;

@@ -6,6 +6,7 @@ namespace UnityStandardAssets.ImageEffects
 {
 	public class BlurOptimized : MonoBehaviour
 	{
+		public float blurSize = 3f;
 	}
 
 	public class Grayscale : MonoBehaviour
