@@ -18,7 +18,7 @@ public static class Program
 		SceneManager.sceneLoaded += (scene, mode) => Console.WriteLine("[player] scene loaded: " + scene.name + " (" + mode + ")");
 		GameObject boot = new GameObject("GameBoot");
 		boot.AddComponent<GameBoot>();
-		Console.WriteLine("[player] first scene built: GameBoot; settings applied: " + SettingsManager.settings.Count + " values, target frame rate " + Application.targetFrameRate);
+		Console.WriteLine("[player] first scene built: GameBoot; settings applied: " + SettingsManager.settings.Count + " values, target frame rate " + Application.targetFrameRate + ", screen " + Screen.width + "x" + Screen.height + (Screen.fullScreen ? " full screen" : " windowed"));
 		return boot;
 	}
 

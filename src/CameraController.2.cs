@@ -9,7 +9,10 @@ using UnityEngine;
 /// </summary>
 public partial class CameraController
 {
-	/// <summary>True from a scene change until its scene has loaded; the rig looks for the player again then.</summary>
+	/// <summary>
+	/// True from a scene change until its scene has loaded: the rig stands still meanwhile (the player it follows may
+	/// be gone) and looks for the player again when it is enabled once more.
+	/// </summary>
 	public static bool loading;
 
 	public Camera CF_2e349b14dbe3ba1b3a7da5c14b5d9485779da3ad_Corpsefuscated
@@ -53,11 +56,15 @@ public partial class CameraController
 	public static void SetLoading(bool isLoading)
 	{
 		loading = isLoading;
+		if (instance)
+		{
+			instance.enabled = !isLoading;
+		}
 	}
 
 	public static void OnSceneLoaded()
 	{
-		loading = false;
+		SetLoading(false);
 		if (instance)
 		{
 			instance.FindPlayer();

@@ -168,7 +168,7 @@ public partial class CameraController : MonoBehaviour
     {
         // Shake is skipped entirely unless the gameplay setting matches the enabled value; the
         // settings dictionary must contain the key or this indexer throws.
-        if (GameplaySettings.settings[Program.ShakeSettingKey()].ToLower() != Program.EnabledValue())
+        if (GameplaySettings.settings[SettingsKeys.CAMERA_SHAKE].ToLower() != DefaultSettingsValues.ON)
         {
             return;
         }
@@ -380,7 +380,7 @@ public partial class CameraController : MonoBehaviour
         // per frame snap straight to the target.
         cam.fieldOfView = Mathf.Lerp(cam.fieldOfView, a, fovSpeed * Time.deltaTime);
         float num = 1f;
-        if (GameplaySettings.settings[Program.InvertLookKey()] == Program.InvertLookEnabledValue())
+        if (GameplaySettings.settings[SettingsKeys.INVERT_MOUSE] == DefaultSettingsValues.ON)
         {
             num = -1f;
         }
@@ -436,6 +436,7 @@ public partial class CameraController : MonoBehaviour
         if (InputManager.GetButtonDown(Program.SwitchShoulderButton()))
         {
             shoulderOffset *= -1f;
+            cameraHolder.transform.localPosition = new Vector3(shoulderOffset, cameraHolder.transform.localPosition.y, cameraHolder.transform.localPosition.z);
         }
     }
 }

@@ -122,3 +122,4 @@ global using CameraUtil = ComputedFields;
 global using ConvertUtil = ComputedFields;
 global using Localization = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated;
 global using CF_b937d73b2850252a830d860b4e39fd5adf90a2bf_Corpsefuscated = KeyBindingPrompt;
+global using InputAxes = InputManager;

@@ -9,10 +9,13 @@ public partial class InputManager
 {
 	public static bool inputEnabled = true;
 
-	public static float CF_f928860c4f8e5bbe2ee0af867279e9786b0a32fb_Corpsefuscated
+	/// <summary>
+	/// No script of the game calls LoadButtons, yet every action is read from these bindings: they are loaded,
+	/// defaults first and then the saved ones, when the class is first used.
+	/// </summary>
+	static InputManager()
 	{
-		get { return keyInputTimer; }
-		set { keyInputTimer = value; }
+		LoadButtons();
 	}
 
 	public static bool CF_40e0547c1a5b8198a9e2eb66430005d7651bd6fd_Corpsefuscated(string buttonName)
@@ -23,11 +26,6 @@ public partial class InputManager
 	public static bool CF_809fca3aeeaaf9375ff05899fc733f6b52008ed3_Corpsefuscated(string buttonName)
 	{
 		return GetButton(buttonName);
-	}
-
-	public static void CF_c6c1e9f7044c809c36b9553f62b8941b5f06fae5_Corpsefuscated(string buttonName, int slot, XmlLayout layout)
-	{
-		StartKeyInput(buttonName, slot, layout);
 	}
 
 	public static void CF_ea9e135daec9861e677ad3e0c823405096e98f4f_Corpsefuscated(XmlLayout xmlLayout)
@@ -45,14 +43,9 @@ public partial class InputManager
 		SaveButtons();
 	}
 
-	/// <summary>The names the key binding prompt gives waitingForKey and SetKey.</summary>
+	/// <summary>The name the key binding prompt gives waitingForKey.</summary>
 	public static bool IsRebinding
 	{
 		get { return waitingForKey; }
-	}
-
-	public static void SetKeyBinding(string buttonName, KeyCode keyCode, int slot)
-	{
-		SetKey(buttonName, keyCode, slot);
 	}
 }

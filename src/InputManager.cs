@@ -9,7 +9,7 @@ using UI.Xml;
 public partial class InputManager : MonoBehaviour
 {
 	public static bool waitingForKey = false;
-	public static float keyInputTimer = 0f;
+	public static float CF_f928860c4f8e5bbe2ee0af867279e9786b0a32fb_Corpsefuscated = 0f;
 
 	private static XmlLayout xmlLayout;
 	private static readonly System.Array keyCodes = Enum.GetValues(typeof(KeyCode));
@@ -24,7 +24,7 @@ public partial class InputManager : MonoBehaviour
 	/// and GetButtonUp report no input, so the key the player presses does not also trigger an
 	/// action.
 	/// </summary>
-	public static void StartKeyInput( string buttonName, int slot, XmlLayout layout )
+	public static void CF_c6c1e9f7044c809c36b9553f62b8941b5f06fae5_Corpsefuscated( string buttonName, int slot, XmlLayout layout )
 	{
 		// Kept so SetKey can refresh the same menu's labels once the key has been chosen.
 		xmlLayout = layout;
@@ -38,7 +38,7 @@ public partial class InputManager : MonoBehaviour
 	/// slot 0 is the primary key, 1 the first alternate and 2 the second; any other slot changes
 	/// nothing but still saves and ends waiting.
 	/// </summary>
-	public static void SetKey( string buttonName, KeyCode keyCode, int slot = 0 )
+	public static void SetKeyBinding( string buttonName, KeyCode keyCode, int slot = 0 )
 	{
 		if ( slot == 0 )
 			SetPrimary( buttonName, keyCode: keyCode );

@@ -14,21 +14,6 @@ internal static class Program
 		return nameof(AltAimButton);
 	}
 
-	public static string EnabledValue()
-	{
-		return nameof(EnabledValue);
-	}
-
-	public static string InvertLookEnabledValue()
-	{
-		return nameof(InvertLookEnabledValue);
-	}
-
-	public static string InvertLookKey()
-	{
-		return nameof(InvertLookKey);
-	}
-
 	public static string LargeObjectsLayer()
 	{
 		return nameof(LargeObjectsLayer);
@@ -47,11 +32,6 @@ internal static class Program
 	public static string MouseYAxis()
 	{
 		return nameof(MouseYAxis);
-	}
-
-	public static string ShakeSettingKey()
-	{
-		return nameof(ShakeSettingKey);
 	}
 
 	public static string SmallObjectsLayer()

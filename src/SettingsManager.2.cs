@@ -44,11 +44,6 @@ public static partial class SettingsManager
 		SettingsBaseInitialize(bypass);
 	}
 
-	public static void CF_51252b2ea4fbc80edcab80760e0ae3025fb878b1_Corpsefuscated(GameObject obj, bool force)
-	{
-		ApplyBaseSettingsTo(obj, force);
-	}
-
 	public static void CF_94a3cd7b57068befda9ba9b33274276a34c6107d_Corpsefuscated()
 	{
 		ApplyPostEffectSettings();

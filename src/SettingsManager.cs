@@ -892,7 +892,7 @@ public static partial class SettingsManager
         Screen.SetResolution(ResolutionWidth, ResolutionHeight, DefaultFullscreen);
     }
 
-    public static void ApplyBaseSettingsTo(GameObject obj = null, bool force = false)
+    public static void CF_51252b2ea4fbc80edcab80760e0ae3025fb878b1_Corpsefuscated(GameObject obj = null, bool force = false)
     {
     }
 
