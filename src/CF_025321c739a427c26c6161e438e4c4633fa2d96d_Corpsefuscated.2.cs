@@ -23,6 +23,17 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		return SetCharacterNameOverPlayer(name, target, height, range);
 	}
 
+	/// <summary>The names the pop-ups give the label over an object (POPUP_ACHIEVEMENT, DCMessageBox).</summary>
+	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated ShowNotification(string name, GameObject target, float height, float range)
+	{
+		return SetCharacterNameOverPlayer(name, target, height, range);
+	}
+
+	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated ShowMessage(string name, GameObject target, float height, float range)
+	{
+		return SetCharacterNameOverPlayer(name, target, height, range);
+	}
+
 	public float CF_3e935b7988b0ec8f1d21e9b4e3960e66030a322b_Corpsefuscated(float speed)
 	{
 		return FadeToBlack(speed);

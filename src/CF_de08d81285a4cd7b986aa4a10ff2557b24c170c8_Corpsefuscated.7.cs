@@ -112,6 +112,12 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 		return GetFogOfWarData(x, y);
 	}
 
+	/// <summary>The name DCMessageBox gives the flag its twin CF_c990ba43 reads (as Startup.momMain).</summary>
+	public static bool momMain
+	{
+		get { return CF_1340466dc423510be30688241e39d07e4ee34678_Corpsefuscated; }
+	}
+
 	/// <summary>The door exits of the scene.</summary>
 	public static CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated[] CF_55d27d9af75dc33555720ed64f54f487171510f5_Corpsefuscated()
 	{

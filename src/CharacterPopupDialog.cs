@@ -1,8 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Galrator;
-using CorpseLib.Ui;
-using TMPro;
 
 public class CharacterPopupDialog : PopupDialog
 {

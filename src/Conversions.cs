@@ -27,6 +27,12 @@ public static class Conversions
 		return Convert.ToString(value, CultureInfo.InvariantCulture);
 	}
 
+	/// <summary>The name Confirmation gives ToString (as ValueUtility).</summary>
+	public static string ToText(object value)
+	{
+		return ToString(value);
+	}
+
 	public static int CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(object value)
 	{
 		return SecurityUtils.CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(value);

@@ -88,8 +88,8 @@ public class TargetDistanceMarker : MonoBehaviour
             image.enabled = false;
         }
         
-        if (!CF_46905f902571be468180f163c5d56202b4120c9a.CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92) return;
-        if (target != null && target.activeSelf && canSee && CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8.CF_906591897ea05cd159cfa7aed0eef9695a727cbb)
+        if (!CF_46905f902571be468180f163c5d56202b4120c9a.CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated) return;
+        if (target != null && target.activeSelf && canSee && CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8.CF_906591897ea05cd159cfa7aed0eef9695a727cbb_Corpsefuscated)
         {
             if (!cameraTransform)
             {

@@ -61,6 +61,44 @@ public static partial class UIHelper
 		LoadMenu(menu, isPopup, preventReset);
 	}
 
+	/// <summary>The names the pop-up and the dialog give the menu load (as main and NetworkClient).</summary>
+	public static void ChangeRoom(string menu, bool isPopup, bool preventReset)
+	{
+		LoadMenu(menu, isPopup, preventReset);
+	}
+
+	public static void SetPlayerFrozen(string menu, bool isPopup, bool preventReset)
+	{
+		LoadMenu(menu, isPopup, preventReset);
+	}
+
+	/// <summary>
+	/// Confirmation's quick play (as MainMenu): the match's scene is loaded, added to the open ones when asked
+	/// (GameManager.LoadScene). Not a menu load: Confirmation closes its pop-up right after, which would close a
+	/// pop-up opened here.
+	/// </summary>
+	public static void QuickPlay(string sceneName, bool additive, bool fade)
+	{
+		GameManager.LoadScene(sceneName, additive, fade);
+	}
+
+	/// <summary>The names Confirmation gives ExitMenu and ClosePopup (as MainMenu and PopupManager).</summary>
+	public static void Exit()
+	{
+		ExitMenu();
+	}
+
+	public static void RemoveThisPanel()
+	{
+		ClosePopup();
+	}
+
+	/// <summary>The name CharacterPopupDialog gives SetReferenceValues (as NetworkClient).</summary>
+	public static void SendCharacterUpdate(string key, string value, string key2, string value2, string key3, string value3, string key4, string value4, string key5, string value5, string key6, string value6, string key7, string value7, string key8, string value8)
+	{
+		SetReferenceValues(key, value, key2, value2, key3, value3, key4, value4, key5, value5, key6, value6, key7, value7, key8, value8);
+	}
+
 	public static void NwIdKAQeOERYESs8JgU3KzA(string key, string value, string key2 = null, string value2 = null, string key3 = null, string value3 = null, string key4 = null, string value4 = null, string key5 = null, string value5 = null)
 	{
 		SetReferenceValues(key, value, key2, value2, key3, value3, key4, value4, key5, value5);

@@ -167,7 +167,15 @@ namespace UnityEngine.UI
 
 	public class Scrollbar : Selectable
 	{
-		public float value { get; set; }
+		float current;
+
+		/// <summary>The handle's position, kept from 0 to 1 as Unity keeps it.</summary>
+		public float value
+		{
+			get { return current; }
+			set { current = Mathf.Clamp01(value); }
+		}
+
 		public float size { get; set; } = 1f;
 	}
 
