@@ -3,9 +3,9 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 /// <summary>
-/// The host's part: starts the stand-in game server and points the game at it, sets up the engine stand-in, builds
-/// the first scene (a GameObject carrying GameBoot), registers the builders of the scenes the game loads, then runs
-/// frames until Application.Quit or -frames N.
+/// The host's part: starts the stand-in game server at the address given with the game's address switch, sets up
+/// the engine stand-in, builds the first scene (a GameObject carrying GameBoot), registers the builders of the scenes
+/// the game loads, then runs frames until Application.Quit or -frames N.
 /// </summary>
 public static class Program
 {
@@ -35,39 +35,34 @@ public static class Program
 	}
 
 	/// <summary>
-	/// Starts the stand-in game server on 127.0.0.1 and hands the game its address behind the game's own address
-	/// switch, ahead of the other arguments (a later repeat of a switch wins, so an address given on the command
-	/// line still overrides it). The arguments are then read as CF_e6079549.CF_6c0bb149 reads them: the address
-	/// switch's value becomes the server URL, the folder switch's value (else the hidden default) the folder,
-	/// wrapped in slashes. The two fixed pieces that code puts around the address are hidden texts, not decoded,
-	/// whose tokens are no part of an address, so the address given is the whole base URL.
+	/// Starts the stand-in game server at the address the game is given with its own address switch (the game reads
+	/// the switch itself, from this process's arguments, when its main loop starts; as there, a later repeat wins),
+	/// when that address is this machine's (127.0.0.1 or localhost, with its port). The game puts the address between
+	/// two hidden fixed pieces that are not decoded, so the URL it builds is no absolute address: the server is also
+	/// the document the game runs from, against which such a URL resolves. With no local address given, no server is
+	/// started and the game sends to the address it has.
 	/// </summary>
 	public static GameServer StartServer(string[] args)
 	{
-		GameServer server = new GameServer();
 		string addressSwitch = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated();
-		string folderSwitch = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_7b08892b0aeb63b4d0478e7661edad60f09d4358_Corpsefuscated();
-		string[] gameArgs = new string[args.Length + 2];
-		gameArgs[0] = addressSwitch;
-		gameArgs[1] = server.Url;
-		args.CopyTo(gameArgs, 2);
 		string address = null;
-		string folder = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_9cd7ec22adf65d612e08bebabcf2940c8eb693ca_Corpsefuscated();
-		for (int i = 0; i + 1 < gameArgs.Length; i++)
+		for (int i = 0; i + 1 < args.Length; i++)
 		{
-			if (gameArgs[i] == addressSwitch)
+			if (args[i] == addressSwitch)
 			{
-				address = gameArgs[i + 1];
-			}
-			if (gameArgs[i] == folderSwitch)
-			{
-				folder = gameArgs[i + 1];
+				address = args[i + 1];
 			}
 		}
-		CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated.CF_9d71a4cb5462397121ea0321ade2e92889c6af8e_Corpsefuscated = address;
-		CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated.CF_bca4a3bf1f2085223985dd1ab6cf050429260ea3_Corpsefuscated = "/" + folder + "/";
-		Console.WriteLine("[player] game server on " + server.Url + "; the game sends to " + address + CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated.CF_bca4a3bf1f2085223985dd1ab6cf050429260ea3_Corpsefuscated);
-		return server;
+		Uri server;
+		if (address == null || !Uri.TryCreate(address.Contains("://") ? address : "http://" + address, UriKind.Absolute, out server) || !server.IsLoopback)
+		{
+			Console.WriteLine("[player] no game server: the game's address switch (" + addressSwitch + ") gives no local address such as 127.0.0.1:<port>");
+			return null;
+		}
+		GameServer gameServer = new GameServer(server.Port);
+		Application.absoluteURL = gameServer.Url + "/";
+		Console.WriteLine("[player] game server on " + gameServer.Url + ", the address given with the game's address switch");
+		return gameServer;
 	}
 
 	public static int Main(string[] args)
@@ -82,7 +77,7 @@ public static class Program
 		{
 			Boot();
 			int frames = EngineHost.Run(maxFrames);
-			Console.WriteLine("[player] stopped after " + frames + " frames" + (EngineHost.quitRequested ? " (Application.Quit)" : "") + "; game server answered " + server.Answered + ", refused " + server.Refused);
+			Console.WriteLine("[player] stopped after " + frames + " frames" + (EngineHost.quitRequested ? " (Application.Quit)" : "") + (server != null ? "; game server answered " + server.Answered + ", refused " + server.Refused : string.Empty));
 		}
 		return 0;
 	}

@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// A loot spot of a room (LootBox under its readable name): every enabled one is listed in 8dbdf097. Enable shows it
+/// A loot spot of a room (LootBox under its readable name): every one is listed in 8dbdf097 from its first wake, a
+/// hidden one too, since the room shows or hides each spot of the list and a server reply disables spots while it
+/// walks the list (a destroyed one stays listed, as null, and is skipped by those walks). Enable shows it
 /// until its expiry (fe15b524 seconds, none when not above zero) and Disable hides it and forgets its id; it can
 /// wait for the room's bosses to die (9e31a9e4) or for looting to be allowed (9dce3d47) instead.
 /// </summary>
@@ -20,14 +22,9 @@ public class CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated : MonoBe
 	public SecureFloat CF_fe15b524a534d58e1945a9a1d5285ae6961fd887_Corpsefuscated = -1f;
 	public SecureFloat expireTime = -1f;
 
-	void OnEnable()
+	void Awake()
 	{
 		CF_8dbdf097ca9aedb3249dc91d8e30ae65e9fd7b8f_Corpsefuscated.Add(this);
-	}
-
-	void OnDisable()
-	{
-		CF_8dbdf097ca9aedb3249dc91d8e30ae65e9fd7b8f_Corpsefuscated.Remove(this);
 	}
 
 	public void CF_9e31a9e4d0bf26538a79ef248dca8accf134d12f_Corpsefuscated()

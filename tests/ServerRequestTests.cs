@@ -27,7 +27,8 @@ public class ServerRequestTests : IDisposable
 		EngineHost.Reset();
 		DF2Debug.forceLogging = true;
 		Debug.logger.logEnabled = true;
-		server = Program.StartServer(new string[0]);
+		server = Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + FreePort() });
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_6c0bb1498c5e63487983b46d86ab4ec3ab7fd1aa_Corpsefuscated();
 	}
 
 	public void Dispose()

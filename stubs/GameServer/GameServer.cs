@@ -7,6 +7,8 @@
 // - the reply is what was sent, plus the next sequence (the one sent + 1), the session id (a new one when none
 //   was sent) and the action's own answer, if it has one; compressed, encrypted and signed under the reply key,
 //   with an info and a debug line beside it.
+// Any path is served: the action is its last part. The game builds its URL from hidden fixed pieces around the
+// address and a hidden folder, which are not decoded, so the path it sends carries those pieces as they are.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

@@ -61,6 +61,12 @@ namespace UnityEngine
 			set { dataFolder = value; }
 		}
 
+		/// <summary>
+		/// The address of the document the game runs from (in Unity, the web page of a web build); the host sets it.
+		/// WWW resolves an address that is not absolute against it, as a page resolves its links.
+		/// </summary>
+		public static string absoluteURL { get; set; } = string.Empty;
+
 		/// <summary>The last address the game asked the system to open (no browser here).</summary>
 		public static string openedURL { get; private set; }
 

@@ -1,5 +1,7 @@
 // Stand-in for Unity's WWW and WWWForm: a real HTTP request (a POST when a form is given), done in the
-// background; the coroutine that yields it goes on once it is done.
+// background; the coroutine that yields it goes on once it is done. An address that is not absolute is resolved
+// against the document the game runs from (Application.absoluteURL), as a web page resolves its links; with no
+// document address such a request fails.
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -25,13 +27,23 @@ namespace UnityEngine
 		public WWW(string url)
 		{
 			this.url = url;
-			request = Send(() => client.GetAsync(url));
+			request = Send(() => client.GetAsync(Resolve(url)));
 		}
 
 		public WWW(string url, WWWForm form)
 		{
 			this.url = url;
-			request = Send(() => client.PostAsync(url, new FormUrlEncodedContent(form.fields)));
+			request = Send(() => client.PostAsync(Resolve(url), new FormUrlEncodedContent(form.fields)));
+		}
+
+		static System.Uri Resolve(string url)
+		{
+			System.Uri address = new System.Uri(url, System.UriKind.RelativeOrAbsolute);
+			if (address.IsAbsoluteUri || string.IsNullOrEmpty(Application.absoluteURL))
+			{
+				return address;
+			}
+			return new System.Uri(new System.Uri(Application.absoluteURL), address);
 		}
 
 		async Task<byte[]> Send(System.Func<Task<HttpResponseMessage>> send)
