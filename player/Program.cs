@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 
 /// <summary>
 /// The host's part: starts the stand-in game server and points the game at it, sets up the engine stand-in, builds
@@ -22,10 +23,144 @@ public static class Program
 		return boot;
 	}
 
-	/// <summary>The main scene: its objects come in with the main loop's area.</summary>
+	/// <summary>
+	/// The main scene: the main loop (CF_5ae140e6) with the objects its fields point at (HUD, XML menus, mixer, camera
+	/// rig, player camera, navigation marker), and what its start and the UI facade look up: the UI camera's holder,
+	/// the prefab holder (CF_071c63c8) with the human avatars, and the cameras and HUD SettingsManager reaches through
+	/// PlayerController (no script sets those: the scene does).
+	/// </summary>
 	static void BuildMainScene()
 	{
 		Console.WriteLine("[player] building the main scene");
+		GameObject canvas = new GameObject("Canvas", typeof(Canvas), typeof(UnityEngine.EventSystems.EventSystem));
+		Camera uiCamera = new GameObject("UICamera", typeof(Camera)).GetComponent<Camera>();
+		uiCamera.gameObject.AddComponent<CF_baab2bdb27b0737b7771486e8de4cf5521a564c2_Corpsefuscated>().camera = uiCamera;
+		CF_071c63c8610daa0c9b57a161ba699373f85db610_Corpsefuscated prefabs = new GameObject("Prefabs").AddComponent<CF_071c63c8610daa0c9b57a161ba699373f85db610_Corpsefuscated>();
+		prefabs.humanMalePrefab = BuildAvatar("HumanMale");
+		prefabs.humanFemalePrefab = BuildAvatar("HumanFemale");
+		CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated main = new GameObject("MainLoop").AddComponent<CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated>();
+		main.masterMixer = new UnityEngine.Audio.AudioMixer();
+		main.playerCamera = new GameObject("PlayerCamera", typeof(Camera)).GetComponent<Camera>();
+		main.navMarker = new GameObject("NavMarker");
+		main.cameraRig = BuildCameraRig();
+		main.uiMain = BuildHud(canvas);
+		main.xmlMenus = BuildMenus(canvas.transform);
+		PlayerController.playerCamera = main.playerCamera;
+		PlayerController.characterCamera = main.uiMain.characterCamera;
+		PlayerController.uiMain = main.uiMain;
+	}
+
+	/// <summary>A UI object of that name under the parent, carrying T.</summary>
+	static T Ui<T>(Transform parent, string name) where T : Component
+	{
+		GameObject go = new GameObject(name, typeof(RectTransform));
+		go.transform.SetParent(parent);
+		return go.AddComponent<T>();
+	}
+
+	/// <summary>The HUD (CF_025321c7) and the texts, images, bars and panels it shows.</summary>
+	static CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated BuildHud(GameObject canvas)
+	{
+		GameObject go = new GameObject("UIMain", typeof(RectTransform), typeof(AudioSource));
+		go.SetActive(false);
+		go.transform.SetParent(canvas.transform);
+		Transform t = go.transform;
+		CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated hud = go.AddComponent<CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated>();
+		hud.canvas = canvas.GetComponent<Canvas>();
+		hud.eventSystem = canvas.GetComponent<UnityEngine.EventSystems.EventSystem>();
+		hud.characterCamera = new GameObject("CharacterCamera", typeof(Camera)).GetComponent<Camera>();
+		hud.testText = Ui<Text>(t, "TestText");
+		hud.preloadingObject = new GameObject("Preloading");
+		hud.preloadingObject.transform.SetParent(t);
+		hud.iconPanel = Ui<RectTransform>(t, "Icons").gameObject;
+		hud.iconImages = new Image[0];
+		hud.interactionText = Ui<Text>(t, "InteractionText");
+		hud.subtitleText = Ui<Text>(t, "SubtitleText");
+		hud.chatText = Ui<Text>(t, "ChatText");
+		hud.eventText = Ui<Text>(t, "EventText");
+		hud.eventResultText = Ui<Text>(t, "EventResultText");
+		hud.weaponText = Ui<Text>(Ui<RectTransform>(t, "Weapon"), "WeaponText");
+		hud.weaponIcon = Ui<Image>(hud.weaponText.transform.parent, "WeaponIcon");
+		hud.sprintIcon = Ui<Image>(Ui<RectTransform>(t, "Sprint"), "SprintIcon");
+		hud.dodgeIcon = Ui<Image>(Ui<RectTransform>(t, "Dodge"), "DodgeIcon");
+		hud.kickIcon = Ui<Image>(Ui<RectTransform>(t, "Kick"), "KickIcon");
+		hud.compassArrow = Ui<Image>(t, "CompassArrow");
+		hud.statusText = Ui<Text>(t, "StatusText");
+		hud.statsText = Ui<Text>(t, "StatsText");
+		hud.characterNameTextTemplate = Ui<Text>(Ui<RectTransform>(t, "Names"), "NameTemplate");
+		hud.characterNameTextTemplate.gameObject.AddComponent<FloatingNameLabel>();
+		hud.characterNameTextTemplate.gameObject.SetActive(false);
+		hud.bloodOverlay = Ui<Image>(t, "BloodOverlay");
+		hud.bloodAlphaRange = new Vector2(0f, 1f);
+		hud.bloodOffsetAlphaRange = new Vector2(0.75f, 1f);
+		hud.blackOutImage = Ui<Image>(t, "BlackOut");
+		hud.loading = Ui<Image>(t, "Loading");
+		hud.progressBar = Ui<Image>(Ui<RectTransform>(t, "ProgressBarPanel"), "ProgressBar");
+		hud.progressBarText = Ui<Text>(hud.progressBar.transform.parent, "ProgressBarText");
+		hud.healthBar = Ui<Image>(Ui<RectTransform>(t, "HealthBarPanel"), "HealthBar");
+		hud.healthBarText = Ui<Text>(t, "HealthBarText");
+		hud.timerText = Ui<Text>(t, "TimerText");
+		hud.typewriterText = Ui<Text>(t, "TypewriterText");
+		hud.typewriterLetterSounds = new[] { new AudioClip() };
+		hud.typewriterSpaceSounds = new[] { new AudioClip() };
+		hud.menuSounds = new[] { new AudioClip() };
+		hud.movieBarTop = Ui<Image>(t, "MovieBarTop");
+		hud.movieBarBottom = Ui<Image>(t, "MovieBarBottom");
+		hud.innerPanels = Ui<RectTransform>(t, "InnerPanels");
+		hud.automap = Ui<CF_e0b94fbd5988c5e5f4f1676aa5ae54062a28fbac_Corpsefuscated>(Ui<RectTransform>(t, "AutoMapPanel"), "AutoMap");
+		hud.worldmap = Ui<CF_aa07b931251f54fc1a491c48b8253e136eb472b3_Corpsefuscated>(Ui<RectTransform>(t, "WorldMapPanel"), "WorldMap");
+		hud.characterPreview = Ui<RawImage>(t, "CharacterPreview");
+		hud.crosshair = Ui<RectTransform>(t, "Crosshair");
+		hud.interactionDot = Ui<RectTransform>(t, "InteractionDot").gameObject;
+		go.SetActive(true);
+		return hud;
+	}
+
+	/// <summary>The XML menus (CF_28c8cda7): a ring of three layouts, each with its background and forms controller.</summary>
+	static CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated BuildMenus(Transform canvas)
+	{
+		GameObject go = new GameObject("XmlMenus", typeof(RectTransform), typeof(AudioSource));
+		go.SetActive(false);
+		go.transform.SetParent(canvas);
+		CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated menus = go.AddComponent<CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated>();
+		Type forms = typeof(CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated).Assembly.GetType("CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated");
+		menus.xmlLayouts = new UI.Xml.XmlLayout[3];
+		for (int i = 0; i < menus.xmlLayouts.Length; i++)
+		{
+			menus.xmlLayouts[i] = Ui<UI.Xml.XmlLayout>(go.transform, "XmlLayout" + i);
+			menus.xmlLayouts[i].gameObject.AddComponent<Image>();
+			menus.xmlLayouts[i].gameObject.AddComponent(forms);
+		}
+		go.SetActive(true);
+		return menus;
+	}
+
+	/// <summary>
+	/// A human avatar prefab (kept off, as an asset is) with what the interface's start takes from the avatars it
+	/// makes for its notifications: the body loader and the view.
+	/// </summary>
+	static GameObject BuildAvatar(string name)
+	{
+		GameObject go = new GameObject(name);
+		go.SetActive(false);
+		go.AddComponent<CF_45138c229389882a512a4c50c4b0b4c281df6f0b_Corpsefuscated>();
+		go.AddComponent<CF_e30bc839bedc34fac577e3a773bc6c59efdeb7c5_Corpsefuscated>();
+		return go;
+	}
+
+	/// <summary>The third-person camera rig (CameraController), kept off as a prefab is until a player is spawned.</summary>
+	static CameraController BuildCameraRig()
+	{
+		GameObject go = new GameObject("CameraRig");
+		go.SetActive(false);
+		CameraController rig = go.AddComponent<CameraController>();
+		rig.cameraHolder = new GameObject("CameraHolder");
+		rig.cameraHolder.transform.SetParent(go.transform);
+		rig.cameraObj = new GameObject("Camera", typeof(Camera));
+		rig.cameraObj.transform.SetParent(rig.cameraHolder.transform);
+		rig.fog = new GameObject("Fog", typeof(FogVolume));
+		rig.fog.transform.SetParent(go.transform);
+		return rig;
 	}
 
 	/// <summary>The scene SecurityUtils loads on a tamper report: it runs CF_238e11fb_G, which quits.</summary>

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Audio;
 using UnityEngine.SceneManagement;
-public class CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated : MonoBehaviour
+public partial class CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated : MonoBehaviour
 {
 	public static CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated instance;
 

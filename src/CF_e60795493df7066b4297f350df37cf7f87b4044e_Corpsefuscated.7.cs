@@ -21,10 +21,21 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 		return !string.IsNullOrEmpty(action) && data != null;
 	}
 
-	/// <summary>The request of an action: the request and merge of 561b34d5.</summary>
+	/// <summary>
+	/// The request of an action: the request and merge of 561b34d5, which fills the action's cached template. An
+	/// action with no template cached yet (as at a first start, before any reply) has nothing to fill: it is not
+	/// sent, since 561b34d5 throws on a missing template and would end the caller's coroutine with it.
+	/// </summary>
 	public static IEnumerator CF_4945ce42cb9d5977a98aec48993672aef5a8bfe7_Corpsefuscated(string action, object config = null)
 	{
-		return CF_561b34d5987992e10a8db067bab9717deef3a745_Corpsefuscated(action, null);
+		if (CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated == null)
+		{
+			CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
+		}
+		if (CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated.ContainsKey(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8b7de8d87df9ed67ab9d059fa4b73c0ea8c377a9_Corpsefuscated() + action))
+		{
+			yield return CF_561b34d5987992e10a8db067bab9717deef3a745_Corpsefuscated(action, null);
+		}
 	}
 
 	/// <summary>Sends an action with its data: the form check and send of 4b0a98c9, run as a coroutine.</summary>

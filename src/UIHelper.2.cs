@@ -66,9 +66,9 @@ public static partial class UIHelper
 		SetReferenceValues(key, value, key2, value2, key3, value3, key4, value4, key5, value5);
 	}
 
-	public static void CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(string key, string value)
+	public static void CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(string menu, string message)
 	{
-		SetReferenceValues(key, value);
+		LoadMenuAfterLoading(menu, message);
 	}
 
 	public static void NgIEBB4SFF5JMQcWFSE5NA8sNH4(string itemId)

@@ -112,6 +112,7 @@ public class SecureValueTests
 	[Fact]
 	public void SavedDataStore()
 	{
+		CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
 		Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
 		Assert.Empty(data);
 		data["region"] = new CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated("eu");

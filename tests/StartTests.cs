@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.Audio;
@@ -71,6 +72,8 @@ public class StartTests
 	public void GameSettingsApplyToCamerasPostEffectsAndProbes()
 	{
 		EngineHost.Reset();
+		// The profile is cloned on the first post-effect pass of the run only; a main scene started earlier has made it.
+		typeof(SettingsManager).GetField("firstStart", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, true);
 		SettingsManager.CF_d90e63200eafbb6455c0cbe820fa4701dcf7df4e_Corpsefuscated(false, true);
 		PostProcessingProfile shared = new PostProcessingProfile();
 		GameObject player = new GameObject("PlayerCamera", typeof(Camera), typeof(PostProcessingBehaviour));

@@ -1,0 +1,483 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+using Debug = UnityEngine.Debug;
+using Hud = CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated;
+using HudStrings = CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated;
+using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
+using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
+using MainLoopStrings = CF_ba3eabc4842a69a2b93d279c5a96eb6d25124dba_Corpsefuscated;
+using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
+using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
+
+/// <summary>The main scene from the player's start: the main loop's startup and tick, leaving and returning, the HUD.</summary>
+public class MainSceneTests : IDisposable
+{
+	int logStart;
+
+	public MainSceneTests()
+	{
+		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+		DF2Debug.forceLogging = true;
+		logStart = Debug.lines.Count;
+	}
+
+	public void Dispose()
+	{
+		// The saved data is held in memory across tests: leave it empty for the next.
+		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
+		DF2Debug.forceLogging = false;
+		Debug.logger.logEnabled = true;
+		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+	}
+
+	/// <summary>Boots the player and runs frames until the main loop has started its tick.</summary>
+	static MainLoop StartMainScene()
+	{
+		Program.Boot();
+		return RunUntilStarted();
+	}
+
+	static MainLoop RunUntilStarted()
+	{
+		for (int i = 0; i < 600 && !(MainLoop.instance && MainLoop.instance.IsInvoking(MainLoopStrings.CF_9861695ea430cc3d5429aae08fa0a1f42971fca8_Corpsefuscated())); i++)
+		{
+			EngineHost.Frame();
+		}
+		Assert.True(MainLoop.instance.IsInvoking(MainLoopStrings.CF_9861695ea430cc3d5429aae08fa0a1f42971fca8_Corpsefuscated()));
+		return MainLoop.instance;
+	}
+
+	static void RunSeconds(float seconds)
+	{
+		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
+	}
+
+	string[] Exceptions()
+	{
+		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+	}
+
+	static object Saved(string key)
+	{
+		return SavedData.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated()[key];
+	}
+
+	[Fact]
+	public void MainLoopStartup()
+	{
+		List<string> additive = new List<string>();
+		Program.Boot();
+		SceneManager.sceneLoaded += (scene, mode) => { if (mode == LoadSceneMode.Additive) additive.Add(scene.name); };
+		MainLoop main = RunUntilStarted();
+
+		Assert.Same(main, WorldState.CF_4817efc1e497adeb76becc8e2c3b687442eded83_Corpsefuscated);
+		Assert.Same(main.masterMixer, SettingsManager.masterMixer);
+		Assert.True(main.masterMixer.GetFloat(SettingsKeys.SFX_VOLUME, out _));
+		Assert.Equal(MainLoopStrings.CF_9e53cc33b45a6f8b1840f07c4db235dc724f2d73_Corpsefuscated(), CF_3dd788b02bd47dde0965c3105e59acabf0d6aa25_Corpsefuscated.CF_ab72411ea9e813578457ad9d410087fff8a44d0d_Corpsefuscated);
+		Assert.Same(main.playerCamera, LocalPlayerState.playerCamera);
+		Assert.Equal(new[] { MainLoopStrings.CF_563df90a0a836396728fd4b14b6afaec0258d9a7_Corpsefuscated(), MainLoopStrings.CF_c4bf8f7c0770426ea12f98fdeb4a556a3930ae20_Corpsefuscated(), MainLoopStrings.CF_5976e4f5c91577a2945e2a343488e1fbc9eed94d_Corpsefuscated(), MainLoopStrings.CF_7406bed29ab8a3abf067dd0f70c5111e396183b2_Corpsefuscated(), MainLoopStrings.CF_54d2df44da9fe00ae977325a33eb01d20d6f9954_Corpsefuscated() }, additive);
+		Assert.False(main.uiMain.preloadingObject.activeSelf);
+		Assert.True(CF_b48095ad38190b44614fb90ea14f89e892c52db5_Corpsefuscated.started);
+		Assert.False(UIHelper.primaryNotificationObject.activeSelf);
+		Assert.False(UIHelper.secondaryNotificationObject.activeSelf);
+		Assert.Equal(CultureInfo.CurrentCulture.Name, Saved(MainLoopStrings.CF_4fc9184640ac57ee9fe1cb23128bff026c2d6d31_Corpsefuscated()).ToString());
+		Assert.Equal(MainLoopStrings.CF_e875cc64ba8337ec58f90ed1e0b4034eb667e22b_Corpsefuscated(), Saved(MainLoopStrings.CF_0977726e10fdd062af02e8bd4ebd3e0430ec0ceb_Corpsefuscated()).ToString());
+
+		// The tick repeats each second: the hit counts it starts over are cleared again and again.
+		for (int second = 0; second < 3; second++)
+		{
+			CF_403d6172c7ab5e15d801e306e48cb9b94ebdd8f2_Corpsefuscated.hitsThisSecond = 4;
+			RunSeconds(1f);
+			Assert.Equal(0, CF_403d6172c7ab5e15d801e306e48cb9b94ebdd8f2_Corpsefuscated.hitsThisSecond);
+		}
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void StartupSendsTheTwoLetterRegionOfAFullCultureName()
+	{
+		Program.Boot();
+		Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+		RunUntilStarted();
+
+		Assert.Equal("US", Saved(MainLoopStrings.CF_4fc9184640ac57ee9fe1cb23128bff026c2d6d31_Corpsefuscated()).ToString());
+	}
+
+	[Fact]
+	public void StartupWaitsForTheFiveScenesBeforeTheInterface()
+	{
+		Program.Boot();
+		for (int i = 0; i < 600 && SceneManager.sceneCount < 1; i++)
+		{
+			EngineHost.Frame();
+		}
+		MainLoop main = MainLoop.instance;
+		// The main scene is in; its start asks for the five scenes, which complete at the end of a later frame.
+		EngineHost.Frame();
+		Assert.Equal(1, SceneManager.sceneCount);
+		EngineHost.Frame();
+		Assert.Equal(6, SceneManager.sceneCount);
+		Assert.True(main.uiMain.preloadingObject.activeSelf);
+		EngineHost.Frame();
+		Assert.False(main.uiMain.preloadingObject.activeSelf);
+	}
+
+	[Fact]
+	public void TickLeaveAndReturn()
+	{
+		MainLoop main = StartMainScene();
+		GameObject near = new GameObject("Near");
+		near.transform.position = new Vector3(3f, 0f, 4f);
+		GameObject far = new GameObject("Far");
+		far.transform.position = new Vector3(30f, 0f, 40f);
+		GameObject gone = new GameObject("Gone");
+		WorldState.CF_ce0077cc9090f3bd659fd614376e5b62a7599c89_Corpsefuscated = "object";
+		WorldState.CF_ec4b0fdbaa08317a2690213baee89e53da96036f_Corpsefuscated = 5f;
+		WorldState.CF_a2295ab085bc435dc060b3a12ee1b0e0952a9132_Corpsefuscated = new List<GameObject> { near, far, gone };
+		WorldState.CF_93f3de0d59e7ecf8dfcc66bfefb387ae8f695a94_Corpsefuscated = 1f;
+		UnityEngine.Object.Destroy(gone);
+
+		RunSeconds(1.5f);
+
+		// The timer counts down each frame and goes on below zero.
+		Assert.Equal(-0.5f, WorldState.CF_93f3de0d59e7ecf8dfcc66bfefb387ae8f695a94_Corpsefuscated, 3);
+		// Distance culling: within 5 m of the player camera stays on (exactly 5 m counts), farther goes off, destroyed entries leave the list.
+		Assert.True(near.activeSelf);
+		Assert.False(far.activeSelf);
+		Assert.Equal(new[] { near, far }, WorldState.CF_a2295ab085bc435dc060b3a12ee1b0e0952a9132_Corpsefuscated);
+
+		// Leaving a match (UIHelper's leave, as the request runner calls it): the match state the spawn left is torn down.
+		GameObject player = new GameObject("Player");
+		LocalPlayerState.player = player;
+		LocalPlayerState.CF_21adc8c843cef13b5263d7eae057d36e29c68eb4_Corpsefuscated = main.cameraRig;
+		LocalPlayerState.CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated = true;
+		LocalPlayerState.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated = true;
+		WorldState.CF_bc650852c59a54dc72e0e3b8a45080411629e520_Corpsefuscated = true;
+		main.uiMain.iconPanel.SetActive(true);
+		SettingsManager.settings[HudStrings.CF_fa7523574aaecb444c908629a7396314635dbaf5_Corpsefuscated()] = string.Empty;
+
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = new Dictionary<ProtectedString, object>();
+
+		UIHelper.CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(string.Empty, string.Empty);
+		RunSeconds(3f);
+
+		Assert.True(player == null);
+		Assert.False(main.cameraRig.gameObject.activeSelf);
+		Assert.False(LocalPlayerState.CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated);
+		Assert.False(LocalPlayerState.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated);
+		Assert.False(WorldState.CF_bc650852c59a54dc72e0e3b8a45080411629e520_Corpsefuscated);
+		Assert.False(main.uiMain.iconPanel.activeSelf);
+		// With no menu named, the main menu comes up, which drops the cached request templates.
+		Assert.Null(CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void LeavingOutsideAMatchTearsNothingDown()
+	{
+		MainLoop main = StartMainScene();
+		GameObject player = new GameObject("Player");
+		LocalPlayerState.player = player;
+		LocalPlayerState.CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated = false;
+		LocalPlayerState.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated = true;
+
+		main.CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated();
+		RunSeconds(2f);
+
+		Assert.True(player != null);
+		Assert.True(LocalPlayerState.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void ReturningToTheGameStartsTheMatchBehindTheFade()
+	{
+		MainLoop main = StartMainScene();
+		SettingsManager.settings[HudStrings.CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated()] = string.Empty;
+		main.uiMain.FadeToBlack(1f);
+		RunSeconds(0.5f);
+		LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated = true;
+		WorldState.CF_3f7a3f158653e9b72faa381950751454afb1b1e3_Corpsefuscated = true;
+
+		UIHelper.ReturnToGame();
+		RunSeconds(0.25f);
+		// Still fading: nothing has started yet.
+		Assert.False(main.uiMain.chatText.gameObject.activeSelf);
+		Assert.True(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
+
+		RunSeconds(0.5f);
+		// The overlay is on, the menus are put away (the world has the cursor) and the match start has run its resets.
+		Assert.True(main.uiMain.chatText.gameObject.activeSelf);
+		Assert.True(main.uiMain.compassArrow.gameObject.activeSelf);
+		Assert.True(LocalPlayerState.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated);
+		Assert.False(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
+		Assert.False(WorldState.CF_3f7a3f158653e9b72faa381950751454afb1b1e3_Corpsefuscated);
+		// Nobody has logged in, so the spawn that follows finds no profile in the saved data and stops there.
+		string[] exceptions = Exceptions();
+		Assert.Single(exceptions);
+		Assert.StartsWith("Exception: System.Collections.Generic.KeyNotFoundException", exceptions[0]);
+		Assert.Contains(nameof(LocalPlayerState.CF_715745eebdd88f0d9741ae2a412aebd5cc025858_Corpsefuscated), exceptions[0]);
+	}
+
+	[Fact]
+	public void Hud()
+	{
+		Hud hud = StartMainScene().uiMain;
+		// Awake and Start: the bars are hidden and the HUD's own tick repeats.
+		Assert.False(hud.crosshair.gameObject.activeSelf);
+		Assert.False(hud.healthBar.transform.parent.gameObject.activeSelf);
+		Assert.True(hud.IsInvoking(HudStrings.CF_9861695ea430cc3d5429aae08fa0a1f42971fca8_Corpsefuscated()));
+
+		UIHelper.AddUIMessage("Hello");
+		hud.ShowTypewriterText("Hi, you.");
+		hud.SetTimer(125.4f);
+		EngineHost.Frame();
+		Assert.Equal("Hello\n", hud.chatText.text);
+		Assert.Equal("H", hud.typewriterText.text);
+
+		RunSeconds(3f);
+		Assert.Equal("Hi, you.", hud.typewriterText.text);
+		Assert.True(hud.typewriterText.gameObject.activeSelf);
+		Assert.True(hud.timerText.gameObject.activeSelf);
+		Assert.Equal("02:02", hud.timerText.text);
+
+		// The typed text fades out over two seconds; chat lines expire after ten.
+		RunSeconds(7.5f);
+		Assert.False(hud.typewriterText.gameObject.activeSelf);
+		Assert.Equal(string.Empty, hud.chatText.text);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void HudTickCountsTheNotificationDownEachSecond()
+	{
+		Hud hud = StartMainScene().uiMain;
+		UIHelper.notificationTimerText = hud.statusText;
+		UIHelper.notificationTimer = 2;
+		// The colour the count is marked up in comes with the localized data.
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_c09442b1826c92a68dcc22ee26d86daf5863c7f6_Corpsefuscated[CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_9adce7468560116afedf18e4f21fed9414bce8df_Corpsefuscated()] = "#ffcc00";
+
+		RunSeconds(1f);
+		Assert.Equal(1, UIHelper.notificationTimer);
+		Assert.Contains("#ffcc00>0:01", hud.statusText.text);
+		RunSeconds(1f);
+		Assert.Equal(0, UIHelper.notificationTimer);
+		Assert.Equal(string.Empty, hud.statusText.text);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void HudTimerShowsOnlyBelowItsThresholdAfterHalfASecond()
+	{
+		Hud hud = StartMainScene().uiMain;
+		hud.SetTimer(70f, -1f, 60f);
+		RunSeconds(1f);
+		Assert.False(hud.timerText.gameObject.activeSelf);
+		Assert.Equal("01:09", hud.timerText.text);
+
+		RunSeconds(10f);
+		Assert.True(hud.timerText.gameObject.activeSelf);
+		Assert.Equal("00:59", hud.timerText.text);
+
+		// A new timer keeps the old visibility for half a second.
+		hud.SetTimer(100f, 0f, 60f);
+		RunSeconds(0.25f);
+		Assert.True(hud.timerText.gameObject.activeSelf);
+		RunSeconds(0.5f);
+		Assert.False(hud.timerText.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void HudHealthBarMovesToItsTargetAndHidesAfterItsDelay()
+	{
+		Hud hud = StartMainScene().uiMain;
+		hud.ShowHealthBarNow();
+		hud.SetTargetHealth(0.4f, "Wolf");
+		RunSeconds(3f);
+		Assert.Equal("Wolf", hud.healthBarText.text);
+		Assert.Equal(1f - 0.6f / 30f * 3f, hud.healthBar.fillAmount, 3);
+
+		hud.UpdateHealthBar(0.9f, true);
+		EngineHost.Frame();
+		Assert.Equal(0.9f, hud.healthBar.fillAmount, 3);
+
+		hud.HideHealthBar(0.5f);
+		RunSeconds(0.4f);
+		Assert.True(hud.healthBarText.gameObject.activeSelf);
+		RunSeconds(0.2f);
+		Assert.False(hud.healthBarText.gameObject.activeSelf);
+		Assert.False(hud.healthBar.transform.parent.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void HudBloodFlashRisesThenFadesToItsFloor()
+	{
+		Hud hud = StartMainScene().uiMain;
+		UIHelper.FlashBlood();
+		RunSeconds(0.2f);
+		float risen = hud.bloodOverlay.color.a;
+		Assert.True(risen > 0.3f);
+
+		RunSeconds(2f);
+		Assert.Equal(0f, hud.bloodOverlay.color.a, 3);
+
+		UIHelper.SetMinimumBloodAlpha(0.5f);
+		RunSeconds(1f);
+		Assert.True(hud.bloodOverlay.color.a >= 0.5f * 0.75f);
+	}
+
+	[Fact]
+	public void HudIconsAreFoundByTheirNameInAnyCase()
+	{
+		Hud hud = StartMainScene().uiMain;
+		UnityEngine.UI.Image key = new GameObject("Key").AddComponent<UnityEngine.UI.Image>();
+		hud.iconImages = new[] { key };
+		UIHelper.UpdateQuestTracker();
+		Assert.False(key.gameObject.activeSelf);
+
+		UIHelper.CF_8f8438399cbba02e872d948f9880245d443035a8_Corpsefuscated("KEY");
+		Assert.True(key.gameObject.activeSelf);
+		UIHelper.CF_8f8438399cbba02e872d948f9880245d443035a8_Corpsefuscated("lamp");
+		UIHelper.CF_092af956066cddcb55234ba305e998ece0aaf194_Corpsefuscated("key");
+		Assert.False(key.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void HudNameTagsFollowTheOverlay()
+	{
+		Hud hud = StartMainScene().uiMain;
+		GameObject target = new GameObject("Npc");
+
+		FloatingNameLabel tag = hud.CF_42dd4804b23826cd3845031a358fe28b8984b205_Corpsefuscated("  Bob ", target, 1.5f, 12f);
+		Assert.Equal("Bob", tag.targetName);
+		Assert.Same(target, tag.target);
+		Assert.Equal(12f, tag.nameRange);
+		Assert.Same(hud.transform, tag.transform.parent);
+		Assert.Equal(0, tag.transform.GetSiblingIndex());
+		Assert.True(tag.gameObject.activeSelf);
+
+		hud.DisableOverlay();
+		Assert.True(tag.isHidden);
+		hud.EnableWeaponDiplay();
+		Assert.False(tag.isHidden);
+		// Removed tags stay in the scene but no longer follow the overlay.
+		hud.RemoveAllCharacterNames();
+		hud.DisableOverlay();
+		Assert.False(tag.isHidden);
+	}
+
+	[Fact]
+	public void HudStatsShowFramesPerSecondAndPingWhenTheSettingIsOn()
+	{
+		Hud hud = StartMainScene().uiMain;
+		string statsSetting = HudStrings.CF_fa7523574aaecb444c908629a7396314635dbaf5_Corpsefuscated();
+		SettingsManager.settings[statsSetting] = HudStrings.CF_378c9b6d20a676e62e9cc322f21c7569c0a0d5fa_Corpsefuscated();
+		RunSeconds(1f);
+
+		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
+		Assert.Equal("60" + HudStrings.CF_b04bfeb44de9db78e36bf02aef38b1ab0cb77093_Corpsefuscated() + "\n", hud.statsText.text);
+
+		hud.ping = 42;
+		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
+		Assert.EndsWith("\n42" + HudStrings.CF_cc6e467bd64840cfdf9a05859805a5eaf531c215_Corpsefuscated(), hud.statsText.text);
+
+		SettingsManager.settings[statsSetting] = string.Empty;
+		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
+		Assert.Equal(string.Empty, hud.statsText.text);
+	}
+
+	[Fact]
+	public void HudWeaponTextHidesTheIconForAWeaponWithoutAmmo()
+	{
+		Hud hud = StartMainScene().uiMain;
+		string number = HudStrings.CF_c856e1dbd6e4c9d5989f6f2a9807fb8418480fcf_Corpsefuscated();
+
+		hud.CF_8d9a108c4d4ee8dedd1727d662ca14fede55b018_Corpsefuscated("Rifle", 7, 30, "gun");
+		Assert.Equal(string.Format(number, 7) + HudStrings.CF_5f05b15825bf5384ec900636eee88fa2eb8e4b89_Corpsefuscated() + string.Format(number, 30) + HudStrings.CF_6747fc127374e8450bc8f3f42ace0628aafc995c_Corpsefuscated(), hud.weaponText.text);
+		Assert.True(hud.weaponIcon.gameObject.activeSelf);
+
+		hud.CF_8d9a108c4d4ee8dedd1727d662ca14fede55b018_Corpsefuscated("Knife", 0, 0, HudStrings.CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated());
+		Assert.Equal(string.Empty, hud.weaponText.text);
+		Assert.False(hud.weaponIcon.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void HudMessageBoxOpensAfterItsDelay()
+	{
+		StartMainScene();
+		string messageBox = CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_d9f6a5618ed9db6b0f3658cdcd63e88cf4da8d44_Corpsefuscated();
+
+		UIHelper.PassServerMessage("Saved");
+		RunSeconds(2.4f);
+		Assert.False(SavedData.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated().ContainsKey(messageBox));
+		RunSeconds(0.2f);
+		Dictionary<ProtectedString, object> shown = (Dictionary<ProtectedString, object>)Saved(messageBox);
+		Assert.Equal("Saved", shown[CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated()].ToString());
+		Assert.True(UIHelper.isPopupOpen);
+	}
+
+	[Fact]
+	public void HudProgressBarIsClearedOnlyByItsOwnText()
+	{
+		Hud hud = StartMainScene().uiMain;
+		hud.SetProgressBarMessage(0.5f, "Loading");
+		Assert.True(hud.progressBar.transform.parent.gameObject.activeSelf);
+
+		hud.SetProgressBarMessage(0f, "Saving");
+		Assert.Equal(0.5f, hud.progressBar.fillAmount);
+		Assert.Equal("Loading", hud.progressBarText.text);
+
+		hud.SetProgressBarMessage(0f, "Loading");
+		Assert.False(hud.progressBar.transform.parent.gameObject.activeSelf);
+
+		hud.SetProgressBarMessage(1f, "Done");
+		Assert.Equal(string.Empty, hud.progressBarText.text);
+		Assert.False(hud.progressBar.transform.parent.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void HudInteractionTextKeepsAHigherPriorityMessage()
+	{
+		Hud hud = StartMainScene().uiMain;
+		hud.SetInteractionText("Open", 2f, 1);
+		hud.SetInteractionText("Look", 2f, 0);
+		Assert.Equal("Open", hud.interactionText.text);
+		hud.SetInteractionText("Loot", 2f, 2);
+		Assert.Equal("Loot", hud.interactionText.text);
+
+		// The time falls twice as fast as real time: a time of 2 is gone in a little over a second.
+		RunSeconds(1f);
+		Assert.True(hud.interactionText.gameObject.activeSelf);
+		hud.SetInteractionText("Look", 1f, 0);
+		Assert.Equal("Look", hud.interactionText.text);
+		RunSeconds(0.6f);
+		Assert.False(hud.interactionText.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void HudChatKeepsItsLastLinesAndShowsTheHistoryWhenOpen()
+	{
+		Hud hud = StartMainScene().uiMain;
+		hud.maxChatLines = 3;
+		for (int i = 1; i <= 5; i++)
+		{
+			UIHelper.AddUIMessage("line" + i);
+		}
+		EngineHost.Frame();
+		Assert.Equal("line3\nline4\nline5\n", hud.chatText.text);
+
+		RunSeconds(11f);
+		Assert.Equal(string.Empty, hud.chatText.text);
+		hud.chatOpen = true;
+		hud.ChatChanged();
+		Assert.Equal("line3\nline4\nline5\n", hud.chatText.text);
+	}
+}
