@@ -11,7 +11,6 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 	public GameObject motionBlurOptionText;
 	public string sprintLabel = string.Empty;
 	public string actionLabel = string.Empty;
-	public string lastSoundName = string.Empty;
 
 	public void CF_339f8bdd5c15754173f334a53703cdb9258f5757_Corpsefuscated(string message)
 	{
@@ -153,11 +152,10 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		SetDodgeIcon(show, interactionFill);
 	}
 
-	/// <summary>A sound of the interface by name (the menu sound plays).</summary>
-	public void CF_646d51387e481ea70b0bc59dc8dcc396a01406ec_Corpsefuscated(string soundName, float time, int channel)
+	/// <summary>The interaction text: callers give a message, how long it stays and its priority.</summary>
+	public void CF_646d51387e481ea70b0bc59dc8dcc396a01406ec_Corpsefuscated(string message, float time, int priority)
 	{
-		lastSoundName = soundName;
-		PlayMenuSound();
+		SetInteractionText(message, time, priority);
 	}
 
 	/// <summary>Fades to black over the time given.</summary>

@@ -56,7 +56,16 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 	public static bool CF_d465e5299d8d636c360532dddfb02952fc38994a_Corpsefuscated;
 	public static bool CF_de11d22bf8f35ece5fc9bfb2dc4500ed41583575_Corpsefuscated;
 	public static bool CF_fc29db472d00601a4d8f420de114468a8f5f444c_Corpsefuscated;
-	public static CF_da28a9492e58ee6b3c7fb85f5bbb0418b045e9a8_Corpsefuscated CF_be2fc0a6c55fe5ac5fc5e12d199f1df744a5093c_Corpsefuscated;
+	/// <summary>The network manager (the name the other parts give networkManager), found as EnsureInstances finds it.</summary>
+	public static CF_da28a9492e58ee6b3c7fb85f5bbb0418b045e9a8_Corpsefuscated CF_be2fc0a6c55fe5ac5fc5e12d199f1df744a5093c_Corpsefuscated
+	{
+		get
+		{
+			EnsureInstances();
+			return networkManager;
+		}
+		set { networkManager = value; }
+	}
 	public static CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated = new CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated();
 	public static Dictionary<int, CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated> CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated = new Dictionary<int, CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated>();
 	public static List<string> CF_d3eca1f97d360ae644673dca05d9487b35b08065_Corpsefuscated = new List<string>();

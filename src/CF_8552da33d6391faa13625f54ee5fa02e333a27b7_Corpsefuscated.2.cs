@@ -41,19 +41,34 @@ public static partial class CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefu
 
 	/// <summary>
 	/// The value at a key path ("a_b_c") in the variables, or in the saved data when none are given;
-	/// null when a part is missing.
+	/// null when a part is missing. A key may hold '_' itself (the opaque tokens of hidden key texts
+	/// do), so each level takes the shortest run of parts that is one of its keys.
 	/// </summary>
 	public static object CF_2751457d82d5142369a21d4b83e29cc6d8ba0e40_Corpsefuscated(string path, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> variables)
 	{
 		object current = variables ?? CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
-		foreach (string part in path.Split('_'))
+		string[] parts = path.Split('_');
+		int next = 0;
+		while (next < parts.Length)
 		{
 			Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> level = current as Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>;
-			if (level == null || !level.ContainsKey(part))
+			if (level == null)
 			{
 				return null;
 			}
-			current = level[part];
+			string key = parts[next];
+			int end = next;
+			while (!level.ContainsKey(key) && end + 1 < parts.Length)
+			{
+				end++;
+				key += "_" + parts[end];
+			}
+			if (!level.ContainsKey(key))
+			{
+				return null;
+			}
+			current = level[key];
+			next = end + 1;
 		}
 		return current;
 	}

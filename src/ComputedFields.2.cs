@@ -32,34 +32,20 @@ public static partial class ComputedFields
 	}
 
 	/// <summary>
-	/// The entries of data whose keys start with prefix, keyed by the rest of the key when removePrefix is set (by
-	/// the whole key otherwise).
+	/// The entry of data under key, or null when it has none (every caller checks the result against null, or
+	/// indexes it where a missing entry is a fault). The flag is passed as true or false; no caller shows what it
+	/// changes, so it changes nothing here.
 	/// </summary>
-	public static object CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(Dictionary<string, object> data, string prefix, bool removePrefix)
+	public static object CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(Dictionary<string, object> data, string key, bool flag)
 	{
-		Dictionary<string, object> result = new Dictionary<string, object>();
-		foreach (KeyValuePair<string, object> entry in data)
-		{
-			if (entry.Key.StartsWith(prefix, StringComparison.Ordinal))
-			{
-				result[removePrefix ? entry.Key.Substring(prefix.Length) : entry.Key] = entry.Value;
-			}
-		}
-		return result;
+		object value;
+		return data != null && data.TryGetValue(key, out value) ? value : null;
 	}
 
-	public static object CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data, string prefix, bool removePrefix)
+	public static object CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data, string key, bool flag)
 	{
-		Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> result = new Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>();
-		foreach (KeyValuePair<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> entry in data)
-		{
-			string key = entry.Key;
-			if (key.StartsWith(prefix, StringComparison.Ordinal))
-			{
-				result[(CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)(removePrefix ? key.Substring(prefix.Length) : key)] = entry.Value;
-			}
-		}
-		return result;
+		object value;
+		return data != null && data.TryGetValue(key, out value) ? value : null;
 	}
 
 	/// <summary>The names the camera gives these helpers (as CameraUtil and ConvertUtil).</summary>

@@ -8,7 +8,6 @@ using UnityEngine.UI;
 /// </summary>
 public static partial class UIHelper
 {
-	public static string currentLayoutName = string.Empty;
 	public static bool showingOff;
 
 	public static Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated> CF_8865d24d0cedc034582fa4153237bbee9f225b5d_Corpsefuscated
@@ -66,9 +65,9 @@ public static partial class UIHelper
 		SetReferenceValues(key, value, key2, value2, key3, value3, key4, value4, key5, value5);
 	}
 
-	public static void CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(string key, string value)
+	public static void CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(string menu, string message)
 	{
-		SetReferenceValues(key, value);
+		LoadMenuAfterLoading(menu, message);
 	}
 
 	public static void NgIEBB4SFF5JMQcWFSE5NA8sNH4(string itemId)
@@ -141,9 +140,10 @@ public static partial class UIHelper
 		CloseMaps();
 	}
 
+	/// <summary>A layout was rebuilt (its controller's LayoutRebuilt): the hidden items are hidden in it again.</summary>
 	public static void CF_4b77ae4121100608bc3233513d1bc13a90844f67_Corpsefuscated()
 	{
-		OnUISetupComplete();
+		ReapplyHiddenItems();
 	}
 
 	public static void CF_708bf00d58bfab5d0f301dd03689a66ddf41af40_Corpsefuscated()
@@ -171,10 +171,10 @@ public static partial class UIHelper
 		UpdateToggleVisibility();
 	}
 
-	/// <summary>The layout shown by the XML menus (by its view name).</summary>
-	public static void CF_7f0c46876c5faa29f262ecd2439f9e3171ced6c2_Corpsefuscated(string layoutName)
+	/// <summary>The XML menus went back to this menu: it is filled again, as a menu load fills it.</summary>
+	public static void CF_7f0c46876c5faa29f262ecd2439f9e3171ced6c2_Corpsefuscated(string menu)
 	{
-		currentLayoutName = layoutName;
+		PopulateMenu(menu);
 	}
 
 	/// <summary>Whether the HUD shows the player off (its bars hidden) or not.</summary>

@@ -195,8 +195,15 @@ namespace UnityEngine.UI
 
 		string current = "";
 
+		static InputField focused;
+
 		public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
-		public bool isFocused { get; private set; }
+
+		/// <summary>One field has the focus at a time: the last one activated, while it is still the one selected.</summary>
+		public bool isFocused
+		{
+			get { return focused == this && selected == this; }
+		}
 
 		public string text
 		{
@@ -214,7 +221,7 @@ namespace UnityEngine.UI
 
 		public void ActivateInputField()
 		{
-			isFocused = true;
+			focused = this;
 			Select();
 		}
 	}

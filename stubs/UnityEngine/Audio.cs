@@ -31,9 +31,13 @@ namespace UnityEngine
 			isPlaying = false;
 		}
 
+		/// <summary>The clip of the last one-shot, as the host hears it (no member of Unity's: nothing else shows a one-shot).</summary>
+		public AudioClip lastOneShot { get; private set; }
+
 		/// <summary>A one-shot plays over the source's own clip and leaves clip and isPlaying as they are.</summary>
 		public void PlayOneShot(AudioClip clip, float volumeScale = 1f)
 		{
+			lastOneShot = clip;
 		}
 	}
 

@@ -17,7 +17,7 @@ namespace UI.Xml
 
 	public class XmlLayout : MonoBehaviour
 	{
-		/// <summary>The XML view, as the inspector sets it: a root XmlLayout tag holding the elements.</summary>
+		/// <summary>The XML view, as the inspector sets it: a root XmlLayout tag holding the elements, or the elements alone.</summary>
 		public string Xml;
 
 		/// <summary>The project's copy of XmlLayout names its XML text so (its source was renamed with the game's):
@@ -34,6 +34,7 @@ namespace UI.Xml
 		readonly Dictionary<string, XmlElement> elementsById = new Dictionary<string, XmlElement>();
 		readonly List<GameObject> builtElements = new List<GameObject>();
 		string builtXml;
+		ParseXmlResult? pendingRebuilt;
 
 		public XmlLayoutController XmlLayoutController
 		{
@@ -68,16 +69,13 @@ namespace UI.Xml
 			XmlLayoutController controller = XmlLayoutController;
 			if (!forceEvenIfXmlUnchanged && builtXml != null && builtXml == Xml)
 			{
-				if (controller != null)
-				{
-					controller.LayoutRebuilt(ParseXmlResult.Unchanged);
-				}
+				Rebuilt(controller, ParseXmlResult.Unchanged);
 				return;
 			}
-			System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+			List<System.Xml.XmlNode> nodes;
 			try
 			{
-				document.LoadXml(Xml ?? "");
+				nodes = ReadView(Xml ?? "");
 			}
 			catch (System.Xml.XmlException e)
 			{
@@ -86,27 +84,57 @@ namespace UI.Xml
 				{
 					throw;
 				}
-				if (controller != null)
-				{
-					controller.LayoutRebuilt(ParseXmlResult.Failed);
-				}
+				Rebuilt(controller, ParseXmlResult.Failed);
 				return;
 			}
 			ClearLayout();
 			RectTransform root = gameObject.AddComponent<RectTransform>();
-			System.Xml.XmlElement top = document.DocumentElement;
-			if (top.Name == "XmlLayout")
+			foreach (System.Xml.XmlNode node in nodes)
 			{
-				ParseChildElements(top, root);
-			}
-			else
-			{
-				ParseElement(top, root);
+				if (node is System.Xml.XmlElement top)
+				{
+					if (top.Name == "XmlLayout")
+					{
+						ParseChildElements(top, root);
+					}
+					else
+					{
+						ParseElement(top, root);
+					}
+				}
 			}
 			builtXml = Xml;
-			if (controller != null)
+			Rebuilt(controller, ParseXmlResult.Changed);
+		}
+
+		/// <summary>
+		/// Tells the controller the layout was rebuilt: at once while the layout is active, else when it is next shown,
+		/// so the controller works on the elements as they are shown (GetComponentsInChildren finds active ones only).
+		/// </summary>
+		void Rebuilt(XmlLayoutController controller, ParseXmlResult parseResult)
+		{
+			if (controller == null)
 			{
-				controller.LayoutRebuilt(ParseXmlResult.Changed);
+				return;
+			}
+			if (gameObject.activeInHierarchy)
+			{
+				pendingRebuilt = null;
+				controller.LayoutRebuilt(parseResult);
+			}
+			else if (parseResult != ParseXmlResult.Unchanged || !pendingRebuilt.HasValue)
+			{
+				pendingRebuilt = parseResult;
+			}
+		}
+
+		void OnEnable()
+		{
+			if (pendingRebuilt.HasValue)
+			{
+				ParseXmlResult parseResult = pendingRebuilt.Value;
+				pendingRebuilt = null;
+				Rebuilt(XmlLayoutController, parseResult);
 			}
 		}
 
@@ -138,6 +166,28 @@ namespace UI.Xml
 				}
 			}
 			return data;
+		}
+
+		/// <summary>
+		/// The view's nodes at its top. A view may be a whole XmlLayout document or the elements alone, and a view
+		/// put together from parts (as the game's menus are, with a fixed text before and after, hidden texts whose
+		/// holders give opaque tokens) may have text between its elements there: text is no element and builds nothing.
+		/// </summary>
+		static List<System.Xml.XmlNode> ReadView(string xml)
+		{
+			List<System.Xml.XmlNode> nodes = new List<System.Xml.XmlNode>();
+			System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+			System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings();
+			settings.ConformanceLevel = System.Xml.ConformanceLevel.Fragment;
+			using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(new System.IO.StringReader(xml), settings))
+			{
+				System.Xml.XmlNode node;
+				while ((node = document.ReadNode(reader)) != null)
+				{
+					nodes.Add(node);
+				}
+			}
+			return nodes;
 		}
 
 		void ClearLayout()
