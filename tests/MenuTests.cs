@@ -20,15 +20,35 @@ using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 /// The XML menus (CF_28c8cda7), their forms controller (CF_9a6fa9ca) and the UI facade (UIHelper, called as
 /// CF_b6c5068a), run on the menu views shipped in src/Resources/XMLMenus.
 /// </summary>
-public class MenuTests
+public class MenuTests : IDisposable
 {
 	static readonly Type FormsType = typeof(Menus).Assembly.GetType("CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated");
 
 	readonly Menus menus;
+	readonly string language = Session.CF_b6a8cd61f2bafceb656f7653ff6c6f7b3ef1b634_Corpsefuscated;
+	readonly Dictionary<Key, Key> views = new Dictionary<Key, Key>(Texts.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated);
+	readonly Dictionary<Key, Dictionary<Key, Key>> languages = new Dictionary<Key, Dictionary<Key, Key>>(Texts.languageData);
 
 	public MenuTests()
 	{
 		menus = BuildScene();
+	}
+
+	/// <summary>The game's view and language tables and its language are put back as they were before the test.</summary>
+	public void Dispose()
+	{
+		Texts.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
+		foreach (KeyValuePair<Key, Key> view in views)
+		{
+			Texts.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated[view.Key] = view.Value;
+		}
+		Texts.languageData.Clear();
+		foreach (KeyValuePair<Key, Dictionary<Key, Key>> table in languages)
+		{
+			Texts.languageData[table.Key] = table.Value;
+		}
+		Session.CF_b6a8cd61f2bafceb656f7653ff6c6f7b3ef1b634_Corpsefuscated = language;
+		EngineHost.Reset();
 	}
 
 	/// <summary>
@@ -356,7 +376,17 @@ public class MenuTests
 		Assert.Equal(90, Application.targetFrameRate);
 		Assert.False(PlayerPrefs.HasKey(SettingsKeys.SETTINGS_KEY + SettingsKeys.TARGET_FPS) && PlayerPrefs.GetString(SettingsKeys.SETTINGS_KEY + SettingsKeys.TARGET_FPS) == "3");
 
-		Click(start, "Button", "Save");
+		FieldInfo firstStart = typeof(SettingsManager).GetField("firstStart", BindingFlags.NonPublic | BindingFlags.Static);
+		object first = firstStart.GetValue(null);
+		try
+		{
+			Click(start, "Button", "Save");
+		}
+		finally
+		{
+			// Saving applies the post effects, whose first application in a run copies the camera profiles.
+			firstStart.SetValue(null, first);
+		}
 		Assert.Equal("3", PlayerPrefs.GetString(SettingsKeys.SETTINGS_KEY + SettingsKeys.TARGET_FPS));
 	}
 
