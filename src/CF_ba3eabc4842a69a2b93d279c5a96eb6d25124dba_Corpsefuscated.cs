@@ -34,9 +34,13 @@ public static class CF_ba3eabc4842a69a2b93d279c5a96eb6d25124dba_Corpsefuscated
 		return nameof(CF_5976e4f5c91577a2945e2a343488e1fbc9eed94d_Corpsefuscated);
 	}
 
+	/// <summary>
+	/// The action the main loop sends at startup: the one action besides login that the request runner does not follow
+	/// with a return to the game (CF_b727a5b0.CF_4ba647e9), since no player is in the game yet.
+	/// </summary>
 	public static string CF_6ab5a9b990169e68faebdf34f216d8c07fcaadfc_Corpsefuscated()
 	{
-		return nameof(CF_6ab5a9b990169e68faebdf34f216d8c07fcaadfc_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4ba647e9c8d42fbb648e5a4342a3090cdce8a2e7_Corpsefuscated();
 	}
 
 	public static string CF_7406bed29ab8a3abf067dd0f70c5111e396183b2_Corpsefuscated()

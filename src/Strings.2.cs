@@ -194,9 +194,13 @@ public static partial class Strings
 		return nameof(ClientInfoKey);
 	}
 
+	/// <summary>
+	/// The key of the client's information in the saved data: the first of the entries the main loop saves before its
+	/// first request (CF_ba3eabc4.CF_0977726e), which hands the saved data to the request as its client information.
+	/// </summary>
 	public static string ClientInfoParam()
 	{
-		return nameof(ClientInfoParam);
+		return CF_ba3eabc4842a69a2b93d279c5a96eb6d25124dba_Corpsefuscated.CF_0977726e10fdd062af02e8bd4ebd3e0430ec0ceb_Corpsefuscated();
 	}
 
 	public static string ColorOverCapacity()

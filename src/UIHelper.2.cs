@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UI.Xml;
 using UnityEngine.UI;
 
 /// <summary>
@@ -204,9 +205,17 @@ public static partial class UIHelper
 		HideNotifications();
 	}
 
+	/// <summary>
+	/// The general refresh after a server reply: the item toggles of the current menu, when it shows them (the
+	/// toggle update reads the menu's toggle group without a check).
+	/// </summary>
 	public static void CF_e88b98f7e65c9e8954a52c7330b34478df0f7cf1_Corpsefuscated()
 	{
-		UpdateToggleVisibility();
+		XmlLayout current = xmlMenus.GetCurrentLayout();
+		if (current && current.GetElementById(CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_a2cf2bf450a6ade5e8f377bf78cef5bede30d716_Corpsefuscated()))
+		{
+			UpdateToggleVisibility();
+		}
 	}
 
 	/// <summary>The XML menus went back to this menu: it is filled again, as a menu load fills it.</summary>

@@ -297,7 +297,7 @@ public class DialogAndMarkerTests : System.IDisposable
 		Dictionary<string, object> template = RequestTemplate(StringPool.ScenePrefix() + StringPool.SwapPowersAction());
 		Confirmation confirmation = ConfirmationPanel(StringPool.SwapPowersAction(), new Dictionary<string, object> { { StringPool.LeftMonsterKey(), "Pika" }, { StringPool.PowerKey(), "old" }, { StringPool.PowerListKey(), "zap$hop$run" } }, new Dictionary<string, object> { { StringPool.RightMonsterKey(), "Mew" } });
 
-		using (GameServer server = Program.StartServer(new string[0]))
+		using (GameServer server = Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + ServerRequestTests.FreePort() }))
 		{
 			confirmation.GetComponent<Button>().onClick.Invoke();
 			Assert.Equal(2, PlayerPrefs.GetInt(StringPool.SlotPrefix() + "7_Pika_zap"));

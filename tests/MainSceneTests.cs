@@ -21,16 +21,26 @@ using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 public class MainSceneTests : IDisposable
 {
 	int logStart;
+	readonly GameServer server;
 
 	public MainSceneTests()
 	{
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
 		DF2Debug.forceLogging = true;
 		logStart = Debug.lines.Count;
+		// The overlay reads this setting under its hidden key, which no saved setting carries: the first reply can
+		// bring the overlay up during startup.
+		SettingsManager.settings[HudStrings.CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated()] = string.Empty;
+		server = Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + ServerRequestTests.FreePort() });
 	}
 
 	public void Dispose()
 	{
+		server.Dispose();
+		// A request still under way when the test ends would hold back the next test's requests.
+		EngineHost.Reset();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_ad571281abfb3d5ed1e75730500d20fec09788c4_Corpsefuscated = false;
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
 		// The saved data is held in memory across tests: leave it empty for the next.
 		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
 		DF2Debug.forceLogging = false;
@@ -47,9 +57,11 @@ public class MainSceneTests : IDisposable
 
 	static MainLoop RunUntilStarted()
 	{
-		for (int i = 0; i < 600 && !(MainLoop.instance && MainLoop.instance.IsInvoking(MainLoopStrings.CF_9861695ea430cc3d5429aae08fa0a1f42971fca8_Corpsefuscated())); i++)
+		// The startup waits on its first server request, which is answered in real time.
+		for (int i = 0; i < 3000 && !(MainLoop.instance && MainLoop.instance.IsInvoking(MainLoopStrings.CF_9861695ea430cc3d5429aae08fa0a1f42971fca8_Corpsefuscated())); i++)
 		{
 			EngineHost.Frame();
+			Thread.Sleep(1);
 		}
 		Assert.True(MainLoop.instance.IsInvoking(MainLoopStrings.CF_9861695ea430cc3d5429aae08fa0a1f42971fca8_Corpsefuscated()));
 		return MainLoop.instance;

@@ -133,7 +133,7 @@ public class ServerRequestTests : IDisposable
 		Assert.True(condition());
 	}
 
-	static int FreePort()
+	internal static int FreePort()
 	{
 		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 		probe.Start();
