@@ -33,6 +33,7 @@ public class DialogAndMarkerTests : System.IDisposable
 	{
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
 		EngineHost.Reset();
+		MainSceneTests.ReleaseRequests();
 		InputManager.buttons.Clear();
 		InputManager.SetDefaults();
 		Texts.languageData.Clear();
@@ -58,6 +59,7 @@ public class DialogAndMarkerTests : System.IDisposable
 	public void Dispose()
 	{
 		EngineHost.Reset();
+		MainSceneTests.ReleaseRequests();
 		CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
 		Texts.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
 		Texts.languageData.Clear();
@@ -299,6 +301,8 @@ public class DialogAndMarkerTests : System.IDisposable
 
 		using (GameServer server = Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + ServerRequestTests.FreePort() }))
 		{
+			// The requests go to the server at the address the game sets at its start, as the boot does.
+			Texts.CF_6c0bb1498c5e63487983b46d86ab4ec3ab7fd1aa_Corpsefuscated();
 			confirmation.GetComponent<Button>().onClick.Invoke();
 			Assert.Equal(2, PlayerPrefs.GetInt(StringPool.SlotPrefix() + "7_Pika_zap"));
 			Assert.Equal(3, PlayerPrefs.GetInt(StringPool.SlotPrefix() + "7_Pika_hop"));

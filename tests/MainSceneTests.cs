@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -28,6 +29,8 @@ public class MainSceneTests : IDisposable
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
 		DF2Debug.forceLogging = true;
 		logStart = Debug.lines.Count;
+		// Requests another test left queued or under way would hold back the startup's first request.
+		ReleaseRequests();
 		// The overlay reads this setting under its hidden key, which no saved setting carries: the first reply can
 		// bring the overlay up during startup.
 		SettingsManager.settings[HudStrings.CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated()] = string.Empty;
@@ -39,13 +42,28 @@ public class MainSceneTests : IDisposable
 		server.Dispose();
 		// A request still under way when the test ends would hold back the next test's requests.
 		EngineHost.Reset();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_ad571281abfb3d5ed1e75730500d20fec09788c4_Corpsefuscated = false;
+		ReleaseRequests();
 		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
 		// The saved data is held in memory across tests: leave it empty for the next.
 		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
 		DF2Debug.forceLogging = false;
 		Debug.logger.logEnabled = true;
 		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+	}
+
+	/// <summary>
+	/// Releases the request queue after a test whose request was still queued or under way when its coroutines were
+	/// dropped: the busy flag, the failure flag, the count of requests in flight, and the last finished ticket, which
+	/// is moved up to the last ticket taken (a ticket never finished would hold back every later call for good).
+	/// </summary>
+	internal static void ReleaseRequests()
+	{
+		Type requests = typeof(CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated);
+		BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Static;
+		requests.GetField("CF_d97ce20872e91ee7b78caa4d9d054a4af2ab2e58_Corpsefuscated", flags).SetValue(null, requests.GetField("CF_01e840bcc804054549ecef88c120e2a26b9e58f4_Corpsefuscated", flags).GetValue(null));
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_ad571281abfb3d5ed1e75730500d20fec09788c4_Corpsefuscated = false;
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_7648a22174f4fc3be916788c61c8add60f786013_Corpsefuscated = false;
+		CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated.ActiveRequests = 0;
 	}
 
 	/// <summary>Boots the player and runs frames until the main loop has started its tick.</summary>

@@ -38,7 +38,8 @@ public class ServerAndLocalizationTests : IDisposable
 		EngineHost.Reset();
 		SavedData.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
 		Game.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		Game.CF_ad571281abfb3d5ed1e75730500d20fec09788c4_Corpsefuscated = false;
+		// Requests another test left queued or under way would hold back these tests' requests.
+		MainSceneTests.ReleaseRequests();
 		Game.languageData.Clear();
 		Game.CF_c09442b1826c92a68dcc22ee26d86daf5863c7f6_Corpsefuscated.Clear();
 		server = new GameServer();

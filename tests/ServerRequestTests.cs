@@ -25,6 +25,8 @@ public class ServerRequestTests : IDisposable
 	{
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
 		EngineHost.Reset();
+		// Requests another test left under way are not counted here.
+		MainSceneTests.ReleaseRequests();
 		DF2Debug.forceLogging = true;
 		Debug.logger.logEnabled = true;
 		server = Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + FreePort() });
