@@ -107,24 +107,22 @@ namespace UI.Xml.Tags
 		}
 	}
 
-	public class ToggleTagHandler : ElementTagHandler, IHasXmlFormValue
+	/// <summary>
+	/// The handlers of elements that hold a value (Toggle, InputField, Dropdown, Slider): the value is the element's form
+	/// value, and onValueChanged sends it, as text, to the controller's method the attribute names.
+	/// </summary>
+	public abstract class ValueTagHandler<T> : ElementTagHandler, IHasXmlFormValue where T : MonoBehaviour
 	{
 		List<string> _eventAttributeNames = new List<string>() { "onClick", "onMouseEnter", "onMouseExit", "onValueChanged" };
 
 		public override MonoBehaviour primaryComponent
 		{
-			get { return currentInstanceTransform == null ? null : currentInstanceTransform.GetComponent<Toggle>(); }
+			get { return currentInstanceTransform == null ? null : currentInstanceTransform.GetComponent<T>(); }
 		}
 
 		protected override List<string> eventAttributeNames
 		{
 			get { return _eventAttributeNames; }
-		}
-
-		public override void ApplyAttributes(AttributeDictionary attributesToApply)
-		{
-			base.ApplyAttributes(attributesToApply);
-			XmlLayoutLabel.Apply(currentInstanceTransform, attributesToApply);
 		}
 
 		public override void HandleEventAttribute(string eventName, string eventValue)
@@ -136,15 +134,38 @@ namespace UI.Xml.Tags
 			}
 			XmlLayout layout = currentXmlLayoutInstance;
 			RectTransform source = currentInstanceTransform;
-			((Toggle)primaryComponent).onValueChanged.AddListener(e => XmlLayoutEvents.Send(layout, eventValue, e.ToString(), source));
+			T component = (T)primaryComponent;
+			OnValueChanged(component, () => XmlLayoutEvents.Send(layout, eventValue, ValueOf(component), source));
 		}
 
 		public string GetValue(XmlElement element)
 		{
-			return element.GetComponent<Toggle>().isOn.ToString();
+			return ValueOf(element.GetComponent<T>());
 		}
+
+		protected abstract void OnValueChanged(T component, System.Action changed);
+
+		protected abstract string ValueOf(T component);
 	}
 
+	public class ToggleTagHandler : ValueTagHandler<Toggle>
+	{
+		public override void ApplyAttributes(AttributeDictionary attributesToApply)
+		{
+			base.ApplyAttributes(attributesToApply);
+			XmlLayoutLabel.Apply(currentInstanceTransform, attributesToApply);
+		}
+
+		protected override void OnValueChanged(Toggle component, System.Action changed)
+		{
+			component.onValueChanged.AddListener(e => changed());
+		}
+
+		protected override string ValueOf(Toggle component)
+		{
+			return component.isOn.ToString();
+		}
+	}
 	/// <summary>A toggle drawn as a button; inside a ToggleGroup it joins the group.</summary>
 	public class ToggleButtonTagHandler : ToggleTagHandler
 	{
@@ -174,106 +195,43 @@ namespace UI.Xml.Tags
 		}
 	}
 
-	public class InputFieldTagHandler : ElementTagHandler, IHasXmlFormValue
+	public class InputFieldTagHandler : ValueTagHandler<InputField>
 	{
-		List<string> _eventAttributeNames = new List<string>() { "onClick", "onMouseEnter", "onMouseExit", "onValueChanged" };
-
-		public override MonoBehaviour primaryComponent
+		protected override void OnValueChanged(InputField component, System.Action changed)
 		{
-			get { return currentInstanceTransform == null ? null : currentInstanceTransform.GetComponent<InputField>(); }
+			component.onValueChanged.AddListener(text => changed());
 		}
 
-		protected override List<string> eventAttributeNames
+		protected override string ValueOf(InputField component)
 		{
-			get { return _eventAttributeNames; }
-		}
-
-		public override void HandleEventAttribute(string eventName, string eventValue)
-		{
-			if (eventName != "onvaluechanged")
-			{
-				base.HandleEventAttribute(eventName, eventValue);
-				return;
-			}
-			XmlLayout layout = currentXmlLayoutInstance;
-			RectTransform source = currentInstanceTransform;
-			((InputField)primaryComponent).onValueChanged.AddListener(text => XmlLayoutEvents.Send(layout, eventValue, text, source));
-		}
-
-		public string GetValue(XmlElement element)
-		{
-			return element.GetComponent<InputField>().text;
+			return component.text;
 		}
 	}
 
-	public class DropdownTagHandler : ElementTagHandler, IHasXmlFormValue
+	public class DropdownTagHandler : ValueTagHandler<Dropdown>
 	{
-		List<string> _eventAttributeNames = new List<string>() { "onClick", "onMouseEnter", "onMouseExit", "onValueChanged" };
-
-		public override MonoBehaviour primaryComponent
+		protected override void OnValueChanged(Dropdown component, System.Action changed)
 		{
-			get { return currentInstanceTransform == null ? null : currentInstanceTransform.GetComponent<Dropdown>(); }
-		}
-
-		protected override List<string> eventAttributeNames
-		{
-			get { return _eventAttributeNames; }
-		}
-
-		public override void HandleEventAttribute(string eventName, string eventValue)
-		{
-			if (eventName != "onvaluechanged")
-			{
-				base.HandleEventAttribute(eventName, eventValue);
-				return;
-			}
-			XmlLayout layout = currentXmlLayoutInstance;
-			RectTransform source = currentInstanceTransform;
-			Dropdown dropdown = (Dropdown)primaryComponent;
-			dropdown.onValueChanged.AddListener(i => XmlLayoutEvents.Send(layout, eventValue, SelectedText(dropdown), source));
+			component.onValueChanged.AddListener(i => changed());
 		}
 
 		/// <summary>The text of the selected option.</summary>
-		public string GetValue(XmlElement element)
+		protected override string ValueOf(Dropdown component)
 		{
-			return SelectedText(element.GetComponent<Dropdown>());
-		}
-
-		static string SelectedText(Dropdown dropdown)
-		{
-			return dropdown.value < dropdown.options.Count ? dropdown.options[dropdown.value].text : string.Empty;
+			return component.value < component.options.Count ? component.options[component.value].text : string.Empty;
 		}
 	}
 
-	public class SliderTagHandler : ElementTagHandler, IHasXmlFormValue
+	public class SliderTagHandler : ValueTagHandler<Slider>
 	{
-		List<string> _eventAttributeNames = new List<string>() { "onClick", "onMouseEnter", "onMouseExit", "onValueChanged" };
-
-		public override MonoBehaviour primaryComponent
+		protected override void OnValueChanged(Slider component, System.Action changed)
 		{
-			get { return currentInstanceTransform == null ? null : currentInstanceTransform.GetComponent<Slider>(); }
+			component.onValueChanged.AddListener(v => changed());
 		}
 
-		protected override List<string> eventAttributeNames
+		protected override string ValueOf(Slider component)
 		{
-			get { return _eventAttributeNames; }
-		}
-
-		public override void HandleEventAttribute(string eventName, string eventValue)
-		{
-			if (eventName != "onvaluechanged")
-			{
-				base.HandleEventAttribute(eventName, eventValue);
-				return;
-			}
-			XmlLayout layout = currentXmlLayoutInstance;
-			RectTransform source = currentInstanceTransform;
-			((Slider)primaryComponent).onValueChanged.AddListener(v => XmlLayoutEvents.Send(layout, eventValue, v.ToString(CultureInfo.InvariantCulture), source));
-		}
-
-		public string GetValue(XmlElement element)
-		{
-			return element.GetComponent<Slider>().value.ToString(CultureInfo.InvariantCulture);
+			return component.value.ToString(CultureInfo.InvariantCulture);
 		}
 	}
 
