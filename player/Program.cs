@@ -211,7 +211,11 @@ public static class Program
 		using (GameServer server = StartServer(args))
 		{
 			Boot();
-			int frames = EngineHost.Run(maxFrames);
+			int frames = EngineHost.Run(maxFrames, true);
+			if (CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated.instance != null)
+			{
+				Console.WriteLine("[player] menu shown: " + CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated.instance.CF_fc2ff736dc6416e63cb76827db59a50906df623b_Corpsefuscated());
+			}
 			Console.WriteLine("[player] stopped after " + frames + " frames" + (EngineHost.quitRequested ? " (Application.Quit)" : "") + (server != null ? "; game server answered " + server.Answered + ", refused " + server.Refused : string.Empty));
 		}
 		return 0;

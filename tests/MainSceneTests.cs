@@ -46,6 +46,8 @@ public class MainSceneTests : IDisposable
 		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
 		// The saved data is held in memory across tests: leave it empty for the next.
 		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
+		// So are the menu views the startup's reply brought: later tests' menus start with none.
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
 		DF2Debug.forceLogging = false;
 		Debug.logger.logEnabled = true;
 		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
@@ -120,6 +122,8 @@ public class MainSceneTests : IDisposable
 		Assert.False(UIHelper.secondaryNotificationObject.activeSelf);
 		Assert.Equal(CultureInfo.CurrentCulture.Name, Saved(MainLoopStrings.CF_4fc9184640ac57ee9fe1cb23128bff026c2d6d31_Corpsefuscated()).ToString());
 		Assert.Equal(MainLoopStrings.CF_e875cc64ba8337ec58f90ed1e0b4034eb667e22b_Corpsefuscated(), Saved(MainLoopStrings.CF_0977726e10fdd062af02e8bd4ebd3e0430ec0ceb_Corpsefuscated()).ToString());
+		// The startup request's reply brought the menus' views and opened the language menu.
+		Assert.Equal(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_41f13ade635245cf06c0518c9c4c4d86f7d76856_Corpsefuscated(), UIHelper.CF_fc2ff736dc6416e63cb76827db59a50906df623b_Corpsefuscated());
 
 		// The tick repeats each second: the hit counts it starts over are cleared again and again.
 		for (int second = 0; second < 3; second++)
@@ -164,6 +168,8 @@ public class MainSceneTests : IDisposable
 	public void TickLeaveAndReturn()
 	{
 		MainLoop main = StartMainScene();
+		// The player picks a language in the language menu the startup opened, which opens the start menu.
+		main.xmlMenus.GetCurrentLayout().GetElementById<UnityEngine.UI.Dropdown>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_deb863c974be812a7979e347b14c31cddf3925f2_Corpsefuscated()).value = 1;
 		GameObject near = new GameObject("Near");
 		near.transform.position = new Vector3(3f, 0f, 4f);
 		GameObject far = new GameObject("Far");

@@ -7,8 +7,10 @@
 // - the reply is what was sent, plus the next sequence (the one sent + 1), the session id (a new one when none
 //   was sent) and the action's own answer, if it has one; compressed, encrypted and signed under the reply key,
 //   with an info and a debug line beside it.
-// Any path is served: the action is its last part. The game builds its URL from hidden fixed pieces around the
-// address and a hidden folder, which are not decoded, so the path it sends carries those pieces as they are.
+// Any path is served: the action is its last part, and the request runner (CF_e6079549) also names its action in
+// the data, under its action key; the answers given to both are sent. The game builds its URL from hidden fixed
+// pieces around the address and a hidden folder, which are not decoded, so the path it sends carries those pieces
+// as they are.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -58,6 +60,28 @@ public class GameServer : IDisposable
 		// sequence it was sent.
 		string testAction = CF_9ffac2755c1626cc0b805450dbb0b02c72bad12f_Corpsefuscated.CF_c0e38a3b55e605f7996209d94f62e27cdab1cbf2_Corpsefuscated();
 		On(testAction, (request, reply) => reply[CF_9ffac2755c1626cc0b805450dbb0b02c72bad12f_Corpsefuscated.CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated()] = testAction + " " + request[Strings.SequenceKey()]);
+		// The game's startup request (its first): answered with the menus' XML views (those shipped with the game, in
+		// Resources/XMLMenus by menu name), a table for each language the language menu offers (empty: the game's
+		// texts are hidden, so a text is its key) and the menu to open, the language menu, which opens the start menu
+		// in the language picked.
+		On(CF_ba3eabc4842a69a2b93d279c5a96eb6d25124dba_Corpsefuscated.CF_6ab5a9b990169e68faebdf34f216d8c07fcaadfc_Corpsefuscated(), (request, reply) =>
+		{
+			Dictionary<string, object> views = new Dictionary<string, object>();
+			foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "Resources", "XMLMenus"), "*.xml"))
+			{
+				views[Path.GetFileNameWithoutExtension(file)] = File.ReadAllText(file);
+			}
+			reply["XMLMenus"] = views;
+			string[] languages = { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4ee98d311a4efd91c251a18c1242dbb3ae8edb49_Corpsefuscated(), "Deutsch" };
+			Dictionary<string, object> tables = new Dictionary<string, object>();
+			tables[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_de95841bf9c71707bfd01b4e77e4be0420e393da_Corpsefuscated()] = languages;
+			foreach (string language in languages)
+			{
+				tables[language] = new Dictionary<string, object>();
+			}
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_5f3b09d533897e3897d0ec349336b923d6227594_Corpsefuscated()] = tables;
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_08a23a1cbff1f02c23e6d9b794280d848390d1c0_Corpsefuscated()] = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_41f13ade635245cf06c0518c9c4c4d86f7d76856_Corpsefuscated();
+		});
 		Task.Run(Serve);
 	}
 
@@ -196,6 +220,8 @@ public class GameServer : IDisposable
 		}
 		string path = request.Url.AbsolutePath;
 		string action = Uri.UnescapeDataString(path.Substring(path.LastIndexOf('/') + 1));
+		object sentAction;
+		sent.TryGetValue(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_5f99c30cf31754c4fbd223f385534cc475dee34d_Corpsefuscated(), out sentAction);
 		Dictionary<string, object> reply = new Dictionary<string, object>(sent);
 		object session;
 		if (!sent.TryGetValue(Strings.SessionKey(), out session) || session == null || session.ToString() == string.Empty)
@@ -203,14 +229,23 @@ public class GameServer : IDisposable
 			reply[Strings.SessionKey()] = Guid.NewGuid().ToString("N");
 		}
 		reply[Strings.NextSequenceKey()] = sequence + 1;
-		Action<Dictionary<string, object>, Dictionary<string, object>> handler;
+		Action<Dictionary<string, object>, Dictionary<string, object>> handler, actionHandler;
 		lock (actions)
 		{
 			actions.TryGetValue(action, out handler);
+			actionHandler = null;
+			if (sentAction != null && sentAction.ToString() != action)
+			{
+				actions.TryGetValue(sentAction.ToString(), out actionHandler);
+			}
 		}
 		if (handler != null)
 		{
 			handler(sent, reply);
+		}
+		if (actionHandler != null)
+		{
+			actionHandler(sent, reply);
 		}
 		string replyData = Crypto.Encrypt(Crypto.Compress(JsonWriter.Serialize(reply)), encryptionKey);
 		Dictionary<string, object> envelope = new Dictionary<string, object>();

@@ -47,14 +47,24 @@ namespace UnityEngine
 			SceneManagement.SceneManager.builders[name] = build;
 		}
 
-		/// <summary>Runs frames until the game quits or the limit is reached; returns the frames run.</summary>
-		public static int Run(int maxFrames)
+		/// <summary>
+		/// Runs frames until the game quits or the limit is reached; returns the frames run. In real time, each frame
+		/// takes frameTime of real time as a player's frames do (what the game waits for outside, such as a server's
+		/// reply, comes in its time).
+		/// </summary>
+		public static int Run(int maxFrames, bool realTime = false)
 		{
 			int frames = 0;
+			System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
 			while (!quitRequested && frames < maxFrames)
 			{
 				Frame();
 				frames++;
+				int ahead = (int)(frames * frameTime * 1000f - clock.ElapsedMilliseconds);
+				if (realTime && ahead > 0)
+				{
+					System.Threading.Thread.Sleep(ahead);
+				}
 			}
 			return frames;
 		}
