@@ -63,7 +63,7 @@ public class MenuTests : IDisposable
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
 		SavedData.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
 		Texts.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
-		Texts.CF_231deded2a5e7f761c642dd9dbb15f47412b35c9_Corpsefuscated(Texts.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated, SecurityUtils.ToObscured(Views()));
+		Texts.CF_231deded2a5e7f761c642dd9dbb15f47412b35c9_Corpsefuscated(Texts.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated, SecurityUtils.ToObscured(GameServer.MenuViews()));
 		Session.CF_b6a8cd61f2bafceb656f7653ff6c6f7b3ef1b634_Corpsefuscated = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4ee98d311a4efd91c251a18c1242dbb3ae8edb49_Corpsefuscated();
 		Texts.languageData[Session.CF_b6a8cd61f2bafceb656f7653ff6c6f7b3ef1b634_Corpsefuscated] = new Dictionary<Key, Key>();
 		Texts.languageData["Deutsch"] = new Dictionary<Key, Key>();
@@ -98,17 +98,6 @@ public class MenuTests : IDisposable
 		// The facade finds the scene's UI on its first use (the startup's first UI call).
 		UIHelper.Init();
 		return built;
-	}
-
-	/// <summary>The shipped views by menu name, as the reply's XMLMenus gives them.</summary>
-	static Dictionary<string, object> Views()
-	{
-		Dictionary<string, object> views = new Dictionary<string, object>();
-		foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "Resources", "XMLMenus"), "*.xml"))
-		{
-			views[Path.GetFileNameWithoutExtension(file)] = File.ReadAllText(file);
-		}
-		return views;
 	}
 
 	/// <summary>The HUD with every UI member it has set to an object of its own, each under a panel of its own.</summary>

@@ -66,12 +66,7 @@ public class GameServer : IDisposable
 		// in the language picked.
 		On(CF_ba3eabc4842a69a2b93d279c5a96eb6d25124dba_Corpsefuscated.CF_6ab5a9b990169e68faebdf34f216d8c07fcaadfc_Corpsefuscated(), (request, reply) =>
 		{
-			Dictionary<string, object> views = new Dictionary<string, object>();
-			foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "Resources", "XMLMenus"), "*.xml"))
-			{
-				views[Path.GetFileNameWithoutExtension(file)] = File.ReadAllText(file);
-			}
-			reply["XMLMenus"] = views;
+			reply["XMLMenus"] = MenuViews();
 			string[] languages = { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4ee98d311a4efd91c251a18c1242dbb3ae8edb49_Corpsefuscated(), "Deutsch" };
 			Dictionary<string, object> tables = new Dictionary<string, object>();
 			tables[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_de95841bf9c71707bfd01b4e77e4be0420e393da_Corpsefuscated()] = languages;
@@ -86,6 +81,17 @@ public class GameServer : IDisposable
 	}
 
 	public int Port { get; private set; }
+
+	/// <summary>The menus' XML views shipped with the game (Resources/XMLMenus), by menu name (the file's name).</summary>
+	public static Dictionary<string, object> MenuViews()
+	{
+		Dictionary<string, object> views = new Dictionary<string, object>();
+		foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "Resources", "XMLMenus"), "*.xml"))
+		{
+			views[Path.GetFileNameWithoutExtension(file)] = File.ReadAllText(file);
+		}
+		return views;
+	}
 
 	/// <summary>The address the game is pointed at: scheme, host and port.</summary>
 	public string Url

@@ -60,8 +60,8 @@ namespace UnityEngine
 			{
 				Frame();
 				frames++;
-				int ahead = (int)(frames * frameTime * 1000f - clock.ElapsedMilliseconds);
-				if (realTime && ahead > 0)
+				int ahead = realTime ? (int)(frames * frameTime * 1000f - clock.ElapsedMilliseconds) : 0;
+				if (ahead > 0)
 				{
 					System.Threading.Thread.Sleep(ahead);
 				}
