@@ -27,7 +27,7 @@ public static class Program
 	/// The main scene: the main loop (CF_5ae140e6) with the objects its fields point at (HUD, XML menus, mixer, camera
 	/// rig, player camera, navigation marker), and what its start and the UI facade look up: the UI camera's holder,
 	/// the prefab holder (CF_071c63c8) with the human avatars, and the cameras and HUD SettingsManager reaches through
-	/// PlayerController (no script sets those: the scene does).
+	/// PlayerController and the rig it reaches through GameCore (no script sets those: the scene does).
 	/// </summary>
 	static void BuildMainScene()
 	{
@@ -48,6 +48,7 @@ public static class Program
 		PlayerController.playerCamera = main.playerCamera;
 		PlayerController.characterCamera = main.uiMain.characterCamera;
 		PlayerController.uiMain = main.uiMain;
+		GameCore.baseCamera = main.cameraRig;
 	}
 
 	/// <summary>A UI object of that name under the parent, carrying T.</summary>
@@ -58,7 +59,7 @@ public static class Program
 		return go.AddComponent<T>();
 	}
 
-	/// <summary>The HUD (CF_025321c7) and the texts, images, bars and panels it shows.</summary>
+	/// <summary>The HUD (CF_025321c7) and the texts, images, bars, panels and icons it shows, and its key prompt.</summary>
 	static CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated BuildHud(GameObject canvas)
 	{
 		GameObject go = new GameObject("UIMain", typeof(RectTransform), typeof(AudioSource));
@@ -73,7 +74,9 @@ public static class Program
 		hud.preloadingObject = new GameObject("Preloading");
 		hud.preloadingObject.transform.SetParent(t);
 		hud.iconPanel = Ui<RectTransform>(t, "Icons").gameObject;
-		hud.iconImages = new Image[0];
+		hud.iconImages = new[] { Ui<Image>(hud.iconPanel.transform, CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_076d8e1385f36d8202b5b276cc999cf7ac4d223f_Corpsefuscated()) };
+		hud.keyInputUI = Ui<Text>(t, "KeyInput").gameObject.AddComponent<KeyBindingPrompt>();
+		hud.keyInputUI.text = hud.keyInputUI.GetComponent<Text>();
 		hud.interactionText = Ui<Text>(t, "InteractionText");
 		hud.subtitleText = Ui<Text>(t, "SubtitleText");
 		hud.chatText = Ui<Text>(t, "ChatText");
@@ -148,7 +151,10 @@ public static class Program
 		return go;
 	}
 
-	/// <summary>The third-person camera rig (CameraController), kept off as a prefab is until a player is spawned.</summary>
+	/// <summary>
+	/// The third-person camera rig (CameraController): its holder with the camera's collision, the camera with its blur,
+	/// grey and rain-on-screen effects, the fog and the rain and snow; kept off as a prefab is until a player is spawned.
+	/// </summary>
 	static CameraController BuildCameraRig()
 	{
 		GameObject go = new GameObject("CameraRig");
@@ -156,10 +162,16 @@ public static class Program
 		CameraController rig = go.AddComponent<CameraController>();
 		rig.cameraHolder = new GameObject("CameraHolder");
 		rig.cameraHolder.transform.SetParent(go.transform);
-		rig.cameraObj = new GameObject("Camera", typeof(Camera));
+		rig.cameraCollision = rig.cameraHolder.AddComponent<CameraCollision>();
+		rig.cameraObj = new GameObject("Camera", typeof(Camera), typeof(UnityStandardAssets.ImageEffects.BlurOptimized), typeof(UnityStandardAssets.ImageEffects.Grayscale), typeof(ScreenWater));
 		rig.cameraObj.transform.SetParent(rig.cameraHolder.transform);
+		rig.rainScreenEffect = rig.cameraObj.GetComponent<ScreenWater>();
 		rig.fog = new GameObject("Fog", typeof(FogVolume));
 		rig.fog.transform.SetParent(go.transform);
+		rig.rainEffect = new GameObject("Rain", typeof(ParticleSystem));
+		rig.rainEffect.transform.SetParent(go.transform);
+		rig.snowEffect = new GameObject("Snow", typeof(ParticleSystem));
+		rig.snowEffect.transform.SetParent(go.transform);
 		return rig;
 	}
 

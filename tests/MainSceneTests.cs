@@ -392,16 +392,65 @@ public class MainSceneTests : IDisposable
 	public void HudIconsAreFoundByTheirNameInAnyCase()
 	{
 		Hud hud = StartMainScene().uiMain;
-		UnityEngine.UI.Image key = new GameObject("Key").AddComponent<UnityEngine.UI.Image>();
-		hud.iconImages = new[] { key };
-		UIHelper.UpdateQuestTracker();
-		Assert.False(key.gameObject.activeSelf);
+		// The one icon the scripts name (the timed effect of CF_dcb97ec2), hidden by the HUD's start.
+		string name = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_076d8e1385f36d8202b5b276cc999cf7ac4d223f_Corpsefuscated();
+		UnityEngine.UI.Image icon = Assert.Single(hud.iconImages);
+		Assert.False(icon.gameObject.activeSelf);
 
-		UIHelper.CF_8f8438399cbba02e872d948f9880245d443035a8_Corpsefuscated("KEY");
-		Assert.True(key.gameObject.activeSelf);
+		UIHelper.CF_8f8438399cbba02e872d948f9880245d443035a8_Corpsefuscated(name.ToUpperInvariant());
+		Assert.True(icon.gameObject.activeSelf);
 		UIHelper.CF_8f8438399cbba02e872d948f9880245d443035a8_Corpsefuscated("lamp");
-		UIHelper.CF_092af956066cddcb55234ba305e998ece0aaf194_Corpsefuscated("key");
-		Assert.False(key.gameObject.activeSelf);
+		UIHelper.CF_092af956066cddcb55234ba305e998ece0aaf194_Corpsefuscated(name);
+		Assert.False(icon.gameObject.activeSelf);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void KeyBindingsFromTheControlsMenuUseTheHudsPrompt()
+	{
+		MainLoop main = StartMainScene();
+		string jump = InputNames.Jump();
+		Assert.False(main.uiMain.keyInputUI.gameObject.activeSelf);
+
+		// The controls menu's key button calls its forms controller's handler, which opens the HUD's prompt.
+		main.xmlMenus.xmlLayouts[0].XmlLayoutController.ReceiveMessage("Jw8IBQ8SFERcKToZNio", jump);
+		Assert.True(main.uiMain.keyInputUI.gameObject.activeSelf);
+		Input.SetKey(KeyCode.G, true);
+		EngineHost.Frame();
+		Input.SetKey(KeyCode.G, false);
+		KeyCode bound = InputManager.buttons[jump];
+		InputManager.SetDefaults();
+
+		Assert.Equal(KeyCode.G, bound);
+		Assert.False(main.uiMain.keyInputUI.gameObject.activeSelf);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void ThirdPersonCameraOfTheMainSceneFollowsBlursAndRunsItsWeather()
+	{
+		CameraController rig = StartMainScene().cameraRig;
+		// The settings applied at the start readied the rig's weather: off until the rig starts it.
+		Assert.False(rig.rainEffect.activeSelf || rig.snowEffect.activeSelf || rig.rainScreenEffect.enabled);
+		rig.StartRain();
+		rig.StartSnow();
+		Assert.True(rig.rainEffect.activeSelf && rig.snowEffect.activeSelf && rig.rainScreenEffect.enabled);
+		rig.StopRain();
+		rig.StopSnow();
+		Assert.False(rig.rainEffect.activeSelf || rig.snowEffect.activeSelf || rig.rainScreenEffect.enabled);
+
+		// A spawned player (the match start's, which needs a login) and the rig switched on, as the spawn does.
+		GameObject player = new GameObject("Player", typeof(CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated), typeof(GameObjectPlus), typeof(PlayerPlus_FallDamageWeapons), typeof(ModeControllerPlus));
+		player.GetComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>().enabled = false;
+		player.transform.position = new Vector3(10f, 0f, 0f);
+		rig.gameObject.SetActive(true);
+		rig.CF_8b4476c9dc5c23246526e5eeaa95cef0a8d9f54d_Corpsefuscated(2f, 1f, 6f);
+		RunSeconds(0.5f);
+
+		Assert.Equal(10f, rig.transform.position.x, 2);
+		Assert.False(rig.cameraCollision.aiming);
+		Assert.Equal(2f, rig.cameraObj.GetComponent<UnityStandardAssets.ImageEffects.BlurOptimized>().blurSize, 3);
+		Assert.Empty(Exceptions());
 	}
 
 	[Fact]
