@@ -66,7 +66,7 @@ public class XmlLayoutTests
 				<HorizontalLayout id='row' spacing='6' />
 				<Row id='tableRow' preferredHeight='40'><Cell id='cell' columnSpan='2' /></Row>
 				<VerticalScrollView id='scroll'><Panel id='inside' /></VerticalScrollView>
-				<LoginInput id='login' text='name' textColor='#00FF00' backgroundColor='#0000FF' />
+				<InputField id='login' text='name' textColor='#00FF00' backgroundColor='#0000FF' />
 				<InventoryGroup id='bag' onValueChanged='Picked(selectedValue); Named(selectedText)'>
 					<InventoryButton id='sword' hiddenValue='101' text='Sword' />
 					<InventoryButton id='shield' hiddenValue='102' text='Shield' />
@@ -149,22 +149,5 @@ public class XmlLayoutTests
 		Assert.Null(new GridLayoutTagHandler().primaryComponent);
 		Assert.Throws<NullReferenceException>(() => new MaskTagHandler().primaryComponent);
 		Assert.Throws<NullReferenceException>(() => new PanelTagHandler().primaryComponent);
-	}
-}
-
-namespace UI.Xml.Tags
-{
-	/// <summary>An input tag built on the project's InputBaseTagHandler, as the library's own input tags are.</summary>
-	public class LoginInputTagHandler : InputBaseTagHandler
-	{
-		public override MonoBehaviour primaryComponent
-		{
-			get { return currentInstanceTransform.GetComponent<InputField>(); }
-		}
-
-		public override string prefabPath
-		{
-			get { return "XmlLayout Prefabs/InputField"; }
-		}
 	}
 }

@@ -222,10 +222,10 @@ namespace UI.Xml
 	}
 
 	/// <summary>Event attribute values: "Method", "Method(value)", several joined by ';'.</summary>
-	internal static class XmlLayoutEvents
+	public static class XmlLayoutEvents
 	{
 		/// <summary>Calls each method named in eventValue; an argument "selectedValue" becomes the element's current value.</summary>
-		internal static void Send(XmlLayout layout, string eventValue, string selectedValue, RectTransform source)
+		public static void Send(XmlLayout layout, string eventValue, string selectedValue, RectTransform source)
 		{
 			XmlLayoutController controller = layout == null ? null : layout.XmlLayoutController;
 			if (controller == null)

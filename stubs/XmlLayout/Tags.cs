@@ -1,7 +1,7 @@
 // Stand-in for XmlLayout's built-in tag handlers (UI.Xml.Tags) that the project's handlers derive from or its
-// views use: Button, ToggleGroup, the scroll view base, Text, Toggle, ToggleButton, InputField, Dropdown, Slider.
-// (The library's input handlers derive from InputBaseTagHandler, which is the project's own file here: these
-// stand-ins are built before it, so they set their label themselves.)
+// views use: Button, ToggleGroup, the scroll view base, Text, Toggle, ToggleButton, Dropdown, Slider. (InputField's
+// is InputFieldTagHandler.cs, built with the game's scripts on the project's InputBaseTagHandler; these stand-ins
+// are built before the game's scripts, so they set their label themselves.)
 using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
@@ -108,7 +108,7 @@ namespace UI.Xml.Tags
 	}
 
 	/// <summary>
-	/// The handlers of elements that hold a value (Toggle, InputField, Dropdown, Slider): the value is the element's form
+	/// The handlers of elements that hold a value (Toggle, Dropdown, Slider): the value is the element's form
 	/// value, and onValueChanged sends it, as text, to the controller's method the attribute names.
 	/// </summary>
 	public abstract class ValueTagHandler<T> : ElementTagHandler, IHasXmlFormValue where T : MonoBehaviour
@@ -192,19 +192,6 @@ namespace UI.Xml.Tags
 					}
 				});
 			}
-		}
-	}
-
-	public class InputFieldTagHandler : ValueTagHandler<InputField>
-	{
-		protected override void OnValueChanged(InputField component, System.Action changed)
-		{
-			component.onValueChanged.AddListener(text => changed());
-		}
-
-		protected override string ValueOf(InputField component)
-		{
-			return component.text;
 		}
 	}
 
