@@ -1,6 +1,7 @@
 /// <summary>
 /// Holder of hidden texts that src calls and no file holds; each getter has no text to give, so it returns its own
-/// name as an opaque token (shared/DESIGN.md).
+/// name as an opaque token (shared/DESIGN.md). The four the HUD reads the settings with are SettingsManager's own
+/// keys and values: its stats line shows under SHOW_HUD when on, its bars are removed under the developer bypass.
 /// </summary>
 public static class CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated
 {
@@ -36,7 +37,7 @@ public static class CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated
 
 	public static string CF_378c9b6d20a676e62e9cc322f21c7569c0a0d5fa_Corpsefuscated()
 	{
-		return nameof(CF_378c9b6d20a676e62e9cc322f21c7569c0a0d5fa_Corpsefuscated);
+		return DefaultSettingsValues.ON;
 	}
 
 	public static string CF_3b36069c957e7e072e8158d5923dd2e7a315f8e9_Corpsefuscated()
@@ -51,7 +52,7 @@ public static class CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated
 
 	public static string CF_49b603dcb4bc406d451b0f2a320acb2e1eca4c24_Corpsefuscated()
 	{
-		return nameof(CF_49b603dcb4bc406d451b0f2a320acb2e1eca4c24_Corpsefuscated);
+		return DefaultSettingsValues.DEVELOPER_BYPASS;
 	}
 
 	public static string CF_4bcdddc8284b549948e34031fa2af8513c7cefdc_Corpsefuscated()
@@ -166,7 +167,7 @@ public static class CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated
 
 	public static string CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated()
 	{
-		return nameof(CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated);
+		return SettingsKeys.DEVELOPER_SETTINGS;
 	}
 
 	public static string CF_c856e1dbd6e4c9d5989f6f2a9807fb8418480fcf_Corpsefuscated()
@@ -186,6 +187,6 @@ public static class CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated
 
 	public static string CF_fa7523574aaecb444c908629a7396314635dbaf5_Corpsefuscated()
 	{
-		return nameof(CF_fa7523574aaecb444c908629a7396314635dbaf5_Corpsefuscated);
+		return SettingsKeys.SHOW_HUD;
 	}
 }

@@ -31,9 +31,6 @@ public class MainSceneTests : IDisposable
 		logStart = Debug.lines.Count;
 		// Requests another test left queued or under way would hold back the startup's first request.
 		ReleaseRequests();
-		// The overlay reads this setting under its hidden key, which no saved setting carries: the first reply can
-		// bring the overlay up during startup.
-		SettingsManager.settings[HudStrings.CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated()] = string.Empty;
 		server = Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + ServerRequestTests.FreePort() });
 	}
 
@@ -198,7 +195,6 @@ public class MainSceneTests : IDisposable
 		LocalPlayerState.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated = true;
 		WorldState.CF_bc650852c59a54dc72e0e3b8a45080411629e520_Corpsefuscated = true;
 		main.uiMain.iconPanel.SetActive(true);
-		SettingsManager.settings[HudStrings.CF_fa7523574aaecb444c908629a7396314635dbaf5_Corpsefuscated()] = string.Empty;
 
 		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = new Dictionary<ProtectedString, object>();
 
@@ -255,7 +251,6 @@ public class MainSceneTests : IDisposable
 	public void ReturningToTheGameStartsTheMatchBehindTheFade()
 	{
 		MainLoop main = StartMainScene();
-		SettingsManager.settings[HudStrings.CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated()] = string.Empty;
 		main.uiMain.FadeToBlack(1f);
 		RunSeconds(0.5f);
 		LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated = true;
@@ -432,8 +427,7 @@ public class MainSceneTests : IDisposable
 	public void HudStatsShowFramesPerSecondAndPingWhenTheSettingIsOn()
 	{
 		Hud hud = StartMainScene().uiMain;
-		string statsSetting = HudStrings.CF_fa7523574aaecb444c908629a7396314635dbaf5_Corpsefuscated();
-		SettingsManager.settings[statsSetting] = HudStrings.CF_378c9b6d20a676e62e9cc322f21c7569c0a0d5fa_Corpsefuscated();
+		// The player's settings show the HUD at first.
 		RunSeconds(1f);
 
 		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
@@ -443,7 +437,7 @@ public class MainSceneTests : IDisposable
 		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
 		Assert.EndsWith("\n42" + HudStrings.CF_cc6e467bd64840cfdf9a05859805a5eaf531c215_Corpsefuscated(), hud.statsText.text);
 
-		SettingsManager.settings[statsSetting] = string.Empty;
+		SettingsManager.settings[SettingsKeys.SHOW_HUD] = DefaultSettingsValues.OFF;
 		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
 		Assert.Equal(string.Empty, hud.statsText.text);
 	}
