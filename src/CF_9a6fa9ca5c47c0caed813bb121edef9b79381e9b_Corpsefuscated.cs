@@ -848,6 +848,16 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 		}			
 	}
 	
+	void CF_de8044b0da84abe36a7581603402db939ba2de69_Corpsefuscated()
+	{
+		CycleInputField();
+	}
+
+	void CF_b9d77fa9f159bb66d10f9a50a29e25026f1888b5_Corpsefuscated()
+	{
+		ScrollTextToBottom();
+	}
+
 	public void CycleInputField ()
 	{		
 		if (inputFields == null || inputFields.Length == 0) {

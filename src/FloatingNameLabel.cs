@@ -58,6 +58,11 @@ public class FloatingNameLabel : MonoBehaviour
 		}
 	}
 
+	private void Get()
+	{
+		CanSee();
+	}
+
 	private void CanSee()
 	{
 		canSee = false;

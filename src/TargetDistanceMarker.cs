@@ -45,6 +45,11 @@ public class TargetDistanceMarker : MonoBehaviour
         canSee = false;
     }
 
+    void CF_893e238ce77b70951b569269e4cdcaf7c369fda7()
+    {
+        CanSee();
+    }
+
     void CanSee()
     {
         canSee = false;

@@ -384,13 +384,11 @@ public class DialogAndMarkerTests : System.IDisposable
 		string check = CF_255ea56f8b212d3f7c2c36e003bae2be2fe34c57.CF_893e238ce77b70951b569269e4cdcaf7c369fda7();
 		Assert.True(marker.IsInvoking(check));
 
-		// The repeating check runs under a hidden method name that is not decoded, so the test calls it by name as
-		// the engine's InvokeRepeating would.
+		// The repeating check (every tenth of a second) sees the target's new place.
 		bool Shown(Vector3 position)
 		{
 			target.transform.position = position;
-			marker.SendMessage("CanSee");
-			EngineHost.Frame();
+			EngineHost.Run(7);
 			return text.enabled && image.enabled;
 		}
 
@@ -420,7 +418,6 @@ public class DialogAndMarkerTests : System.IDisposable
 		marker.target = target;
 		markerObject.SetActive(true);
 		Text text = markerObject.GetComponent<Text>();
-		marker.SendMessage("CanSee");
 		EngineHost.Frame();
 		Assert.True(text.enabled);
 
@@ -433,12 +430,12 @@ public class DialogAndMarkerTests : System.IDisposable
 		EngineHost.Frame();
 		Assert.False(text.enabled);
 
-		// A re-enabled marker waits for its next check before it shows again.
+		// A re-enabled marker checks again at once (its repeating check starts with no delay) and shows.
 		target.SetActive(true);
 		markerObject.SetActive(false);
 		markerObject.SetActive(true);
 		EngineHost.Frame();
-		Assert.False(text.enabled);
+		Assert.True(text.enabled);
 	}
 
 	[Fact]

@@ -348,9 +348,10 @@ public class MainSceneTests : IDisposable
 	public void HudHealthBarMovesToItsTargetAndHidesAfterItsDelay()
 	{
 		Hud hud = StartMainScene().uiMain;
-		hud.ShowHealthBarNow();
 		hud.SetTargetHealth(0.4f, "Wolf");
 		RunSeconds(3f);
+		// The bar is shown once its text is set, after the text's delay.
+		Assert.True(hud.healthBarText.gameObject.activeSelf);
 		Assert.Equal("Wolf", hud.healthBarText.text);
 		Assert.Equal(1f - 0.6f / 30f * 3f, hud.healthBar.fillAmount, 3);
 
@@ -427,19 +428,18 @@ public class MainSceneTests : IDisposable
 	public void HudStatsShowFramesPerSecondAndPingWhenTheSettingIsOn()
 	{
 		Hud hud = StartMainScene().uiMain;
-		// The player's settings show the HUD at first.
+		// The stats line is refreshed every tenth of a second under the player's settings (the HUD is shown at first).
 		RunSeconds(1f);
-
-		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
 		Assert.Equal("60" + HudStrings.CF_b04bfeb44de9db78e36bf02aef38b1ab0cb77093_Corpsefuscated() + "\n", hud.statsText.text);
 
 		hud.ping = 42;
-		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
+		RunSeconds(0.2f);
 		Assert.EndsWith("\n42" + HudStrings.CF_cc6e467bd64840cfdf9a05859805a5eaf531c215_Corpsefuscated(), hud.statsText.text);
 
 		SettingsManager.settings[SettingsKeys.SHOW_HUD] = DefaultSettingsValues.OFF;
-		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
+		RunSeconds(0.2f);
 		Assert.Equal(string.Empty, hud.statsText.text);
+		Assert.Empty(Exceptions());
 	}
 
 	[Fact]

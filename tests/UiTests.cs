@@ -183,13 +183,11 @@ public class UiTests
 		Text text = labelObject.GetComponent<Text>();
 		Assert.Equal(20f, label.nameRange);
 
-		// The label's repeating check runs under a hidden method name that is not decoded, so the test
-		// calls it by name as the engine's Invoke would.
+		// The label's repeating check (every tenth of a second) sees the target's new place.
 		string Seen(Vector3 position)
 		{
 			target.transform.position = position;
-			label.SendMessage("CanSee");
-			EngineHost.Frame();
+			EngineHost.Run(7);
 			return text.text;
 		}
 
