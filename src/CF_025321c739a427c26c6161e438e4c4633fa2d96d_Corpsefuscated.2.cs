@@ -35,12 +35,12 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 
 	public float CF_3e935b7988b0ec8f1d21e9b4e3960e66030a322b_Corpsefuscated(float speed)
 	{
-		return FadeToBlack(speed);
+		return FadeToGame(speed);
 	}
 
 	public float CF_7df517787945d4eeceda2804326e89d5c5efc808_Corpsefuscated(float speed)
 	{
-		return FadeToGame(speed);
+		return FadeToBlack(speed);
 	}
 
 	public void CF_8935f3edf10d92452ee7a2f826bc996051a06630_Corpsefuscated(float progress, string text)
@@ -169,10 +169,10 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		SetInteractionText(message, time, priority);
 	}
 
-	/// <summary>Fades to black over the time given.</summary>
+	/// <summary>Fades to black over the time given (FadeToGame is the one that raises the black-out's alpha).</summary>
 	public void FadeOut(float fadeTime)
 	{
-		FadeToBlack(fadeTime > 0f ? 1f / fadeTime : 1f);
+		FadeToGame(fadeTime > 0f ? 1f / fadeTime : 1f);
 	}
 
 	/// <summary>True once the fade under way has reached its end.</summary>

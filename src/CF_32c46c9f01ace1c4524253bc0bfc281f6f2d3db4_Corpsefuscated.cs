@@ -1,6 +1,8 @@
 /// <summary>
 /// Holder of hidden texts that src calls and no file holds; each getter has no text to give, so it returns its own
-/// name as an opaque token (shared/DESIGN.md).
+/// name as an opaque token (shared/DESIGN.md). The four keys the forms controller reads (and the buttons they press
+/// are named by) are InputManager's actions: Tab cycles the fields (the Tab-only binding), Submit and Cancel press the
+/// buttons of those names, and Inventory closes its menu.
 /// </summary>
 public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 {
@@ -91,7 +93,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_2fb4187db3a67b18cfb1195aab8388cea8f711dc_Corpsefuscated()
 	{
-		return nameof(CF_2fb4187db3a67b18cfb1195aab8388cea8f711dc_Corpsefuscated);
+		return InputNames.Scoreboard();
 	}
 
 	public static string CF_35c6483dfac3de5ee61fe4ea948cd00c775fa28e_Corpsefuscated()
@@ -151,7 +153,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_4bc0ac61aa8cef409298f4a73c77c246017f87c2_Corpsefuscated()
 	{
-		return nameof(CF_4bc0ac61aa8cef409298f4a73c77c246017f87c2_Corpsefuscated);
+		return InputNames.Inventory();
 	}
 
 	public static string CF_4db3d45ec8b4855fc8d052f6bd21b69f68c35fc5_Corpsefuscated()
@@ -391,7 +393,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_c458518b0c513881bc36904cf2cfebee7a903cad_Corpsefuscated()
 	{
-		return nameof(CF_c458518b0c513881bc36904cf2cfebee7a903cad_Corpsefuscated);
+		return InputNames.Cancel();
 	}
 
 	public static string CF_c4ae5a243bd6a1073b7b13c5144ae1809c7ec011_Corpsefuscated()
@@ -441,7 +443,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_d179b3734dd8b30c5a9ea80244ac28b12f31a653_Corpsefuscated()
 	{
-		return nameof(CF_d179b3734dd8b30c5a9ea80244ac28b12f31a653_Corpsefuscated);
+		return InputNames.Submit();
 	}
 
 	public static string CF_d32f9a8dbfa5858d16d07abdf252b7bbe8145b90_Corpsefuscated()

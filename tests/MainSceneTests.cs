@@ -251,14 +251,12 @@ public class MainSceneTests : IDisposable
 	public void ReturningToTheGameStartsTheMatchBehindTheFade()
 	{
 		MainLoop main = StartMainScene();
-		main.uiMain.FadeToBlack(1f);
-		RunSeconds(0.5f);
 		LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated = true;
 		WorldState.CF_3f7a3f158653e9b72faa381950751454afb1b1e3_Corpsefuscated = true;
 
 		UIHelper.ReturnToGame();
-		RunSeconds(0.25f);
-		// Still fading: nothing has started yet.
+		RunSeconds(0.75f);
+		// Still fading to black (a second from the game's view): nothing has started yet.
 		Assert.False(main.uiMain.chatText.gameObject.activeSelf);
 		Assert.True(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
 
@@ -440,6 +438,40 @@ public class MainSceneTests : IDisposable
 		RunSeconds(0.2f);
 		Assert.Equal(string.Empty, hud.statsText.text);
 		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void AfterTheStartTheBlackOutLiftsAndTheMenuKeysWork()
+	{
+		MainLoop main = StartMainScene();
+		RunSeconds(0.5f);
+		Assert.False(main.uiMain.blackOutImage.gameObject.activeSelf);
+		Assert.False(UIHelper.CF_788678ae3dbd729beb371159c9b765178070704c_Corpsefuscated());
+
+		// The language picked opens the start menu, whose first field has the focus once it has settled: Tab moves on.
+		main.xmlMenus.GetCurrentLayout().GetElementById<UnityEngine.UI.Dropdown>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_deb863c974be812a7979e347b14c31cddf3925f2_Corpsefuscated()).value = 1;
+		RunSeconds(0.5f);
+		UI.Xml.XmlLayout start = main.xmlMenus.GetCurrentLayout();
+		UnityEngine.UI.InputField[] fields = start.GetComponentsInChildren<UnityEngine.UI.InputField>();
+		Assert.True(fields[0].isFocused);
+		Press(KeyCode.Tab);
+		Assert.True(fields[1].isFocused);
+
+		// Escape closes the confirm box.
+		UIHelper.CF_97cc9267808e23b750d419750131f1af2a57dee5_Corpsefuscated("Sure?");
+		EngineHost.Frame();
+		Assert.NotSame(start, main.xmlMenus.GetCurrentLayout());
+		Press(KeyCode.Escape);
+		Assert.Same(start, main.xmlMenus.GetCurrentLayout());
+		Assert.Empty(Exceptions());
+	}
+
+	static void Press(KeyCode key)
+	{
+		Input.SetKey(key, true);
+		EngineHost.Frame();
+		Input.SetKey(key, false);
+		EngineHost.Frame();
 	}
 
 	[Fact]

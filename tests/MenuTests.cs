@@ -382,22 +382,6 @@ public class MenuTests : IDisposable
 	[Fact]
 	public void MenuKeysCycleFieldsAndPressSubmit()
 	{
-		string next = FormNames.CF_2fb4187db3a67b18cfb1195aab8388cea8f711dc_Corpsefuscated();
-		InputManager.buttons[next] = KeyCode.Tab;
-		InputManager.buttons[Submit] = KeyCode.Return;
-		try
-		{
-			CycleAndSubmit();
-		}
-		finally
-		{
-			InputManager.buttons.Remove(next);
-			InputManager.buttons.Remove(Submit);
-		}
-	}
-
-	void CycleAndSubmit()
-	{
 		UIHelper.KxcMBSUSM18(Start, false, false);
 		XmlLayout start = menus.GetCurrentLayout();
 		InputField[] fields = start.GetComponentsInChildren<InputField>();
