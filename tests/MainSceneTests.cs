@@ -411,9 +411,16 @@ public class MainSceneTests : IDisposable
 		Assert.Same(hud.transform, tag.transform.parent);
 		Assert.Equal(0, tag.transform.GetSiblingIndex());
 		Assert.True(tag.gameObject.activeSelf);
+		// Its repeating check finds the target in range in front of the player's camera: the name shows.
+		Transform camera = PlayerController.playerCamera.transform;
+		target.transform.position = camera.position + camera.forward * 5f;
+		RunSeconds(0.2f);
+		Assert.Equal("Bob", tag.text.text);
 
 		hud.DisableOverlay();
 		Assert.True(tag.isHidden);
+		RunSeconds(0.2f);
+		Assert.Equal(string.Empty, tag.text.text);
 		hud.EnableWeaponDiplay();
 		Assert.False(tag.isHidden);
 		// Removed tags stay in the scene but no longer follow the overlay.
