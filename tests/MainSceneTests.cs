@@ -31,9 +31,6 @@ public class MainSceneTests : IDisposable
 		logStart = Debug.lines.Count;
 		// Requests another test left queued or under way would hold back the startup's first request.
 		ReleaseRequests();
-		// The overlay reads this setting under its hidden key, which no saved setting carries: the first reply can
-		// bring the overlay up during startup.
-		SettingsManager.settings[HudStrings.CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated()] = string.Empty;
 		server = Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + ServerRequestTests.FreePort() });
 	}
 
@@ -198,7 +195,6 @@ public class MainSceneTests : IDisposable
 		LocalPlayerState.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated = true;
 		WorldState.CF_bc650852c59a54dc72e0e3b8a45080411629e520_Corpsefuscated = true;
 		main.uiMain.iconPanel.SetActive(true);
-		SettingsManager.settings[HudStrings.CF_fa7523574aaecb444c908629a7396314635dbaf5_Corpsefuscated()] = string.Empty;
 
 		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = new Dictionary<ProtectedString, object>();
 
@@ -255,15 +251,12 @@ public class MainSceneTests : IDisposable
 	public void ReturningToTheGameStartsTheMatchBehindTheFade()
 	{
 		MainLoop main = StartMainScene();
-		SettingsManager.settings[HudStrings.CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated()] = string.Empty;
-		main.uiMain.FadeToBlack(1f);
-		RunSeconds(0.5f);
 		LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated = true;
 		WorldState.CF_3f7a3f158653e9b72faa381950751454afb1b1e3_Corpsefuscated = true;
 
 		UIHelper.ReturnToGame();
-		RunSeconds(0.25f);
-		// Still fading: nothing has started yet.
+		RunSeconds(0.75f);
+		// Still fading to black (a second from the game's view): nothing has started yet.
 		Assert.False(main.uiMain.chatText.gameObject.activeSelf);
 		Assert.True(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
 
@@ -353,9 +346,10 @@ public class MainSceneTests : IDisposable
 	public void HudHealthBarMovesToItsTargetAndHidesAfterItsDelay()
 	{
 		Hud hud = StartMainScene().uiMain;
-		hud.ShowHealthBarNow();
 		hud.SetTargetHealth(0.4f, "Wolf");
 		RunSeconds(3f);
+		// The bar is shown once its text is set, after the text's delay.
+		Assert.True(hud.healthBarText.gameObject.activeSelf);
 		Assert.Equal("Wolf", hud.healthBarText.text);
 		Assert.Equal(1f - 0.6f / 30f * 3f, hud.healthBar.fillAmount, 3);
 
@@ -466,9 +460,16 @@ public class MainSceneTests : IDisposable
 		Assert.Same(hud.transform, tag.transform.parent);
 		Assert.Equal(0, tag.transform.GetSiblingIndex());
 		Assert.True(tag.gameObject.activeSelf);
+		// Its repeating check finds the target in range in front of the player's camera: the name shows.
+		Transform camera = PlayerController.playerCamera.transform;
+		target.transform.position = camera.position + camera.forward * 5f;
+		RunSeconds(0.2f);
+		Assert.Equal("Bob", tag.text.text);
 
 		hud.DisableOverlay();
 		Assert.True(tag.isHidden);
+		RunSeconds(0.2f);
+		Assert.Equal(string.Empty, tag.text.text);
 		hud.EnableWeaponDiplay();
 		Assert.False(tag.isHidden);
 		// Removed tags stay in the scene but no longer follow the overlay.
@@ -481,20 +482,52 @@ public class MainSceneTests : IDisposable
 	public void HudStatsShowFramesPerSecondAndPingWhenTheSettingIsOn()
 	{
 		Hud hud = StartMainScene().uiMain;
-		string statsSetting = HudStrings.CF_fa7523574aaecb444c908629a7396314635dbaf5_Corpsefuscated();
-		SettingsManager.settings[statsSetting] = HudStrings.CF_378c9b6d20a676e62e9cc322f21c7569c0a0d5fa_Corpsefuscated();
+		// The stats line is refreshed every tenth of a second under the player's settings (the HUD is shown at first).
 		RunSeconds(1f);
-
-		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
 		Assert.Equal("60" + HudStrings.CF_b04bfeb44de9db78e36bf02aef38b1ab0cb77093_Corpsefuscated() + "\n", hud.statsText.text);
 
 		hud.ping = 42;
-		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
+		RunSeconds(0.2f);
 		Assert.EndsWith("\n42" + HudStrings.CF_cc6e467bd64840cfdf9a05859805a5eaf531c215_Corpsefuscated(), hud.statsText.text);
 
-		SettingsManager.settings[statsSetting] = string.Empty;
-		UIHelper.CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated();
+		SettingsManager.settings[SettingsKeys.SHOW_HUD] = DefaultSettingsValues.OFF;
+		RunSeconds(0.2f);
 		Assert.Equal(string.Empty, hud.statsText.text);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void AfterTheStartTheBlackOutLiftsAndTheMenuKeysWork()
+	{
+		MainLoop main = StartMainScene();
+		RunSeconds(0.5f);
+		Assert.False(main.uiMain.blackOutImage.gameObject.activeSelf);
+		Assert.False(UIHelper.CF_788678ae3dbd729beb371159c9b765178070704c_Corpsefuscated());
+
+		// The language picked opens the start menu, whose first field has the focus once it has settled: Tab moves on.
+		main.xmlMenus.GetCurrentLayout().GetElementById<UnityEngine.UI.Dropdown>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_deb863c974be812a7979e347b14c31cddf3925f2_Corpsefuscated()).value = 1;
+		RunSeconds(0.5f);
+		UI.Xml.XmlLayout start = main.xmlMenus.GetCurrentLayout();
+		UnityEngine.UI.InputField[] fields = start.GetComponentsInChildren<UnityEngine.UI.InputField>();
+		Assert.True(fields[0].isFocused);
+		Press(KeyCode.Tab);
+		Assert.True(fields[1].isFocused);
+
+		// Escape closes the confirm box.
+		UIHelper.CF_97cc9267808e23b750d419750131f1af2a57dee5_Corpsefuscated("Sure?");
+		EngineHost.Frame();
+		Assert.NotSame(start, main.xmlMenus.GetCurrentLayout());
+		Press(KeyCode.Escape);
+		Assert.Same(start, main.xmlMenus.GetCurrentLayout());
+		Assert.Empty(Exceptions());
+	}
+
+	static void Press(KeyCode key)
+	{
+		Input.SetKey(key, true);
+		EngineHost.Frame();
+		Input.SetKey(key, false);
+		EngineHost.Frame();
 	}
 
 	[Fact]

@@ -382,33 +382,17 @@ public class MenuTests : IDisposable
 	[Fact]
 	public void MenuKeysCycleFieldsAndPressSubmit()
 	{
-		string next = FormNames.CF_2fb4187db3a67b18cfb1195aab8388cea8f711dc_Corpsefuscated();
-		InputManager.buttons[next] = KeyCode.Tab;
-		InputManager.buttons[Submit] = KeyCode.Return;
-		try
-		{
-			CycleAndSubmit();
-		}
-		finally
-		{
-			InputManager.buttons.Remove(next);
-			InputManager.buttons.Remove(Submit);
-		}
-	}
-
-	void CycleAndSubmit()
-	{
 		UIHelper.KxcMBSUSM18(Start, false, false);
 		XmlLayout start = menus.GetCurrentLayout();
 		InputField[] fields = start.GetComponentsInChildren<InputField>();
-
+		// Once the rebuilt layout has settled, its first field has the focus; menu keys do nothing under the black-out.
+		EngineHost.Run(10);
+		Assert.True(fields[0].isFocused);
 		Press(KeyCode.Tab);
-		Assert.False(fields[0].isFocused);
+		Assert.True(fields[0].isFocused);
 
 		UIHelper.uiMain.FadeToBlack(4f);
 		EngineHost.Run(20);
-		Press(KeyCode.Tab);
-		Assert.True(fields[0].isFocused);
 		Press(KeyCode.Tab);
 		Assert.True(fields[1].isFocused);
 		Assert.False(fields[0].isFocused);
