@@ -45,6 +45,19 @@ namespace UI.Xml
 		static readonly Dictionary<string, ElementTagHandler> handlers = new Dictionary<string, ElementTagHandler>(StringComparer.OrdinalIgnoreCase);
 		static readonly List<string> defaultEventAttributeNames = new List<string>() { "onClick", "onMouseEnter", "onMouseExit" };
 
+		/// <summary>Unity loads every script of the project: the game's (Assembly-CSharp) are there before a tag is looked up.</summary>
+		static ElementTagHandler()
+		{
+			try
+			{
+				Assembly.Load("Assembly-CSharp");
+			}
+			catch (System.IO.IOException)
+			{
+				// A program without the game's scripts.
+			}
+		}
+
 		protected ElementTagHandler()
 		{
 		}
