@@ -26,8 +26,9 @@ public static class Program
 	/// <summary>
 	/// The main scene: the main loop (CF_5ae140e6) with the objects its fields point at (HUD, XML menus, mixer, camera
 	/// rig, player camera, navigation marker), and what its start and the UI facade look up: the UI camera's holder,
-	/// the prefab holder (CF_071c63c8) with the human avatars, and the cameras and HUD SettingsManager reaches through
-	/// PlayerController (no script sets those: the scene does).
+	/// the prefab holder (CF_071c63c8) with the human avatars, the cameras and HUD SettingsManager reaches through
+	/// PlayerController (no script sets those: the scene does), and the screen a failed request shows (CF_8e22ff8e,
+	/// hidden until shown), whose retry button sends the request again.
 	/// </summary>
 	static void BuildMainScene()
 	{
@@ -48,6 +49,9 @@ public static class Program
 		PlayerController.playerCamera = main.playerCamera;
 		PlayerController.characterCamera = main.uiMain.characterCamera;
 		PlayerController.uiMain = main.uiMain;
+		CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated requestFailed = Ui<CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated>(canvas.transform, "RequestFailed");
+		Ui<Button>(requestFailed.transform, "Retry").onClick.AddListener(requestFailed.Retry);
+		requestFailed.gameObject.SetActive(false);
 	}
 
 	/// <summary>A UI object of that name under the parent, carrying T.</summary>
