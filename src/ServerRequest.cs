@@ -196,6 +196,7 @@ public class ServerRequest {
 				// Only a fully accepted reply advances the session sequence; every later request
 				// sends this value instead of a timestamp.
 				ServerSession.Sequence = (ProtectedLong)DataUtil.ToLong(results[(ProtectedString)Strings.NextSequenceKey()]);
+				ServerSession.SessionId = results[(ProtectedString)Strings.SessionKey()].ToString();
 				break;
 			}
 			// The wait runs after a failed attempt, including the last one, so a request that

@@ -29,8 +29,10 @@ public class MainSceneTests : IDisposable
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
 		DF2Debug.forceLogging = true;
 		logStart = Debug.lines.Count;
-		// Requests another test left queued or under way would hold back the startup's first request.
+		// Requests another test left queued or under way would hold back the startup's first request; request templates
+		// it left cached would not be the saved data the startup loads.
 		ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
 		// The overlay reads this setting under its hidden key, which no saved setting carries: the first reply can
 		// bring the overlay up during startup.
 		SettingsManager.settings[HudStrings.CF_bb47505db90b361523e53d8675c908d91ecaca45_Corpsefuscated()] = string.Empty;
@@ -131,6 +133,70 @@ public class MainSceneTests : IDisposable
 			CF_403d6172c7ab5e15d801e306e48cb9b94ebdd8f2_Corpsefuscated.hitsThisSecond = 4;
 			RunSeconds(1f);
 			Assert.Equal(0, CF_403d6172c7ab5e15d801e306e48cb9b94ebdd8f2_Corpsefuscated.hitsThisSecond);
+		}
+		Assert.Empty(Exceptions());
+	}
+
+	/// <summary>The language picked in the language menu the startup opened, which opens the start menu.</summary>
+	static UI.Xml.XmlLayout PickLanguage(MainLoop main)
+	{
+		main.xmlMenus.GetCurrentLayout().GetElementById<UnityEngine.UI.Dropdown>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_deb863c974be812a7979e347b14c31cddf3925f2_Corpsefuscated()).value = 1;
+		EngineHost.Frame();
+		return main.xmlMenus.GetCurrentLayout();
+	}
+
+	[Fact]
+	public void StartupColourTable()
+	{
+		// The start menu's status text takes the timer each second, in its colour from the startup's table.
+		PickLanguage(StartMainScene());
+		RunSeconds(2f);
+
+		Assert.Equal(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1bade85f4d8c82e17a5236e35527f5f7f4817e87_Corpsefuscated() + "#FFFFFF>1" + CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f3d99afe267caf10bf80200b88c66a20d7238ec1_Corpsefuscated(), CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated("1", CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_9adce7468560116afedf18e4f21fed9414bce8df_Corpsefuscated()));
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void LoginFromTheStartMenu()
+	{
+		List<object> sessions = new List<object>();
+		server.On(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0314df10d2c3c47129fbbab00e488d85d11d7270_Corpsefuscated(), (sent, reply) => { lock (sessions) sessions.Add(sent[Strings.SessionKey()]); });
+		UI.Xml.XmlLayout start = PickLanguage(StartMainScene());
+		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()).text = "Rex";
+
+		start.GetComponentsInChildren<UnityEngine.UI.Button>().Single(button => button.GetComponentInChildren<UnityEngine.UI.Text>().text == "Login").GetComponent<UI.Xml.XmlElement>().OnPointerClick(null);
+		for (int i = 0; i < 3000 && !SavedData.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated().ContainsKey(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()); i++)
+		{
+			EngineHost.Frame();
+			Thread.Sleep(1);
+		}
+
+		Dictionary<ProtectedString, object> profile = (Dictionary<ProtectedString, object>)Saved(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated());
+		Assert.Equal("Rex", profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()].ToString());
+		// The session id the startup's reply gave is kept and sent with the login.
+		Assert.NotEqual(string.Empty, CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated.SessionId);
+		Assert.Equal(CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated.SessionId, sessions.Last());
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void FailedRequestIsSentAgainOnRetry()
+	{
+		// The startup's request finds no server: the screen of a failed request comes up; once the server is there,
+		// its retry button sends the request again and the start goes on.
+		int port = server.Port;
+		server.Dispose();
+		Program.Boot();
+		for (int i = 0; i < 3000 && !(CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated.instance && CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated.instance.gameObject.activeSelf); i++)
+		{
+			EngineHost.Frame();
+		}
+		using (Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + port }))
+		{
+			CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated.instance.GetComponentInChildren<UnityEngine.UI.Button>().onClick.Invoke();
+			RunUntilStarted();
+
+			Assert.False(CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated.instance.gameObject.activeSelf);
 		}
 		Assert.Empty(Exceptions());
 	}

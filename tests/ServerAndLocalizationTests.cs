@@ -5,13 +5,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using UI.Xml;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 using Debug = UnityEngine.Debug;
 using Game = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated;
-using Hud = CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated;
 using K = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated;
 using LootSpot = CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated;
 using Obscured = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
@@ -20,7 +17,8 @@ using ServerSession = CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated
 using UIKeys = CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated;
 
 /// <summary>
-/// CF_e6079549's server side and localization against the stand-in game server on 127.0.0.1: the server address read
+/// CF_e6079549's server side and localization from the player's start, against the stand-in game server on 127.0.0.1
+/// and its startup's answer: the server address read
 /// from the switches, the form check and send, the request and the merge of its reply into the saved data, and the
 /// text lookups of the language tables a reply brings.
 /// </summary>
@@ -35,14 +33,15 @@ public class ServerAndLocalizationTests : IDisposable
 	public ServerAndLocalizationTests()
 	{
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
-		EngineHost.Reset();
 		SavedData.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
 		Game.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
 		// Requests another test left queued or under way would hold back these tests' requests.
 		MainSceneTests.ReleaseRequests();
 		Game.languageData.Clear();
 		Game.CF_c09442b1826c92a68dcc22ee26d86daf5863c7f6_Corpsefuscated.Clear();
-		server = new GameServer();
+		// The player's start: the stand-in server at the game's address, the main scene and its startup, whose request
+		// brings the settings (the form limits), the colours and the languages.
+		server = Program.StartServer(new string[] { K.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + ServerRequestTests.FreePort() });
 		server.On(K.CF_0314df10d2c3c47129fbbab00e488d85d11d7270_Corpsefuscated(), (sent, reply) =>
 		{
 			lock (received)
@@ -50,13 +49,13 @@ public class ServerAndLocalizationTests : IDisposable
 				received.Add(sent);
 			}
 		});
-		// The host's part: the server is the document the game runs from. Then the main loop's start reads the
-		// server address from the switches (the test process has none: the hidden defaults).
-		Application.absoluteURL = server.Url + "/";
-		Game.CF_6c0bb1498c5e63487983b46d86ab4ec3ab7fd1aa_Corpsefuscated();
-		BuildUi();
-		// The client information the saved data holds, which the request sends.
-		Saved()[Strings.ClientInfoParam()] = new Obscured("LinuxPlayer 1.0");
+		Program.Boot();
+		for (int i = 0; i < 3000 && !(CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated.instance && CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated.instance.IsInvoking(CF_ba3eabc4842a69a2b93d279c5a96eb6d25124dba_Corpsefuscated.CF_9861695ea430cc3d5429aae08fa0a1f42971fca8_Corpsefuscated())); i++)
+		{
+			EngineHost.Frame();
+			Thread.Sleep(1);
+		}
+		received.Clear();
 	}
 
 	public void Dispose()
@@ -66,8 +65,10 @@ public class ServerAndLocalizationTests : IDisposable
 		Application.absoluteURL = string.Empty;
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
 		EngineHost.Reset();
+		MainSceneTests.ReleaseRequests();
 		SavedData.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
 		Game.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		Game.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
 	}
 
 	[Fact]
@@ -95,7 +96,6 @@ public class ServerAndLocalizationTests : IDisposable
 	[Fact]
 	public void FormCheckAndSend()
 	{
-		Saved()[K.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()] = Limits();
 		Dictionary<Obscured, object> form = new Dictionary<Obscured, object>();
 		form[K.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()] = "Rex";
 		form[K.CF_4a84e41a51ae554c295825a44b023e501a3e2878_Corpsefuscated()] = "REX";
@@ -317,36 +317,6 @@ public class ServerAndLocalizationTests : IDisposable
 	{
 		Dictionary<Obscured, object> box = (Dictionary<Obscured, object>)Saved()[UIKeys.CF_d9f6a5618ed9db6b0f3658cdcd63e88cf4da8d44_Corpsefuscated()];
 		return box[UIKeys.CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated()].ToString();
-	}
-
-	/// <summary>
-	/// The objects of the interface the request and the message box reach, as the main scene holds them: the UI
-	/// camera, the HUD (asleep: only the members these use are set) and the XML menus with three layout slots.
-	/// </summary>
-	static void BuildUi()
-	{
-		GameObject uiCamera = new GameObject("UICamera", typeof(Camera));
-		uiCamera.AddComponent<CF_baab2bdb27b0737b7771486e8de4cf5521a564c2_Corpsefuscated>().camera = uiCamera.GetComponent<Camera>();
-		GameObject hudObject = new GameObject("HUD");
-		hudObject.SetActive(false);
-		Hud hud = hudObject.AddComponent<Hud>();
-		hud.characterCamera = new GameObject("CharacterCamera", typeof(Camera)).GetComponent<Camera>();
-		hud.automap = new GameObject("Automap").AddComponent<CF_e0b94fbd5988c5e5f4f1676aa5ae54062a28fbac_Corpsefuscated>();
-		hud.automap.transform.SetParent(new GameObject("AutomapPanel").transform);
-		hud.worldmap = new GameObject("Worldmap").AddComponent<CF_aa07b931251f54fc1a491c48b8253e136eb472b3_Corpsefuscated>();
-		hud.worldmap.transform.SetParent(new GameObject("WorldmapPanel").transform);
-		hud.testText = new GameObject("TestText", typeof(RectTransform), typeof(Text)).GetComponent<Text>();
-		hud.testText.rectTransform.sizeDelta = new Vector2(200f, 20f);
-		UIHelper.uiMain = hud;
-		UIHelper.uiCamera = null;
-		UIHelper.characterCamera = null;
-		UIHelper.isPopupOpen = false;
-		GameObject menusObject = new GameObject("XMLMenus");
-		menusObject.SetActive(false);
-		CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated menus = menusObject.AddComponent<CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated>();
-		menus.xmlLayouts = Enumerable.Range(0, 3).Select(i => new GameObject("Layout" + i, typeof(RectTransform), typeof(Image)).AddComponent<XmlLayout>()).ToArray();
-		menusObject.SetActive(true);
-		UIHelper.xmlMenus = menus;
 	}
 
 	/// <summary>Runs the coroutine as the game does (on its shared runner) until it ends, for at most ten seconds.</summary>

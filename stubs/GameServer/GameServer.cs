@@ -30,6 +30,7 @@ public class GameServer : IDisposable
 	readonly Dictionary<string, Action<Dictionary<string, object>, Dictionary<string, object>>> actions = new Dictionary<string, Action<Dictionary<string, object>, Dictionary<string, object>>>();
 	int answered;
 	int refused;
+	long accounts;
 
 	public GameServer() : this(0)
 	{
@@ -62,8 +63,8 @@ public class GameServer : IDisposable
 		On(testAction, (request, reply) => reply[CF_9ffac2755c1626cc0b805450dbb0b02c72bad12f_Corpsefuscated.CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated()] = testAction + " " + request[Strings.SequenceKey()]);
 		// The game's startup request (its first): answered with the menus' XML views (those shipped with the game, in
 		// Resources/XMLMenus by menu name), a table for each language the language menu offers (empty: the game's
-		// texts are hidden, so a text is its key) and the menu to open, the language menu, which opens the start menu
-		// in the language picked.
+		// texts are hidden, so a text is its key), the colour table (Colours), the game's settings (Settings) and the
+		// menu to open, the language menu, which opens the start menu in the language picked.
 		On(CF_ba3eabc4842a69a2b93d279c5a96eb6d25124dba_Corpsefuscated.CF_6ab5a9b990169e68faebdf34f216d8c07fcaadfc_Corpsefuscated(), (request, reply) =>
 		{
 			reply["XMLMenus"] = MenuViews();
@@ -76,11 +77,82 @@ public class GameServer : IDisposable
 			}
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_5f3b09d533897e3897d0ec349336b923d6227594_Corpsefuscated()] = tables;
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_08a23a1cbff1f02c23e6d9b794280d848390d1c0_Corpsefuscated()] = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_41f13ade635245cf06c0518c9c4c4d86f7d76856_Corpsefuscated();
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_7e28d5ee1a0aa785462e49750fba3eb4f040e223_Corpsefuscated()] = Colours();
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()] = Settings();
+		});
+		// A login (the start menu's) with a login name: answered as a new account, with the profile the client keeps.
+		On(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_3c18fd258d725de929b712871f02bc27a72a8f5e_Corpsefuscated(), (request, reply) =>
+		{
+			object name;
+			if (request.TryGetValue(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated(), out name))
+			{
+				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()] = Profile(Interlocked.Increment(ref accounts), name);
+			}
 		});
 		Task.Run(Serve);
 	}
 
 	public int Port { get; private set; }
+
+	/// <summary>
+	/// The colour table: each colour the game's code asks for by key, white, the colour the game gives a name its table
+	/// lacks (CF_e6079549's colour lookup).
+	/// </summary>
+	static Dictionary<string, object> Colours()
+	{
+		Dictionary<string, object> colours = new Dictionary<string, object>();
+		foreach (string key in new[] { CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_9adce7468560116afedf18e4f21fed9414bce8df_Corpsefuscated(), CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated(), CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_c220df1ff3dea194150232e4099519bebbc4fc22_Corpsefuscated(), CF_fd1cd75ea32b2bae39ede7cb1595e5ac7c3d321b_Corpsefuscated.CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated(), CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_b8885a5c625237a913d7605926168ed318911c6a_Corpsefuscated(), CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_ad838873d3eff028f71fe2cf256ad0df1630ea9a_Corpsefuscated(), CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_9adce7468560116afedf18e4f21fed9414bce8df_Corpsefuscated(), CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_99c35e2f9855c47324b3c1e66167184cdee42302_Corpsefuscated(), CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_668fa7f112a3071c30dae399ec3897e2b8c94b87_Corpsefuscated(), CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_4bcdddc8284b549948e34031fa2af8513c7cefdc_Corpsefuscated(), CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_12853af90fd8d5a5e72d37d52bc003352daf4c09_Corpsefuscated(), CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_abab65283b4f12b1cd947384a459dc7cd2155d0d_Corpsefuscated(), CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_3b36069c957e7e072e8158d5923dd2e7a315f8e9_Corpsefuscated(), CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated(), CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_4db3d45ec8b4855fc8d052f6bd21b69f68c35fc5_Corpsefuscated(), CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_3a3d9b6d36da43507b4094a2d6436dc32ef7aa8a_Corpsefuscated(), CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_b467cb1f9055bfd8499967b0725e8ff1b52b7174_Corpsefuscated(), CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_476e0b42582b3712678e8432c1771a8b2d1b4bcf_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_99c35e2f9855c47324b3c1e66167184cdee42302_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_bc9807437e0a11ff16532f50e843611eda039451_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_cee0260f233d4c0966c49797d3ea549c38a58578_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_41608f6ca6974f1f63d16843aaeea1d9839e4c87_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_aadab93d826ad9d0e52564c51ee562fb3a0bfc1b_Corpsefuscated(), CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_9adce7468560116afedf18e4f21fed9414bce8df_Corpsefuscated(), CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_c9fb0eb61f06687e3389c496f6eeedb6efb69f89_Corpsefuscated(), CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated(), PopupStrings.TitleKey(), TextKeys.Key4() })
+		{
+			colours[key] = "#FFFFFF";
+		}
+		return colours;
+	}
+
+	/// <summary>
+	/// The game's settings, as far as the game's start and a login read them: the form limits (CF_e6079549's form
+	/// check), which bind nothing, as this server takes any form (the one length a field must have exactly is that of an
+	/// empty field); the request timeout the game starts with (9999 s); and what the merge of a profile reads: one
+	/// empty prefix, which every entry's name starts with, the default group key, and no stat counted inversely and no
+	/// requirement.
+	/// </summary>
+	static Dictionary<string, object> Settings()
+	{
+		Dictionary<string, object> settings = new Dictionary<string, object>();
+		foreach (string key in new[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_c5f958a52e74a757e5e14fee173f31e39041a9e6_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_e6747c2966670fa7365bf2aabb4fb4ca53a45443_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_01be90f0efc609fda5b73de19a49d22ec9a23a7e_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_aadd2b497e0377ea5a5f7da799b32b6b542491fb_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_61d41b18ffc9c1d0477deca4358c1e381c98864c_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_215c59e88d1c292f71e5cd8f17363388ce59ff72_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_e0d36c787607994170539855d07aef8670c45bcb_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1731a72a2bae40f5ff5d251716048fc983bfbeb9_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d650e1926b55042b79d670fa19e01cafaae623c4_Corpsefuscated() })
+		{
+			settings[key] = 0;
+		}
+		foreach (string key in new[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_47567ec3c6495db8ac2c6b59d0d846a048484f5e_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_a5a34ea50a05912392674d987c7cee518085f5e3_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_31c425c1912f10133bcb858de4d49420cee5fce6_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8d9b9c8b82c034274f5854218750e7a61095734c_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1a6ef04367f65c3fc9949b478c4990e983fefeee_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8fc4a0f60a57f741da2076c5e030892e7ef9f531_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ccaffaa40daabadf9c96256e82a00e7a9cb99694_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_9e6266e2a9c5154551ad7b38816e1600699d505b_Corpsefuscated() })
+		{
+			settings[key] = int.MaxValue;
+		}
+		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_3431c4d3a622a60d3642a363b00a20ea322d393e_Corpsefuscated()] = 9999;
+		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8fccadb1bfc87d4dac6250a8e4d80b91efa087c1_Corpsefuscated()] = new[] { string.Empty };
+		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1747958a348a3cf01bc53c34f52417446b424dbd_Corpsefuscated()] = new[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f38173edb7cc7052334c9be64421d30875dae8ab_Corpsefuscated() };
+		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4ff7163b22b892bea57eec584805bcc0947a535b_Corpsefuscated()] = new[] { string.Empty };
+		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4a17100b05ea6c647d3ea23282e537183c43e5d8_Corpsefuscated()] = new Dictionary<string, object>();
+		return settings;
+	}
+
+	/// <summary>
+	/// A new account's profile: its number (the account's and its character's, as the request runner sends them on),
+	/// the login name sent, and its loadout as far as the merge of a profile reads it: no bonuses, and the two picks
+	/// naming the one entry, empty, of its lookup.
+	/// </summary>
+	static Dictionary<string, object> Profile(long account, object name)
+	{
+		Dictionary<string, object> loadout = new Dictionary<string, object>();
+		loadout[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ed32e18ad3302754879622440d5ed9da91cca7ac_Corpsefuscated()] = new Dictionary<string, object>();
+		loadout[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_c549e038fdf15e9556ce61502adeb8ef7e6e9f66_Corpsefuscated()] = new Dictionary<string, object> { { "0", new Dictionary<string, object>() } };
+		loadout[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_04c61c7192091f0b126678f2a8e6865a059b2452_Corpsefuscated()] = "0";
+		loadout[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0c2a42a3017aadd853df4863aa3bae3fb1cb5e2c_Corpsefuscated()] = "0";
+		Dictionary<string, object> profile = new Dictionary<string, object>();
+		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()] = account;
+		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_076d9afd865f7966fceb2ab84565b8bb632d35ea_Corpsefuscated()] = account;
+		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()] = name;
+		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()] = loadout;
+		return profile;
+	}
 
 	/// <summary>The menus' XML views shipped with the game (Resources/XMLMenus), by menu name (the file's name).</summary>
 	public static Dictionary<string, object> MenuViews()
