@@ -146,17 +146,6 @@ public class MainSceneTests : IDisposable
 	}
 
 	[Fact]
-	public void StartupColourTable()
-	{
-		// The start menu's status text takes the timer each second, in its colour from the startup's table.
-		PickLanguage(StartMainScene());
-		RunSeconds(2f);
-
-		Assert.Equal(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1bade85f4d8c82e17a5236e35527f5f7f4817e87_Corpsefuscated() + "#FFFFFF>1" + CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f3d99afe267caf10bf80200b88c66a20d7238ec1_Corpsefuscated(), CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated("1", CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_9adce7468560116afedf18e4f21fed9414bce8df_Corpsefuscated()));
-		Assert.Empty(Exceptions());
-	}
-
-	[Fact]
 	public void LoginFromTheStartMenu()
 	{
 		List<object> sessions = new List<object>();
@@ -379,18 +368,16 @@ public class MainSceneTests : IDisposable
 	[Fact]
 	public void HudTickCountsTheNotificationDownEachSecond()
 	{
-		Hud hud = StartMainScene().uiMain;
-		UIHelper.notificationTimerText = hud.statusText;
+		// The start menu's status text shows the count, in its colour from the startup's colour table.
+		UnityEngine.UI.Text status = PickLanguage(StartMainScene()).GetElementById<UnityEngine.UI.Text>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_4307e31e2a8addb27d52ff8b277b9e1049bae988_Corpsefuscated());
 		UIHelper.notificationTimer = 2;
-		// The colour the count is marked up in comes with the localized data.
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_c09442b1826c92a68dcc22ee26d86daf5863c7f6_Corpsefuscated[CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_9adce7468560116afedf18e4f21fed9414bce8df_Corpsefuscated()] = "#ffcc00";
 
 		RunSeconds(1f);
 		Assert.Equal(1, UIHelper.notificationTimer);
-		Assert.Contains("#ffcc00>0:01", hud.statusText.text);
+		Assert.Equal(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1bade85f4d8c82e17a5236e35527f5f7f4817e87_Corpsefuscated() + "#FFFFFF>0:01" + CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f3d99afe267caf10bf80200b88c66a20d7238ec1_Corpsefuscated(), status.text);
 		RunSeconds(1f);
 		Assert.Equal(0, UIHelper.notificationTimer);
-		Assert.Equal(string.Empty, hud.statusText.text);
+		Assert.Equal(string.Empty, status.text);
 		Assert.Empty(Exceptions());
 	}
 
