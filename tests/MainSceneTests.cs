@@ -9,6 +9,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 using Debug = UnityEngine.Debug;
+using FormNames = CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated;
 using Hud = CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated;
 using HudStrings = CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated;
 using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
@@ -162,6 +163,19 @@ public class MainSceneTests : IDisposable
 		Assert.True(main.uiMain.preloadingObject.activeSelf);
 		EngineHost.Frame();
 		Assert.False(main.uiMain.preloadingObject.activeSelf);
+	}
+
+	[Fact]
+	public void CreateGameReadsTheLimitsTheStartupBrings()
+	{
+		StartMainScene();
+
+		// The start menu's Create reads the game's settings and, in them, the new game's name limits and the password's.
+		Dictionary<ProtectedString, object> limits = (Dictionary<ProtectedString, object>)Saved(FormNames.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated());
+		Assert.Equal(0, Convert.ToInt32(limits[FormNames.CF_4f6bbebe649e54443892f021c487aeb8892cb020_Corpsefuscated()].ToString()));
+		Assert.Equal(int.MaxValue, Convert.ToInt32(limits[FormNames.CF_91904620b2dc2591b08543dac3dae6a3e47bc4f6_Corpsefuscated()].ToString()));
+		Assert.Equal(int.MaxValue, Convert.ToInt32(limits[FormNames.CF_1a6ef04367f65c3fc9949b478c4990e983fefeee_Corpsefuscated()].ToString()));
+		Assert.Empty(Exceptions());
 	}
 
 	[Fact]

@@ -62,8 +62,8 @@ public class GameServer : IDisposable
 		On(testAction, (request, reply) => reply[CF_9ffac2755c1626cc0b805450dbb0b02c72bad12f_Corpsefuscated.CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated()] = testAction + " " + request[Strings.SequenceKey()]);
 		// The game's startup request (its first): answered with the menus' XML views (those shipped with the game, in
 		// Resources/XMLMenus by menu name), a table for each language the language menu offers (empty: the game's
-		// texts are hidden, so a text is its key) and the menu to open, the language menu, which opens the start menu
-		// in the language picked.
+		// texts are hidden, so a text is its key), the game's settings (Settings) and the menu to open, the language
+		// menu, which opens the start menu in the language picked.
 		On(CF_ba3eabc4842a69a2b93d279c5a96eb6d25124dba_Corpsefuscated.CF_6ab5a9b990169e68faebdf34f216d8c07fcaadfc_Corpsefuscated(), (request, reply) =>
 		{
 			reply["XMLMenus"] = MenuViews();
@@ -76,11 +76,33 @@ public class GameServer : IDisposable
 			}
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_5f3b09d533897e3897d0ec349336b923d6227594_Corpsefuscated()] = tables;
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_08a23a1cbff1f02c23e6d9b794280d848390d1c0_Corpsefuscated()] = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_41f13ade635245cf06c0518c9c4c4d86f7d76856_Corpsefuscated();
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()] = Settings();
 		});
 		Task.Run(Serve);
 	}
 
 	public int Port { get; private set; }
+
+	/// <summary>
+	/// The game's settings, as far as the game reads them before a login: the form limits (CF_e6079549's form check) and
+	/// the new game's name limits (the start menu's Create, CF_9a6fa9ca), which bind nothing, as this server takes any
+	/// form (the one length a field must have exactly is that of an empty field); and the request timeout the game starts
+	/// with (9999 s).
+	/// </summary>
+	static Dictionary<string, object> Settings()
+	{
+		Dictionary<string, object> settings = new Dictionary<string, object>();
+		foreach (string key in new[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_c5f958a52e74a757e5e14fee173f31e39041a9e6_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_e6747c2966670fa7365bf2aabb4fb4ca53a45443_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_01be90f0efc609fda5b73de19a49d22ec9a23a7e_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_aadd2b497e0377ea5a5f7da799b32b6b542491fb_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_61d41b18ffc9c1d0477deca4358c1e381c98864c_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_215c59e88d1c292f71e5cd8f17363388ce59ff72_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_e0d36c787607994170539855d07aef8670c45bcb_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1731a72a2bae40f5ff5d251716048fc983bfbeb9_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d650e1926b55042b79d670fa19e01cafaae623c4_Corpsefuscated(), CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_4f6bbebe649e54443892f021c487aeb8892cb020_Corpsefuscated() })
+		{
+			settings[key] = 0;
+		}
+		foreach (string key in new[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_47567ec3c6495db8ac2c6b59d0d846a048484f5e_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_a5a34ea50a05912392674d987c7cee518085f5e3_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_31c425c1912f10133bcb858de4d49420cee5fce6_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8d9b9c8b82c034274f5854218750e7a61095734c_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1a6ef04367f65c3fc9949b478c4990e983fefeee_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8fc4a0f60a57f741da2076c5e030892e7ef9f531_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ccaffaa40daabadf9c96256e82a00e7a9cb99694_Corpsefuscated(), CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_9e6266e2a9c5154551ad7b38816e1600699d505b_Corpsefuscated(), CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_91904620b2dc2591b08543dac3dae6a3e47bc4f6_Corpsefuscated() })
+		{
+			settings[key] = int.MaxValue;
+		}
+		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_3431c4d3a622a60d3642a363b00a20ea322d393e_Corpsefuscated()] = 9999;
+		return settings;
+	}
 
 	/// <summary>The menus' XML views shipped with the game (Resources/XMLMenus), by menu name (the file's name).</summary>
 	public static Dictionary<string, object> MenuViews()
