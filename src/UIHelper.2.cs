@@ -61,7 +61,11 @@ public static partial class UIHelper
 		LoadMenu(menu, isPopup, preventReset);
 	}
 
-	/// <summary>The names the pop-up and the dialog give the menu load (as main and NetworkClient).</summary>
+	/// <summary>
+	/// The names the pop-up and the dialog give the menu load (as main and NetworkClient): their closes are the
+	/// interactions of their twins (CF_c990ba43, as InteractiveObject and CF_32b6c651), which load the menu a hidden text
+	/// names with the same (name, false, false) call.
+	/// </summary>
 	public static void ChangeRoom(string menu, bool isPopup, bool preventReset)
 	{
 		LoadMenu(menu, isPopup, preventReset);
