@@ -140,8 +140,8 @@ public class GameServer : IDisposable
 
 	/// <summary>
 	/// The game's settings, as far as the game's start and a login read them: the form limits (CF_e6079549's form
-	/// check), which bind nothing, as this server takes any form (the one length a field must have exactly is that of an
-	/// empty field); the request timeout the game starts with (9999 s); and what the merge of a profile reads: one
+	/// check) and the new game's name limits (the start menu's Create, CF_9a6fa9ca), which bind nothing, as this
+	/// server takes any form (the one length a field must have exactly is that of an empty field); the request timeout the game starts with (9999 s); and what the merge of a profile reads: one
 	/// empty prefix, which every entry's name starts with, the default group key (the one the merge falls back to), a
 	/// list of inversely counted stats naming only the empty name (the game reads the list as texts, so it has one) and
 	/// no requirement.
@@ -159,7 +159,8 @@ public class GameServer : IDisposable
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_215c59e88d1c292f71e5cd8f17363388ce59ff72_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_e0d36c787607994170539855d07aef8670c45bcb_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1731a72a2bae40f5ff5d251716048fc983bfbeb9_Corpsefuscated(),
-			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d650e1926b55042b79d670fa19e01cafaae623c4_Corpsefuscated()
+			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d650e1926b55042b79d670fa19e01cafaae623c4_Corpsefuscated(),
+			CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_4f6bbebe649e54443892f021c487aeb8892cb020_Corpsefuscated()
 		})
 		{
 			settings[key] = 0;
@@ -173,7 +174,8 @@ public class GameServer : IDisposable
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1a6ef04367f65c3fc9949b478c4990e983fefeee_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8fc4a0f60a57f741da2076c5e030892e7ef9f531_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ccaffaa40daabadf9c96256e82a00e7a9cb99694_Corpsefuscated(),
-			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_9e6266e2a9c5154551ad7b38816e1600699d505b_Corpsefuscated()
+			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_9e6266e2a9c5154551ad7b38816e1600699d505b_Corpsefuscated(),
+			CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_91904620b2dc2591b08543dac3dae6a3e47bc4f6_Corpsefuscated()
 		})
 		{
 			settings[key] = int.MaxValue;
