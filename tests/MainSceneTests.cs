@@ -143,20 +143,31 @@ public class MainSceneTests : IDisposable
 		return main.xmlMenus.GetCurrentLayout();
 	}
 
-	[Fact]
-	public void LoginFromTheStartMenu()
+	/// <summary>Logs in from the start menu with that name, as the player types it and clicks Login; the start menu after.</summary>
+	static UI.Xml.XmlLayout LogIn(MainLoop main, string name)
 	{
-		List<object> sessions = new List<object>();
-		server.On(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0314df10d2c3c47129fbbab00e488d85d11d7270_Corpsefuscated(), (sent, reply) => { lock (sessions) sessions.Add(sent[Strings.SessionKey()]); });
-		UI.Xml.XmlLayout start = PickLanguage(StartMainScene());
-		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()).text = "Rex";
-
-		start.GetComponentsInChildren<UnityEngine.UI.Button>().Single(button => button.GetComponentInChildren<UnityEngine.UI.Text>().text == "Login").GetComponent<UI.Xml.XmlElement>().OnPointerClick(null);
+		UI.Xml.XmlLayout start = PickLanguage(main);
+		start.GetElementById<UnityEngine.UI.InputField>(FormNames.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()).text = name;
+		Click(start, "Login");
 		for (int i = 0; i < 3000 && !SavedData.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated().ContainsKey(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()); i++)
 		{
 			EngineHost.Frame();
 			Thread.Sleep(1);
 		}
+		return main.xmlMenus.GetCurrentLayout();
+	}
+
+	static void Click(UI.Xml.XmlLayout layout, string label)
+	{
+		layout.GetComponentsInChildren<UnityEngine.UI.Button>().Single(button => button.GetComponentInChildren<UnityEngine.UI.Text>().text == label).GetComponent<UI.Xml.XmlElement>().OnPointerClick(null);
+	}
+
+	[Fact]
+	public void LoginFromTheStartMenu()
+	{
+		List<object> sessions = new List<object>();
+		server.On(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0314df10d2c3c47129fbbab00e488d85d11d7270_Corpsefuscated(), (sent, reply) => { lock (sessions) sessions.Add(sent[Strings.SessionKey()]); });
+		LogIn(StartMainScene(), "Rex");
 
 		Dictionary<ProtectedString, object> profile = (Dictionary<ProtectedString, object>)Saved(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated());
 		Assert.Equal("Rex", profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()].ToString());
@@ -218,15 +229,15 @@ public class MainSceneTests : IDisposable
 	}
 
 	[Fact]
-	public void CreateGameReadsTheLimitsTheStartupBrings()
+	public void CreateGameAfterLogin()
 	{
-		StartMainScene();
+		// Create reads the limits the startup brought and the room group of the profile the login brought.
+		UI.Xml.XmlLayout start = LogIn(StartMainScene(), "Rex");
+		start.GetElementById<UnityEngine.UI.InputField>(FormNames.CF_441dac06ea04987c4f0d0f12f1d539571cf2ee57_Corpsefuscated()).text = "Rex's game";
 
-		// The start menu's Create reads the game's settings and, in them, the new game's name limits and the password's.
-		Dictionary<ProtectedString, object> limits = (Dictionary<ProtectedString, object>)Saved(FormNames.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated());
-		Assert.Equal(0, Convert.ToInt32(limits[FormNames.CF_4f6bbebe649e54443892f021c487aeb8892cb020_Corpsefuscated()].ToString()));
-		Assert.Equal(int.MaxValue, Convert.ToInt32(limits[FormNames.CF_91904620b2dc2591b08543dac3dae6a3e47bc4f6_Corpsefuscated()].ToString()));
-		Assert.Equal(int.MaxValue, Convert.ToInt32(limits[FormNames.CF_1a6ef04367f65c3fc9949b478c4990e983fefeee_Corpsefuscated()].ToString()));
+		Click(start, "Create");
+
+		Assert.True(CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_de11d22bf8f35ece5fc9bfb2dc4500ed41583575_Corpsefuscated);
 		Assert.Empty(Exceptions());
 	}
 

@@ -190,8 +190,9 @@ public class GameServer : IDisposable
 
 	/// <summary>
 	/// A new account's profile: its number (the account's and its character's, as the request runner sends them on),
-	/// the login name sent, and its loadout as far as the merge of a profile reads it: no bonuses, and the two picks
-	/// naming the one entry, empty, of its lookup.
+	/// the login name sent, its loadout as far as the merge of a profile reads it (no bonuses, and the two picks
+	/// naming the one entry, empty, of its lookup) and its room group, the first (the group its new games go to and
+	/// its game list shows).
 	/// </summary>
 	static Dictionary<string, object> Profile(long account, object name)
 	{
@@ -205,6 +206,7 @@ public class GameServer : IDisposable
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_076d9afd865f7966fceb2ab84565b8bb632d35ea_Corpsefuscated()] = account;
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()] = name;
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()] = loadout;
+		profile[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_074b99d896fa198d4fcddce35f3e393a53e7c630_Corpsefuscated()] = 0;
 		return profile;
 	}
 
