@@ -34,7 +34,13 @@ public class MainSceneTests : IDisposable
 		// it left cached would not be the saved data the startup loads.
 		ReleaseRequests();
 		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		server = Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + ServerRequestTests.FreePort() });
+		server = StartServer();
+	}
+
+	/// <summary>The stand-in game server as the player starts it: at the address given with the game's address switch.</summary>
+	internal static GameServer StartServer()
+	{
+		return Program.StartServer(new string[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ae020073059dfb8450d81746a49042b1440803b6_Corpsefuscated(), "127.0.0.1:" + ServerRequestTests.FreePort() });
 	}
 
 	public void Dispose()
@@ -69,13 +75,13 @@ public class MainSceneTests : IDisposable
 	}
 
 	/// <summary>Boots the player and runs frames until the main loop has started its tick.</summary>
-	static MainLoop StartMainScene()
+	internal static MainLoop StartMainScene()
 	{
 		Program.Boot();
 		return RunUntilStarted();
 	}
 
-	static MainLoop RunUntilStarted()
+	internal static MainLoop RunUntilStarted()
 	{
 		// The startup waits on its first server request, which is answered in real time.
 		for (int i = 0; i < 3000 && !(MainLoop.instance && MainLoop.instance.IsInvoking(MainLoopStrings.CF_9861695ea430cc3d5429aae08fa0a1f42971fca8_Corpsefuscated())); i++)
@@ -136,7 +142,7 @@ public class MainSceneTests : IDisposable
 	}
 
 	/// <summary>The language picked in the language menu the startup opened, which opens the start menu.</summary>
-	static UI.Xml.XmlLayout PickLanguage(MainLoop main)
+	internal static UI.Xml.XmlLayout PickLanguage(MainLoop main)
 	{
 		main.xmlMenus.GetCurrentLayout().GetElementById<UnityEngine.UI.Dropdown>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_deb863c974be812a7979e347b14c31cddf3925f2_Corpsefuscated()).value = 1;
 		EngineHost.Frame();
@@ -144,7 +150,7 @@ public class MainSceneTests : IDisposable
 	}
 
 	/// <summary>Logs in from the start menu with that name, as the player types it and clicks Login; the start menu after.</summary>
-	static UI.Xml.XmlLayout LogIn(MainLoop main, string name)
+	internal static UI.Xml.XmlLayout LogIn(MainLoop main, string name)
 	{
 		UI.Xml.XmlLayout start = PickLanguage(main);
 		start.GetElementById<UnityEngine.UI.InputField>(FormNames.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()).text = name;
@@ -157,7 +163,7 @@ public class MainSceneTests : IDisposable
 		return main.xmlMenus.GetCurrentLayout();
 	}
 
-	static void Click(UI.Xml.XmlLayout layout, string label)
+	internal static void Click(UI.Xml.XmlLayout layout, string label)
 	{
 		layout.GetComponentsInChildren<UnityEngine.UI.Button>().Single(button => button.GetComponentInChildren<UnityEngine.UI.Text>().text == label).GetComponent<UI.Xml.XmlElement>().OnPointerClick(null);
 	}
