@@ -1,26 +1,35 @@
 using System.IO;
+using System.Linq;
 using UI.Xml;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The UI of issue 4: the screen saver (15), tooltips (16), name labels (17) and the small UI helpers (18).</summary>
-public class UiTests
+/// <summary>
+/// The UI of issue 4 that no scene holds, built as the elements carrying it would be: the screen saver (15), tooltips
+/// (16) and the small UI helpers (18). The name labels (17) run on the main scene, in DialogAndMarkerTests.
+/// </summary>
+public class UiTests : System.IDisposable
 {
+	readonly int logStart = Debug.lines.Count;
+
 	public UiTests()
 	{
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+		Debug.logger.logEnabled = true;
 		EngineHost.Reset();
 		UITooltip.tooltip = null;
 		UITooltip.activeId = -1;
 		EventManager.eventText.Clear();
-		NameLabelManager.labels.Clear();
-		NameLabelManager.labelTargets.Clear();
-		PlayerManager.players.Clear();
 		ActionOverlay.element = null;
 		ClickTarget.onClick.RemoveAllListeners();
 		ScreenSaverState.isShowing = false;
+	}
+
+	public void Dispose()
+	{
+		Assert.Empty(Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")));
 	}
 
 	static T Inactive<T>(string name, params System.Type[] components) where T : Component
@@ -167,63 +176,6 @@ public class UiTests
 		Input.mousePosition = new Vector3(Screen.width - 20f, 5f, 0f);
 		EngineHost.Frame();
 		Assert.Equal(new Vector3(Screen.width - 200f, 50f, 0f), box.transform.position);
-	}
-
-	[Fact]
-	public void LabelsAndMarkers()
-	{
-		Camera camera = new GameObject("PlayerCamera", typeof(Camera)).GetComponent<Camera>();
-		camera.transform.position = new Vector3(0f, 1f, 0f);
-		PlayerController.playerCamera = camera;
-		GameObject target = new GameObject("Ana");
-		GameObject labelObject = new GameObject("NameLabel", typeof(Text));
-		FloatingNameLabel label = labelObject.AddComponent<FloatingNameLabel>();
-		label.target = target;
-		label.targetName = "Ana";
-		Text text = labelObject.GetComponent<Text>();
-		Assert.Equal(20f, label.nameRange);
-
-		// The label's repeating check (every tenth of a second) sees the target's new place.
-		string Seen(Vector3 position)
-		{
-			target.transform.position = position;
-			EngineHost.Run(7);
-			return text.text;
-		}
-
-		Assert.Equal("Ana", Seen(new Vector3(0f, 0f, 5f)));
-		Assert.Equal(camera.WorldToScreenPoint(new Vector3(0f, 0.3f, 5f)), labelObject.transform.position);
-		Assert.Equal(string.Empty, Seen(new Vector3(0f, 0f, 1.4f)));
-		Assert.Equal("Ana", Seen(new Vector3(0f, 30f, 1.5f)));
-		Assert.Equal("Ana", Seen(new Vector3(0f, 0f, 20f)));
-		Assert.Equal(string.Empty, Seen(new Vector3(0f, 0f, 20.5f)));
-		Assert.Equal(string.Empty, Seen(new Vector3(0f, 0f, -5f)));
-		label.isHidden = true;
-		Assert.Equal(string.Empty, Seen(new Vector3(0f, 0f, 5f)));
-	}
-
-	[Fact]
-	public void NameLabelLeavesTheTablesWhenItsTargetGoes()
-	{
-		PlayerController.playerCamera = new GameObject("PlayerCamera", typeof(Camera)).GetComponent<Camera>();
-		GameObject target = new GameObject("Bo");
-		FloatingNameLabel label = new GameObject("NameLabel", typeof(Text)).AddComponent<FloatingNameLabel>();
-		label.target = target;
-		label.nameRange = 9999f;
-		NameLabelManager.labels["bo"] = label;
-		NameLabelManager.labelTargets["bo"] = target;
-		PlayerInfo player = new PlayerInfo { nameText = label };
-		PlayerManager.players["7"] = player;
-		EngineHost.Frame();
-		Assert.True(label.gameObject.activeSelf);
-
-		target.SetActive(false);
-		EngineHost.Frame();
-
-		Assert.False(label.gameObject.activeSelf);
-		Assert.Empty(NameLabelManager.labels);
-		Assert.Empty(NameLabelManager.labelTargets);
-		Assert.Null(player.nameText);
 	}
 
 	[Fact]
