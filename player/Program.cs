@@ -26,9 +26,10 @@ public static class Program
 	/// <summary>
 	/// The main scene: the main loop (CF_5ae140e6) with the objects its fields point at (HUD, XML menus, mixer, camera
 	/// rig, player camera, navigation marker), and what its start and the UI facade look up: the UI camera's holder,
-	/// the prefab holder (CF_071c63c8) with the human avatars, the cameras and HUD SettingsManager reaches through
-	/// PlayerController and the rig it reaches through GameCore (no script sets those: the scene does), and the screen
-	/// a failed request shows (CF_8e22ff8e, hidden until shown), whose retry button sends the request again.
+	/// the multiplayer connection's state (CF_da28a949), the prefab holder (CF_071c63c8) with the human avatars, the
+	/// cameras and HUD SettingsManager reaches through PlayerController and the rig it reaches through GameCore (no
+	/// script sets those: the scene does), and the screen a failed request shows (CF_8e22ff8e, hidden until shown),
+	/// whose retry button sends the request again.
 	/// </summary>
 	static void BuildMainScene()
 	{
@@ -36,6 +37,7 @@ public static class Program
 		GameObject canvas = new GameObject("Canvas", typeof(Canvas), typeof(UnityEngine.EventSystems.EventSystem));
 		Camera uiCamera = new GameObject("UICamera", typeof(Camera)).GetComponent<Camera>();
 		uiCamera.gameObject.AddComponent<CF_baab2bdb27b0737b7771486e8de4cf5521a564c2_Corpsefuscated>().camera = uiCamera;
+		new GameObject("NetworkManager").AddComponent<CF_da28a9492e58ee6b3c7fb85f5bbb0418b045e9a8_Corpsefuscated>();
 		CF_071c63c8610daa0c9b57a161ba699373f85db610_Corpsefuscated prefabs = new GameObject("Prefabs").AddComponent<CF_071c63c8610daa0c9b57a161ba699373f85db610_Corpsefuscated>();
 		prefabs.humanMalePrefab = BuildAvatar("HumanMale");
 		prefabs.humanFemalePrefab = BuildAvatar("HumanFemale");

@@ -413,7 +413,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_c9dc4060baab8ccdb73f8a894df39b8b47fb9738_Corpsefuscated()
 	{
-		return nameof(CF_c9dc4060baab8ccdb73f8a894df39b8b47fb9738_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_c9dc4060baab8ccdb73f8a894df39b8b47fb9738_Corpsefuscated();
 	}
 
 	public static string CF_cb9ff4659dd1525a931ff2820ddfef13b2d4004a_Corpsefuscated()
