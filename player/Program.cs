@@ -146,7 +146,10 @@ public static class Program
 
 	/// <summary>
 	/// A human avatar prefab (kept off, as an asset is) with what the interface's start takes from the avatars it
-	/// makes for its notifications: the body loader and the view.
+	/// makes for its notifications: the body loader and the view; and what the spawn and the camera rig take from the
+	/// local player's: its control, motor, interaction, weapons, action state, look and mode, and the links
+	/// (ObjectLinks) the interaction and the weapons find their parts by: the object the interaction hides, the
+	/// weapon list (empty: no weapon) and the six rig parts the weapons move.
 	/// </summary>
 	static GameObject BuildAvatar(string name)
 	{
@@ -154,6 +157,31 @@ public static class Program
 		go.SetActive(false);
 		go.AddComponent<CF_45138c229389882a512a4c50c4b0b4c281df6f0b_Corpsefuscated>();
 		go.AddComponent<CF_e30bc839bedc34fac577e3a773bc6c59efdeb7c5_Corpsefuscated>();
+		go.AddComponent<Animator>();
+		go.AddComponent<CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated>();
+		go.AddComponent<CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated>();
+		go.AddComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>();
+		go.AddComponent<GameObjectPlus>();
+		go.AddComponent<PlayerPlus_FallDamageWeapons>();
+		go.AddComponent<ModeControllerPlus>();
+		go.AddComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>();
+		ObjectLinks links = go.AddComponent<ObjectLinks>();
+		links.entriesLinks.Add(new NamedEntryGroup { name = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_4be9c76fef861decd21af42541c00b43e4e078c3_Corpsefuscated(), entries = new WeaponEntry[0] });
+		foreach (string part in new[]
+		{
+			CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_b067cac149d0e93e4dab5dbdf9651b31e6c9a69d_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_ea09a331541185c190b0b05a4a1eee9ec145b172_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_60f391b6807f092d8a3537be263e071bd41bdcbb_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_d8ed07e733e6ca9b15509bd26ec864b759e89b80_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_9a0828db30dd9107608969f52b29173aaea2e175_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_a767d1e6551f0a04d09c2b12d712160d74d7bbdc_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_4aca1c466b9bdefad01248c9db62804833c44242_Corpsefuscated()
+		})
+		{
+			GameObject child = new GameObject(part, typeof(CF_39f6e8db5e1a262fe0d65aa66f2efe705b8f2c45_Corpsefuscated));
+			child.transform.SetParent(go.transform);
+			links.gameObjectLinks.Add(new NamedGameObject { name = part, obj = child });
+		}
 		return go;
 	}
 

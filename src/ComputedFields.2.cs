@@ -56,6 +56,6 @@ public static partial class ComputedFields
 
 	public static float ToFloat(object obj)
 	{
-		return GetFloat(obj);
+		return CF_7b71ba6440ce0fba49568ed7ae19208b8e1f813d_Corpsefuscated.CF_0f5c968b52dfaa0c4bc12f30940d247fa2850d57_Corpsefuscated(obj);
 	}
 }

@@ -334,30 +334,33 @@ public class MainSceneTests : IDisposable
 	}
 
 	[Fact]
-	public void ReturningToTheGameStartsTheMatchBehindTheFade()
+	public void ReturnToTheGameAfterLoginSpawnsThePlayerAndLeavingTearsItDown()
 	{
 		MainLoop main = StartMainScene();
-		LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated = true;
-		WorldState.CF_3f7a3f158653e9b72faa381950751454afb1b1e3_Corpsefuscated = true;
+		LogIn(main, "Rex");
 
 		UIHelper.ReturnToGame();
 		RunSeconds(0.75f);
 		// Still fading to black (a second from the game's view): nothing has started yet.
 		Assert.False(main.uiMain.chatText.gameObject.activeSelf);
-		Assert.True(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
+		Assert.False(main.cameraRig.gameObject.activeSelf);
 
-		RunSeconds(0.5f);
-		// The overlay is on, the menus are put away (the world has the cursor) and the match start has run its resets.
+		RunSeconds(1.25f);
+		// Behind the fade the overlay comes up and the match start spawns the login's character: the rig is on and follows it.
+		GameObject player = LocalPlayerState.player;
 		Assert.True(main.uiMain.chatText.gameObject.activeSelf);
-		Assert.True(main.uiMain.compassArrow.gameObject.activeSelf);
-		Assert.True(LocalPlayerState.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated);
-		Assert.False(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
-		Assert.False(WorldState.CF_3f7a3f158653e9b72faa381950751454afb1b1e3_Corpsefuscated);
-		// Nobody has logged in, so the spawn that follows finds no profile in the saved data and stops there.
-		string[] exceptions = Exceptions();
-		Assert.Single(exceptions);
-		Assert.StartsWith("Exception: System.Collections.Generic.KeyNotFoundException", exceptions[0]);
-		Assert.Contains(nameof(LocalPlayerState.CF_715745eebdd88f0d9741ae2a412aebd5cc025858_Corpsefuscated), exceptions[0]);
+		Assert.Same(player, CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated.instance.gameObject);
+		Assert.True(main.cameraRig.gameObject.activeSelf);
+		player.transform.position = new Vector3(0f, 5f, 0f);
+		RunSeconds(0.5f);
+		Assert.Equal(5f, main.cameraRig.transform.position.y, 2);
+
+		// Leaving (UIHelper's leave, as the request runner calls it) tears the player down.
+		UIHelper.CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(string.Empty, string.Empty);
+		RunSeconds(3f);
+		Assert.True(player == null);
+		Assert.False(main.cameraRig.gameObject.activeSelf);
+		Assert.Empty(Exceptions());
 	}
 
 	[Fact]

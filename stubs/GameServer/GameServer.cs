@@ -144,7 +144,8 @@ public class GameServer : IDisposable
 	/// server takes any form (the one length a field must have exactly is that of an empty field); the request timeout the game starts with (9999 s); and what the merge of a profile reads: one
 	/// empty prefix, which every entry's name starts with, the default group key (the one the merge falls back to), a
 	/// list of inversely counted stats naming only the empty name (the game reads the list as texts, so it has one) and
-	/// no requirement.
+	/// no requirement; and the camera rig's settings, which a spawn applies (CameraController, by the names of
+	/// CameraSettingVariable): the rig's own starting values, and no layer culling (any value but the one that turns it on).
 	/// </summary>
 	static Dictionary<string, object> Settings()
 	{
@@ -185,6 +186,13 @@ public class GameServer : IDisposable
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1747958a348a3cf01bc53c34f52417446b424dbd_Corpsefuscated()] = new[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f38173edb7cc7052334c9be64421d30875dae8ab_Corpsefuscated() };
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4ff7163b22b892bea57eec584805bcc0947a535b_Corpsefuscated()] = new[] { string.Empty };
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4a17100b05ea6c647d3ea23282e537183c43e5d8_Corpsefuscated()] = new Dictionary<string, object>();
+		settings[nameof(CameraSettingVariable.NormalFov)] = 50f;
+		settings[nameof(CameraSettingVariable.AimFov)] = 30f;
+		settings[nameof(CameraSettingVariable.FovSpeed)] = 20f;
+		settings[nameof(CameraSettingVariable.PositionLerp)] = 0.35f;
+		settings[nameof(CameraSettingVariable.RotationSpeed)] = 25f;
+		settings[nameof(CameraSettingVariable.DrawDistance)] = 250f;
+		settings[nameof(CameraSettingVariable.LayerCulling)] = string.Empty;
 		return settings;
 	}
 
@@ -192,7 +200,8 @@ public class GameServer : IDisposable
 	/// A new account's profile: its number (the account's and its character's, as the request runner sends them on),
 	/// the login name sent, its loadout as far as the merge of a profile reads it (no bonuses, and the two picks
 	/// naming the one entry, empty, of its lookup) and its room group, the first (the group its new games go to and
-	/// its game list shows).
+	/// its game list shows), and its character's sex, the one the spawn's body takes by default (male, the token the
+	/// spawn compares with).
 	/// </summary>
 	static Dictionary<string, object> Profile(long account, object name)
 	{
@@ -207,6 +216,7 @@ public class GameServer : IDisposable
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()] = name;
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()] = loadout;
 		profile[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_074b99d896fa198d4fcddce35f3e393a53e7c630_Corpsefuscated()] = 0;
+		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_6e27d57fcda0b7893f53eeb6c445337f1a1a2fe8_Corpsefuscated()] = CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated();
 		return profile;
 	}
 

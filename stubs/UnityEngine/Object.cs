@@ -258,6 +258,26 @@ namespace UnityEngine
 				}
 				return copy;
 			}
+			// Lists and serializable plain objects (the named links of ObjectLinks, say) are serialized with the
+			// component, so the copy owns copies of them, re-pointed as its own fields are.
+			if (value is IList list && !(value is Array) && value.GetType().IsGenericType)
+			{
+				IList copy = (IList)Activator.CreateInstance(value.GetType());
+				foreach (object item in list)
+				{
+					copy.Add(Remap(item, map));
+				}
+				return copy;
+			}
+			if (value != null && !(value is Object) && value.GetType().IsClass && value.GetType().IsSerializable && value.GetType().Assembly != typeof(object).Assembly)
+			{
+				object copy = typeof(object).GetMethod("MemberwiseClone", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(value, null);
+				foreach (FieldInfo f in value.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+				{
+					f.SetValue(copy, Remap(f.GetValue(value), map));
+				}
+				return copy;
+			}
 			return value;
 		}
 	}
