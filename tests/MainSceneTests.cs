@@ -302,6 +302,7 @@ public class MainSceneTests : IDisposable
 	public void ReturningToTheGameStartsTheMatch()
 	{
 		MainLoop main = StartMainScene();
+		LogIn(main, "Rex");
 		WorldState.CF_3f7a3f158653e9b72faa381950751454afb1b1e3_Corpsefuscated = true;
 		WorldState.CF_124ed8cf119f27df9f48dea4d169d2db9086ac5b_Corpsefuscated = true;
 		main.uiMain.bloodOverlay.gameObject.SetActive(false);
@@ -309,11 +310,11 @@ public class MainSceneTests : IDisposable
 		main.CF_49b0cb55f7c35c05b378fc40c5c3dfb551500571_Corpsefuscated();
 		RunSeconds(1.5f);
 
-		// Behind the transition the HUD's overlay comes up and the match start (CF_46905f90) clears the match flags;
-		// the spawn it goes on to is area D's (it needs a login's profile in the saved data).
+		// Behind the transition the HUD's overlay comes up and the match start (CF_46905f90) clears the match flags.
 		Assert.True(main.uiMain.bloodOverlay.gameObject.activeSelf);
 		Assert.False(WorldState.CF_3f7a3f158653e9b72faa381950751454afb1b1e3_Corpsefuscated);
 		Assert.False(WorldState.CF_124ed8cf119f27df9f48dea4d169d2db9086ac5b_Corpsefuscated);
+		Assert.Empty(Exceptions());
 	}
 
 	[Fact]
