@@ -210,16 +210,12 @@ public static partial class UIHelper
 	}
 
 	/// <summary>
-	/// The general refresh after a server reply: the item toggles of the current menu, when it shows them (the
-	/// toggle update reads the menu's toggle group without a check).
+	/// The general refresh after a server reply, once the current menu is rebuilt: the character preview, which runs
+	/// only in its own menu and does nothing in any other.
 	/// </summary>
 	public static void CF_e88b98f7e65c9e8954a52c7330b34478df0f7cf1_Corpsefuscated()
 	{
-		XmlLayout current = xmlMenus.GetCurrentLayout();
-		if (current && current.GetElementById(CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_a2cf2bf450a6ade5e8f377bf78cef5bede30d716_Corpsefuscated()))
-		{
-			UpdateToggleVisibility();
-		}
+		LoadMenuCharacterPreview();
 	}
 
 	/// <summary>The XML menus went back to this menu: it is filled again, as a menu load fills it.</summary>

@@ -95,6 +95,27 @@ public class MenuTests : IDisposable
 	}
 
 	[Fact]
+	public void AReplyRebuildsTheMenuShownAndRefreshesIt()
+	{
+		MainSceneTests.PickLanguage(main);
+		UIHelper.KxcMBSUSM18(Items, false, false);
+		XmlLayout items = menus.GetCurrentLayout();
+		Toggle toggle = items.GetComponentInChildren<Toggle>();
+
+		// An action sent as a form sends it; its reply is merged, then the menu shown is rebuilt and refreshed.
+		Texts.CF_0d6beca7a839c52f0c107c371fb73d96e8667109_Corpsefuscated(FormNames.CF_bedc55de46b1489672b264548f3d46c36afae2e2_Corpsefuscated(), new Dictionary<Key, object>());
+		for (int i = 0; i < 3000 && toggle != null; i++)
+		{
+			EngineHost.Frame();
+			System.Threading.Thread.Sleep(1);
+		}
+
+		Assert.True(toggle == null);
+		Assert.Same(items, menus.GetCurrentLayout());
+		Assert.NotNull(items.GetComponentInChildren<Toggle>());
+	}
+
+	[Fact]
 	public void FullMenusGoBackRoundTheRingAndLeaveByGoBack()
 	{
 		// The language menu took the second of the three slots, the start menu the third: the items menu goes round to the first.
