@@ -28,8 +28,9 @@ public static class Program
 	/// rig, player camera, navigation marker), and what its start and the UI facade look up: the UI camera's holder,
 	/// the multiplayer connection's state (CF_da28a949), the prefab holder (CF_071c63c8) with the human avatars, the
 	/// cameras and HUD SettingsManager reaches through PlayerController and the rig it reaches through GameCore (no
-	/// script sets those: the scene does), and the screen a failed request shows (CF_8e22ff8e, hidden until shown),
-	/// whose retry button sends the request again.
+	/// script sets those: the scene does), the screen a failed request shows (CF_8e22ff8e, hidden until shown),
+	/// whose retry button sends the request again, and what CF_de08d812 caches from the scene: the main light (held by
+	/// CF_bd74bbcb), the voice and sound players and the body and door prefabs' holder (CORPSEDATA).
 	/// </summary>
 	static void BuildMainScene()
 	{
@@ -55,6 +56,13 @@ public static class Program
 		CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated requestFailed = Ui<CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated>(canvas.transform, "RequestFailed");
 		Ui<Button>(requestFailed.transform, "Retry").onClick.AddListener(requestFailed.Retry);
 		requestFailed.gameObject.SetActive(false);
+		GameObject sun = new GameObject("DirectionalLight", typeof(Light));
+		sun.SetActive(false);
+		sun.AddComponent<CF_bd74bbcb03829abefd82847c352152df450bf9cd_Corpsefuscated>().lightComponent = sun.GetComponent<Light>();
+		sun.SetActive(true);
+		new GameObject("Voices", typeof(AudioSource)).AddComponent<CF_ff0692c143b762cf0e10d12d9d2f7fe97d264446_Corpsefuscated>();
+		new GameObject("Sounds").AddComponent<CF_caee0e58ea5d3f5e6222978e6728108f5e02a55a_Corpsefuscated>();
+		new GameObject("CorpseData").AddComponent<CORPSEDATA>();
 	}
 
 	/// <summary>A UI object of that name under the parent, carrying T.</summary>

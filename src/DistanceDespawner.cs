@@ -16,7 +16,7 @@ public class DistanceDespawner : MonoBehaviour
 		// Unity's bool check also catches a destroyed camera, so the transform is fetched again.
 		if (!cameraTransform)
 		{
-			cameraTransform = GameGlobals.playerCamera.transform;
+			cameraTransform = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.playerCamera.transform;
 		}
 		// Strictly greater, so an object exactly at dist survives.
 		if (Vector3.Distance(cameraTransform.position, base.transform.position) > dist)

@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Sfs2X.Entities.Data;
-using Sfs2X.Requests;
 
 public class MatrixGarageService : MonoBehaviour
 {
@@ -13,7 +11,7 @@ public class MatrixGarageService : MonoBehaviour
     /// </summary>
     public void ToggleFloorVisibility(bool showBottomFloor = false, bool showTopFloor = false)
     {
-        groundFloorObject.SetActive(showTopFloor);
-        topFloorObject.SetActive(showBottomFloor);
+        groundFloorObject.SetActive(showBottomFloor);
+        topFloorObject.SetActive(showTopFloor);
     }
 }

@@ -1,0 +1,6 @@
+/// <summary>The on/off state of GameGlobals' three toggles.</summary>
+public enum ToggleState
+{
+	On,
+	Off
+}
