@@ -43,6 +43,12 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		return FadeToBlack(speed);
 	}
 
+	/// <summary>The delay PlayerProfile waits before applying a profile: nothing in the files scales it, so it is the delay given.</summary>
+	public float ScaleDelay(float delay)
+	{
+		return delay;
+	}
+
 	public void CF_8935f3edf10d92452ee7a2f826bc996051a06630_Corpsefuscated(float progress, string text)
 	{
 		SetProgressBarMessage(progress, text);

@@ -37,4 +37,25 @@ public static class Conversions
 	{
 		return SecurityUtils.CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(value);
 	}
+
+	/// <summary>The names PlayerProfile and PendingActions give the server data's readers (as DataConvert, SafeStringTools).</summary>
+	public static int ToInt(object value)
+	{
+		return SecurityUtils.CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(value);
+	}
+
+	public static float ToFloat(object value)
+	{
+		return SecurityUtils.CF_0f5c968b52dfaa0c4bc12f30940d247fa2850d57_Corpsefuscated(value);
+	}
+
+	public static bool ToBool(object value)
+	{
+		return SecurityUtils.CF_7d91a1d9b26b24b25d1d5bc235c175a704093422_Corpsefuscated(value);
+	}
+
+	public static string[] ToStrings(object value)
+	{
+		return SecurityUtils.CF_ce00a2452cadeb3918671203aaee80296604da21_Corpsefuscated(value);
+	}
 }

@@ -4,6 +4,21 @@
 /// </summary>
 public static class Keys
 {
+	public static string Account()
+	{
+		return nameof(Account);
+	}
+
+	public static string Accuracy()
+	{
+		return nameof(Accuracy);
+	}
+
+	public static string Armor()
+	{
+		return nameof(Armor);
+	}
+
 	public static string ArmourAbsorption()
 	{
 		return nameof(ArmourAbsorption);
@@ -19,14 +34,39 @@ public static class Keys
 		return nameof(CancelButton);
 	}
 
+	public static string Coins()
+	{
+		return nameof(Coins);
+	}
+
+	public static string Damage()
+	{
+		return nameof(Damage);
+	}
+
+	public static string DaysPlayed()
+	{
+		return nameof(DaysPlayed);
+	}
+
 	public static string DeathScene()
 	{
 		return nameof(DeathScene);
 	}
 
+	public static string Deaths()
+	{
+		return nameof(Deaths);
+	}
+
 	public static string Destination()
 	{
 		return nameof(Destination);
+	}
+
+	public static string Energy()
+	{
+		return nameof(Energy);
 	}
 
 	public static string EventFlag()
@@ -39,9 +79,54 @@ public static class Keys
 		return nameof(EventLogMessage);
 	}
 
+	public static string Experience()
+	{
+		return nameof(Experience);
+	}
+
+	public static string FriendCount()
+	{
+		return nameof(FriendCount);
+	}
+
+	public static string Gems()
+	{
+		return nameof(Gems);
+	}
+
+	public static string Headshots()
+	{
+		return nameof(Headshots);
+	}
+
 	public static string Health()
 	{
 		return nameof(Health);
+	}
+
+	public static string IsFirstLogin()
+	{
+		return nameof(IsFirstLogin);
+	}
+
+	public static string IsVeteran()
+	{
+		return nameof(IsVeteran);
+	}
+
+	public static string Kills()
+	{
+		return nameof(Kills);
+	}
+
+	public static string Level()
+	{
+		return nameof(Level);
+	}
+
+	public static string MaxHealth()
+	{
+		return nameof(MaxHealth);
 	}
 
 	public static string MenuButton()
@@ -49,9 +134,89 @@ public static class Keys
 		return nameof(MenuButton);
 	}
 
+	public static string Nickname()
+	{
+		return nameof(Nickname);
+	}
+
+	public static string Player()
+	{
+		return nameof(Player);
+	}
+
+	public static string Playtime()
+	{
+		return nameof(Playtime);
+	}
+
+	public static string PreviousRank()
+	{
+		return nameof(PreviousRank);
+	}
+
+	public static string Rank()
+	{
+		return nameof(Rank);
+	}
+
+	public static string Rating()
+	{
+		return nameof(Rating);
+	}
+
+	public static string RawAccuracy()
+	{
+		return nameof(RawAccuracy);
+	}
+
+	public static string RawArmor()
+	{
+		return nameof(RawArmor);
+	}
+
+	public static string RawDamage()
+	{
+		return nameof(RawDamage);
+	}
+
+	public static string RawRating()
+	{
+		return nameof(RawRating);
+	}
+
+	public static string RawSpeed()
+	{
+		return nameof(RawSpeed);
+	}
+
+	public static string Score()
+	{
+		return nameof(Score);
+	}
+
 	public static string SpawnPoint()
 	{
 		return nameof(SpawnPoint);
+	}
+
+	public static string Speed()
+	{
+		return nameof(Speed);
+	}
+
+	public static string Stamina()
+	{
+		return nameof(Stamina);
+	}
+
+	public static string StartScore()
+	{
+		return nameof(StartScore);
+	}
+
+	public static string Stats()
+	{
+		return nameof(Stats);
 	}
 
 	public static string StatusEffects()
@@ -82,5 +247,20 @@ public static class Keys
 	public static string TeleportRequest()
 	{
 		return nameof(TeleportRequest);
+	}
+
+	public static string Trophies()
+	{
+		return nameof(Trophies);
+	}
+
+	public static string VipLevel()
+	{
+		return nameof(VipLevel);
+	}
+
+	public static string Wins()
+	{
+		return nameof(Wins);
 	}
 }
