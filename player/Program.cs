@@ -26,7 +26,8 @@ public static class Program
 	/// <summary>
 	/// The main scene: the main loop (CF_5ae140e6) with the objects its fields point at (HUD, XML menus, mixer, camera
 	/// rig, player camera, navigation marker), and what its start and the UI facade look up: the UI camera's holder,
-	/// the multiplayer connection's state (CF_da28a949), the prefab holder (CF_071c63c8) with the human avatars, the
+	/// the multiplayer connection's state (CF_da28a949), the scene managers the game state hosts its loads on and resets (CF_aec0fde7, CF_ec68312b), the vehicle line-up
+	/// (CF_a5331ac7), the prefab holder (CF_071c63c8) with the human avatars, the
 	/// cameras and HUD SettingsManager reaches through PlayerController and the rig it reaches through GameCore (no
 	/// script sets those: the scene does), and the screen a failed request shows (CF_8e22ff8e, hidden until shown),
 	/// whose retry button sends the request again.
@@ -38,6 +39,9 @@ public static class Program
 		Camera uiCamera = new GameObject("UICamera", typeof(Camera)).GetComponent<Camera>();
 		uiCamera.gameObject.AddComponent<CF_baab2bdb27b0737b7771486e8de4cf5521a564c2_Corpsefuscated>().camera = uiCamera;
 		new GameObject("NetworkManager").AddComponent<CF_da28a9492e58ee6b3c7fb85f5bbb0418b045e9a8_Corpsefuscated>();
+		new GameObject("SceneManager").AddComponent<CF_aec0fde7d0a860db206087984365031dfa7612d3_Corpsefuscated>();
+		new GameObject("SceneState").AddComponent<CF_ec68312bd51bb1970d4105db82d3605b1b509151_Corpsefuscated>();
+		BuildLineUp();
 		CF_071c63c8610daa0c9b57a161ba699373f85db610_Corpsefuscated prefabs = new GameObject("Prefabs").AddComponent<CF_071c63c8610daa0c9b57a161ba699373f85db610_Corpsefuscated>();
 		prefabs.humanMalePrefab = BuildAvatar("HumanMale");
 		prefabs.humanFemalePrefab = BuildAvatar("HumanFemale");
@@ -183,6 +187,22 @@ public static class Program
 			links.gameObjectLinks.Add(new NamedGameObject { name = part, obj = child });
 		}
 		return go;
+	}
+
+	/// <summary>
+	/// The vehicle line-up (CF_a5331ac7) that the game state fills slot by slot, and the garage it copies for each slot
+	/// (kept off, as a prefab is): the garage's vehicle entrance and the character shown at it.
+	/// </summary>
+	static void BuildLineUp()
+	{
+		CF_a5331ac7a4be07d472147391233ed0f2818bb4c0_Corpsefuscated lineUp = new GameObject("LineUp").AddComponent<CF_a5331ac7a4be07d472147391233ed0f2818bb4c0_Corpsefuscated>();
+		GameObject garage = new GameObject("Garage");
+		garage.SetActive(false);
+		garage.AddComponent<CF_2f7afda287a7451580d3b105f5a05db129e55c2d_Corpsefuscated>();
+		GameObject entrance = new GameObject("Entrance");
+		entrance.transform.SetParent(garage.transform);
+		garage.AddComponent<CF_64866efd68229c4f2c62605e5343f4d3c487308e_Corpsefuscated>().entrance = entrance;
+		lineUp.vehicleTemplate = garage;
 	}
 
 	/// <summary>

@@ -8,6 +8,8 @@ public class CF_64866efd68229c4f2c62605e5343f4d3c487308e_Corpsefuscated : MonoBe
 	public GameObject entrance;
 	public string vehicleConfig = string.Empty;
 	public bool isLocalPlayer;
+	public int interactions;
+	public int inspections;
 
 	/// <summary>
 	/// The player has just been placed here: the sound of the door being used is played (its AudioSource, if any).
@@ -35,5 +37,16 @@ public class CF_64866efd68229c4f2c62605e5343f4d3c487308e_Corpsefuscated : MonoBe
 				child.gameObject.SetActive(child.name == vehicleConfig);
 			}
 		}
+	}
+
+	/// <summary>Used as the nearest thing to interact with (its name in the scene part: ContainerEntity); the counts are kept.</summary>
+	public void Interact()
+	{
+		interactions++;
+	}
+
+	public void Inspect()
+	{
+		inspections++;
 	}
 }

@@ -23,11 +23,8 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 	public static bool CF_561e7481e1bc592b4f9155366aabad2247d2d1cb_Corpsefuscated;
 	public static List<GameObject> CF_5a609c1b09d9531673f2da6435f4c0abe0afd55d_Corpsefuscated = new List<GameObject>();
 	public static float CF_63514621c2066fa9b6c2f688f232a36b1a052088_Corpsefuscated;
-	public static List<EnemyEntity> CF_69ef4aa4a88c4166a47c60e29346a6251830f773_Corpsefuscated = new List<EnemyEntity>();
-	public static float CF_6d4828f23ab5bec1f7303dbff0a0bbec4f7957e5_Corpsefuscated;
 	public static List<GameObject> CF_7085ccd0aa052eba270106d9a8c6cb433a0e4d8f_Corpsefuscated = new List<GameObject>();
 	public static float CF_7160f230bced8d4a1822774acc0bea18725f5e95_Corpsefuscated;
-	public static float CF_751d57cc489e5142c211673ada010ee42e422f60_Corpsefuscated;
 	public static bool CF_7d4f2adb93912ebf0231f7094019dcf529a23cdc_Corpsefuscated;
 	public static string CF_7e2c7c4aeee96ee93b7a018485d52f91c8dcf9c4_Corpsefuscated = string.Empty;
 	public static bool CF_906591897ea05cd159cfa7aed0eef9695a727cbb_Corpsefuscated;
@@ -41,7 +38,6 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 	public static bool CF_ab9c5ec050bb7e8cdd1f7d55283d5c1fce1c42d0_Corpsefuscated;
 	public static Transform CF_ac0ec4f6dd558d8102e390a0b2eb530384ca404b_Corpsefuscated;
 	public static SecureInt CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Corpsefuscated = -2;
-	public static List<NpcEntity> CF_ad729ff6947eb639f2a0f7502388648f577eed43_Corpsefuscated = new List<NpcEntity>();
 	public static bool CF_bc650852c59a54dc72e0e3b8a45080411629e520_Corpsefuscated;
 	public static string CF_c65607bfa7855624a12686c22567e349ade78b5b_Corpsefuscated = string.Empty;
 	public static float CF_cd05865b95a52a238e8cd50c93e89c2672adc2b5_Corpsefuscated;
@@ -64,22 +60,75 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 	public static float lastEffectRadius;
 
 	/// <summary>
-	/// Kept in references that the parts give different types: the room part (door exits, entrances, garages,
-	/// spawn points, body spots and loot) and the scene part (characters, enemies, containers and scene objects)
-	/// read and write the same names, so the value is typed when it is used.
+	/// The door exits: the vehicle part reads them as its vehicles, so the value is typed when it is used.
 	/// </summary>
 	public static dynamic CF_0c1402199e4ec2c4cef8bec4bc33dd3840ee3643_Corpsefuscated;
-	public static dynamic CF_13e33985d0498ef49cda93654a2582bfc046c429_Corpsefuscated;
-	public static dynamic CF_318ee76c0fbdd54084591d34631b95e0a518a683_Corpsefuscated;
-	public static dynamic CF_98d863ceea69989ba470857cab3ba2625240cceb_Corpsefuscated;
-	public static dynamic CF_27b79551390ff688586ce49b4c3b74cdce7b968b_Corpsefuscated;
-	public static dynamic CF_b862a6bdc5b14d24a6c93ea8f1bf2b0cea88155b_Corpsefuscated;
+
+	/// <summary>
+	/// The room's lists and arrays under the names the other parts give the ones the declaring part keeps: door exits
+	/// and entrances (the scene part's NpcEntity and EnemyEntity), garages (ContainerEntity), loot spots (SceneItem),
+	/// spawn points (SceneEntity) and body spots (SceneTrigger).
+	/// </summary>
+	public static List<CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated> CF_ad729ff6947eb639f2a0f7502388648f577eed43_Corpsefuscated
+	{
+		get { return entryList2; }
+		set { entryList2 = value; }
+	}
+
+	public static List<CF_ea62ef6bc5d510ed2a85433e29beb081263b8e4e_Corpsefuscated> CF_69ef4aa4a88c4166a47c60e29346a6251830f773_Corpsefuscated
+	{
+		get { return entryList3; }
+		set { entryList3 = value; }
+	}
+
+	public static CF_ea62ef6bc5d510ed2a85433e29beb081263b8e4e_Corpsefuscated[] CF_13e33985d0498ef49cda93654a2582bfc046c429_Corpsefuscated
+	{
+		get { return cachedArray2; }
+		set { cachedArray2 = value; }
+	}
+
+	public static CF_64866efd68229c4f2c62605e5343f4d3c487308e_Corpsefuscated[] CF_318ee76c0fbdd54084591d34631b95e0a518a683_Corpsefuscated
+	{
+		get { return cachedArray3; }
+		set { cachedArray3 = value; }
+	}
+
+	public static List<CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated> CF_b862a6bdc5b14d24a6c93ea8f1bf2b0cea88155b_Corpsefuscated
+	{
+		get { return entryList4; }
+		set { entryList4 = value; }
+	}
+
+	public static List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated> CF_98d863ceea69989ba470857cab3ba2625240cceb_Corpsefuscated
+	{
+		get { return entryList5; }
+		set { entryList5 = value; }
+	}
+
+	public static List<CF_beb877a8c0efd8e467cf7cee7f260e2bf78d0245_Corpsefuscated> CF_27b79551390ff688586ce49b4c3b74cdce7b968b_Corpsefuscated
+	{
+		get { return entryList6; }
+		set { entryList6 = value; }
+	}
 
 	/// <summary>The names the other parts give the spawn points and name labels the fog part keeps.</summary>
 	public static CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated[] CF_121757d8b5eca7ccb3cca3ad4b41f68a3ecf0d0d_Corpsefuscated
 	{
 		get { return cachedArray4; }
 		set { cachedArray4 = value; }
+	}
+
+	/// <summary>The arena's bounds, as the declaring part sets them: past the first the player is warned, past the second pushed back.</summary>
+	public static float CF_6d4828f23ab5bec1f7303dbff0a0bbec4f7957e5_Corpsefuscated
+	{
+		get { return floatValue1; }
+		set { floatValue1 = value; }
+	}
+
+	public static float CF_751d57cc489e5142c211673ada010ee42e422f60_Corpsefuscated
+	{
+		get { return floatValue2; }
+		set { floatValue2 = value; }
 	}
 
 	public static Dictionary<string, CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated> CF_0f965948c679b003d0b5fdaef3f27da175e5453b_Corpsefuscated

@@ -198,7 +198,7 @@ public class GameServer : IDisposable
 
 	/// <summary>
 	/// A new account's profile: its number (the account's and its character's, as the request runner sends them on),
-	/// the login name sent, its loadout as far as the merge of a profile reads it (no bonuses, and the two picks
+	/// the login name sent (also as the name of its owner, which the game compares items' owners with), its loadout as far as the merge of a profile reads it (no bonuses, and the two picks
 	/// naming the one entry, empty, of its lookup) and its room group, the first (the group its new games go to and
 	/// its game list shows), and its character's sex, the one the spawn's body takes by default (male, the token the
 	/// spawn compares with).
@@ -216,6 +216,7 @@ public class GameServer : IDisposable
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()] = name;
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()] = loadout;
 		profile[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_074b99d896fa198d4fcddce35f3e393a53e7c630_Corpsefuscated()] = 0;
+		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_4e12cbc1b07a3c771935dce84e1e1ca89c7184fc_Corpsefuscated()] = name;
 		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_6e27d57fcda0b7893f53eeb6c445337f1a1a2fe8_Corpsefuscated()] = CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated();
 		return profile;
 	}
