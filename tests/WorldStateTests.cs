@@ -7,12 +7,12 @@ using UnityEngine;
 using Xunit;
 using Debug = UnityEngine.Debug;
 using DoorExit = CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated;
-using RoomKeys = CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated;
 using LineUp = CF_a5331ac7a4be07d472147391233ed0f2818bb4c0_Corpsefuscated;
 using LootSpot = CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 using PlayerControl = CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using RoomKeys = CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated;
 using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 
 /// <summary>The game state hub (CF_de08d812) on the player's main scene: scenes, placement, loot, progress, the grid.</summary>
