@@ -98,7 +98,11 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
 		return CF_a50cee273892b83db8ad249c51875a7106adb6a9_Corpsefuscated >= 0L;
 	}
 
-	/// <summary>The follow-up of a match start or a server result: nothing is left to do after a frame.</summary>
+	/// <summary>
+	/// The follow-up of a match start or a server result: the profile's apply, whose readable twin is
+	/// PlayerProfile.ApplyProfile (the same three parameters, no reply meaning the one kept). That twin reads its reply
+	/// under the readable key family (Keys), which no reply or saved data holds, so it is not joined here: a frame passes.
+	/// </summary>
 	public static IEnumerator CF_a1f8573945d4c22511aee43418e35ab20594bc13_Corpsefuscated(bool firstOption, bool secondOption, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> parameters)
 	{
 		yield return null;

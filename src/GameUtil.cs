@@ -13,9 +13,10 @@ public static class GameUtil
 			return SecurityUtils.CF_0f5c968b52dfaa0c4bc12f30940d247fa2850d57_Corpsefuscated(obj);
 		}
 
+		/// <summary>The ids of a progress list, as the payload joins them (its callers hand plain strings).</summary>
 		public static string[] CF_ce00a2452cadeb3918671203aaee80296604da21_Corpsefuscated(object value)
 		{
-			return SecurityUtils.CF_ce00a2452cadeb3918671203aaee80296604da21_Corpsefuscated(value);
+			return (string[])value;
 		}
 	}
 }

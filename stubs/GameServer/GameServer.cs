@@ -186,6 +186,9 @@ public class GameServer : IDisposable
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1747958a348a3cf01bc53c34f52417446b424dbd_Corpsefuscated()] = new[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f38173edb7cc7052334c9be64421d30875dae8ab_Corpsefuscated() };
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4ff7163b22b892bea57eec584805bcc0947a535b_Corpsefuscated()] = new[] { string.Empty };
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4a17100b05ea6c647d3ea23282e537183c43e5d8_Corpsefuscated()] = new Dictionary<string, object>();
+		// The levels whose reward message a match start shows (the first, a new account's), each after its delay (s).
+		settings[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_55a2c6db8df5666323c6b2200078e42ab6facd27_Corpsefuscated()] = new[] { 1 };
+		settings[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_12ad2ae8a30cb6e576f7ab4b4236337a51187962_Corpsefuscated()] = new[] { 2 };
 		settings[nameof(CameraSettingVariable.NormalFov)] = 50f;
 		settings[nameof(CameraSettingVariable.AimFov)] = 30f;
 		settings[nameof(CameraSettingVariable.FovSpeed)] = 20f;
@@ -200,8 +203,8 @@ public class GameServer : IDisposable
 	/// A new account's profile: its number (the account's and its character's, as the request runner sends them on),
 	/// the login name sent, its loadout as far as the merge of a profile reads it (no bonuses, and the two picks
 	/// naming the one entry, empty, of its lookup) and its room group, the first (the group its new games go to and
-	/// its game list shows), and its character's sex, the one the spawn's body takes by default (male, the token the
-	/// spawn compares with).
+	/// its game list shows), its character's sex, the one the spawn's body takes by default (male, the token the
+	/// spawn compares with), its items (none), its placement (none yet) and its level, the first.
 	/// </summary>
 	static Dictionary<string, object> Profile(long account, object name)
 	{
@@ -217,6 +220,9 @@ public class GameServer : IDisposable
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()] = loadout;
 		profile[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_074b99d896fa198d4fcddce35f3e393a53e7c630_Corpsefuscated()] = 0;
 		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_6e27d57fcda0b7893f53eeb6c445337f1a1a2fe8_Corpsefuscated()] = CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated();
+		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_483994c5e0f17f3193044e632acb6c583d1369d0_Corpsefuscated()] = new Dictionary<string, object>();
+		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_47dc7c9cd8688918a66d3895ae3e1d94851aa3ac_Corpsefuscated()] = 0;
+		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated()] = 1;
 		return profile;
 	}
 

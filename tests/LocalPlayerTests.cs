@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+using Debug = UnityEngine.Debug;
+using Characters = CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated;
+using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
+using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
+using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
+
+/// <summary>The local player from a login and the return to the game: spawn and removal, match start and teardown, and what a spawned player does.</summary>
+public class LocalPlayerTests : IDisposable
+{
+	readonly int logStart;
+	readonly GameServer server;
+
+	public LocalPlayerTests()
+	{
+		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+		DF2Debug.forceLogging = true;
+		logStart = Debug.lines.Count;
+		MainSceneTests.ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		// The last message another test left.
+		CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.lastMessage = string.Empty;
+		server = MainSceneTests.StartServer();
+	}
+
+	public void Dispose()
+	{
+		server.Dispose();
+		EngineHost.Reset();
+		MainSceneTests.ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
+		DF2Debug.forceLogging = false;
+		Debug.logger.logEnabled = true;
+		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+	}
+
+	/// <summary>Logs in on the player's main scene and returns to the game: the match start spawns the local player.</summary>
+	static MainLoop Spawn()
+	{
+		MainLoop main = MainSceneTests.StartMainScene();
+		MainSceneTests.LogIn(main, "Rex");
+		UIHelper.ReturnToGame();
+		RunSeconds(2f);
+		return main;
+	}
+
+	static void RunSeconds(float seconds)
+	{
+		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
+	}
+
+	string[] Exceptions()
+	{
+		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+	}
+
+	bool Sent(string action)
+	{
+		return Debug.lines.Skip(logStart).Any(line => line.Contains("SendingPrefix") && line.Contains("\"" + action + "\""));
+	}
+
+	[Fact]
+	public void SpawnAndRemoveLocalPlayer()
+	{
+		MainLoop main = Spawn();
+		GameObject player = LocalPlayerState.player;
+		// The spawn caches the player's parts and hands the rig's camera to its weapons.
+		Assert.Same(player.GetComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>(), LocalPlayerState.CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated);
+		Assert.Same(player.GetComponent<CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated>(), LocalPlayerState.CF_11c0a27dcdc26cfb44f5950d89531eff1f85ff83_Corpsefuscated);
+		Assert.Same(main.cameraRig, LocalPlayerState.CF_21adc8c843cef13b5263d7eae057d36e29c68eb4_Corpsefuscated);
+		Assert.Same(main.cameraRig.cameraObj, player.GetComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>().CF_84dd65f0e69e84c27cc9e13448b670b53fc0278d_Corpsefuscated);
+
+		LocalPlayerState.CF_05b574391bbad50a9a2188cb04a8616187460991_Corpsefuscated();
+		EngineHost.Frame();
+		Assert.True(player == null);
+		Assert.False(main.cameraRig.gameObject.activeSelf);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void MatchStartAndTeardown()
+	{
+		Spawn();
+		Assert.True(LocalPlayerState.CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated);
+		Assert.False(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
+		// Five seconds after the start the account's placement (none) and its level's reward message (after its delay).
+		string reward = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_526bc6a877b96c8f801755595a6e68a7f7ebf592_Corpsefuscated() + "0", string.Empty);
+		Assert.NotEqual(reward, CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.lastMessage);
+		RunSeconds(7f);
+		Assert.Equal(reward, CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.lastMessage);
+
+		// The leave tears the match down: the player goes and the match flag falls.
+		UIHelper.CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(string.Empty, string.Empty);
+		RunSeconds(3f);
+		Assert.True(LocalPlayerState.player == null);
+		Assert.False(LocalPlayerState.CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void AutoHealLootAndSyncRequests()
+	{
+		MainLoop main = Spawn();
+		LocalPlayerState.CF_24f68852a7eb7068fa6f1c9bed7fcb335679e5e8_Corpsefuscated(3);
+		// The HUD's timer, three seconds past its end, asks for the progress sync.
+		main.uiMain.SetTimer(1f, -1f, -1f, true);
+		RunSeconds(5f);
+		Assert.True(Sent(CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_cbe4ab74ded908c4fa31bf047c0a662e7c68ec4f_Corpsefuscated()));
+		Assert.True(Sent(CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_475447befeaee608f4521c7a6d68944e5498ca32_Corpsefuscated()));
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void ProgressTracking()
+	{
+		Spawn();
+		// The player's tick sends the progress two minutes after the match start reset it, with the running totals.
+		string sync = CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_475447befeaee608f4521c7a6d68944e5498ca32_Corpsefuscated();
+		RunSeconds(110f);
+		Assert.False(Sent(sync));
+		RunSeconds(15f);
+		Assert.True(Sent(sync));
+		Assert.Contains(Debug.lines.Skip(logStart), line => line.Contains("SendingPrefix") && line.Contains(CollectGemsMission.SaveKeys.CF_bdb768a4c80f57b3257ac046f3a0e796e1eb9ed3_Corpsefuscated()));
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void DamageDeathTeleport()
+	{
+		Spawn();
+		// Death: two seconds after the player's actions stop, the death scene is loaded.
+		LocalPlayerState.Die(0f);
+		RunSeconds(1f);
+		Assert.True(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
+		Assert.NotEqual(Keys.DeathScene(), UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+		RunSeconds(1.5f);
+		Assert.Equal(Keys.DeathScene(), UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+		Assert.Empty(Exceptions());
+	}
+}
