@@ -135,6 +135,18 @@ public class LocalPlayerTests : IDisposable
 	}
 
 	[Fact]
+	public void InventoryAndRoomChecks()
+	{
+		Spawn();
+		// A new account holds no item: no troop entry, no slot counted, no item of a type, no access to a room by an item.
+		Assert.Empty(LocalPlayerState.CF_94c5552eb4ad043e96e36647c673cc8c74a803a9_Corpsefuscated(null));
+		Assert.Equal(0, LocalPlayerState.CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_b7aec0d8577b90e0585f37a2be4126c330dca5e1_Corpsefuscated()]);
+		Assert.False(LocalPlayerState.CF_ccb31e682ce3ad596a7a5d382cef7fb8f05d73fc_Corpsefuscated(CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_12cef472df758b60a02841948f1b946e5cc23608_Corpsefuscated(), null));
+		Assert.False(LocalPlayerState.CF_e9f555fc122c5f3211da9caab5c18b7a7900c40c_Corpsefuscated(1, "Rex", null));
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
 	public void DamageDeathTeleport()
 	{
 		Spawn();

@@ -202,7 +202,7 @@ public class GameServer : IDisposable
 	/// <summary>
 	/// A new account's profile: its number (the account's and its character's, as the request runner sends them on),
 	/// the login name sent, its loadout as far as the merge of a profile reads it (no bonuses, and the two picks
-	/// naming the one entry, empty, of its lookup) and its room group, the first (the group its new games go to and
+	/// naming the one entry, empty, of its lookup, and no item slot filled) and its room group, the first (the group its new games go to and
 	/// its game list shows), its character's sex, the one the spawn's body takes by default (male, the token the
 	/// spawn compares with), its items (none), its placement (none yet) and its level, the first.
 	/// </summary>
@@ -213,6 +213,7 @@ public class GameServer : IDisposable
 		loadout[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_c549e038fdf15e9556ce61502adeb8ef7e6e9f66_Corpsefuscated()] = new Dictionary<string, object> { { "0", new Dictionary<string, object>() } };
 		loadout[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_04c61c7192091f0b126678f2a8e6865a059b2452_Corpsefuscated()] = "0";
 		loadout[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0c2a42a3017aadd853df4863aa3bae3fb1cb5e2c_Corpsefuscated()] = "0";
+		loadout[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_b7aec0d8577b90e0585f37a2be4126c330dca5e1_Corpsefuscated()] = 0;
 		Dictionary<string, object> profile = new Dictionary<string, object>();
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()] = account;
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_076d9afd865f7966fceb2ab84565b8bb632d35ea_Corpsefuscated()] = account;
