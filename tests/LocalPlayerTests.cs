@@ -7,7 +7,6 @@ using System.Threading;
 using UnityEngine;
 using Xunit;
 using Debug = UnityEngine.Debug;
-using Characters = CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated;
 using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
