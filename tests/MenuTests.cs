@@ -321,7 +321,11 @@ public class MenuTests : IDisposable
 	public void UiFacade()
 	{
 		UIHelper.CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(Items, "Lost");
-		EngineHost.Frame();
+		// The menu and its message come once the main loop's leave is through.
+		for (int i = 0; i < 600 && MessageText(menus.GetCurrentLayout()) == null; i++)
+		{
+			EngineHost.Frame();
+		}
 
 		Assert.Equal("Lost", MessageText(menus.GetCurrentLayout()).text);
 		UIHelper.PQIaKAQePkE();
