@@ -31,7 +31,7 @@ public static class Program
 	/// cameras and HUD SettingsManager reaches through PlayerController and the rig it reaches through GameCore (no
 	/// script sets those: the scene does), the screen a failed request shows (CF_8e22ff8e, hidden until shown),
 	/// whose retry button sends the request again, and what CF_de08d812 caches from the scene: the main light (held by
-	/// CF_bd74bbcb), the voice and sound players and the body and door prefabs' holder (CORPSEDATA).
+	/// CF_bd74bbcb), the voice and sound players and the body and door prefabs' holder (CORPSEDATA) with the body prefabs.
 	/// </summary>
 	static void BuildMainScene()
 	{
@@ -66,7 +66,29 @@ public static class Program
 		sun.SetActive(true);
 		new GameObject("Voices", typeof(AudioSource)).AddComponent<CF_ff0692c143b762cf0e10d12d9d2f7fe97d264446_Corpsefuscated>();
 		new GameObject("Sounds").AddComponent<CF_caee0e58ea5d3f5e6222978e6728108f5e02a55a_Corpsefuscated>();
-		new GameObject("CorpseData").AddComponent<CORPSEDATA>();
+		CORPSEDATA corpseData = new GameObject("CorpseData").AddComponent<CORPSEDATA>();
+		corpseData.deadBodyAPrefab = BuildDeadBody("DeadBodyA");
+		corpseData.deadBodyWallAPrefab = BuildDeadBody("DeadBodyWallA");
+	}
+
+	/// <summary>
+	/// A dead body prefab (an asset, outside the scene): its placement collider and its twelve variations (six, then
+	/// the six of the other set), kept off, each with the body's loot spot.
+	/// </summary>
+	static GameObject BuildDeadBody(string name)
+	{
+		GameObject go = Resources.Load<GameObject>(name);
+		CF_e919245a7bd794b8856ecae98f20c3ddf5400519_Corpsefuscated body = go.AddComponent<CF_e919245a7bd794b8856ecae98f20c3ddf5400519_Corpsefuscated>();
+		body.placementCollider = go.AddComponent<MeshCollider>();
+		body.variationMainObjects = new GameObject[12];
+		for (int i = 0; i < body.variationMainObjects.Length; i++)
+		{
+			body.variationMainObjects[i] = new GameObject("Variation" + i);
+			body.variationMainObjects[i].SetActive(false);
+			body.variationMainObjects[i].transform.SetParent(go.transform);
+			body.variationMainObjects[i].AddComponent<CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated>();
+		}
+		return go;
 	}
 
 	/// <summary>A UI object of that name under the parent, carrying T.</summary>

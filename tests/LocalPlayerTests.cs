@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using UnityEngine;
 using Xunit;
@@ -130,6 +131,18 @@ public class LocalPlayerTests : IDisposable
 		RunSeconds(15f);
 		Assert.True(Sent(sync));
 		Assert.Contains(Debug.lines.Skip(logStart), line => line.Contains("SendingPrefix") && line.Contains(CollectGemsMission.SaveKeys.CF_bdb768a4c80f57b3257ac046f3a0e796e1eb9ed3_Corpsefuscated()));
+
+		// The sign-in titles, refreshed as the sign-in panel would: the day's, the holiday's with its gift, a new gift, then the mail.
+		Dictionary<ProtectedString, object> mail = new Dictionary<ProtectedString, object>();
+		Action<string, long> refresh = (holiday, gift) => typeof(LocalPlayerState).GetMethod("RefreshSignTitle", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new Dictionary<ProtectedString, object> { { SignDataKey.Date(), "Monday" }, { SignDataKey.Holiday(), holiday }, { SignDataKey.ConfigId(), gift } }, false, false, mail });
+		refresh(string.Empty, 3);
+		Assert.Equal("Monday", (string)SignTitleCache.dateTitle);
+		refresh("Spring", 3);
+		refresh("Spring", 4);
+		Assert.Equal((GiftId)4, SignTitleCache.giftId);
+		Assert.Null(MailAwardPanel.shownMail);
+		refresh("Spring", 4);
+		Assert.Same(mail, MailAwardPanel.shownMail);
 		Assert.Empty(Exceptions());
 	}
 

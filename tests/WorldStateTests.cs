@@ -5,6 +5,8 @@ using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
+using BodySpot = CF_beb877a8c0efd8e467cf7cee7f260e2bf78d0245_Corpsefuscated;
+using DeadBody = CF_e919245a7bd794b8856ecae98f20c3ddf5400519_Corpsefuscated;
 using Debug = UnityEngine.Debug;
 using DoorExit = CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated;
 using LineUp = CF_a5331ac7a4be07d472147391233ed0f2818bb4c0_Corpsefuscated;
@@ -143,11 +145,19 @@ public class WorldStateTests : IDisposable
 			spots[i] = new GameObject("Loot" + i).AddComponent<LootSpot>();
 			spots[i].lootID = i;
 		}
-		WorldState.CF_2a2737af07e24e1f73a0c3879ee64b0ca997a2b9_Corpsefuscated(RoomData(Map(RoomKeys.CF_baaa0f2a4126fdc3d12f439dc81e4c2e099016d5_Corpsefuscated(), 3, RoomKeys.CF_b06cbef7ab20a6c90499590d58e71558aa863a6e_Corpsefuscated(), new SecureInt[] { 1 })));
+		GameObject place = new GameObject("BodyPlace");
+		new GameObject("BodySpot", typeof(BodySpot), typeof(LootSpot)).transform.SetParent(place.transform);
+		WorldState.CF_2a2737af07e24e1f73a0c3879ee64b0ca997a2b9_Corpsefuscated(RoomData(Map(RoomKeys.CF_baaa0f2a4126fdc3d12f439dc81e4c2e099016d5_Corpsefuscated(), 3, RoomKeys.CF_b06cbef7ab20a6c90499590d58e71558aa863a6e_Corpsefuscated(), new SecureInt[] { 1 }, RoomKeys.CF_d3008eca79931554e93a6e5cf6bf57ebbd26a76b_Corpsefuscated(), false)));
 		// Spot 1 is looted and spot 3 is past the room's limit; the others wait for looting to be allowed.
 		Assert.Equal(new[] { true, false, true, false }, spots.Select(spot => spot.gameObject.activeSelf).ToArray());
 		Assert.True(spots[0].requireLootAllowed);
 		Assert.Equal(30f, (float)spots[2].CF_fe15b524a534d58e1945a9a1d5285ae6961fd887_Corpsefuscated);
+		// The room's body spot takes loot id 0: a dead body replaces its place, one variation shown with its loot.
+		DeadBody body = UnityEngine.Object.FindObjectOfType<DeadBody>();
+		Assert.False(place.activeSelf);
+		LootSpot bodyLoot = body.variationMainObjects.Single(variation => variation.activeSelf).GetComponent<LootSpot>();
+		Assert.True(bodyLoot.isEnabled);
+		Assert.Equal(0, bodyLoot.lootID);
 		Assert.Empty(Exceptions());
 	}
 
