@@ -1,5 +1,6 @@
-// Stand-in for Unity's physics: layer masks, colliders and rigidbodies keep their values; queries such as
-// Physics.Raycast report no hit (nothing is simulated).
+// Stand-in for Unity's physics: layer masks, colliders and rigidbodies keep their values; nothing is simulated, but
+// the queries (Raycast, OverlapSphere, OverlapBox) test the enabled colliders of the active objects by their bounds,
+// as the physics engine would: layer mask honoured, the nearest hit first.
 namespace UnityEngine
 {
 	public struct LayerMask
@@ -33,13 +34,24 @@ namespace UnityEngine
 	{
 		public bool enabled { get; set; } = true;
 
-		/// <summary>The collider's box in world space: a unit box around its object (shapes are not kept).</summary>
-		public Bounds bounds { get { return new Bounds(transform.position, Vector3.one); } }
+		/// <summary>The collider's box in world space: a unit box around its object, scaled as the object is.</summary>
+		public virtual Bounds bounds { get { return new Bounds(transform.position, transform.lossyScale); } }
 	}
 
 	public class SphereCollider : Collider
 	{
 		public float radius { get; set; } = 0.5f;
+
+		/// <summary>The box around the sphere, its radius scaled by the object's largest scale.</summary>
+		public override Bounds bounds
+		{
+			get
+			{
+				Vector3 scale = transform.lossyScale;
+				float diameter = 2f * radius * Mathf.Max(Mathf.Abs(scale.x), Mathf.Max(Mathf.Abs(scale.y), Mathf.Abs(scale.z)));
+				return new Bounds(transform.position, new Vector3(diameter, diameter, diameter));
+			}
+		}
 	}
 
 	public class MeshCollider : Collider
@@ -64,17 +76,105 @@ namespace UnityEngine
 	{
 		public const int DefaultRaycastLayers = -5;
 
-		/// <summary>No physics world is simulated: the ray hits nothing and hitInfo is left empty.</summary>
+		/// <summary>
+		/// The nearest enabled collider of an active object on the mask whose box the ray enters within maxDistance
+		/// (a ray starting inside a box hits it at its start); hitInfo is left empty on a miss.
+		/// </summary>
 		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
 		{
 			hitInfo = new RaycastHit();
-			return false;
+			Vector3 dir = direction.normalized;
+			if (dir == Vector3.zero)
+			{
+				return false;
+			}
+			bool found = false;
+			foreach (Collider collider in Colliders(layerMask))
+			{
+				float distance;
+				Vector3 normal;
+				if (Enter(collider.bounds, origin, dir, out distance, out normal) && distance <= maxDistance && (!found || distance < hitInfo.distance))
+				{
+					found = true;
+					hitInfo = new RaycastHit { collider = collider, distance = distance, normal = normal, point = origin + dir * distance, rigidbody = collider.GetComponentInParent<Rigidbody>(), transform = collider.transform };
+				}
+			}
+			return found;
 		}
 
-		/// <summary>No physics world is simulated: nothing overlaps.</summary>
+		/// <summary>The enabled colliders of active objects on the mask whose box reaches within radius of the position.</summary>
 		public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers)
 		{
-			return new Collider[0];
+			return System.Array.FindAll(Colliders(layerMask), collider => SqrDistance(collider.bounds, position) <= radius * radius);
+		}
+
+		/// <summary>The enabled colliders of active objects on the mask whose box meets the given box (taken as axis-aligned).</summary>
+		public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask = AllLayers)
+		{
+			Vector3 min = center - halfExtents;
+			Vector3 max = center + halfExtents;
+			return System.Array.FindAll(Colliders(layerMask), collider =>
+			{
+				Bounds b = collider.bounds;
+				return b.min.x <= max.x && b.max.x >= min.x && b.min.y <= max.y && b.max.y >= min.y && b.min.z <= max.z && b.max.z >= min.z;
+			});
+		}
+
+		public const int AllLayers = -1;
+
+		static Collider[] Colliders(int layerMask)
+		{
+			return System.Array.FindAll(Object.FindObjectsOfType<Collider>(), collider => collider.enabled && (layerMask & (1 << collider.gameObject.layer)) != 0);
+		}
+
+		static float SqrDistance(Bounds b, Vector3 point)
+		{
+			Vector3 closest = new Vector3(Mathf.Clamp(point.x, b.min.x, b.max.x), Mathf.Clamp(point.y, b.min.y, b.max.y), Mathf.Clamp(point.z, b.min.z, b.max.z));
+			return (closest - point).sqrMagnitude;
+		}
+
+		/// <summary>Where a ray enters a box (slab test): the distance and the normal of the face it enters by.</summary>
+		static bool Enter(Bounds b, Vector3 origin, Vector3 dir, out float distance, out Vector3 normal)
+		{
+			float near = 0f;
+			float far = float.PositiveInfinity;
+			normal = -dir;
+			for (int axis = 0; axis < 3; axis++)
+			{
+				float o = origin[axis], d = dir[axis], lo = b.min[axis], hi = b.max[axis];
+				if (Mathf.Abs(d) < 1e-8f)
+				{
+					if (o < lo || o > hi)
+					{
+						distance = 0f;
+						return false;
+					}
+					continue;
+				}
+				float t1 = (lo - o) / d, t2 = (hi - o) / d;
+				float sign = -1f;
+				if (t1 > t2)
+				{
+					float t = t1;
+					t1 = t2;
+					t2 = t;
+					sign = 1f;
+				}
+				if (t1 > near)
+				{
+					near = t1;
+					normal = Vector3.zero;
+					normal[axis] = sign;
+				}
+				far = Mathf.Min(far, t2);
+				if (near > far)
+				{
+					distance = 0f;
+					return false;
+				}
+			}
+			distance = near;
+			return true;
 		}
 	}
 
