@@ -1,6 +1,5 @@
 using UnityEngine;
 using Vexe.Runtime.Extensions;
-using Vexe.Runtime.Types;
 
 public class CreateBasicRagdollInChildren : MonoBehaviour {
 

@@ -29,9 +29,29 @@ public static class Keys
 		return nameof(ArmourDurability);
 	}
 
+	public static string AttackParam()
+	{
+		return nameof(AttackParam);
+	}
+
+	public static string baseZombie()
+	{
+		return nameof(baseZombie);
+	}
+
 	public static string CancelButton()
 	{
 		return nameof(CancelButton);
+	}
+
+	public static string characterId()
+	{
+		return nameof(characterId);
+	}
+
+	public static string characterName()
+	{
+		return nameof(characterName);
 	}
 
 	public static string Coins()
@@ -42,6 +62,11 @@ public static class Keys
 	public static string Damage()
 	{
 		return nameof(Damage);
+	}
+
+	public static string data()
+	{
+		return nameof(data);
 	}
 
 	public static string DaysPlayed()
@@ -94,6 +119,11 @@ public static class Keys
 		return nameof(Gems);
 	}
 
+	public static string HackSignalType()
+	{
+		return nameof(HackSignalType);
+	}
+
 	public static string Headshots()
 	{
 		return nameof(Headshots);
@@ -104,14 +134,44 @@ public static class Keys
 		return nameof(Health);
 	}
 
+	public static string health()
+	{
+		return nameof(health);
+	}
+
+	public static string HitParam()
+	{
+		return nameof(HitParam);
+	}
+
+	public static string humanType()
+	{
+		return nameof(humanType);
+	}
+
+	public static string IdleState()
+	{
+		return nameof(IdleState);
+	}
+
 	public static string IsFirstLogin()
 	{
 		return nameof(IsFirstLogin);
 	}
 
+	public static string isMoving()
+	{
+		return nameof(isMoving);
+	}
+
 	public static string IsVeteran()
 	{
 		return nameof(IsVeteran);
+	}
+
+	public static string JumpParam()
+	{
+		return nameof(JumpParam);
 	}
 
 	public static string Kills()
@@ -132,6 +192,16 @@ public static class Keys
 	public static string MenuButton()
 	{
 		return nameof(MenuButton);
+	}
+
+	public static string MoveXParam()
+	{
+		return nameof(MoveXParam);
+	}
+
+	public static string MoveYParam()
+	{
+		return nameof(MoveYParam);
 	}
 
 	public static string Nickname()
@@ -187,6 +257,11 @@ public static class Keys
 	public static string RawSpeed()
 	{
 		return nameof(RawSpeed);
+	}
+
+	public static string RunParam()
+	{
+		return nameof(RunParam);
 	}
 
 	public static string Score()
@@ -259,8 +334,18 @@ public static class Keys
 		return nameof(VipLevel);
 	}
 
+	public static string weaponLayer()
+	{
+		return nameof(weaponLayer);
+	}
+
 	public static string Wins()
 	{
 		return nameof(Wins);
+	}
+
+	public static string zombieType()
+	{
+		return nameof(zombieType);
 	}
 }

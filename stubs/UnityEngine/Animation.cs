@@ -10,9 +10,14 @@ namespace UnityEngine
 		RightHand
 	}
 
+	public class AnimatorControllerParameter
+	{
+		public string name { get; set; }
+	}
+
 	public class Animator : Behaviour
 	{
-		readonly System.Collections.Generic.Dictionary<string, object> parameters = new System.Collections.Generic.Dictionary<string, object>();
+		readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
 		readonly System.Collections.Generic.Dictionary<AvatarIKGoal, Vector3> ikPositions = new System.Collections.Generic.Dictionary<AvatarIKGoal, Vector3>();
 		readonly System.Collections.Generic.Dictionary<AvatarIKGoal, Quaternion> ikRotations = new System.Collections.Generic.Dictionary<AvatarIKGoal, Quaternion>();
 		readonly System.Collections.Generic.Dictionary<AvatarIKGoal, float> ikPositionWeights = new System.Collections.Generic.Dictionary<AvatarIKGoal, float>();
@@ -20,28 +25,31 @@ namespace UnityEngine
 
 		public float speed { get; set; } = 1f;
 
+		/// <summary>No controller is loaded: the parameters are those set on the animator so far.</summary>
+		public AnimatorControllerParameter[] parameters { get { return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(values.Keys, k => new AnimatorControllerParameter { name = k })); } }
+
 		/// <summary>The state last asked for by Play or CrossFadeInFixedTime, and its layer.</summary>
 		public string playedState { get; private set; }
 		public int playedLayer { get; private set; }
 
 		public void SetBool(string name, bool value)
 		{
-			parameters[name] = value;
+			values[name] = value;
 		}
 
 		public bool GetBool(string name)
 		{
-			return parameters.TryGetValue(name, out object v) && v is bool b && b;
+			return values.TryGetValue(name, out object v) && v is bool b && b;
 		}
 
 		public void SetFloat(string name, float value)
 		{
-			parameters[name] = value;
+			values[name] = value;
 		}
 
 		public float GetFloat(string name)
 		{
-			return parameters.TryGetValue(name, out object v) && v is float f ? f : 0f;
+			return values.TryGetValue(name, out object v) && v is float f ? f : 0f;
 		}
 
 		public void Play(string stateName, int layer = -1, float normalizedTime = float.NegativeInfinity)

@@ -87,6 +87,7 @@ namespace UnityEngine
 		public bool enabled { get; set; } = true;
 		public Material[] materials { get; set; } = { new Material() };
 		public Material material { get { return materials[0]; } set { materials[0] = value; } }
+		public Material[] sharedMaterials { get { return materials; } set { materials = value; } }
 		/// <summary>Nothing is drawn, so no renderer is seen by a camera.</summary>
 		public bool isVisible { get { return false; } }
 	}
@@ -173,9 +174,33 @@ namespace UnityEngine
 
 		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
 
+		readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
+
+		public Shader shader { get; set; }
+
 		public bool HasProperty(string name)
 		{
-			return colors.ContainsKey(name);
+			return colors.ContainsKey(name) || values.ContainsKey(name);
+		}
+
+		public float GetFloat(string name)
+		{
+			return values.TryGetValue(name, out object v) && v is float f ? f : 0f;
+		}
+
+		public void SetFloat(string name, float value)
+		{
+			values[name] = value;
+		}
+
+		public void SetTexture(string name, Texture value)
+		{
+			values[name] = value;
+		}
+
+		public void SetTextureScale(string name, Vector2 value)
+		{
+			values[name + "_ST"] = value;
 		}
 
 		public Color GetColor(string name)

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+/// <summary>A character's ragdoll part, as CharacterManager's Die removes it.</summary>
+public class ragDollScript : MonoBehaviour
+{
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+/// <summary>A zombie's spot source, as CharacterManager adds it to the loadout.</summary>
+public class zombiespots : MonoBehaviour
+{
+}
