@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The names the game's scripts give the HUD's members (as PlayerUIMain, uiMain and GameManager.uiMain), each
+/// The names the game's scripts give the HUD's members (as PlayerUIMain, UIMain, uiMain and GameManager.uiMain), each
 /// handing on to the member of that use, and the few members they ask for that the HUD had none of: the fade
 /// helpers, the target health, the option notes of the settings and the action bars with their labels.
 /// </summary>
@@ -171,6 +171,18 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 
 	/// <summary>The interaction text: callers give a message, how long it stays and its priority.</summary>
 	public void CF_646d51387e481ea70b0bc59dc8dcc396a01406ec_Corpsefuscated(string message, float time, int priority)
+	{
+		SetInteractionText(message, time, priority);
+	}
+
+	/// <summary>The hold bar of PlayerInteraction (which clears only its own text, as SetProgressBarMessage asks).</summary>
+	public void SetActionProgress(float progress, string text)
+	{
+		SetProgressBarMessage(progress, text);
+	}
+
+	/// <summary>PlayerInteraction's hint: a message, how long it stays and its priority.</summary>
+	public void ShowHint(string message, float time, int priority)
 	{
 		SetInteractionText(message, time, priority);
 	}

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class CharacterMotor : MonoBehaviour
+public partial class CharacterMotor : MonoBehaviour
 {
 	public bool debugForcePoint;
 
@@ -422,7 +422,7 @@ public class CharacterMotor : MonoBehaviour
 					targetLean = -0.1f;
 					if (!strongLean)
 					{
-						targetLean = -0.1f;
+						targetLean = -0.08f;
 					}
 				}
 				// Lean grows with how sideways the input is. For example, 45 degrees with strong

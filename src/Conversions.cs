@@ -58,4 +58,15 @@ public static class Conversions
 	{
 		return SecurityUtils.CF_ce00a2452cadeb3918671203aaee80296604da21_Corpsefuscated(value);
 	}
+
+	/// <summary>The names CharacterMotor gives the stat readers (as StatParser).</summary>
+	public static double ToNumber(object value)
+	{
+		return ToDouble(value);
+	}
+
+	public static bool ToFlag(object value)
+	{
+		return ToBoolean(value);
+	}
 }

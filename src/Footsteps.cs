@@ -105,10 +105,10 @@ public class Footsteps : MonoBehaviour
 
         if (screenShake > 0)
         {
-            ScreenShake.ShakeScreen(base.transform.position, screenShake, screenShakeDuration);
+            CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_7652756f28d8e975b1571bf67a4024960552b1b9_Corpsefuscated(base.transform.position, screenShake, screenShakeDuration);
         }
 
-        SoundManager.PlayRandomSFX(audioSrc, list, volume * volumeMult, -1, 0.05f, pitch);
+        CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(audioSrc, list, volume * volumeMult, -1, 0.05f, pitch);
     }
 
     public void PlayFootstepQuiet()

@@ -11,4 +11,10 @@ public static class GameState
 	public static int CurrentSpawnPoint;
 	public static string PreviousArea = string.Empty;
 	public static int PreviousSpawnPoint;
+	public static bool isPaused;
+	public static bool isMenuOpen;
+	/// <summary>Whether characters' spotlights follow their look (CharacterMotor); nothing in the files sets it.</summary>
+	public static bool sceneLighting;
+	/// <summary>Whether a character's look weight fades in and out (CharacterMotor); off, it is always full.</summary>
+	public static bool fadeLookWeight;
 }

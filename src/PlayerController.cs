@@ -11,6 +11,8 @@ public static class PlayerController
 	public static bool overlaysOn;
 	/// <summary>Whether the local player may move; a scene change stops it until the scene is ready.</summary>
 	public static bool canMove = true;
+	/// <summary>Whether the local player takes part (PlayerInteraction reads it); nothing in the files lowers it.</summary>
+	public static bool isActive = true;
 
 	/// <summary>
 	/// Overlays show only with post effects on.

@@ -1,6 +1,6 @@
     using UnityEngine;
 
-    public class PlayerInteraction : MonoBehaviour
+    public partial class PlayerInteraction : MonoBehaviour
     {
         public LayerMask raycastLayerMask;
         private UIMain uiMain;
@@ -75,7 +75,7 @@
             Vector3 direction = cameraTransform.TransformDirection(Vector3.forward);
             // Casts 3 units past interactionDistance; the hit is then accepted by horizontal
             // distance from the player, not by distance along the ray.
-            if(PhysicsUtility.Raycast(cameraTransform.position, direction, out lastHit, interactionDistance + 3f, raycastLayerMask))
+            if(PhysicsUtility.CF_2f22f2ea4d31e14f64626e6632e8b24c13e8d783_Corpsefuscated(cameraTransform.position, direction, out lastHit, interactionDistance + 3f, raycastLayerMask))
             {
                 // Heights are dropped so that only ground-plane distance counts.
                 Vector3 origin = new Vector3(base.transform.position.x, 0f, base.transform.position.z);

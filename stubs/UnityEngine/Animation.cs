@@ -86,5 +86,19 @@ namespace UnityEngine
 		{
 			ikRotationWeights[goal] = value;
 		}
+
+		/// <summary>The look-at goal and its weights (overall, body, head, eyes, clamp), as last set.</summary>
+		public Vector3 lookAtPosition { get; private set; }
+		public float[] lookAtWeights { get; private set; } = new float[5];
+
+		public void SetLookAtPosition(Vector3 lookAtPosition)
+		{
+			this.lookAtPosition = lookAtPosition;
+		}
+
+		public void SetLookAtWeight(float weight, float bodyWeight = 0f, float headWeight = 1f, float eyesWeight = 0f, float clampWeight = 0.5f)
+		{
+			lookAtWeights = new[] { weight, bodyWeight, headWeight, eyesWeight, clampWeight };
+		}
 	}
 }

@@ -58,6 +58,18 @@ namespace UnityEngine
 	{
 	}
 
+	/// <summary>A character's capsule: SimpleMove keeps the speed it is given (nothing is moved or simulated).</summary>
+	public class CharacterController : Collider
+	{
+		public Vector3 velocity { get; private set; }
+
+		public bool SimpleMove(Vector3 speed)
+		{
+			velocity = speed;
+			return false;
+		}
+	}
+
 	public class Rigidbody : Component
 	{
 	}
