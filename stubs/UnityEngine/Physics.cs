@@ -58,8 +58,26 @@ namespace UnityEngine
 	{
 	}
 
+	/// <summary>A character's capsule: SimpleMove keeps the speed it is given (nothing is moved or simulated).</summary>
+	public class CharacterController : Collider
+	{
+		public Vector3 velocity { get; private set; }
+
+		public bool SimpleMove(Vector3 speed)
+		{
+			velocity = speed;
+			return false;
+		}
+	}
+
+	/// <summary>A body keeps what is set (interpolation, velocities, kinematic and gravity flags); nothing moves it.</summary>
 	public class Rigidbody : Component
 	{
+		public RigidbodyInterpolation interpolation { get; set; }
+		public Vector3 velocity { get; set; }
+		public Vector3 angularVelocity { get; set; }
+		public bool isKinematic { get; set; }
+		public bool useGravity { get; set; } = true;
 	}
 
 	public struct RaycastHit
