@@ -181,26 +181,28 @@ public static class Program
 	/// <summary>
 	/// A human avatar prefab (kept off, as an asset is) with what the interface's start takes from the avatars it
 	/// makes for its notifications: the body loader and the view; and what the spawn and the camera rig take from the
-	/// local player's: its control, motor, interaction, weapons, action state, look and mode, and the links
+	/// local player's: its control, motor, interaction, weapons (the local player's, their flag set), its audio source,
+	/// action state, look and mode, and the links
 	/// (ObjectLinks) the interaction and the weapons find their parts by: the object the interaction hides, the
-	/// weapon list (empty: no weapon) and the six rig parts the weapons move.
+	/// weapon list (empty: no weapon), the weapons' noise sounds (one clip) and the six rig parts the weapons move.
 	/// </summary>
 	static GameObject BuildAvatar(string name)
 	{
-		GameObject go = new GameObject(name);
+		GameObject go = new GameObject(name, typeof(AudioSource));
 		go.SetActive(false);
 		go.AddComponent<CF_45138c229389882a512a4c50c4b0b4c281df6f0b_Corpsefuscated>();
 		go.AddComponent<CF_e30bc839bedc34fac577e3a773bc6c59efdeb7c5_Corpsefuscated>();
 		go.AddComponent<Animator>();
 		go.AddComponent<CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated>();
 		go.AddComponent<CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated>();
-		go.AddComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>();
+		go.AddComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>().CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
 		go.AddComponent<GameObjectPlus>();
 		go.AddComponent<PlayerPlus_FallDamageWeapons>();
 		go.AddComponent<ModeControllerPlus>();
 		go.AddComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>();
 		ObjectLinks links = go.AddComponent<ObjectLinks>();
 		links.entriesLinks.Add(new NamedEntryGroup { name = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_4be9c76fef861decd21af42541c00b43e4e078c3_Corpsefuscated(), entries = new WeaponEntry[0] });
+		links.audioClipsLinks.Add(new NamedClipGroup { name = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_1412f5a13919640e646e790c5b9faf0a46569ea7_Corpsefuscated(), clips = new[] { new AudioClip() } });
 		foreach (string part in new[]
 		{
 			CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_b067cac149d0e93e4dab5dbdf9651b31e6c9a69d_Corpsefuscated(),

@@ -59,6 +59,11 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		SetWeaponInfo(weaponName, current, max, type);
 	}
 
+	public void updateWeaponInfo(string weaponName, int current, int max, string type)
+	{
+		SetWeaponInfo(weaponName, current, max, type);
+	}
+
 	public void CF_8f8438399cbba02e872d948f9880245d443035a8_Corpsefuscated(string name)
 	{
 		EnablePlayerIcon(name);

@@ -6,9 +6,23 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	public float actionTimer;
 	public AnimType animType;
 	public BWSPlayerMech.MechType mechType;
-	public CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated motor;
-	public CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated playerHealth;
-	public CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated currentWeapon;
+	// The IK part's (.5) names and the hashed names of the motor, health, weapon model, animator and sphere colliders
+	// are the declaring part's fields (manager, controller, currentItem, animator, sphereColliders).
+	public CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated motor
+	{
+		get { return manager; }
+		set { manager = value; }
+	}
+	public CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated playerHealth
+	{
+		get { return controller; }
+		set { controller = value; }
+	}
+	public CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated currentWeapon
+	{
+		get { return currentItem; }
+		set { currentItem = value; }
+	}
 	public bool isAiming;
 	public bool isBusy;
 	public bool isReloading;
@@ -51,7 +65,7 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	public GameObject CF_069220a6c0832b3c5c5eeadd010e9a370ebdfdf6_Corpsefuscated;
 	public float CF_091d6df7c4595303f2a42ee119a8a4be7c1388a5_Corpsefuscated;
 	public CF_39f6e8db5e1a262fe0d65aa66f2efe705b8f2c45_Corpsefuscated CF_0af0b07fe20b5344185cbf1d6622a0da45cfcffc_Corpsefuscated;
-	public Vector3[] CF_0c3090905996f994b51c8f87553e885fb2bae0c9_Corpsefuscated;
+	public Vector3[] CF_0c3090905996f994b51c8f87553e885fb2bae0c9_Corpsefuscated = new Vector3[0];
 	public CF_39f6e8db5e1a262fe0d65aa66f2efe705b8f2c45_Corpsefuscated CF_0c31f86cef19b67a761fde73964db3b1f3c909a3_Corpsefuscated;
 	public float CF_0f4aed02c17a3e9c63219ef69f2372f08014d6f2_Corpsefuscated;
 	public int CF_1083a5eb535d679a6837b3e88022d1920ae1498d_Corpsefuscated;
@@ -85,7 +99,11 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	public GameObject CF_41d40989543434bbd426fe87bd6e28c1a81e0734_Corpsefuscated;
 	public bool CF_42652cc935ea49030f0a9c88a7aaead5e4a2655b_Corpsefuscated;
 	public float[] CF_44b3a376c8cc3e9923006cea98fba84fb697ecaa_Corpsefuscated = new float[2];
-	public SphereCollider[] CF_485d4e1cf1adabdf2bbf4f0c88442e6d8259cefa_Corpsefuscated;
+	public SphereCollider[] CF_485d4e1cf1adabdf2bbf4f0c88442e6d8259cefa_Corpsefuscated
+	{
+		get { return sphereColliders; }
+		set { sphereColliders = value; }
+	}
 	public string CF_493641d55a76c13c9419ab5d3be90f5b3b1e7d5d_Corpsefuscated;
 	public CF_39f6e8db5e1a262fe0d65aa66f2efe705b8f2c45_Corpsefuscated CF_49def5828698c3c2a37cca582619c7ee19d0e0a8_Corpsefuscated;
 	public double CF_53719c4dd883cec1d11c0f6caff63b1c088bc4a9_Corpsefuscated;
@@ -135,7 +153,11 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	public float CF_9043e7ffddbc9676e4f27ce68c3fcf1d21956819_Corpsefuscated;
 	public float CF_91b115c4dd0da28531cd7ebeaf68a416089d8985_Corpsefuscated;
 	public float CF_92573d7e19e14ee465747a0f9918ea8abd897e81_Corpsefuscated;
-	public Animator CF_98f4f1e0caa73a3dad19702efbbb7aa4b11363a4_Corpsefuscated;
+	public Animator CF_98f4f1e0caa73a3dad19702efbbb7aa4b11363a4_Corpsefuscated
+	{
+		get { return animator; }
+		set { animator = value; }
+	}
 	public SecureFloat CF_99a837a712b1c9c002ec07833b25fe66483d2244_Corpsefuscated;
 	public SecureFloat CF_9a1cc7a723ad6ecfe78d5fde632fb032d0c303a7_Corpsefuscated;
 	public float CF_a36e16fc285f0c69651d1de87df54b74077edf4e_Corpsefuscated;
@@ -146,7 +168,11 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	public float CF_abc28d4dba821d1fa90dd7ed23786c5de511cdc9_Corpsefuscated;
 	public bool CF_acec6f1009aa12280e79939c033d01c887d28974_Corpsefuscated;
 	public GameObject CF_ae5cfda4c42de544c006d28dc8e4d9ba42c4dcec_Corpsefuscated;
-	public CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated CF_aebb14eccd46e839157c2ea965d38739f2922630_Corpsefuscated;
+	public CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated CF_aebb14eccd46e839157c2ea965d38739f2922630_Corpsefuscated
+	{
+		get { return currentItem; }
+		set { currentItem = value; }
+	}
 	public CF_39f6e8db5e1a262fe0d65aa66f2efe705b8f2c45_Corpsefuscated CF_b0939a48952113a299049c9b47a717a8845ee50f_Corpsefuscated;
 	public float CF_b327862fb08adcaf488210cdb66a92052c492899_Corpsefuscated;
 	public GameObject CF_b5066f94998732efca729fa93586f240d01eda61_Corpsefuscated;
@@ -165,7 +191,11 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	public bool CF_cccb494f6b6889a69120632dc532afadd3368951_Corpsefuscated;
 	public LayerMask CF_cdfb0bea78f84922e0b8fe6a0915821da137bbad_Corpsefuscated;
 	public bool CF_d06c8b101d998c61ad122612739a62c0176573a5_Corpsefuscated;
-	public CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated CF_d3f748d7f69af6ab23dabbaf2aceacdd8dc28314_Corpsefuscated;
+	public CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated CF_d3f748d7f69af6ab23dabbaf2aceacdd8dc28314_Corpsefuscated
+	{
+		get { return manager; }
+		set { manager = value; }
+	}
 	public float[] CF_d5650a3549d8770d417a27bac77303c1a99a786b_Corpsefuscated = new float[2];
 	public int[] CF_d91e230791ee15300320f493b93d2f9627627220_Corpsefuscated = new int[2];
 	public float CF_db69d6054cac68d0f1907120250923db69153216_Corpsefuscated;
@@ -174,8 +204,12 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	public GameObject CF_de9299523786f0a9cbe604bc05c1e1f1ac3be628_Corpsefuscated;
 	public GameObject CF_de9dacef3598076886f930bd4b0ed7cfe6bdeddd_Corpsefuscated;
 	public float CF_e29c964650fbb38077e61611f14911dd941ea248_Corpsefuscated;
-	public CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated CF_eafe1b024145ad28a7d1bdc776faffb7660725b5_Corpsefuscated;
-	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[] CF_eb1a0ade2aa40ecb8e40f07e6168b45fc6544306_Corpsefuscated;
+	public CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated CF_eafe1b024145ad28a7d1bdc776faffb7660725b5_Corpsefuscated
+	{
+		get { return controller; }
+		set { controller = value; }
+	}
+	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[] CF_eb1a0ade2aa40ecb8e40f07e6168b45fc6544306_Corpsefuscated = new CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[0];
 	public float CF_ed51fa76c057900f32dc8c628a8eaec61f533c8b_Corpsefuscated;
 	public bool[] CF_edd94a410084e0431aacea1b437fe5596f440d51_Corpsefuscated = new bool[2];
 	public float[] CF_ee09a2bde5f1d42baae675e7920761789bfe03e7_Corpsefuscated = new float[2];
@@ -274,12 +308,17 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	}
 
 	/// <summary>
-	/// Selects the weapon slot (0 or 1) and refreshes the ammo shown.
+	/// Selects the weapon slot (0 or 1), takes its magazine size and refreshes the ammo shown, as the readable twin's
+	/// switchWeapon does.
 	/// </summary>
 	public void CF_bf0ea03aa2fa574bcc24539f7e7ab0e582fa71b1_Corpsefuscated(int slot)
 	{
 		CF_c57de3df85dc1193fa18c16f774c40a78d6a052b_Corpsefuscated = slot;
-		CF_6c0587ed47562935afd0751cfe11319935b1aa47_Corpsefuscated();
+		CF_74e9669cc3e18098d6203c8b68af01caff620587_Corpsefuscated = CF_830ae040b9e36e0391e22d14a0a478f426b75bd0_Corpsefuscated[slot];
+		if (CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated)
+		{
+			uiMain.CF_8d9a108c4d4ee8dedd1727d662ca14fede55b018_Corpsefuscated(CF_493641d55a76c13c9419ab5d3be90f5b3b1e7d5d_Corpsefuscated, weaponAmmoLoaded[slot], CF_1315d02d244bbdb287b2dc5dd815722c985ce78e_Corpsefuscated, CF_f1edae97f10c256ff21d4c0fb2b502e61e46b1f3_Corpsefuscated);
+		}
 	}
 
 	/// <summary>

@@ -13,6 +13,9 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 		float target = 1f;
 		float slerpTime = 0.02f;
 		float slerpTime2 = 0.02f;
+		this.AdvanceSwayTime();
+		this.UpdateAnimatorParameters();
+		this.UpdateAttachments();
 		// The larger of the two move axes, so diagonal movement counts no more than moving
 		// straight. With moveX -0.4 and moveY 0.8 this is 0.8.
 		float moveAmount = Mathf.Max(Mathf.Abs(this.motor.moveX), Mathf.Abs(this.motor.moveY));

@@ -148,3 +148,4 @@ global using ContainerEntity = CF_64866efd68229c4f2c62605e5343f4d3c487308e_Corps
 global using SceneItem = CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated;
 global using SceneEntity = CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated;
 global using SceneTrigger = CF_beb877a8c0efd8e467cf7cee7f260e2bf78d0245_Corpsefuscated;
+global using WeaponModelEntry = WeaponEntry;

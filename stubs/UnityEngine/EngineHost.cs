@@ -1,5 +1,5 @@
 // Stand-in for the Unity player's frame loop: the host (player/ or a test) calls Frame(); it runs the engine
-// callbacks found by name (Start, Update, LateUpdate, FixedUpdate), coroutines, Invoke and delayed Destroy.
+// callbacks found by name (Start, Update, OnAnimatorIK, LateUpdate, FixedUpdate), coroutines, Invoke and delayed Destroy.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -93,6 +93,7 @@ namespace UnityEngine
 			ForEachActive(b => b.started, "Update");
 			RunInvokes();
 			StepCoroutines(false);
+			AnimatorIKPass();
 			ForEachActive(b => b.started, "LateUpdate");
 			StepCoroutines(true);
 			SceneManagement.SceneManager.EndOfFrame();
@@ -143,6 +144,25 @@ namespace UnityEngine
 				if (when(b) && b.isActiveAndEnabled && !b.destroyed)
 				{
 					Call(b, method);
+				}
+			}
+		}
+
+		/// <summary>The animation update's IK pass: each active animator's object gets OnAnimatorIK (layer 0).</summary>
+		static void AnimatorIKPass()
+		{
+			foreach (Behaviour b in ActiveBehaviours())
+			{
+				if (b is Animator && b.isActiveAndEnabled && !b.destroyed)
+				{
+					foreach (Behaviour target in b.gameObject.GetComponents<MonoBehaviour>())
+					{
+						if (target.started && target.isActiveAndEnabled && !target.destroyed)
+						{
+							Call(target, "OnAnimatorIK");
+							CallByName(target, "OnAnimatorIK", 0);
+						}
+					}
 				}
 			}
 		}

@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+using Debug = UnityEngine.Debug;
+using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
+using Names = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated;
+using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
+using Weapons = CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated;
+
+/// <summary>The local player's weapons: the loadout from the server, the animation events, the hands' IK and the readable twin's switch.</summary>
+public class WeaponTests : IDisposable
+{
+	readonly int logStart;
+	readonly GameServer server;
+
+	public WeaponTests()
+	{
+		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+		DF2Debug.forceLogging = true;
+		logStart = Debug.lines.Count;
+		MainSceneTests.ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		server = MainSceneTests.StartServer();
+	}
+
+	public void Dispose()
+	{
+		server.Dispose();
+		EngineHost.Reset();
+		MainSceneTests.ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
+		DF2Debug.forceLogging = false;
+		Debug.logger.logEnabled = true;
+		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+	}
+
+	/// <summary>Logs in on the player's main scene and returns to the game: the spawned local player's weapons.</summary>
+	static Weapons Spawn()
+	{
+		CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated main = MainSceneTests.StartMainScene();
+		MainSceneTests.LogIn(main, "Rex");
+		UIHelper.ReturnToGame();
+		EngineHost.Run(120);
+		return LocalPlayerState.player.GetComponent<Weapons>();
+	}
+
+	/// <summary>A loadout and stats as a server reply carries them: every key the weapons read, 1 unless given.</summary>
+	static Dictionary<string, object> Loadout(params (string key, object value)[] values)
+	{
+		Dictionary<string, object> loadout = typeof(Names).GetMethods(BindingFlags.Public | BindingFlags.Static).Where(m => m.GetParameters().Length == 0).ToDictionary(m => (string)m.Invoke(null, null), m => (object)1);
+		foreach ((string key, object value) in values)
+		{
+			loadout[key] = value;
+		}
+		return loadout;
+	}
+
+	string[] Exceptions()
+	{
+		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+	}
+
+	[Fact]
+	public void LoadoutFromServer()
+	{
+		Weapons weapons = Spawn();
+		string primary = Names.CF_04c61c7192091f0b126678f2a8e6865a059b2452_Corpsefuscated(), secondary = Names.CF_0c2a42a3017aadd853df4863aa3bae3fb1cb5e2c_Corpsefuscated();
+		string primarySize = Names.CF_5e3a72cc76dc9ed64754cb7f9c618e02f781d520_Corpsefuscated(), secondarySize = Names.CF_395e5a490f5a2acc17ba9d4fd66449c397feebc9_Corpsefuscated();
+		weapons.CF_af5bd69bb094cca76fe716d4c92a2b2cd2897b05_Corpsefuscated(Loadout((primary, "rifle"), (secondary, "pistol"), (primarySize, 30), (secondarySize, 12)), Loadout(), true);
+		Assert.Equal(new[] { "rifle", "pistol" }, weapons.CF_6e585fd0c274b4023fe53a685330b20d593ae816_Corpsefuscated);
+		Assert.Equal(0, weapons.CF_c57de3df85dc1193fa18c16f774c40a78d6a052b_Corpsefuscated);
+		Assert.Equal(30, weapons.CF_74e9669cc3e18098d6203c8b68af01caff620587_Corpsefuscated);
+
+		// Rounds left by firing (5 and 12), then the two weapons swap slots: each keeps its rounds, capped by its new size.
+		SecureInt[] loaded = (SecureInt[])typeof(Weapons).GetField("weaponAmmoLoaded", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(weapons);
+		loaded[0] = 5;
+		loaded[1] = 12;
+		weapons.CF_af5bd69bb094cca76fe716d4c92a2b2cd2897b05_Corpsefuscated(Loadout((primary, "pistol"), (secondary, "rifle"), (primarySize, 10), (secondarySize, 30)), Loadout(), true);
+		Assert.Equal(10, (int)loaded[0]);
+		Assert.Equal(5, (int)loaded[1]);
+		Assert.Equal(0, weapons.CF_c57de3df85dc1193fa18c16f774c40a78d6a052b_Corpsefuscated);
+		Assert.Equal(10, weapons.CF_74e9669cc3e18098d6203c8b68af01caff620587_Corpsefuscated);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void MeleeAndNoiseEvents()
+	{
+		Weapons weapons = Spawn();
+		weapons.CF_af5bd69bb094cca76fe716d4c92a2b2cd2897b05_Corpsefuscated(Loadout((Names.CF_5e3a72cc76dc9ed64754cb7f9c618e02f781d520_Corpsefuscated(), 30)), Loadout(), true);
+		// The swing's events, as the animator sends them: StartM arms it, EndM sweeps (the stand-in's physics finds nothing) and disarms it.
+		weapons.StartM();
+		Assert.True(weapons.CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated);
+		weapons.EndM();
+		Assert.False(weapons.CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated);
+		// NoiseK plays one of the weapons' noise sounds on the player's source; NoiseM counts the swing's shot.
+		AudioSource source = weapons.GetComponent<AudioSource>();
+		Assert.Null(source.lastOneShot);
+		weapons.NoiseK();
+		Assert.NotNull(source.lastOneShot);
+		weapons.NoiseM();
+		Assert.Equal(1, (int)weapons.CF_71338795dc1c08c600b60c4611080ee67b5a1fef_Corpsefuscated().Values.Single());
+		EngineHost.Run(90);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void HandIKAndSway()
+	{
+		Weapons weapons = Spawn();
+		Animator animator = weapons.GetComponent<Animator>();
+		// The rifle's idle grip, as the character's inspector sets it: the engine's IK pass moves the right hand to it,
+		// swayed by the Perlin noise, whose time runs on.
+		GameObject grip = new GameObject("RifleIdle");
+		grip.transform.SetParent(weapons.transform);
+		grip.transform.localPosition = new Vector3(0.2f, 1.3f, 0.4f);
+		weapons.rifleIdleTarget = grip;
+		EngineHost.Run(90);
+		Vector3 hand = animator.GetIKPosition(AvatarIKGoal.RightHand);
+		Assert.InRange(Vector3.Distance(hand, grip.transform.position), 0.0001f, 0.05f);
+		EngineHost.Run(30);
+		Assert.NotEqual(hand, animator.GetIKPosition(AvatarIKGoal.RightHand));
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void WeaponSwitchReadableTwin()
+	{
+		MainSceneTests.StartMainScene();
+		// The twin's inspector: a rifle and a pistol drawing on one ammo type, each with its model, 10 rounds in reserve.
+		GameObject go = new GameObject("Weapons", typeof(Animator));
+		go.SetActive(false);
+		WeaponController weapons = go.AddComponent<WeaponController>();
+		weapons.weaponModelEntries = new[] { Model(go, "rifleModel"), Model(go, "pistolModel") };
+		weapons.localPlayer = true;
+		weapons.ammoCounter = go.GetComponent<Animator>();
+		weapons.weapons = new[] { "rifle", "pistol" };
+		weapons.weaponListDisplayName = new[] { "Rifle", "Pistol" };
+		weapons.weaponListModelName = new[] { "rifleModel", "pistolModel" };
+		weapons.weaponListCategory = new[] { StringTable.CategoryAnimation0(), StringTable.CategoryAnimation2() };
+		weapons.weaponListMagazineSize = new[] { 8, 6 };
+		weapons.weaponListAmmoType = new[] { "light", "light" };
+		weapons.weaponListReserveAmmo = new[] { 10, 10 };
+		weapons.weaponListReloadTime = new[] { 2f, 1f };
+		weapons.weaponAmmoLoaded = new[] { 8, 6 };
+		weapons.weaponDrawnBefore = new[] { true, true };
+		go.SetActive(true);
+
+		// Both magazines come out of the shared reserve: 10 - 8 - 6 = -4, taken from the primary.
+		weapons.switchWeapon(0);
+		Assert.Equal(new[] { 4, 6 }, weapons.weaponAmmoLoaded);
+		Assert.Equal(0, weapons.reserveAmmoCount);
+		Assert.True(weapons.weaponModelEntries[0].weapon.gameObject.activeSelf);
+		Assert.Equal(4f / 8f, weapons.ammoCounter.GetFloat(StringTable.AmmoFillParameter()));
+
+		Assert.True(weapons.switchToOtherWeapon());
+		Assert.Equal(1, weapons.weaponState);
+		Assert.Equal("Pistol", weapons.weaponDisplayName);
+		Assert.True(weapons.pistolPose);
+		Assert.False(weapons.weaponModelEntries[0].weapon.gameObject.activeSelf);
+		Assert.True(weapons.weaponModelEntries[1].weapon.gameObject.activeSelf);
+		Assert.Empty(Exceptions());
+	}
+
+	static WeaponEntry Model(GameObject holder, string name)
+	{
+		GameObject model = new GameObject(name);
+		model.transform.SetParent(holder.transform);
+		return new WeaponEntry { name = name, weapon = model.AddComponent<CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated>() };
+	}
+}
