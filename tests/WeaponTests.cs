@@ -96,7 +96,6 @@ public class WeaponTests : IDisposable
 	public void MeleeAndNoiseEvents()
 	{
 		Weapons weapons = Spawn();
-		weapons.CF_af5bd69bb094cca76fe716d4c92a2b2cd2897b05_Corpsefuscated(Loadout((Names.CF_5e3a72cc76dc9ed64754cb7f9c618e02f781d520_Corpsefuscated(), 30)), Loadout(), true);
 		// The swing's events, as the animator sends them: StartM arms it, EndM sweeps (the stand-in's physics finds nothing) and disarms it.
 		weapons.StartM();
 		Assert.True(weapons.CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated);
