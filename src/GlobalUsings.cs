@@ -153,3 +153,4 @@ global using StatKey = System.String;
 global using StatParser = Conversions;
 global using WeaponType = AnimType;
 global using UIMain = CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated;
+global using WeaponModelEntry = WeaponEntry;
