@@ -104,7 +104,7 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	public GameObject CF_66159f32fa16d6d002d1e4b9de4cb5eb7b80057e_Corpsefuscated;
 	public int[] CF_675f440732f270aff6c02cb71f56dff86e3f5dbe_Corpsefuscated = new int[2];
 	public WeaponEntry[] CF_67ff35391db3ca6e9c1c51d550e73988c4b0c34e_Corpsefuscated;
-	public float CF_6a125e9476bdcd9e3d4908394faa2de4e27c83c7_Corpsefuscated;
+	public float CF_6a125e9476bdcd9e3d4908394faa2de4e27c83c7_Corpsefuscated = 1f;
 	public SecureFloat CF_6a1c52e01622ef249561f7f0240bf10f9d916dcb_Corpsefuscated;
 	public float[] CF_6ce49f53d04fa2a16f85b1fdd19d4343be63101b_Corpsefuscated = new float[2];
 	public bool CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated;

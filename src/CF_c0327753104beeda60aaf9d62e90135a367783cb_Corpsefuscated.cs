@@ -1,6 +1,9 @@
 /// <summary>
 /// Holder of hidden texts that src calls and no file holds; each getter has no text to give, so it returns its own
-/// name as an opaque token (shared/DESIGN.md).
+/// name as an opaque token (shared/DESIGN.md). The local player's control reads its keys and axes through InputManager
+/// under four of them, which are InputManager's actions: the two axes it turns into the moves (Horizontal, Vertical),
+/// the key of its reload call (Reload, whose binding the weapon's reload hint shows under the same hash) and the
+/// inventory's menu key (Inventory, as the forms controller's getter of the same hash).
 /// </summary>
 public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 {
@@ -11,7 +14,7 @@ public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 
 	public static string CF_056db8c863a6f9a95080a35d9ff206d03b002965_Corpsefuscated()
 	{
-		return nameof(CF_056db8c863a6f9a95080a35d9ff206d03b002965_Corpsefuscated);
+		return InputNames.Reload();
 	}
 
 	public static string CF_1e310c121402514a636833e1050c86a04e23a612_Corpsefuscated()
@@ -51,7 +54,7 @@ public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 
 	public static string CF_4bc0ac61aa8cef409298f4a73c77c246017f87c2_Corpsefuscated()
 	{
-		return nameof(CF_4bc0ac61aa8cef409298f4a73c77c246017f87c2_Corpsefuscated);
+		return InputNames.Inventory();
 	}
 
 	public static string CF_5ac3382cfc785395b747c78e8dd61a506a7269da_Corpsefuscated()
@@ -101,7 +104,7 @@ public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 
 	public static string CF_82dfa65eb1f8b4f3d2dea49fa91115fb78f67fb3_Corpsefuscated()
 	{
-		return nameof(CF_82dfa65eb1f8b4f3d2dea49fa91115fb78f67fb3_Corpsefuscated);
+		return InputNames.Vertical();
 	}
 
 	public static string CF_8c9496b245932cb7d6c872c870315820cfe8e965_Corpsefuscated()
@@ -146,7 +149,7 @@ public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 
 	public static string CF_d6e7202c597dce8b6b6f288da58a3f2f024fd347_Corpsefuscated()
 	{
-		return nameof(CF_d6e7202c597dce8b6b6f288da58a3f2f024fd347_Corpsefuscated);
+		return InputNames.Horizontal();
 	}
 
 	public static string CF_d751e448816df7b33793de9186dcafdf0d80a402_Corpsefuscated()
