@@ -1,9 +1,10 @@
 /// <summary>
 /// Holder of hidden texts that src calls and no file holds; each getter has no text to give, so it returns its own
 /// name as an opaque token (shared/DESIGN.md). The local player's control reads its keys and axes through InputManager
-/// under four of them, which are InputManager's actions: the two axes it turns into the moves (Horizontal, Vertical),
-/// the key of its reload call (Reload, whose binding the weapon's reload hint shows under the same hash) and the
-/// inventory's menu key (Inventory, as the forms controller's getter of the same hash).
+/// under six of them, which are InputManager's actions: the two axes it turns into the moves (Horizontal, Vertical),
+/// the held keys that double and halve its speed and set the motor's run and crouch (Run, Crouch), the key of its
+/// reload call (Reload, whose binding the weapon's reload hint shows under the same hash) and the inventory's menu key
+/// (Inventory, as the forms controller's getter of the same hash).
 /// </summary>
 public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 {
@@ -24,7 +25,7 @@ public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 
 	public static string CF_1fe1c4930e40a76e2c337a90603eb9bd9a3b9d77_Corpsefuscated()
 	{
-		return nameof(CF_1fe1c4930e40a76e2c337a90603eb9bd9a3b9d77_Corpsefuscated);
+		return InputNames.Run();
 	}
 
 	public static string CF_2147193b58907e68763d132dd00b65062dec31f2_Corpsefuscated()
@@ -74,7 +75,7 @@ public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 
 	public static string CF_636841414e1fbe3cc74ddd18371afd8857e56679_Corpsefuscated()
 	{
-		return nameof(CF_636841414e1fbe3cc74ddd18371afd8857e56679_Corpsefuscated);
+		return InputNames.Crouch();
 	}
 
 	public static string CF_63da84c124918e58770c548332a832570535a634_Corpsefuscated()

@@ -73,6 +73,14 @@ public class PlayerControlTests : IDisposable
 		Input.SetKey(KeyCode.S, false);
 		Assert.Equal(0f, motor.CF_6686b3ef143d2f193983217776051e453123527f_Corpsefuscated);
 		Assert.True(motor.CF_35d5e697d3e436a16c4bf2ee7a8ceeb82d2a09d9_Corpsefuscated < -0.5f);
+		// Running (the run key held while moving) spends the motor's stamina, which the HUD's sprint bar shows.
+		Input.SetKey(KeyCode.LeftShift, true);
+		Input.SetKey(KeyCode.W, true);
+		EngineHost.Run(60);
+		Input.SetKey(KeyCode.LeftShift, false);
+		Input.SetKey(KeyCode.W, false);
+		Assert.True(motor.isRunning);
+		Assert.InRange(UIHelper.uiMain.sprintIcon.fillAmount, 0.85f, 0.95f);
 		Assert.Empty(Exceptions());
 	}
 
