@@ -199,8 +199,11 @@ public static class Program
 		go.AddComponent<PlayerPlus_FallDamageWeapons>();
 		go.AddComponent<ModeControllerPlus>();
 		go.AddComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>();
+		go.AddComponent<AudioSource>();
 		ObjectLinks links = go.AddComponent<ObjectLinks>();
 		links.entriesLinks.Add(new NamedEntryGroup { name = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_4be9c76fef861decd21af42541c00b43e4e078c3_Corpsefuscated(), entries = new WeaponEntry[0] });
+		links.audioClipsLinks.Add(new NamedClipGroup { name = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_7acf2e9d47732ed6d36476e4b55ac7361b2a5e2a_Corpsefuscated(), clips = new[] { new AudioClip() } });
+		links.audioClipsLinks.Add(new NamedClipGroup { name = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_ace3164165ad083a41107e9f71ad3bf00a83e9bd_Corpsefuscated(), clips = new[] { new AudioClip() } });
 		foreach (string part in new[]
 		{
 			CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_b067cac149d0e93e4dab5dbdf9651b31e6c9a69d_Corpsefuscated(),
