@@ -216,6 +216,16 @@ public static class Program
 			child.transform.SetParent(go.transform);
 			links.gameObjectLinks.Add(new NamedGameObject { name = part, obj = child });
 		}
+		// The effects its weapons leave where a shot lands (prefabs, as assets are).
+		foreach (string effect in new[]
+		{
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_f44280ce54cf9a0501a37b04c846a3313ab00d2e_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_93cd69afa2197e69a9f595d7075c8b77640c3497_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_8a747c138b15329b4a14546bb4ff41270603e2f3_Corpsefuscated()
+		})
+		{
+			links.gameObjectLinks.Add(new NamedGameObject { name = effect, obj = Resources.Load<GameObject>(effect) });
+		}
 		return go;
 	}
 

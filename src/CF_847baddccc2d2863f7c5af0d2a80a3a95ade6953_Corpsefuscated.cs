@@ -16,7 +16,7 @@ public static class CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated
 
 	public static string CF_056db8c863a6f9a95080a35d9ff206d03b002965_Corpsefuscated()
 	{
-		return nameof(CF_056db8c863a6f9a95080a35d9ff206d03b002965_Corpsefuscated);
+		return InputNames.Reload();
 	}
 
 	public static string CF_0718e948acd3c196d3923a79a7ea7ea38d7876da_Corpsefuscated()

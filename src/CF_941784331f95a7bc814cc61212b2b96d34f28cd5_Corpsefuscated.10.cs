@@ -294,14 +294,10 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 	}
 
 	/// <summary>
-	/// Counts a shot: one round of the selected slot's loaded ammo is used.
+	/// Called with each gun shot beside the round spent (CF_6c0587ed spends it): nothing in the files shows what it does.
 	/// </summary>
 	public void CF_4c343605c8f9d29da49c5481a5b611c8a053fc75_Corpsefuscated()
 	{
-		if (CF_c57de3df85dc1193fa18c16f774c40a78d6a052b_Corpsefuscated >= 0 && CF_c57de3df85dc1193fa18c16f774c40a78d6a052b_Corpsefuscated < weaponAmmoLoaded.Length && weaponAmmoLoaded[CF_c57de3df85dc1193fa18c16f774c40a78d6a052b_Corpsefuscated] > 0)
-		{
-			weaponAmmoLoaded[CF_c57de3df85dc1193fa18c16f774c40a78d6a052b_Corpsefuscated] -= 1;
-		}
 	}
 
 	/// <summary>
