@@ -151,6 +151,10 @@ public class FireTests : IDisposable
 	{
 		Weapons w = Armed();
 		Assert.True(w.CF_6a40deee85584704caffa73251dce0006b232d40_Corpsefuscated(false, false));
+		// A second press cancels the countdown, a third starts it again.
+		Assert.False(w.CF_6a40deee85584704caffa73251dce0006b232d40_Corpsefuscated(false, false));
+		Assert.Equal(0f, w.CF_2078c339c0a8730afff80dd4196d22a49bb661b6_Corpsefuscated);
+		Assert.True(w.CF_6a40deee85584704caffa73251dce0006b232d40_Corpsefuscated(false, false));
 		// While the countdown runs the weapon may not fire; at its end the magazine is filled from the spare rounds.
 		Assert.False(w.CF_85a34f7aa3fc9d01823e867338d01c335bcea874_Corpsefuscated());
 		EngineHost.Run(15);
