@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// The world's registries of enemies (the enemy twin of CF_97da8ec7): enemy bodies (c2386eac), their AIs (fefca3df),
 /// ragdolls (38d24550) and the other named parts, by object name; the targets players can pick (f2d4f76c), the
-/// monsters already reported (d23eed2c), area damage (36e5b8a7) and the nearest-enemy distance (f0b485c0).
+/// monsters already reported (d23eed2c), enemy attacks' area damage (36e5b8a7) and the nearest-enemy distance (f0b485c0).
 /// </summary>
 public static class CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated
 {
@@ -23,17 +23,15 @@ public static class CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated
 	public static List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated> lastSpawnPoints;
 
 	/// <summary>
-	/// Area damage: every enemy body within the radius of the position takes the damage as explosion damage,
-	/// pushed with the force.
+	/// Area damage of an enemy's attack (its slam, its shot's blast): the local player within the radius of the position
+	/// takes the damage from the source, with the force and the special damage, through its health.
 	/// </summary>
-	public static void CF_36e5b8a71de37274a49738bc45657742c5eb89da_Corpsefuscated(Vector3 position, SecureFloat damage, CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated source, SecureFloat radius, SecureFloat force, SecureFloat burn)
+	public static void CF_36e5b8a71de37274a49738bc45657742c5eb89da_Corpsefuscated(Vector3 position, SecureFloat damage, CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated source, SecureFloat radius, SecureFloat force, SecureFloat specialDamage)
 	{
-		foreach (CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated body in new List<CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated>(CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated.Values))
+		GameObject player = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.player;
+		if (player && Vector3.Distance(player.transform.position, position) <= radius)
 		{
-			if (body && Vector3.Distance(body.transform.position, position) <= radius)
-			{
-				body.CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated(position, null, null, 0f, force, 0f, damage, burn, body.gameObject, false, true, 0, false);
-			}
+			player.GetComponent<CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated>().CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated(damage, (string)source, force, specialDamage);
 		}
 	}
 
