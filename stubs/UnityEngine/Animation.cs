@@ -15,6 +15,17 @@ namespace UnityEngine
 		public string name { get; set; }
 	}
 
+	/// <summary>The state an animator plays on a layer: its name.</summary>
+	public struct AnimatorStateInfo
+	{
+		public string name;
+
+		public bool IsName(string name)
+		{
+			return this.name == name;
+		}
+	}
+
 	public class Animator : Behaviour
 	{
 		readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
@@ -50,6 +61,12 @@ namespace UnityEngine
 		public float GetFloat(string name)
 		{
 			return values.TryGetValue(name, out object v) && v is float f ? f : 0f;
+		}
+
+		/// <summary>The state last played on the layer (or on any layer), by name.</summary>
+		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
+		{
+			return new AnimatorStateInfo { name = playedLayer == layerIndex || playedLayer == -1 ? playedState : null };
 		}
 
 		public void Play(string stateName, int layer = -1, float normalizedTime = float.NegativeInfinity)

@@ -8,6 +8,7 @@ namespace UnityEngine.AI
 		public float speed { get; set; } = 3.5f;
 		public float angularSpeed { get; set; } = 120f;
 		public float stoppingDistance { get; set; }
+		public float baseOffset { get; set; }
 		public int avoidancePriority { get; set; } = 50;
 		public bool updatePosition { get; set; } = true;
 		public bool updateRotation { get; set; } = true;

@@ -78,6 +78,16 @@ namespace UnityEngine
 		public Vector3 angularVelocity { get; set; }
 		public bool isKinematic { get; set; }
 		public bool useGravity { get; set; } = true;
+
+		/// <summary>A push away from the explosion (lowered by upwardsModifier), in full within the radius (or anywhere when it is 0), as a force over one fixed step on a body of mass 1.</summary>
+		public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier = 0f)
+		{
+			Vector3 away = transform.position - (explosionPosition - Vector3.up * upwardsModifier);
+			if (explosionRadius == 0f || away.magnitude <= explosionRadius)
+			{
+				velocity += away.normalized * explosionForce * Time.fixedDeltaTime;
+			}
+		}
 	}
 
 	public struct RaycastHit

@@ -151,6 +151,14 @@ namespace UnityEngine.Audio
 	{
 		readonly System.Collections.Generic.Dictionary<string, float> floats = new System.Collections.Generic.Dictionary<string, float>();
 
+		/// <summary>The mixer's groups, as its asset holds them.</summary>
+		public System.Collections.Generic.List<AudioMixerGroup> groups = new System.Collections.Generic.List<AudioMixerGroup>();
+
+		public AudioMixerGroup[] FindMatchingGroups(string subPath)
+		{
+			return groups.FindAll(g => g.name.Contains(subPath)).ToArray();
+		}
+
 		public bool SetFloat(string name, float value)
 		{
 			floats[name] = value;
