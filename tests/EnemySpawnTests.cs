@@ -1,14 +1,111 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
+using Debug = UnityEngine.Debug;
+using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
+using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
+using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
+using EnemyHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
 
 /// <summary>Enemy spawning, melee, death and death effects, driven as the scene, an animation event or the engine would.</summary>
 public class EnemySpawnTests : IDisposable
 {
+	readonly int logStart;
+	readonly GameServer server;
+
+	public EnemySpawnTests()
+	{
+		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+		DF2Debug.forceLogging = true;
+		logStart = Debug.lines.Count;
+		MainSceneTests.ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		server = MainSceneTests.StartServer();
+	}
+
 	public void Dispose()
 	{
+		server.Dispose();
 		EngineHost.Reset();
+		MainSceneTests.ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
+		DF2Debug.forceLogging = false;
+		Debug.logger.logEnabled = true;
+		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+	}
+
+	static GameObject Spawn()
+	{
+		MainLoop main = MainSceneTests.StartMainScene();
+		MainSceneTests.LogIn(main, "Rex");
+		UIHelper.ReturnToGame();
+		EngineHost.Run(120);
+		return LocalPlayerState.player;
+	}
+
+	static object Call(Component component, string method, params object[] args)
+	{
+		return component.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(component, args);
+	}
+
+	[Fact]
+	public void EnemyMelee()
+	{
+		GameObject player = Spawn();
+		EnemyHealth playerHealth = player.GetComponent<EnemyHealth>();
+		GameObject enemy = new GameObject("enemy");
+		enemy.transform.position = player.transform.position + new Vector3(0f, 0f, -1f);
+		GameObject body = new GameObject("body");
+		body.SetActive(false);
+		body.transform.SetParent(enemy.transform);
+		GameObject point = new GameObject("hand");
+		point.transform.SetParent(enemy.transform);
+		EnemyAttack attack = enemy.AddComponent<EnemyAttack>();
+		attack.target = player;
+		attack.health = body.AddComponent<EnemyHealth>();
+		attack.mainAnimator = enemy.AddComponent<Animator>();
+		attack.audioSrc = enemy.AddComponent<AudioSource>();
+		attack.attackSounds = new[] { new AudioClip() };
+		attack.hitSounds = new[] { new AudioClip() };
+		attack.attackPoints = new[] { point };
+		attack.transformToUse = enemy.transform;
+		attack.usesAttackEvents = true;
+		attack.attackPower = 2f;
+		attack.baseAttackPower = 1f;
+		attack.attackDamage = 30f;
+		attack.hitEffects = enemy.AddComponent<HitEffects>();
+		attack.hitEffects.hitPrefab = new GameObject("blood");
+		attack.swingEffect = point.AddComponent<SwingEffect>();
+		attack.postAttackAnimEndResetTimer = 0.5f;
+		// The swing's animation event: the player's health takes the hit, the hit sound plays and the effect is left.
+		attack.ASingle(0);
+		Assert.Equal(70f, (float)playerHealth.health);
+		Assert.Same(attack.hitSounds[0], attack.audioSrc.lastOneShot);
+		Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<GameObject>().Count(o => o.name.StartsWith("blood")));
+		// The attack starts: the animator's attack flag and the attack voice; the cooldown holds back a second hit.
+		Call(attack, "StartAttack");
+		Assert.True(attack.mainAnimator.GetBool(Fields.Attacking()));
+		Assert.Same(attack.attackSounds[0], attack.audioSrc.lastOneShot);
+		EngineHost.Run(2);
+		Assert.Equal(70f, (float)playerHealth.health);
+		// The attack's end: the swing fades and, after the reset time, the attack flags clear.
+		enemy.SendMessage("AttackAnimEnd");
+		Assert.True(attack.swingEffect.isFading);
+		EngineHost.Run(40);
+		Assert.True(attack.swingEffect.isStopped);
+		Assert.False(attack.isAttacking);
+		Assert.False(attack.mainAnimator.GetBool(Fields.Attacking()));
+		Assert.DoesNotContain(Debug.lines.Skip(logStart), line => line.StartsWith("Exception"));
 	}
 
 	[Fact]

@@ -69,6 +69,11 @@ namespace UnityEngine
 			return new AnimatorStateInfo { name = playedLayer == layerIndex || playedLayer == -1 ? playedState : null };
 		}
 
+		/// <summary>Nothing is animated: root motion moves nothing.</summary>
+		public void ApplyBuiltinRootMotion()
+		{
+		}
+
 		public void Play(string stateName, int layer = -1, float normalizedTime = float.NegativeInfinity)
 		{
 			playedState = stateName;
