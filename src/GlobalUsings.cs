@@ -165,3 +165,4 @@ global using CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Galrator = CF_cb2d4d9db
 global using AudioManager = SettingsManager;
 global using EnemyHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
 global using SoundPlayer = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
+global using ObjectSpawner = ObjectPool;

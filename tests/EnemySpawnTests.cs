@@ -109,6 +109,40 @@ public class EnemySpawnTests : IDisposable
 	}
 
 	[Fact]
+	public void EnemyDeath()
+	{
+		GameObject enemy = new GameObject("zombie");
+		NavMeshAgent agent = enemy.AddComponent<NavMeshAgent>();
+		enemy.AddComponent<AudioSource>();
+		CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated ai = enemy.AddComponent<CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated>();
+		ai.dropPrefabs = new[] { new GameObject("medkit") };
+		GameObject corpse = new GameObject("corpse");
+		corpse.AddComponent<CorpseDetectReference>();
+		corpse.AddComponent<AudioSource>();
+		corpse.AddComponent<EnemySounds>();
+		EnemyMotor motor = enemy.AddComponent<EnemyMotor>();
+		motor.CF_75f01f302571a9eac60fd8dd8773d14376954a9e_Galrator = corpse;
+		motor.id = 7;
+		motor.oid = 42;
+		motor.CF_5357c3ea61a27f8ddd28f6c22b1d262986935d77_Galrator = "zombie-42";
+		// The AI's entry for the enemy, as its spawn would make it.
+		AI.playerDictionary["zombie-42"] = 0;
+		// Die, as the death animation calls it: the kill is reported and registered, the loot and the corpse are
+		// placed, and the enemy goes; a second call does nothing.
+		Call(motor, "Die", false);
+		Call(motor, "Die", false);
+		Assert.Single(NetworkLink.enemyKills, k => k.oid == 42);
+		Assert.False(AI.playerID("zombie-42"));
+		Assert.Single(StaticObjectRegister.killList, k => k == 7);
+		Assert.Equal(0f, agent.speed);
+		Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<GameObject>().Count(o => o.name.StartsWith("medkit")));
+		EnemySounds body = StaticObjectRegister.ragdolls["zombie"];
+		Assert.Equal("Ragdoll", body.tag);
+		Assert.Equal(10f, body.GetComponent<CorpseDetectReference>().detectRange);
+		Assert.False(enemy.activeSelf);
+	}
+
+	[Fact]
 	public void DeathFxAndPose()
 	{
 		GameObject gib = new GameObject("gib");
