@@ -185,11 +185,13 @@ public static class Program
 	/// action state, look and mode, and the links
 	/// (ObjectLinks) the interaction and the weapons find their parts by: the object the interaction hides, the
 	/// weapon list (empty: no weapon), the weapons' noise sounds (one clip) and the six rig parts the weapons move.
+	/// It carries the tag the character health gives a live character, which hazards hurt.
 	/// </summary>
 	static GameObject BuildAvatar(string name)
 	{
 		GameObject go = new GameObject(name, typeof(AudioSource));
 		go.SetActive(false);
+		go.tag = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_6ffde879ba9f05287f6e2adc7ca62cbeaf16ea14_Corpsefuscated();
 		go.AddComponent<CF_45138c229389882a512a4c50c4b0b4c281df6f0b_Corpsefuscated>();
 		go.AddComponent<CF_e30bc839bedc34fac577e3a773bc6c59efdeb7c5_Corpsefuscated>();
 		go.AddComponent<Animator>();

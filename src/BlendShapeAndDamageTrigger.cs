@@ -100,7 +100,7 @@ public class BlendShapeAndDamageTrigger : MonoBehaviour
         collider.enabled = false;
 
 
-		SoundUtil.PlaySFX(audioSrc, explosionSounds, volume, -1, 0.05f, 1f);
+		SoundUtil.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(audioSrc, explosionSounds, volume, -1, 0.05f, 1f);
     }
 
 }

@@ -16,4 +16,9 @@ public partial class CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated
 	{
 		get { return CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated; }
 	}
+
+	public SecureFloat immunityTime
+	{
+		get { return CF_69578dc4b6a5fc366b5c21c82fc104e2bafaeb5a_Corpsefuscated; }
+	}
 }

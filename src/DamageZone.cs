@@ -191,7 +191,7 @@ public class DamageZone : MonoBehaviour {
 				immune=true;
 			}
 			if(!immune) {
-				health.ApplyDamage((float) damage , (string) damageType , (float) hitStrength , 0 , 0 , null , gameObject , (float) hitDuration , false , false);
+				health.CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated((float) damage , (string) damageType , (float) hitStrength , 0 , 0 , null , gameObject , (float) hitDuration , false , false);
 			}
 		}
 		if(ragdoll&&!immune) {
@@ -201,7 +201,7 @@ public class DamageZone : MonoBehaviour {
 				position=new Vector3(position.x , 1f , position.z);
 			}
 			// Relies on health being set, since its transform is passed without a check.
-			ragdoll.ApplyImpact(position , -transform.forward , true , 1f , health.transform , false);
+			ragdoll.CF_12255e51a64b9bc81190df411b684c6a4684c13c_Corpsefuscated(position , -transform.forward , true , 1f , health.transform , false);
 		}
 	}
 }

@@ -205,5 +205,10 @@ namespace UnityEngine
 		}
 
 		public Collider collider { get; private set; }
+
+		public GameObject gameObject
+		{
+			get { return collider.gameObject; }
+		}
 	}
 }

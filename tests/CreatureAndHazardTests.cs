@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+using Debug = UnityEngine.Debug;
+using PlayerHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
+using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
+using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
+
+/// <summary>Issue 11 jobs 13 and 14: creature setup and reset, hazards and damage zones.</summary>
+public class CreatureAndHazardTests : IDisposable
+{
+	readonly int logStart;
+	readonly GameServer server;
+
+	public CreatureAndHazardTests()
+	{
+		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+		DF2Debug.forceLogging = true;
+		logStart = Debug.lines.Count;
+		MainSceneTests.ReleaseRequests();
+		server = MainSceneTests.StartServer();
+	}
+
+	public void Dispose()
+	{
+		server.Dispose();
+		EngineHost.Reset();
+		MainSceneTests.ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
+		DF2Debug.forceLogging = false;
+		Debug.logger.logEnabled = true;
+		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+	}
+
+	static void RunSeconds(float seconds)
+	{
+		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
+	}
+
+	string[] Exceptions()
+	{
+		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+	}
+
+	[Fact]
+	public void HazardsAndDamageZones()
+	{
+		MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		UIHelper.ReturnToGame();
+		RunSeconds(2f);
+		GameObject player = LocalPlayerState.player;
+		PlayerHealth health = player.GetComponent<PlayerHealth>();
+		float before = (float)health.health;
+
+		// A particle hazard hurts the player after its delay, then waits out its interval.
+		DamageZone hazard = new GameObject("Hazard", typeof(DamageZone)).GetComponent<DamageZone>();
+		hazard.particleCollisions = true;
+		for (int i = 0; i < 60; i++)
+		{
+			hazard.OnParticleCollision(player);
+			EngineHost.Frame();
+		}
+		Assert.Equal(before - 1f, (float)health.health);
+		Assert.True((float)hazard.contactTimers[player.name] < 0f);
+
+		// The trigger's damage event: an explosion, the mesh and collider off, a sound.
+		GameObject mine = new GameObject("Mine", typeof(SphereCollider), typeof(AudioSource), typeof(BlendShapeAndDamageTrigger));
+		BlendShapeAndDamageTrigger trigger = mine.GetComponent<BlendShapeAndDamageTrigger>();
+		trigger.renderer = new GameObject("Mesh", typeof(SkinnedMeshRenderer)).GetComponent<SkinnedMeshRenderer>();
+		trigger.explosionPrefabs = new[] { new GameObject("Explosion") };
+		trigger.explosionSounds = new[] { new AudioClip() };
+		EngineHost.Frame();
+		Assert.True(trigger.renderer.GetBlendShapeWeight(0) > 0f);
+		trigger.SendDamage();
+		Assert.NotNull(GameObject.Find("Explosion(Clone)"));
+		Assert.False(trigger.renderer.gameObject.activeSelf);
+		Assert.False(mine.GetComponent<Collider>().enabled);
+		Assert.Same(trigger.explosionSounds[0], mine.GetComponent<AudioSource>().lastOneShot);
+
+		// A tutorial zone counts damage only while active.
+		TutorialTriggerZone zone = new GameObject("Zone", typeof(TutorialTriggerZone)).GetComponent<TutorialTriggerZone>();
+		float total = (float)WaveSpawner.totalDamage;
+		zone.AddDamage(5f);
+		zone.Activate();
+		zone.AddDamage(5f);
+		Assert.Equal(total + 5f, (float)WaveSpawner.totalDamage);
+		Assert.Empty(Exceptions());
+	}
+}
