@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using UnityEngine;
+using UnityEngine.AI;
 using Xunit;
 using Debug = UnityEngine.Debug;
 using PlayerHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
@@ -91,6 +92,48 @@ public class CreatureAndHazardTests : IDisposable
 		zone.Activate();
 		zone.AddDamage(5f);
 		Assert.Equal(total + 5f, (float)WaveSpawner.totalDamage);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void CreatureSetupAndReset()
+	{
+		// A pooled creature's inspector reset: its parts and colliders back on, its effects hidden, its animator idle and its agent at the model's speeds.
+		GameObject go = new GameObject("Creature", typeof(Animator), typeof(NavMeshAgent), typeof(SphereCollider));
+		CreatureEntity creature = go.AddComponent<CreatureEntity>();
+		creature._animator = go.GetComponent<Animator>();
+		creature._navetTrans = go.GetComponent<NavMeshAgent>();
+		creature._model.speedRun = 3f;
+		creature._partsGroup1 = new[] { new GameObject("Arm") };
+		creature._partsGroup1[0].SetActive(false);
+		creature._hitColliders = new Collider[] { go.GetComponent<Collider>(), null };
+		creature._hitColliders[0].enabled = false;
+		creature._attachedEffects = new[] { new GameObject("Fire").AddComponent<AttachedEffect>() };
+		creature._animator.SetBool(GameConst.Dead(), true);
+		creature.Reset();
+		Assert.True(creature._partsGroup1[0].activeSelf);
+		Assert.True(creature._hitColliders[0].enabled);
+		Assert.False(creature._attachedEffects[0].gameObject.activeSelf);
+		Assert.False(creature._animator.GetBool(GameConst.Dead()));
+		Assert.Equal(GameConst.IdleState(), creature._animator.playedState);
+		Assert.Equal(3f, creature._navetTrans.speed);
+		Assert.Equal(-1, creature.id);
+
+		// A skeleton standing (its body up) walks toward its target: the walk and attack blends rise and it turns to face the path.
+		GameObject body = new GameObject("Body");
+		body.SetActive(false);
+		SkeletonAiMovement skeleton = new GameObject("Skeleton", typeof(Animator), typeof(NavMeshAgent)).AddComponent<SkeletonAiMovement>();
+		skeleton.CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated = body.AddComponent<CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated>();
+		skeleton.CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated = 5;
+		skeleton.CF_d7c94eec9dba93dfcfbae49a82e379cba663e6de_Corpsefuscated = skeleton.GetComponent<NavMeshAgent>();
+		skeleton.CF_55d77ab0aac91f557060f09ad0b3c252527a4097_Corpsefuscated = skeleton.GetComponent<Animator>();
+		skeleton.target = new GameObject("Target");
+		skeleton.target.transform.position = new Vector3(10f, 0f, 0f);
+		skeleton.CF_d7c94eec9dba93dfcfbae49a82e379cba663e6de_Corpsefuscated.SetDestination(skeleton.target.transform.position);
+		RunSeconds(0.5f);
+		Assert.True(skeleton.GetComponent<Animator>().GetFloat(CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated.CF_f68796a47bb0fb371e2f5c606571bdd5062ac872_Corpsefuscated()) > 0.4f);
+		Assert.True(skeleton.GetComponent<Animator>().GetFloat(CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated.CF_971e74434d3f44fdbacaa78e723fb163ab7a5e55_Corpsefuscated()) > 0.4f);
+		Assert.True(skeleton.transform.eulerAngles.y > 1f);
 		Assert.Empty(Exceptions());
 	}
 }

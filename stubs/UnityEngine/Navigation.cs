@@ -13,6 +13,13 @@ namespace UnityEngine.AI
 		public bool updateRotation { get; set; } = true;
 		public Vector3 destination { get; set; }
 		public bool hasPath { get; private set; }
+		public bool isOnOffMeshLink { get; set; }
+
+		/// <summary>The next corner of the path: on the one walkable mesh, the destination itself.</summary>
+		public Vector3 steeringTarget
+		{
+			get { return destination; }
+		}
 
 		public bool isOnNavMesh
 		{
