@@ -393,4 +393,10 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 	{
 		return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max);
 	}
+
+	/// <summary>The int range (as WolfAI's RandomUtil).</summary>
+	public static int Range(int min, int max)
+	{
+		return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max);
+	}
 }

@@ -69,4 +69,15 @@ public static class Conversions
 	{
 		return ToBoolean(value);
 	}
+
+	/// <summary>The names WolfAI gives the config readers (as ConfigUtil).</summary>
+	public static int[] ToIntArray(object value)
+	{
+		return SecurityUtils.CF_6c51908fce13a070fac91bfee7b61a9118ff9923_Corpsefuscated(value);
+	}
+
+	public static float ParseValue(object value)
+	{
+		return ToFloat(value);
+	}
 }

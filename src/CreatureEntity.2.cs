@@ -73,19 +73,70 @@ public class AttachedMarker : MonoBehaviour
 /// <summary>The creature's animator parameters, state and layers: no holder has them, so each is an opaque token.</summary>
 public static class GameConst
 {
-	public static string Speed() { return nameof(Speed); }
-	public static string Dead() { return nameof(Dead); }
-	public static string Direction() { return nameof(Direction); }
-	public static string TurnAngle() { return nameof(TurnAngle); }
-	public static string Jump() { return nameof(Jump); }
-	public static string AttackIndex() { return nameof(AttackIndex); }
-	public static string SpellIndex() { return nameof(SpellIndex); }
-	public static string MoveSpeedScale() { return nameof(MoveSpeedScale); }
-	public static string AttackSpeed() { return nameof(AttackSpeed); }
-	public static string IdleState() { return nameof(IdleState); }
-	public static string BodyLayer() { return nameof(BodyLayer); }
-	public static string CorpseLayer() { return nameof(CorpseLayer); }
-	public static string EntityLayer() { return nameof(EntityLayer); }
+	public static string Speed()
+	{
+		return nameof(Speed);
+	}
+
+	public static string Dead()
+	{
+		return nameof(Dead);
+	}
+
+	public static string Direction()
+	{
+		return nameof(Direction);
+	}
+
+	public static string TurnAngle()
+	{
+		return nameof(TurnAngle);
+	}
+
+	public static string Jump()
+	{
+		return nameof(Jump);
+	}
+
+	public static string AttackIndex()
+	{
+		return nameof(AttackIndex);
+	}
+
+	public static string SpellIndex()
+	{
+		return nameof(SpellIndex);
+	}
+
+	public static string MoveSpeedScale()
+	{
+		return nameof(MoveSpeedScale);
+	}
+
+	public static string AttackSpeed()
+	{
+		return nameof(AttackSpeed);
+	}
+
+	public static string IdleState()
+	{
+		return nameof(IdleState);
+	}
+
+	public static string BodyLayer()
+	{
+		return nameof(BodyLayer);
+	}
+
+	public static string CorpseLayer()
+	{
+		return nameof(CorpseLayer);
+	}
+
+	public static string EntityLayer()
+	{
+		return nameof(EntityLayer);
+	}
 }
 
 /// <summary>Moves the objects of a hierarchy that are on one layer to another.</summary>

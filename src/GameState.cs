@@ -5,6 +5,7 @@
 public static class GameState
 {
 	public static bool IsLoading;
+	public static bool forceDefaultMonsters;
 	public static bool IsTransitioning;
 	public static bool inputEnabled = true;
 	public static ProtectedString CurrentArea = (ProtectedString)string.Empty;

@@ -4,6 +4,12 @@ using UnityEngine;
 /// <summary>Finds objects by distance.</summary>
 public static class ObjectFinder
 {
+	/// <summary>The active object of that name in the scene (as GameObject.Find).</summary>
+	public static GameObject Find(string name)
+	{
+		return GameObject.Find(name);
+	}
+
 	/// <summary>The nearest of the objects within range of the position; null when none is.</summary>
 	public static T GetClosestObjectInRange<T>(Vector3 position, float range, IEnumerable<T> objects) where T : Component
 	{

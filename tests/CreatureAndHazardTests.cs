@@ -134,6 +134,25 @@ public class CreatureAndHazardTests : IDisposable
 		Assert.True(skeleton.GetComponent<Animator>().GetFloat(CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated.CF_f68796a47bb0fb371e2f5c606571bdd5062ac872_Corpsefuscated()) > 0.4f);
 		Assert.True(skeleton.GetComponent<Animator>().GetFloat(CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated.CF_971e74434d3f44fdbacaa78e723fb163ab7a5e55_Corpsefuscated()) > 0.4f);
 		Assert.True(skeleton.transform.eulerAngles.y > 1f);
+
+		// A wolf set up from its spawn entry and config tables (every key 2; no aura, no third summoner): stats, agent, scale and animator.
+		Dictionary<ProtectedString, object> config = new Dictionary<ProtectedString, object>();
+		foreach (System.Reflection.MethodInfo key in typeof(ConfigKeys).GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+		{
+			config[(ProtectedString)(string)key.Invoke(null, null)] = 2;
+		}
+		config.Remove(ConfigKeys.AuraAttackRatio());
+		config.Remove(ConfigKeys.ExtraSummoner3AttackRatio());
+		WolfAI wolf = new GameObject("Wolf", typeof(Animator), typeof(NavMeshAgent)).AddComponent<WolfAI>();
+		wolf.agent = wolf.GetComponent<NavMeshAgent>();
+		wolf.animator = wolf.GetComponent<Animator>();
+		wolf.InitFromConfig(config, new Dictionary<ProtectedString, object> { { ConfigKeys.CommonMonsterConfig(), config }, { "2", config } });
+		Assert.True(wolf.isBoss);
+		Assert.Equal(4f, wolf.attackRange);
+		Assert.Equal(8f, wolf.agent.stoppingDistance);
+		Assert.Equal(2, wolf.agent.avoidancePriority);
+		Assert.Equal(2f, wolf.transform.localScale.x);
+		Assert.Equal(2f, wolf.animator.GetFloat(ConfigKeys.AnimModelType()));
 		Assert.Empty(Exceptions());
 	}
 }

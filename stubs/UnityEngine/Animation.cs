@@ -24,6 +24,12 @@ namespace UnityEngine
 		readonly System.Collections.Generic.Dictionary<AvatarIKGoal, float> ikRotationWeights = new System.Collections.Generic.Dictionary<AvatarIKGoal, float>();
 
 		public float speed { get; set; } = 1f;
+		public bool applyRootMotion { get; set; }
+
+		/// <summary>No controller is loaded: nothing to bind again.</summary>
+		public void Rebind()
+		{
+		}
 
 		/// <summary>No controller is loaded: the parameters are those set on the animator so far.</summary>
 		public AnimatorControllerParameter[] parameters { get { return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(values.Keys, k => new AnimatorControllerParameter { name = k })); } }

@@ -8,6 +8,9 @@ namespace UnityEngine.AI
 		public float speed { get; set; } = 3.5f;
 		public float angularSpeed { get; set; } = 120f;
 		public float stoppingDistance { get; set; }
+		public float acceleration { get; set; } = 8f;
+		public float height { get; set; } = 2f;
+		public float radius { get; set; } = 0.5f;
 		public int avoidancePriority { get; set; } = 50;
 		public bool updatePosition { get; set; } = true;
 		public bool updateRotation { get; set; } = true;
