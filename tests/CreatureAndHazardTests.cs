@@ -153,6 +153,23 @@ public class CreatureAndHazardTests : IDisposable
 		Assert.Equal(2, wolf.agent.avoidancePriority);
 		Assert.Equal(2f, wolf.transform.localScale.x);
 		Assert.Equal(2f, wolf.animator.GetFloat(ConfigKeys.AnimModelType()));
+
+		// A ranged monster with a target in its summon range summons a minion half a second after its summon time runs out.
+		GameObject rangedObject = new GameObject("Ranged", typeof(Animator), typeof(BattleMonster));
+		rangedObject.SetActive(false);
+		RangedMonster ranged = rangedObject.AddComponent<RangedMonster>();
+		ranged.gunTip = new GameObject("GunTip");
+		rangedObject.SetActive(true);
+		ranged.target = skeleton.target;
+		ranged.summonRange = 20f;
+		ranged.summonCoolTime = 10f;
+		ranged.minionId = 7;
+		ranged.maxMinionCount = 3;
+		int minions = MonsterManager.GetCount(7);
+		RunSeconds(1f);
+		Assert.Equal(minions + 1, MonsterManager.GetCount(7));
+		Assert.True(ranged.summonTime > 9f);
+		Assert.True(MonsterManager.spawned[4000].isSummoned);
 		Assert.Empty(Exceptions());
 	}
 }
