@@ -9,11 +9,21 @@ namespace UnityEngine.AI
 		public float angularSpeed { get; set; } = 120f;
 		public float stoppingDistance { get; set; }
 		public float baseOffset { get; set; }
+		public float acceleration { get; set; } = 8f;
+		public float height { get; set; } = 2f;
+		public float radius { get; set; } = 0.5f;
 		public int avoidancePriority { get; set; } = 50;
 		public bool updatePosition { get; set; } = true;
 		public bool updateRotation { get; set; } = true;
 		public Vector3 destination { get; set; }
 		public bool hasPath { get; private set; }
+		public bool isOnOffMeshLink { get; set; }
+
+		/// <summary>The next corner of the path: on the one walkable mesh, the destination itself.</summary>
+		public Vector3 steeringTarget
+		{
+			get { return destination; }
+		}
 
 		public bool isOnNavMesh
 		{
