@@ -18,6 +18,7 @@ public partial class CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated
 			CF_cf357ac48fdc0348537c8753a62ef15f33666594_Corpsefuscated = assets.CF_b468fdf4a7d3956a9ef3c54a17007944dd06f7c9_Corpsefuscated(CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_c0809e0431fb1c9e6a687425b6da733ce1bbb8e3_Corpsefuscated());
 			CF_a9f01e2ecc7ffb65f6171fee5e315bf0471bb5ff_Corpsefuscated = assets.CF_b468fdf4a7d3956a9ef3c54a17007944dd06f7c9_Corpsefuscated(CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_629248a0522909c8f27636ff71682aadf8ced81c_Corpsefuscated());
 			CF_3c23f35215135a8ac4dda7f5a9ee52c52de43a5f_Corpsefuscated = assets.CF_399736d38df4d8fee4beb1604014fc35894e4d15_Corpsefuscated(CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_95ad163969b52854a8c7ebca8df14fbcae0f2686_Corpsefuscated());
+			CF_c3a3fffde83f6be44a176f5980f8b56fdbf811f1_Corpsefuscated = assets.CF_3e76fd0e5b98f93c280f6972f6745c7c7a3fc153_Corpsefuscated(CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_ace3164165ad083a41107e9f71ad3bf00a83e9bd_Corpsefuscated());
 		}
 	}
 
@@ -59,40 +60,10 @@ public partial class CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated
 		}
 	}
 
-	/// <summary>
-	/// Breaks the body apart at the hit point: the whole parts are hidden, the broken ones shown, and the pieces
-	/// thrown from the hit point (shown there) when asked to.
-	/// </summary>
-	void CF_e6b84b981dcc134728ad13cd65704f465a78a26c_Corpsefuscated(GameObject[] wholeParts, GameObject[] brokenParts, Vector3 hitPoint, GameObject[] pieces, bool throwPieces)
+	/// <summary>The death blast's name for DetachParts (the same parameters).</summary>
+	void CF_e6b84b981dcc134728ad13cd65704f465a78a26c_Corpsefuscated(GameObject[] parts, GameObject[] partBodies, Vector3 hitPoint, GameObject[] effects, bool detachAll)
 	{
-		SetAll(wholeParts, false);
-		SetAll(brokenParts, true);
-		if (throwPieces && pieces != null)
-		{
-			foreach (GameObject piece in pieces)
-			{
-				if (piece)
-				{
-					piece.transform.position = hitPoint;
-					piece.SetActive(true);
-				}
-			}
-		}
-	}
-
-	static void SetAll(GameObject[] objects, bool active)
-	{
-		if (objects == null)
-		{
-			return;
-		}
-		foreach (GameObject part in objects)
-		{
-			if (part)
-			{
-				part.SetActive(active);
-			}
-		}
+		DetachParts(parts, partBodies, hitPoint, effects, detachAll);
 	}
 
 	/// <summary>The part of the body hit at a location: the body itself, since its parts are not told apart here.</summary>

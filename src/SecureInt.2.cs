@@ -1,7 +1,8 @@
 /// <summary>
 /// Numbers the enemy and hit code compares secure ints with (it names them on this type). No file gives their
 /// values; they are chosen distinct within each use: the kinds of an enemy's target (0, dead and NULL, is none), an
-/// enemy body's states beside its knockdown states 0 to 4 (0, dead, is down), the target id of none (OFF, below
+/// enemy body's phases as its knockdown part numbers them (3 standing, the state its set-state 3 reaches; 4 dying,
+/// which the death pass skips; the two hold phases are not shown), the target id of none (OFF, below
 /// outOfGameCoords, which every real id is above), and the hit types as CF_84df46c9 numbers them.
 /// </summary>
 public partial struct SecureInt
@@ -16,8 +17,8 @@ public partial struct SecureInt
 	public const int CF_08c9a266c2860253406aeeb35a36bed05e7229fc_Corpsefuscated = 6;
 	public const int CF_1f27336b6a0f9ce5bb2689f4146a124b2a0260f9_Corpsefuscated = 7;
 	public const int CF_f7c1aa8984a6b6e388d1729c02495a93160b1ad2_Corpsefuscated = 8;
-	public const int CF_88309558ef044b29d53cde3dd0437f7f8aa49b32_Corpsefuscated = 5;
-	public const int CF_e4625a941fb07d85b202bc24ffc04a17007750a0_Corpsefuscated = 6;
+	public const int CF_88309558ef044b29d53cde3dd0437f7f8aa49b32_Corpsefuscated = 3;
+	public const int CF_e4625a941fb07d85b202bc24ffc04a17007750a0_Corpsefuscated = 4;
 	public const int CF_0f6b2d6e7372b1a3b4deb2ca132359105794d6f0_Corpsefuscated = 7;
 	public const int PHASE_MOVING_BACK = 8;
 	public const int OFF = -2000000000;

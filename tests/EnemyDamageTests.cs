@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using UnityEngine;
+using UnityEngine.AI;
+using Xunit;
+using Debug = UnityEngine.Debug;
+using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
+using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
+using Tags = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated;
+using Blood = CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated;
+using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
+using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
+using EnemySlot = CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated;
+using Enemies = CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated;
+using EnemyPools = CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Corpsefuscated;
+using LinkNames = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated;
+using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
+
+/// <summary>The enemies of a room: damage, parts, knockdown and recovery, and the enemy pools.</summary>
+public class EnemyDamageTests : IDisposable
+{
+	readonly int logStart;
+	readonly GameServer server;
+
+	public EnemyDamageTests()
+	{
+		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+		DF2Debug.forceLogging = true;
+		logStart = Debug.lines.Count;
+		MainSceneTests.ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		server = MainSceneTests.StartServer();
+	}
+
+	public void Dispose()
+	{
+		server.Dispose();
+		EngineHost.Reset();
+		MainSceneTests.ReleaseRequests();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
+		DF2Debug.forceLogging = false;
+		Debug.logger.logEnabled = true;
+		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+	}
+
+	string[] Exceptions()
+	{
+		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+	}
+
+	/// <summary>The local player, spawned from the player's scene.</summary>
+	static GameObject Player()
+	{
+		MainLoop main = MainSceneTests.StartMainScene();
+		MainSceneTests.LogIn(main, "Rex");
+		UIHelper.ReturnToGame();
+		EngineHost.Run(120);
+		return LocalPlayerState.player;
+	}
+
+	/// <summary>An enemy of the room 5 m ahead of the origin, listed under its name as the room's spawn lists it, with two detachable parts linked.</summary>
+	static Enemy RoomEnemy()
+	{
+		GameObject go = new GameObject("Enemy1", typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(EnemyAi), typeof(EnemySlot), typeof(Blood), typeof(ObjectLinks));
+		go.SetActive(false);
+		go.tag = Tags.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated();
+		go.transform.position = new Vector3(0f, 0f, 5f);
+		ObjectLinks links = go.GetComponent<ObjectLinks>();
+		links.gameObjectsLinks.Add(new NamedObjectGroup { name = LinkNames.CF_551b9d659a03e20f1ee094016dd0ba1c8a082cb0_Corpsefuscated(), objects = new[] { Part(go, "Arm"), Part(go, "Leg") } });
+		links.gameObjectsLinks.Add(new NamedObjectGroup { name = LinkNames.CF_78834cbe38b7397cb929d2e11b86bd22c1bfd222_Corpsefuscated(), objects = new[] { Part(go, "ArmBody"), Part(go, "LegBody") } });
+		Enemy enemy = go.AddComponent<Enemy>();
+		go.SetActive(true);
+		go.GetComponent<EnemyAi>().CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated = enemy;
+		Enemies.CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated[go.name] = enemy;
+		Enemies.CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated[go.name] = go.GetComponent<EnemyAi>();
+		return enemy;
+	}
+
+	static GameObject Part(GameObject body, string name)
+	{
+		GameObject part = new GameObject(name);
+		part.transform.SetParent(body.transform);
+		return part;
+	}
+
+	static void Hit(Enemy enemy, GameObject attacker, float impact, float damage)
+	{
+		enemy.CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated(Vector3.forward, attacker, null, impact, 10f, damage, 0f, 0f, enemy.gameObject, false, false, 0, true);
+	}
+
+	[Fact]
+	public void EnemyDamageModel()
+	{
+		GameObject player = Player();
+		Enemy enemy = RoomEnemy();
+		EngineHost.Run(60);
+		Vector3 start = enemy.transform.position;
+		Hit(enemy, player, 30f, 20000f);
+		Assert.Equal(99999f - 20000f, enemy.health);
+		EngineHost.Run(10);
+		Assert.True(enemy.transform.position.z > start.z);
+		Assert.Equal(20000f, enemy.CF_b40d717add785c9cc687969f6bc51deb19d529ad_Corpsefuscated);
+		Hit(enemy, player, 30f, 90000f);
+		Assert.Equal(4, (int)enemy.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
+		Assert.False(enemy.GetComponent<NavMeshAgent>().enabled);
+		Assert.False(enemy.GetComponent<Collider>().enabled);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void PartsAndLifecycle()
+	{
+		GameObject player = Player();
+		Enemy enemy = RoomEnemy();
+		GameObject[] parts = enemy.CF_91482dbabdfd0ebbfc27f161c935fbc9a11a54a7_Corpsefuscated;
+		// Awake took the body's parts from its links; a part prefab of a listed kind is one of them.
+		Assert.Contains(enemy.GetPartPrefab(4), enemy.CF_b28559780e6cffecfb58a6322e74dd87c1187475_Corpsefuscated);
+		Assert.Null(enemy.GetPartPrefab(99));
+		// An explosive kill detaches every part with its body.
+		enemy.CF_94efbe519233fd8387ffce8befb1f24d7166d578_Corpsefuscated = new GameObject[0];
+		enemy.CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated(Vector3.forward, player, null, 30f, 10f, 200000f, 0f, 0f, enemy.gameObject, false, false, 2, true);
+		Assert.All(parts.Concat(enemy.CF_b28559780e6cffecfb58a6322e74dd87c1187475_Corpsefuscated), part => Assert.False(part.activeSelf));
+		// Disabled, the enemy leaves the world's registries.
+		enemy.gameObject.SetActive(false);
+		Assert.False(Enemies.CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated.ContainsKey(enemy.name));
+		Assert.False(Enemies.CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated.ContainsKey(enemy.name));
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void KnockdownAndRecovery()
+	{
+		Player();
+		Enemy enemy = RoomEnemy();
+		NavMeshAgent agent = enemy.GetComponent<NavMeshAgent>();
+		EnemyAi ai = enemy.GetComponent<EnemyAi>();
+		ai.CF_2db34fa6d715beeec022c101e0ad74682559220d_Corpsefuscated = 3.5f;
+		EngineHost.Run(2);
+		enemy.CF_5fdfb1e8ca82c63232a4c94af16ee95f0e0676f4_Corpsefuscated(3);
+		Assert.Equal(3, (int)enemy.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
+		// The network's knockdown with recovery: half health, the agent stopped, the body not colliding.
+		enemy.CF_5fdfb1e8ca82c63232a4c94af16ee95f0e0676f4_Corpsefuscated(1);
+		Assert.Equal(0, (int)enemy.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
+		Assert.Equal(99999f * 0.5f, enemy.health);
+		Assert.Equal(0f, agent.speed);
+		Assert.False(enemy.GetComponent<Collider>().enabled);
+		Assert.False(enemy.GetComponent<EnemySlot>().free);
+		// Up again after five seconds down, the body collides again.
+		EngineHost.Run(310);
+		enemy.CF_5fdfb1e8ca82c63232a4c94af16ee95f0e0676f4_Corpsefuscated(3);
+		Assert.Equal(3.5f, agent.speed);
+		enemy.CF_5fdfb1e8ca82c63232a4c94af16ee95f0e0676f4_Corpsefuscated(0);
+		Assert.True(enemy.GetComponent<Collider>().enabled);
+		Assert.Equal(0, (int)enemy.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
+		// The network's fatal knockdown: dying, the slot freed, the agent off.
+		enemy.CF_5fdfb1e8ca82c63232a4c94af16ee95f0e0676f4_Corpsefuscated(4);
+		Assert.Equal(4, (int)enemy.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
+		Assert.True(enemy.GetComponent<EnemySlot>().free);
+		Assert.False(agent.enabled);
+		Assert.Empty(Exceptions());
+	}
+}
