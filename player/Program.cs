@@ -69,6 +69,30 @@ public static class Program
 		CORPSEDATA corpseData = new GameObject("CorpseData").AddComponent<CORPSEDATA>();
 		corpseData.deadBodyAPrefab = BuildDeadBody("DeadBodyA");
 		corpseData.deadBodyWallAPrefab = BuildDeadBody("DeadBodyWallA");
+		BuildEnemyPools();
+	}
+
+	/// <summary>
+	/// The enemy pools (CF_b2e45fc9), which CF_de08d812 caches from the scene: an enemy prefab (an asset, kept off:
+	/// animator, agent, collider, voice, AI, spawn slot, ragdoll part and damage model), a ragdoll and a blood effect.
+	/// </summary>
+	static void BuildEnemyPools()
+	{
+		GameObject pools = new GameObject("EnemyPools");
+		pools.SetActive(false);
+		CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Corpsefuscated pool = pools.AddComponent<CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Corpsefuscated>();
+		GameObject enemy = Resources.Load<GameObject>("Enemy1");
+		enemy.SetActive(false);
+		foreach (Type part in new[] { typeof(Animator), typeof(UnityEngine.AI.NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated), typeof(CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated), typeof(CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated), typeof(CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated) })
+		{
+			enemy.AddComponent(part);
+		}
+		pool.enemyTypesLink = new[] { enemy };
+		pool.ragdolls = new[] { Resources.Load<GameObject>("Ragdoll1") };
+		pool.ragdolls[0].AddComponent<CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated>();
+		pool.effects = new[] { Resources.Load<GameObject>("BloodEffect") };
+		pool.effects[0].AddComponent<ParticleSystem>();
+		pools.SetActive(true);
 	}
 
 	/// <summary>

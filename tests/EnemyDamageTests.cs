@@ -17,7 +17,7 @@ using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
 using EnemySlot = CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated;
 using Enemies = CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated;
-using EnemyPools = CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Corpsefuscated;
+using Pools = CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Corpsefuscated;
 using LinkNames = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 
@@ -164,6 +164,30 @@ public class EnemyDamageTests : IDisposable
 		Assert.Equal(4, (int)enemy.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
 		Assert.True(enemy.GetComponent<EnemySlot>().free);
 		Assert.False(agent.enabled);
+		Assert.Empty(Exceptions());
+	}
+
+	static int Idle(GameObject prefab)
+	{
+		return ObjectPool.objectPools[prefab.name].Count(copy => copy && !copy.activeSelf);
+	}
+
+	[Fact]
+	public void EnemyPools()
+	{
+		MainSceneTests.StartMainScene();
+		Pools pools = Pools.instance;
+		Assert.True(Pools.isLoaded);
+		// The scene's pools list each enemy prefab by name and hold idle copies of enemies, ragdolls and effects.
+		GameObject prefab = pools.CF_b9749f0584ba46ea9a9302d28c9977c27073d1a5_Corpsefuscated["Enemy1"];
+		Assert.Same(pools.enemyTypesLink[0], prefab);
+		Assert.Equal(5, Idle(prefab));
+		Assert.Equal(2, Idle(pools.ragdolls[0]));
+		Assert.Equal(20, Idle(pools.effects[0]));
+		// A spawn takes an idle copy, whose damage model wakes with it.
+		GameObject enemy = ObjectPool.Instantiate(prefab);
+		Assert.Contains(enemy, ObjectPool.objectPools[prefab.name]);
+		Assert.Equal(99999f, enemy.GetComponent<Enemy>().health);
 		Assert.Empty(Exceptions());
 	}
 }
