@@ -244,6 +244,12 @@ public static class Program
 			child.transform.SetParent(go.transform);
 			links.gameObjectLinks.Add(new NamedGameObject { name = part, obj = child });
 		}
+		// As a room's character (CF_97da8ec7 makes them from these prefabs): its marker and the body part its name
+		// tag follows, the first of its health's body parts.
+		go.AddComponent<CF_3525e223e8435df0d40fcd6a1847c4ec945df9a0_Corpsefuscated>();
+		GameObject head = new GameObject("Head");
+		head.transform.SetParent(go.transform);
+		links.gameObjectsLinks.Add(new NamedObjectGroup { name = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_78834cbe38b7397cb929d2e11b86bd22c1bfd222_Corpsefuscated(), objects = new[] { head } });
 		// The effects its weapons leave where a shot lands (prefabs, as assets are).
 		foreach (string effect in new[]
 		{

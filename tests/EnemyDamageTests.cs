@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -19,6 +21,9 @@ using EnemySlot = CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated;
 using Enemies = CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated;
 using Pools = CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Corpsefuscated;
 using LinkNames = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated;
+using NpcKeys = EncodedStrings;
+using SpawnPoint = CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated;
+using Health = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 
 /// <summary>The enemies of a room: damage, parts, knockdown and recovery, and the enemy pools.</summary>
@@ -26,6 +31,7 @@ public class EnemyDamageTests : IDisposable
 {
 	readonly int logStart;
 	readonly GameServer server;
+	readonly int slot = LocalPlayerState.CF_a0199387bafba7af3e33178e68c6a4bcfd9c3639_Corpsefuscated;
 
 	public EnemyDamageTests()
 	{
@@ -41,6 +47,7 @@ public class EnemyDamageTests : IDisposable
 	{
 		server.Dispose();
 		EngineHost.Reset();
+		LocalPlayerState.CF_a0199387bafba7af3e33178e68c6a4bcfd9c3639_Corpsefuscated = slot;
 		MainSceneTests.ReleaseRequests();
 		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
 		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
@@ -188,6 +195,38 @@ public class EnemyDamageTests : IDisposable
 		GameObject enemy = ObjectPool.Instantiate(prefab);
 		Assert.Contains(enemy, ObjectPool.objectPools[prefab.name]);
 		Assert.Equal(99999f, enemy.GetComponent<Enemy>().health);
+		Assert.Empty(Exceptions());
+	}
+
+	static Dictionary<ProtectedString, object> Map(params object[] pairs)
+	{
+		Dictionary<ProtectedString, object> map = new Dictionary<ProtectedString, object>();
+		for (int i = 0; i < pairs.Length; i += 2)
+		{
+			map[(ProtectedString)(string)pairs[i]] = pairs[i + 1];
+		}
+		return map;
+	}
+
+	/// <summary>The room's characters are made from the avatar prefabs, whose player control writes its weapon slot to the local player's (restored after the test).</summary>
+	[Fact]
+	public void NpcSpawning()
+	{
+		GameObject player = Player();
+		GameObject point = new GameObject("SpawnPoint", typeof(SpawnPoint));
+		point.transform.position = new Vector3(4f, 0f, 6f);
+		// The room's join places its characters on the room's spawn points, a named one with its name tag.
+		Dictionary<ProtectedString, object> npc = Map(NpcKeys.CF_7a4d90cdf66bfd34e1309672892c47569cdb5381_Corpsefuscated(), 7, NpcKeys.CF_6e27d57fcda0b7893f53eeb6c445337f1a1a2fe8_Corpsefuscated(), NpcKeys.CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated(), NpcKeys.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated(), "Bob");
+		Dictionary<ProtectedString, object> room = Map(NpcKeys.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated(), Map(NpcKeys.CF_7bd8509ba7f3b2ef5fb0256806243afa7e9c3171_Corpsefuscated(), 1, CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated(), Map(CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated.CF_e487596fd7a73f6e7656707187ed1375d7b16e57_Corpsefuscated(), 30)),
+			NpcKeys.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated(), Map(),
+			NpcKeys.CF_b34f3c1f00c681c4aa17b56c6746e18b0160c798_Corpsefuscated(), Map(CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated.CF_baaa0f2a4126fdc3d12f439dc81e4c2e099016d5_Corpsefuscated(), 0, NpcKeys.CF_af0f7c9b37fef758882528386da7b9a8dc4e33f7_Corpsefuscated(), Map("Npc7", npc)));
+		CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();
+		MainLoop.instance.StartCoroutine((IEnumerator)typeof(CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated).GetMethod("CF_835695c2f428ed04d62ebc428dcc968be0064e0a_Corpsefuscated", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { room }));
+		EngineHost.Run(30);
+		Health body = UnityEngine.Object.FindObjectsOfType<Health>().Single(h => h.gameObject != player && h.gameObject.activeSelf);
+		Assert.Equal(point.transform.position, body.transform.position);
+		Assert.Equal(7, (int)body.id);
+		Assert.NotNull(body.GetComponent<CF_3525e223e8435df0d40fcd6a1847c4ec945df9a0_Corpsefuscated>().nameText);
 		Assert.Empty(Exceptions());
 	}
 }

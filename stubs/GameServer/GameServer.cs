@@ -127,6 +127,7 @@ public class GameServer : IDisposable
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_41608f6ca6974f1f63d16843aaeea1d9839e4c87_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_aadab93d826ad9d0e52564c51ee562fb3a0bfc1b_Corpsefuscated(),
 			CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_9adce7468560116afedf18e4f21fed9414bce8df_Corpsefuscated(),
+			EncodedStrings.CF_5b9606451ff1cc0b950955cc072e01294c52aff8_Corpsefuscated(),
 			CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_c9fb0eb61f06687e3389c496f6eeedb6efb69f89_Corpsefuscated(),
 			CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated(),
 			PopupStrings.TitleKey(),
