@@ -56,11 +56,7 @@ public class EnemyAiTests : IDisposable
 	/// <summary>The local player, spawned by a login and the return to the game.</summary>
 	static GameObject Player()
 	{
-		CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated main = MainSceneTests.StartMainScene();
-		MainSceneTests.LogIn(main, "Rex");
-		UIHelper.ReturnToGame();
-		EngineHost.Run(120);
-		return LocalPlayerState.player;
+		return MainSceneTests.SpawnLocalPlayer();
 	}
 
 	/// <summary>

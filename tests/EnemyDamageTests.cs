@@ -65,11 +65,7 @@ public class EnemyDamageTests : IDisposable
 	/// <summary>The local player, spawned from the player's scene.</summary>
 	static GameObject Player()
 	{
-		MainLoop main = MainSceneTests.StartMainScene();
-		MainSceneTests.LogIn(main, "Rex");
-		UIHelper.ReturnToGame();
-		EngineHost.Run(120);
-		return LocalPlayerState.player;
+		return MainSceneTests.SpawnLocalPlayer();
 	}
 
 	/// <summary>An enemy of the room 5 m ahead of the origin, listed under its name as the room's spawn lists it, with two detachable parts linked.</summary>

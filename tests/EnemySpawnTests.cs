@@ -18,39 +18,17 @@ using EnemyHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
 /// <summary>Enemy spawning, melee, death and death effects, driven as the scene, an animation event or the engine would.</summary>
 public class EnemySpawnTests : IDisposable
 {
-	readonly int logStart;
-	readonly GameServer server;
-
-	public EnemySpawnTests()
-	{
-		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
-		DF2Debug.forceLogging = true;
-		logStart = Debug.lines.Count;
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		server = MainSceneTests.StartServer();
-	}
+	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
+	readonly MainSceneTests scene = new MainSceneTests();
 
 	public void Dispose()
 	{
-		server.Dispose();
-		EngineHost.Reset();
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
-		DF2Debug.forceLogging = false;
-		Debug.logger.logEnabled = true;
-		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+		scene.Dispose();
 	}
 
 	static GameObject Spawn()
 	{
-		MainLoop main = MainSceneTests.StartMainScene();
-		MainSceneTests.LogIn(main, "Rex");
-		UIHelper.ReturnToGame();
-		EngineHost.Run(120);
-		return LocalPlayerState.player;
+		return MainSceneTests.SpawnLocalPlayer();
 	}
 
 	static object Call(Component component, string method, params object[] args)
@@ -105,7 +83,7 @@ public class EnemySpawnTests : IDisposable
 		Assert.True(attack.swingEffect.isStopped);
 		Assert.False(attack.isAttacking);
 		Assert.False(attack.mainAnimator.GetBool(Fields.Attacking()));
-		Assert.DoesNotContain(Debug.lines.Skip(logStart), line => line.StartsWith("Exception"));
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]

@@ -23,35 +23,17 @@ using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 /// <summary>The local player's weapon: fire, reload, the weapon's effects and blood on a hit.</summary>
 public class FireTests : IDisposable
 {
-	readonly int logStart;
-	readonly GameServer server;
-
-	public FireTests()
-	{
-		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
-		DF2Debug.forceLogging = true;
-		logStart = Debug.lines.Count;
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		server = MainSceneTests.StartServer();
-	}
+	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
+	readonly MainSceneTests scene = new MainSceneTests();
 
 	public void Dispose()
 	{
-		server.Dispose();
-		EngineHost.Reset();
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
-		DF2Debug.forceLogging = false;
-		Debug.logger.logEnabled = true;
-		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+		scene.Dispose();
 	}
 
 	string[] Exceptions()
 	{
-		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+		return scene.Exceptions();
 	}
 
 	/// <summary>
@@ -61,11 +43,7 @@ public class FireTests : IDisposable
 	/// </summary>
 	static Weapons Armed()
 	{
-		MainLoop main = MainSceneTests.StartMainScene();
-		MainSceneTests.LogIn(main, "Rex");
-		UIHelper.ReturnToGame();
-		EngineHost.Run(120);
-		Weapons w = LocalPlayerState.player.GetComponent<Weapons>();
+		Weapons w = MainSceneTests.SpawnLocalPlayer().GetComponent<Weapons>();
 		w.CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
 		w.CF_19fd5f44767d89ea80af46b5ea7225df805e4424_Corpsefuscated = true;
 		w.CF_c57de3df85dc1193fa18c16f774c40a78d6a052b_Corpsefuscated = 0;

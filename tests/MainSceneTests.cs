@@ -98,7 +98,7 @@ public class MainSceneTests : IDisposable
 		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
 	}
 
-	string[] Exceptions()
+	internal string[] Exceptions()
 	{
 		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
 	}
@@ -161,6 +161,15 @@ public class MainSceneTests : IDisposable
 			Thread.Sleep(1);
 		}
 		return main.xmlMenus.GetCurrentLayout();
+	}
+
+	/// <summary>The local player, as a new account's login and the return to the game spawn it on the player's scene.</summary>
+	internal static GameObject SpawnLocalPlayer()
+	{
+		LogIn(StartMainScene(), "Rex");
+		UIHelper.ReturnToGame();
+		EngineHost.Run(120);
+		return LocalPlayerState.player;
 	}
 
 	internal static void Click(UI.Xml.XmlLayout layout, string label)

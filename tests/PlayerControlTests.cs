@@ -15,44 +15,22 @@ using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 /// <summary>The local player from a login and the return to the game: its control from the keys, its weapon's set-up and shot counts, its health.</summary>
 public class PlayerControlTests : IDisposable
 {
-	readonly int logStart;
-	readonly GameServer server;
-
-	public PlayerControlTests()
-	{
-		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
-		DF2Debug.forceLogging = true;
-		logStart = Debug.lines.Count;
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		server = MainSceneTests.StartServer();
-	}
+	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
+	readonly MainSceneTests scene = new MainSceneTests();
 
 	public void Dispose()
 	{
-		server.Dispose();
-		EngineHost.Reset();
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
-		DF2Debug.forceLogging = false;
-		Debug.logger.logEnabled = true;
-		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+		scene.Dispose();
 	}
 
 	string[] Exceptions()
 	{
-		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+		return scene.Exceptions();
 	}
 
 	static GameObject Spawn()
 	{
-		MainLoop main = MainSceneTests.StartMainScene();
-		MainSceneTests.LogIn(main, "Rex");
-		UIHelper.ReturnToGame();
-		EngineHost.Run(120);
-		return LocalPlayerState.player;
+		return MainSceneTests.SpawnLocalPlayer();
 	}
 
 	[Fact]

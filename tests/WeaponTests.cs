@@ -17,40 +17,18 @@ using Weapons = CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated;
 /// <summary>The local player's weapons: the loadout from the server, the animation events, the hands' IK and the readable twin's switch.</summary>
 public class WeaponTests : IDisposable
 {
-	readonly int logStart;
-	readonly GameServer server;
-
-	public WeaponTests()
-	{
-		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
-		DF2Debug.forceLogging = true;
-		logStart = Debug.lines.Count;
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		server = MainSceneTests.StartServer();
-	}
+	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
+	readonly MainSceneTests scene = new MainSceneTests();
 
 	public void Dispose()
 	{
-		server.Dispose();
-		EngineHost.Reset();
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
-		DF2Debug.forceLogging = false;
-		Debug.logger.logEnabled = true;
-		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+		scene.Dispose();
 	}
 
 	/// <summary>Logs in on the player's main scene and returns to the game: the spawned local player's weapons.</summary>
 	static Weapons Spawn()
 	{
-		CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated main = MainSceneTests.StartMainScene();
-		MainSceneTests.LogIn(main, "Rex");
-		UIHelper.ReturnToGame();
-		EngineHost.Run(120);
-		return LocalPlayerState.player.GetComponent<Weapons>();
+		return MainSceneTests.SpawnLocalPlayer().GetComponent<Weapons>();
 	}
 
 	/// <summary>A loadout and stats as a server reply carries them: every key the weapons read, 1 unless given.</summary>
@@ -66,7 +44,7 @@ public class WeaponTests : IDisposable
 
 	string[] Exceptions()
 	{
-		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+		return scene.Exceptions();
 	}
 
 	[Fact]
