@@ -221,7 +221,7 @@ public static class Program
 		go.AddComponent<Animator>();
 		go.AddComponent<CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated>();
 		go.AddComponent<CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated>();
-		go.AddComponent<CharacterController>();
+		go.AddComponent<CharacterController>().center = new Vector3(0f, 1f, 0f);
 		go.layer = LayerMask.NameToLayer("Ignore Raycast");
 		go.tag = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_6ffde879ba9f05287f6e2adc7ca62cbeaf16ea14_Corpsefuscated();
 		go.AddComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>().CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;

@@ -12,32 +12,19 @@ using PlayerHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
 using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
+using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
+using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
+using SightHazard = CF_d1067991447ef155563d71a7f1253f1cf3cfa906_Corpsefuscated;
 
 /// <summary>Issue 11 jobs 13 and 14: creature setup and reset, hazards and damage zones.</summary>
 public class CreatureAndHazardTests : IDisposable
 {
-	readonly int logStart;
-	readonly GameServer server;
-
-	public CreatureAndHazardTests()
-	{
-		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
-		DF2Debug.forceLogging = true;
-		logStart = Debug.lines.Count;
-		MainSceneTests.ReleaseRequests();
-		server = MainSceneTests.StartServer();
-	}
+	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
+	readonly MainSceneTests scene = new MainSceneTests();
 
 	public void Dispose()
 	{
-		server.Dispose();
-		EngineHost.Reset();
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
-		DF2Debug.forceLogging = false;
-		Debug.logger.logEnabled = true;
-		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+		scene.Dispose();
 	}
 
 	static void RunSeconds(float seconds)
@@ -47,16 +34,13 @@ public class CreatureAndHazardTests : IDisposable
 
 	string[] Exceptions()
 	{
-		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+		return scene.Exceptions();
 	}
 
 	[Fact]
 	public void HazardsAndDamageZones()
 	{
-		MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
-		UIHelper.ReturnToGame();
-		RunSeconds(2f);
-		GameObject player = LocalPlayerState.player;
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
 		PlayerHealth health = player.GetComponent<PlayerHealth>();
 		float before = (float)health.health;
 
@@ -70,6 +54,32 @@ public class CreatureAndHazardTests : IDisposable
 		}
 		Assert.Equal(before - 1f, (float)health.health);
 		Assert.True((float)hazard.contactTimers[player.name] < 0f);
+
+		// A relayed box: the player's collider touching the relay's part hurts it through the box after its delay.
+		DamageZone box = new GameObject("Box", typeof(DamageZone)).GetComponent<DamageZone>();
+		DamageBoxRelay relay = new GameObject("Part", typeof(SphereCollider), typeof(DamageBoxRelay)).GetComponent<DamageBoxRelay>();
+		relay.damageBox = box;
+		for (int i = 0; i < 60; i++)
+		{
+			relay.OnTriggerStay(player.GetComponent<CharacterController>());
+			EngineHost.Frame();
+		}
+		Assert.Equal(before - 2f, (float)health.health);
+
+		// In a joined room, a sight hazard on an enemy (AI off; its eyes on its body, a 120 degree view, all layers) 5 m
+		// before the player's camera and facing it: seen for its charge time, it hurts the player.
+		WorldState.JoinRoom(1);
+		Camera camera = WorldState.CF_c177c7bf28740a60a16ad30faaab6e9f8e38d03b_Corpsefuscated.CF_2e349b14dbe3ba1b3a7da5c14b5d9485779da3ad_Corpsefuscated;
+		EnemyAi watcher = new GameObject("Watcher", typeof(EnemyAi)).GetComponent<EnemyAi>();
+		watcher.enabled = false;
+		watcher.transform.position = camera.transform.position + camera.transform.forward * 5f;
+		watcher.transform.LookAt(player.transform.position);
+		watcher.CF_ec13d13b10db1b40d496ab429ca7ecd0200b27a6_Corpsefuscated = watcher.CF_ae5cfda4c42de544c006d28dc8e4d9ba42c4dcec_Corpsefuscated = watcher.gameObject;
+		watcher.CF_2756a814071a7e99a725e9705998b67ee3fb556c_Corpsefuscated = 120f;
+		watcher.CF_1771d2031bad3ad444feea0d8bad9048a176cbdf_Corpsefuscated = -1;
+		new GameObject("Gaze", typeof(SightHazard)).transform.SetParent(watcher.transform, false);
+		RunSeconds(3f);
+		Assert.Equal(before - 7f, (float)health.health);
 
 		// The trigger's damage event: an explosion, the mesh and collider off, a sound.
 		GameObject mine = new GameObject("Mine", typeof(SphereCollider), typeof(AudioSource), typeof(BlendShapeAndDamageTrigger));

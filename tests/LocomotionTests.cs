@@ -130,12 +130,12 @@ public class LocomotionTests : IDisposable
 		MainSceneTests.LogIn(main, "Rex");
 		UIHelper.ReturnToGame();
 		EngineHost.Run(120);
-		// A character's model with its sound source and footsteps, stepping on a floor tagged for wood.
+		// A character's model with its sound source and footsteps (a floor mask of the default ray layers: not the player's), stepping on a floor tagged for wood.
 		Vector3 at = LocalPlayerState.player.transform.position;
 		GameObject model = new GameObject("Model", typeof(AudioSource));
 		model.transform.position = at + Vector3.up;
 		global::Footsteps steps = model.AddComponent<global::Footsteps>();
-		steps.floorLayerMask = ~0;
+		steps.floorLayerMask = Physics.DefaultRaycastLayers;
 		steps.defaultFootstepSounds = new[] { new AudioClip() };
 		steps.footstepTypes = new[] { new Footstep { name = "Wood", sounds = new[] { new AudioClip() } } };
 		steps.screenShake = 3f;

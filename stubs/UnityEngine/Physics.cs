@@ -62,6 +62,12 @@ namespace UnityEngine
 	public class CharacterController : Collider
 	{
 		public Vector3 velocity { get; private set; }
+		public Vector3 center { get; set; }
+		public float height { get; set; } = 2f;
+		public float radius { get; set; } = 0.5f;
+
+		/// <summary>The box around the capsule: its height and diameter about its center.</summary>
+		public override Bounds bounds { get { return new Bounds(transform.TransformPoint(center), new Vector3(2f * radius, height, 2f * radius)); } }
 
 		public bool SimpleMove(Vector3 speed)
 		{
