@@ -21,36 +21,18 @@ using AnimKeys = CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated;
 /// <summary>The enemy AI (CF_59de20f7): reactions, special attacks, targeting, and its projectile.</summary>
 public class EnemyAiTests : IDisposable
 {
-	readonly int logStart;
-	readonly GameServer server;
-
-	public EnemyAiTests()
-	{
-		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
-		DF2Debug.forceLogging = true;
-		logStart = Debug.lines.Count;
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		server = MainSceneTests.StartServer();
-	}
+	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
+	readonly MainSceneTests scene = new MainSceneTests();
 
 	public void Dispose()
 	{
-		server.Dispose();
-		EngineHost.Reset();
+		scene.Dispose();
 		Enemies.CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated.Clear();
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
-		DF2Debug.forceLogging = false;
-		Debug.logger.logEnabled = true;
-		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
 	}
 
 	string[] Exceptions()
 	{
-		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+		return scene.Exceptions();
 	}
 
 	/// <summary>The local player, spawned by a login and the return to the game.</summary>

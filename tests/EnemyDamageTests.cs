@@ -29,37 +29,19 @@ using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 /// <summary>The enemies of a room: damage, parts, knockdown and recovery, and the enemy pools.</summary>
 public class EnemyDamageTests : IDisposable
 {
-	readonly int logStart;
-	readonly GameServer server;
+	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
+	readonly MainSceneTests scene = new MainSceneTests();
 	readonly int slot = LocalPlayerState.CF_a0199387bafba7af3e33178e68c6a4bcfd9c3639_Corpsefuscated;
-
-	public EnemyDamageTests()
-	{
-		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
-		DF2Debug.forceLogging = true;
-		logStart = Debug.lines.Count;
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		server = MainSceneTests.StartServer();
-	}
 
 	public void Dispose()
 	{
-		server.Dispose();
-		EngineHost.Reset();
+		scene.Dispose();
 		LocalPlayerState.CF_a0199387bafba7af3e33178e68c6a4bcfd9c3639_Corpsefuscated = slot;
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
-		DF2Debug.forceLogging = false;
-		Debug.logger.logEnabled = true;
-		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
 	}
 
 	string[] Exceptions()
 	{
-		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+		return scene.Exceptions();
 	}
 
 	/// <summary>The local player, spawned from the player's scene.</summary>

@@ -16,32 +16,19 @@ using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 /// <summary>The local player from a login and the return to the game: spawn and removal, match start and teardown, and what a spawned player does.</summary>
 public class LocalPlayerTests : IDisposable
 {
-	readonly int logStart;
-	readonly GameServer server;
+	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
+	readonly MainSceneTests scene = new MainSceneTests();
+	readonly int logStart = Debug.lines.Count;
 
 	public LocalPlayerTests()
 	{
-		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
-		DF2Debug.forceLogging = true;
-		logStart = Debug.lines.Count;
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
 		// The last message another test left.
 		CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.lastMessage = string.Empty;
-		server = MainSceneTests.StartServer();
 	}
 
 	public void Dispose()
 	{
-		server.Dispose();
-		EngineHost.Reset();
-		MainSceneTests.ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
-		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
-		DF2Debug.forceLogging = false;
-		Debug.logger.logEnabled = true;
-		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+		scene.Dispose();
 	}
 
 	/// <summary>Logs in on the player's main scene and returns to the game: the match start spawns the local player.</summary>
@@ -61,7 +48,7 @@ public class LocalPlayerTests : IDisposable
 
 	string[] Exceptions()
 	{
-		return Debug.lines.Skip(logStart).Where(line => line.StartsWith("Exception")).ToArray();
+		return scene.Exceptions();
 	}
 
 	bool Sent(string action)
