@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -123,7 +124,7 @@ public static class Program
 		return go.AddComponent<T>();
 	}
 
-	/// <summary>The HUD (CF_025321c7) and the texts, images, bars, panels and icons it shows, and its key prompt.</summary>
+	/// <summary>The HUD (CF_025321c7) and the texts, images, bars, panels and icons it shows, its key prompt and its three puzzles.</summary>
 	static CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated BuildHud(GameObject canvas)
 	{
 		GameObject go = new GameObject("UIMain", typeof(RectTransform), typeof(AudioSource));
@@ -179,8 +180,55 @@ public static class Program
 		hud.characterPreview = Ui<RawImage>(t, "CharacterPreview");
 		hud.crosshair = Ui<RectTransform>(t, "Crosshair");
 		hud.interactionDot = Ui<RectTransform>(t, "InteractionDot").gameObject;
+		hud.sliderPuzzle = BuildPuzzle<SlidingPuzzle>(t, "SliderPuzzle");
+		hud.sliderPuzzle.tiles = PuzzleTiles<PuzzleTile, Button>(hud.sliderPuzzle.transform, 25, (tile, button) => button.onClick.AddListener(tile.OnClick));
+		hud.sliderPuzzle.pictures = new[] { new TileSheet { texture = new Texture2D(300, 300), gridSizes = new[] { new Vector2(3f, 3f) }, tileSizes = new[] { new Vector2(100f, 100f) } } };
+		hud.sliderPuzzle.winSounds = new[] { new AudioClip() };
+		hud.sliderPuzzle.moveSounds = new[] { new AudioClip() };
+		hud.lightsPuzzle = BuildPuzzle<CraftingPuzzle>(t, "LightsPuzzle");
+		hud.lightsPuzzle.toggles = PuzzleTiles<Toggle, ToggleOption>(hud.lightsPuzzle.transform, 25, (toggle, option) => { });
+		hud.lightsPuzzle.gridLayoutTransform = hud.lightsPuzzle.toggles[0].transform.parent.GetComponent<RectTransform>();
+		hud.lightsPuzzle.gridLayout = hud.lightsPuzzle.gridLayoutTransform.gameObject.AddComponent<GridLayoutGroup>();
+		hud.lightsPuzzle.winSounds = new[] { new AudioClip() };
+		hud.lightsPuzzle.moveSounds = new[] { new AudioClip() };
+		hud.electricPuzzle = BuildPuzzle<haze>(t, "ElectricPuzzle");
+		piece[] pieces = PuzzleTiles<piece, Button>(hud.electricPuzzle.transform, 27, (tile, button) => button.onClick.AddListener(tile.OnClick));
+		hud.electricPuzzle.tiles = pieces.Take(25).ToArray();
+		hud.electricPuzzle.goal1 = pieces[25];
+		hud.electricPuzzle.goal2 = pieces[26];
+		hud.electricPuzzle.straightSprite = new Sprite();
+		hud.electricPuzzle.cornerSprite = new Sprite();
+		hud.electricPuzzle.tjunctionSprite = new Sprite();
+		hud.electricPuzzle.goalSprite = new Sprite();
+		hud.electricPuzzle.winSounds = new[] { new AudioClip() };
+		hud.electricPuzzle.moveSounds = new[] { new AudioClip() };
 		go.SetActive(true);
 		return hud;
+	}
+
+	/// <summary>A puzzle panel of the HUD, with its audio source; off until the HUD opens it for a puzzle event.</summary>
+	static T BuildPuzzle<T>(Transform hud, string name) where T : Component
+	{
+		T puzzle = Ui<T>(hud, name);
+		puzzle.gameObject.AddComponent<AudioSource>();
+		puzzle.gameObject.SetActive(false);
+		return puzzle;
+	}
+
+	/// <summary>
+	/// A puzzle's tiles: UI objects with an image, in a holder under the puzzle (the tiles find their board two levels
+	/// up), each carrying T and then U, which the wiring joins (a button's click to its tile).
+	/// </summary>
+	static T[] PuzzleTiles<T, U>(Transform puzzle, int count, Action<T, U> wire) where T : Component where U : Component
+	{
+		Transform holder = Ui<RectTransform>(puzzle, "Tiles");
+		T[] tiles = new T[count];
+		for (int i = 0; i < count; i++)
+		{
+			tiles[i] = Ui<Image>(holder, "Tile" + i).gameObject.AddComponent<T>();
+			wire(tiles[i], tiles[i].gameObject.AddComponent<U>());
+		}
+		return tiles;
 	}
 
 	/// <summary>The XML menus (CF_28c8cda7): a ring of three layouts, each with its background and forms controller.</summary>

@@ -154,6 +154,25 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		OnEventPuzzle((CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)type, pos, rot, (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)id, sx, sy);
 	}
 
+	/// <summary>
+	/// The names the puzzles give their solved report (SlidingPuzzle, CraftingPuzzle, haze): each reports the type its
+	/// panel is opened for (OnEventPuzzle) and the id it was given there.
+	/// </summary>
+	public void OnPuzzleSolved(CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated userId, CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated id)
+	{
+		EventSolved(CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_78838b60e48fec4ed346d1438b898ee13d6904cf_Corpsefuscated(), id);
+	}
+
+	public void OnCraftingComplete(string entityId, string id)
+	{
+		EventSolved(CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_6d6b635aaf1035279cd0cf41cfd4e862e2e8ddc2_Corpsefuscated(), id);
+	}
+
+	public void startDoneSequence(string description, string id)
+	{
+		EventSolved(CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated.CF_b48003cbec741356637e43750a44b9e79ebb3a1f_Corpsefuscated(), id);
+	}
+
 	/// <summary>The stamina bar: its label and fill.</summary>
 	public void CF_27c1a41c98a751da37d87d5c4500e20f5feac5f7_Corpsefuscated(string label, float fill)
 	{

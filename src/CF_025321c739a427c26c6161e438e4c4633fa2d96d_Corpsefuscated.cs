@@ -1390,7 +1390,7 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated 
 			sliderPuzzle.gameObject.SetActive(true);
 
 			sliderPuzzle.
-				CF_15c301715abbddf7568f7c21637b7548bfabb5dc_Corpsefuscated((int)pos, (float)rot, (int)sx, (int)sy);
+				Setup((int)pos, (float)rot, (int)sx, (int)sy);
 			sliderPuzzle.id = id;
 		}
 
@@ -1401,7 +1401,7 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated 
 			lightsPuzzle.gameObject.SetActive(true);
 
 			lightsPuzzle.
-				CF_15c301715abbddf7568f7c21637b7548bfabb5dc_Corpsefuscated((int)pos, (float)rot, (int)sx, (int)sy);
+				GenerateGrid((int)pos, (float)rot, (int)sx, (int)sy);
 			lightsPuzzle.id = id;
 		}
 
@@ -1412,7 +1412,7 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated 
 			electricPuzzle.gameObject.SetActive(true);
 
 			electricPuzzle.
-				CF_15c301715abbddf7568f7c21637b7548bfabb5dc_Corpsefuscated((int)pos, (float)rot, (int)sx, (int)sy, false);
+				Load((int)pos, (float)rot, (int)sx, (int)sy, false);
 			electricPuzzle.id = id;
 		}
 	}

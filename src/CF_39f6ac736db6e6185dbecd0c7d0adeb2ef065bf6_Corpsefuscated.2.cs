@@ -399,6 +399,29 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 		return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max);
 	}
 
+	/// <summary>
+	/// The names the puzzles give the range and the seed (as R, util and Utils): after a seed the draws repeat the
+	/// same sequence until the seed is dropped, which seeds afresh from the clock.
+	/// </summary>
+	public static int random(int min, int max) { return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max); }
+
+	public static int RandomRange(int min, int max) { return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max); }
+
+	public static void setSeed(int seed) { UnityEngine.Random.InitState(seed); }
+
+	public static void SetRandomSeed(int seed) { setSeed(seed); }
+
+	public static void deleteSeed() { UnityEngine.Random.InitState(Environment.TickCount); }
+
+	public static void resetSeed() { deleteSeed(); }
+
+	public static void ResetRandomSeed() { deleteSeed(); }
+
+	public static int playSound(AudioSource src, AudioClip[] clips, float volume, int index = -1, float pitchVariance = 0.05f, float pitch = 1f)
+	{
+		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);
+	}
+
 	public static int PlayRandomSound(AudioSource src, AudioClip[] clips, float volume, int index = -1, float pitchVariance = 0.05f, float pitch = 1f)
 	{
 		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);

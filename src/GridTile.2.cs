@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class GridTile : MonoBehaviour
+public class piece : MonoBehaviour
 {
     private GridBoard board;
     public int id;
@@ -20,7 +20,7 @@ public class GridTile : MonoBehaviour
         image = GetComponent<Image>();
     }
 
-    public void Setup(int tileId, int tx, int ty, int tileRotation)
+    public void init(int tileId, int tx, int ty, int tileRotation)
     {
         id = tileId;
         x = tx;
@@ -31,6 +31,6 @@ public class GridTile : MonoBehaviour
     public void OnClick()
     {
         // Always passes false as the second argument.
-        board.OnTileClicked(id, false);
+        board.clickTile(id, false);
     }
 }

@@ -29,7 +29,7 @@ public class PuzzleTile : MonoBehaviour
 
 	public void OnClick()
 	{
-		this.board.SelectTile(this.id, false);
+		this.board.TryMoveTile(this.id, false);
 	}
 
 	private PuzzleBoard board;

@@ -1,5 +1,3 @@
-using SFS2X.Entities.Data;
-using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -164,7 +162,7 @@ public class SlidingPuzzle : MonoBehaviour
 	{
 		foreach (PuzzleTile tile in this.tiles)
 		{
-			if (!tile.IsInPlace())
+			if (!tile.IsAtStart())
 			{
 				return false;
 			}

@@ -23,7 +23,7 @@ using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 public class MainSceneTests : IDisposable
 {
 	int logStart;
-	readonly GameServer server;
+	internal readonly GameServer server;
 
 	public MainSceneTests()
 	{

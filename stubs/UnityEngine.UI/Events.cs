@@ -92,11 +92,15 @@ namespace UnityEngine.EventSystems
 
 	public class PointerEventData : BaseEventData
 	{
+		public enum InputButton { Left, Right, Middle }
+
 		public Vector2 position { get; set; }
+		public InputButton button { get; set; }
 	}
 
 	public class EventSystem : MonoBehaviour
 	{
 		public static EventSystem current { get; set; }
+		public GameObject currentSelectedGameObject { get; set; }
 	}
 }

@@ -28,6 +28,7 @@ namespace UnityEngine.UI
 	{
 		public Color color { get; set; } = Color.white;
 		public bool raycastTarget { get; set; } = true;
+		public Material material { get; set; } = new Material();
 		public RectTransform rectTransform { get { return RectTransform.Of(gameObject); } }
 	}
 
@@ -114,7 +115,8 @@ namespace UnityEngine.UI
 		public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
 	}
 
-	public class Toggle : Selectable
+	/// <summary>A click (left button) turns the toggle over, as Unity's does.</summary>
+	public class Toggle : Selectable, EventSystems.IPointerClickHandler
 	{
 		public class ToggleEvent : UnityEvent<bool>
 		{
@@ -134,6 +136,14 @@ namespace UnityEngine.UI
 					state = value;
 					onValueChanged.Invoke(value);
 				}
+			}
+		}
+
+		public void OnPointerClick(EventSystems.PointerEventData eventData)
+		{
+			if (eventData.button == EventSystems.PointerEventData.InputButton.Left && interactable)
+			{
+				isOn = !isOn;
 			}
 		}
 	}

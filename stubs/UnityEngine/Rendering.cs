@@ -185,6 +185,24 @@ namespace UnityEngine
 		readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
 
 		public Shader shader { get; set; }
+		public Texture mainTexture { get; set; }
+		public Vector2 mainTextureOffset { get; set; }
+		public Vector2 mainTextureScale { get; set; } = Vector2.one;
+
+		public Material()
+		{
+		}
+
+		/// <summary>A copy of the source's values.</summary>
+		public Material(Material source)
+		{
+			colors = new System.Collections.Generic.Dictionary<string, Color>(source.colors);
+			values = new System.Collections.Generic.Dictionary<string, object>(source.values);
+			shader = source.shader;
+			mainTexture = source.mainTexture;
+			mainTextureOffset = source.mainTextureOffset;
+			mainTextureScale = source.mainTextureScale;
+		}
 
 		public bool HasProperty(string name)
 		{
