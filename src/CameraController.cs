@@ -219,6 +219,7 @@ public partial class CameraController : MonoBehaviour
         // cached it.
         cam = cameraObj.GetComponent<Camera>();
         string a = settings[CameraSettingVariable.LayerCulling].ToString();
+        CullingManager.cullingMode = a;
         if (a == Program.LayerCullingEnabledValue())
         {
             // Unity expects one distance per layer, 32 in all; a zero entry means that layer uses

@@ -14,15 +14,15 @@ public class CullingObject : UnityEngine.MonoBehaviour {
         // Stays 0 unless layer mode applies; NameToLayer returns -1 for an unknown layer name,
         // which would then be assigned.
         int layer = 0;
-        if (CullingManager.cullingMode == CullingStrings.GetLayerMode ())
+        if (CullingManager.cullingMode == Program.LayerCullingEnabledValue ())
         {
             if (smallObject)
             {
-                layer = UnityEngine.LayerMask.NameToLayer (CullingStrings.GetSmallObjectLayer ());
+                layer = UnityEngine.LayerMask.NameToLayer (Program.SmallObjectsLayer ());
             }
             else
             {
-                layer = UnityEngine.LayerMask.NameToLayer (CullingStrings.GetLargeObjectLayer ());
+                layer = UnityEngine.LayerMask.NameToLayer (Program.LargeObjectsLayer ());
             }
             SetLayerRecursively (gameObject, layer);
         }

@@ -11,6 +11,11 @@ public class DistanceDespawner : MonoBehaviour
 		InvokeRepeating(StringTable.Get(), 0f, 5f);
 	}
 
+	private void Get()
+	{
+		CheckDist();
+	}
+
 	private void CheckDist()
 	{
 		// Unity's bool check also catches a destroyed camera, so the transform is fetched again.

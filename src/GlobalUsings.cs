@@ -183,3 +183,6 @@ global using ui = UIHelper;
 global using R = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
 global using util = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
 global using Data = UserData;
+global using RandomHelper = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
+global using PoolManager = ObjectPool;
+global using ObjectUtility = ObjectPool;

@@ -4,20 +4,10 @@ using System.Security;
 using System.Xml.XPath;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
-using UnityEngine.Networking.NetworkSystem;
 using UnityEngine.UI;
 using Sfs2X;
-using Sfs2X.Bitswarm;
-using Sfs2X.Api;
-using Sfs2X.Core;
 using Sfs2X.Entities;
-using Sfs2X.Entities.Data;
-using Sfs2X.Exceptions;
-using Sfs2X.Util;
-using Sfs2X.Entities.Variables;
-using TMPro;
 
 public class DecalSpawner : UnityEngine.MonoBehaviour {
 

@@ -26,6 +26,10 @@ namespace UnityEngine
 		}
 	}
 
+	public class RuntimeAnimatorController : Object
+	{
+	}
+
 	public class Animator : Behaviour
 	{
 		readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
@@ -35,6 +39,7 @@ namespace UnityEngine
 		readonly System.Collections.Generic.Dictionary<AvatarIKGoal, float> ikRotationWeights = new System.Collections.Generic.Dictionary<AvatarIKGoal, float>();
 
 		public float speed { get; set; } = 1f;
+		public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 		public bool applyRootMotion { get; set; }
 
 		/// <summary>No controller is loaded: nothing to bind again.</summary>
@@ -90,6 +95,25 @@ namespace UnityEngine
 		{
 			playedState = stateName;
 			playedLayer = layer;
+		}
+
+		public void CrossFade(string stateName, float normalizedTransitionDuration, int layer = -1, float normalizedTimeOffset = float.NegativeInfinity)
+		{
+			playedState = stateName;
+			playedLayer = layer;
+		}
+
+		/// <summary>Where in its state the animator is set to play, 0 to 1 over one loop.</summary>
+		public float normalizedTime { get; private set; }
+
+		public void ForceStateNormalizedTime(float normalizedTime)
+		{
+			this.normalizedTime = normalizedTime;
+		}
+
+		/// <summary>Nothing is animated: stepping the animator by hand changes nothing.</summary>
+		public void Update(float deltaTime)
+		{
 		}
 
 		public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f)

@@ -217,6 +217,22 @@ namespace UnityEngine
 			return n > 0f ? new Quaternion(-q.x / n, -q.y / n, -q.z / n, q.w / n) : identity;
 		}
 
+		/// <summary>The shortest turn taking fromDirection onto toDirection (half a turn about a perpendicular axis when they are opposite).</summary>
+		public static Quaternion FromToRotation(Vector3 fromDirection, Vector3 toDirection)
+		{
+			Vector3 axis = Vector3.Cross(fromDirection, toDirection);
+			float angle = Vector3.Angle(fromDirection, toDirection);
+			if (axis.sqrMagnitude < 1e-12f)
+			{
+				if (angle < 90f)
+				{
+					return identity;
+				}
+				axis = Vector3.Cross(fromDirection, Mathf.Abs(fromDirection.x) < 0.9f ? Vector3.right : Vector3.up);
+			}
+			return AngleAxis(angle, axis.normalized);
+		}
+
 		public static Quaternion AngleAxis(float angle, Vector3 axis)
 		{
 			Vector3 a = axis.normalized;

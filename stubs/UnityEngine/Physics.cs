@@ -33,6 +33,8 @@ namespace UnityEngine
 	public class Collider : Component
 	{
 		public bool enabled { get; set; } = true;
+		public bool isTrigger { get; set; }
+		public PhysicMaterial material { get; set; }
 
 		/// <summary>The collider's box in world space: a unit box around its object, scaled as the object is.</summary>
 		public virtual Bounds bounds { get { return new Bounds(transform.position, transform.lossyScale); } }
@@ -52,6 +54,19 @@ namespace UnityEngine
 				return new Bounds(transform.position, new Vector3(diameter, diameter, diameter));
 			}
 		}
+	}
+
+	public class PhysicMaterial : Object
+	{
+	}
+
+	/// <summary>A box of the given size about its center, scaled as its object is.</summary>
+	public class BoxCollider : Collider
+	{
+		public Vector3 center { get; set; }
+		public Vector3 size { get; set; } = Vector3.one;
+
+		public override Bounds bounds { get { return new Bounds(transform.TransformPoint(center), Vector3.Scale(size, transform.lossyScale)); } }
 	}
 
 	public class MeshCollider : Collider

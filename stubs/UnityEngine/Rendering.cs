@@ -88,6 +88,7 @@ namespace UnityEngine
 		public Material[] materials { get; set; } = { new Material() };
 		public Material material { get { return materials[0]; } set { materials[0] = value; } }
 		public Material[] sharedMaterials { get { return materials; } set { materials = value; } }
+		public Material sharedMaterial { get { return materials[0]; } set { materials[0] = value; } }
 		/// <summary>Nothing is drawn, so no renderer is seen by a camera.</summary>
 		public bool isVisible { get { return false; } }
 	}
@@ -222,6 +223,11 @@ namespace UnityEngine
 		public void SetTexture(string name, Texture value)
 		{
 			values[name] = value;
+		}
+
+		public Texture GetTexture(string name)
+		{
+			return values.TryGetValue(name, out object v) ? v as Texture : null;
 		}
 
 		public void SetTextureScale(string name, Vector2 value)
