@@ -24,6 +24,31 @@ public static class Program
 	}
 
 	/// <summary>
+	/// The music player CF_de08d812 caches: one music group, named as the player's start picks it, with its base
+	/// track, two tension layers and danger layer, each a fading track on its own source with a clip.
+	/// </summary>
+	static void BuildMusic()
+	{
+		CF_fe2af85f319e9aae6dbec71790c36fc34d1ba69f_Corpsefuscated music = new GameObject("Music").AddComponent<CF_fe2af85f319e9aae6dbec71790c36fc34d1ba69f_Corpsefuscated>();
+		MusicManager group = new GameObject(CF_06e25bcc6386db3b16ccd916e976304fbddb7ba2_Corpsefuscated.CF_cc15293e6930692982dc7bc4c35f0a0697cf1e30_Corpsefuscated()).AddComponent<MusicManager>();
+		group.transform.SetParent(music.transform);
+		group.mainTrack = BuildTrack(group.transform, "Main");
+		group.tensionATrack = BuildTrack(group.transform, "TensionA");
+		group.tensionBTrack = BuildTrack(group.transform, "TensionB");
+		group.dangerTrack = BuildTrack(group.transform, "Danger");
+		music.musicGroups = new[] { group };
+	}
+
+	static AudioFader BuildTrack(Transform parent, string name)
+	{
+		GameObject track = new GameObject(name, typeof(AudioSource));
+		track.transform.SetParent(parent);
+		AudioFader fader = track.AddComponent<AudioFader>();
+		fader.possibleClips = new[] { new AudioClip { length = 120f } };
+		return fader;
+	}
+
+	/// <summary>
 	/// The main scene: the main loop (CF_5ae140e6) with the objects its fields point at (HUD, XML menus, mixer, camera
 	/// rig, player camera, navigation marker), and what its start and the UI facade look up: the UI camera's holder,
 	/// the multiplayer connection's state (CF_da28a949), the scene managers the game state hosts its loads on and resets (CF_aec0fde7, CF_ec68312b), the vehicle line-up
@@ -66,6 +91,7 @@ public static class Program
 		sun.SetActive(true);
 		new GameObject("Voices", typeof(AudioSource)).AddComponent<CF_ff0692c143b762cf0e10d12d9d2f7fe97d264446_Corpsefuscated>();
 		new GameObject("Sounds").AddComponent<CF_caee0e58ea5d3f5e6222978e6728108f5e02a55a_Corpsefuscated>();
+		BuildMusic();
 		CORPSEDATA corpseData = new GameObject("CorpseData").AddComponent<CORPSEDATA>();
 		corpseData.deadBodyAPrefab = BuildDeadBody("DeadBodyA");
 		corpseData.deadBodyWallAPrefab = BuildDeadBody("DeadBodyWallA");

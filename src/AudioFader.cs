@@ -48,4 +48,9 @@ public class AudioFader : MonoBehaviour {
 		if (currentVolume <= 0 && fadeSpeed < 0)
 			src.Stop();		
 	}
+
+	public void Play(float speed = 1f, int startSample = 0) { FadeIn(speed, startSample); }
+	public void Stop(float speed = 1f) { FadeOut(speed); }
+	public void CF_db7a4870c340c9ceeaefab3a8c402639e25c934f_Corpsefuscated(float speed = 1f, int startSample = 0) { FadeIn(speed, startSample); }
+	public void CF_51fb9c05a66cf81b9c9b07c6b07fde055e8a13d2_Corpsefuscated(float speed = 1f) { FadeOut(speed); }
 }

@@ -8,6 +8,7 @@ public class CF_fe2af85f319e9aae6dbec71790c36fc34d1ba69f_Corpsefuscated : MonoBe
     public CF_a30aa57a64f19e1e90cac62da0ecf17a7eba1da2_Corpsefuscated oaTrack;
 
     CF_e3c18af798baebe04e0df740385e110f62bd996a_Corpsefuscated currentGroup;
+    public string currentMusicType = string.Empty;
     CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated player;
 
     public float fadeSpeed = 1f;
@@ -161,6 +162,7 @@ public class CF_fe2af85f319e9aae6dbec71790c36fc34d1ba69f_Corpsefuscated : MonoBe
             if (musicGroup.gameObject.name == name)
             {
                 currentGroup = musicGroup;
+                currentMusicType = name;
                 musicGroup.CF_db7a4870c340c9ceeaefab3a8c402639e25c934f_Corpsefuscated(fadeSpeed);
             }
             else

@@ -82,4 +82,13 @@ public class MusicManager : UnityEngine.MonoBehaviour {
             enviromentTrack.Stop(speed);
         }
     }
+
+    public void CF_db7a4870c340c9ceeaefab3a8c402639e25c934f_Corpsefuscated(float speed) { Play(speed); }
+    public void CF_51fb9c05a66cf81b9c9b07c6b07fde055e8a13d2_Corpsefuscated(float speed) { Stop(speed); }
+    public void CF_345f6b229cf5079faf5ce49a87b2de26fdff9c8f_Corpsefuscated(float speed) { PlayTensionA(speed); }
+    public void CF_910c4836b0b50c3816b19fc85460f22eb69de444_Corpsefuscated(float speed) { StopTensionA(speed); }
+    public void CF_a21df57de97510ea7f31e5f4ab33e0f51a4e6a43_Corpsefuscated(float speed) { PlayTensionB(speed); }
+    public void CF_413404d8068c2fccd729f58d0454b20b1c5df792_Corpsefuscated(float speed) { StopTensionB(speed); }
+    public void CF_12576cb321cdadd41c6067ca0e35da2cd6eea4b0_Corpsefuscated(float speed) { PlayDanger(speed); }
+    public void CF_5f81e1d036d36490fc82a140eebcc73d84d6d612_Corpsefuscated(float speed) { StopDanger(speed); }
 }

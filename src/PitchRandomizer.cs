@@ -1,4 +1,3 @@
-using Utilities;
 using System;
 using UnityEngine;
 public class PitchRandomizer : MonoBehaviour

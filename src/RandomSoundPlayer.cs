@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class RandomSoundPlayer : MonoBehaviour
+public partial class RandomSoundPlayer : MonoBehaviour
 {
 
 	// Use this for initialization

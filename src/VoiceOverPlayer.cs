@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using Sfs2X.Entities.Data;
 using UnityEngine.EventSystems;
-using Sfs2X.Entities.Variables;
 using UnityEngine.SceneManagement;
 using UnityEngine.Audio;
 

@@ -51,7 +51,7 @@ public class EnemyDamageTests : IDisposable
 	}
 
 	/// <summary>An enemy of the room 5 m ahead of the origin, listed under its name as the room's spawn lists it, with two detachable parts linked.</summary>
-	static Enemy RoomEnemy()
+	internal static Enemy RoomEnemy()
 	{
 		GameObject go = new GameObject("Enemy1", typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(EnemyAi), typeof(EnemySlot), typeof(Blood), typeof(ObjectLinks));
 		go.SetActive(false);

@@ -6,6 +6,11 @@ namespace UnityEngine
 	{
 		/// <summary>Samples per second of the clip's sound (no sound data is loaded).</summary>
 		public int frequency { get; set; } = 44100;
+
+		/// <summary>Length in seconds, as the clip's asset gives it.</summary>
+		public float length { get; set; }
+
+		public int samples { get { return (int)(length * frequency); } }
 	}
 
 	public class AudioSource : Behaviour
@@ -18,11 +23,28 @@ namespace UnityEngine
 		public float time { get; set; }
 		public bool isPlaying { get; private set; }
 
-		/// <summary>Plays the source's own clip from the start; without a clip nothing plays.</summary>
+		/// <summary>The play position in samples of the clip (time times the clip's frequency).</summary>
+		public int timeSamples
+		{
+			get { return clip != null ? (int)(time * clip.frequency) : 0; }
+			set { time = clip != null ? (float)value / clip.frequency : 0f; }
+		}
+
+		/// <summary>Plays the source's own clip from the position set while stopped (a stop rewinds it), or from the
+		/// start when it was playing; without a clip nothing plays.</summary>
 		public void Play()
 		{
-			time = 0f;
+			if (isPlaying)
+			{
+				time = 0f;
+			}
 			isPlaying = clip != null;
+		}
+
+		/// <summary>Pausing keeps the position.</summary>
+		public void Pause()
+		{
+			isPlaying = false;
 		}
 
 		public void Stop()

@@ -125,6 +125,8 @@ namespace UnityEngine
 
 	public class Light : Behaviour
 	{
+		public Color color { get; set; } = Color.white;
+		public float intensity { get; set; } = 1f;
 	}
 
 	public class ReflectionProbe : Behaviour
@@ -220,5 +222,29 @@ namespace UnityEngine
 		{
 			colors[name] = value;
 		}
+
+		public void SetInt(string name, int value)
+		{
+			values[name] = (float)value;
+		}
+
+		readonly System.Collections.Generic.HashSet<string> keywords = new System.Collections.Generic.HashSet<string>();
+
+		public void EnableKeyword(string keyword)
+		{
+			keywords.Add(keyword);
+		}
+
+		public void DisableKeyword(string keyword)
+		{
+			keywords.Remove(keyword);
+		}
+
+		public bool IsKeywordEnabled(string keyword)
+		{
+			return keywords.Contains(keyword);
+		}
+
+		public int renderQueue { get; set; } = -1;
 	}
 }

@@ -1,0 +1,16 @@
+/// <summary>
+/// Holder of hidden texts that src calls and no file holds; each getter has no text to give, so it returns its own
+/// name as an opaque token (shared/DESIGN.md).
+/// </summary>
+public static class ColorUtils
+{
+	public static string PropertyColor()
+	{
+		return nameof(PropertyColor);
+	}
+
+	public static string LayerPlayer()
+	{
+		return nameof(LayerPlayer);
+	}
+}
