@@ -53,4 +53,151 @@ public class AudioVisualTests : IDisposable
 		Assert.False(group.mainTrack.src.isPlaying);
 		AssertNoException();
 	}
+
+	[Fact]
+	public void StingsAndVoiceOver()
+	{
+		MainSceneTests.StartMainScene();
+		AudioClip clip = new AudioClip { length = 1f };
+		GameObject go = new GameObject("Stings", typeof(AudioSource));
+		go.SetActive(false);
+		StingPlayer stings = go.AddComponent<StingPlayer>();
+		stings.stingTypes = new[] { new BattleSting { name = "hit", clips = new[] { clip }, volumeRange = Vector2.one, repeatTimesRange = new Vector2(2f, 2f), repeatDelayRange = Vector2.one, autoPlayEverySecondsRange = new Vector2(60f, 60f), onlyOnBuildingMusicTypes = new string[0] } };
+		go.SetActive(true);
+		AudioSource source = go.GetComponent<AudioSource>();
+		stings.PlaySting("miss");
+		EngineHost.Frame();
+		Assert.Null(source.lastOneShot);
+		stings.PlaySting("hit");
+		EngineHost.Frame();
+		Assert.Same(clip, source.lastOneShot);
+		Assert.True(stings.stingTypes[0].stingTime > 50f);
+		AssertNoException();
+	}
+
+	[Fact]
+	public void AudioStartsAndFades()
+	{
+		GameObject ambience = new GameObject("Ambience", typeof(AudioSource));
+		ambience.SetActive(false);
+		AudioSource source = ambience.GetComponent<AudioSource>();
+		source.clip = new AudioClip { length = 10f };
+		source.volume = 0.8f;
+		ambience.AddComponent<RandomStartAudioFade>();
+		PitchRandomizer pitch = ambience.AddComponent<PitchRandomizer>();
+		pitch.src = source;
+		pitch.pitchMin = 0.5f;
+		pitch.pitchMax = 0.6f;
+		ReverbZones zone = ambience.AddComponent<ReverbZones>();
+		zone.component = ambience.AddComponent<AudioReverbZone>();
+		ambience.SetActive(true);
+		Assert.True(source.isPlaying);
+		Assert.InRange(source.pitch, 0.5f, 0.6f);
+		Assert.Contains(zone.component, ReverbZones.CF_29be7b4fe72b9f88eb62383129d2beb0b9bb2ff5_Corpsefuscated);
+		RunSeconds(0.5f);
+		Assert.InRange(source.volume, 0.3f, 0.5f);
+		RunSeconds(1f);
+		Assert.Equal(0.8f, source.volume, 3);
+		ambience.SetActive(false);
+		Assert.DoesNotContain(zone.component, ReverbZones.CF_29be7b4fe72b9f88eb62383129d2beb0b9bb2ff5_Corpsefuscated);
+
+		GameObject birds = new GameObject("Birds", typeof(AudioSource));
+		RandomSoundPlayer player = birds.AddComponent<RandomSoundPlayer>();
+		player.sounds = new[] { new AudioClip() };
+		player.chancePerSec = 1f;
+		EngineHost.Frame();
+		Assert.Same(player.sounds[0], birds.GetComponent<AudioSource>().lastOneShot);
+		AssertNoException();
+	}
+
+	[Fact]
+	public void Lights()
+	{
+		GameObject lamp = new GameObject("Lamp", typeof(Light));
+		Light light = lamp.GetComponent<Light>();
+		light.color = new Color(1f, 0.5f, 0f);
+		Flicker flicker = lamp.AddComponent<Flicker>();
+		flicker.frequency = 0.1f;
+		RunSeconds(0.5f);
+		Assert.NotEqual(new Color(1f, 0.5f, 0f), light.color);
+		Assert.Equal(light.color.r * 0.5f, light.color.g, 3);
+		flicker.enableFlicker = false;
+		EngineHost.Frame();
+		Assert.Equal(new Color(1f, 0.5f, 0f), light.color);
+
+		LightFlicker dimmer = new GameObject("Torch", typeof(Light)).AddComponent<LightFlicker>();
+		RunSeconds(1f);
+		Assert.InRange(dimmer.GetComponent<Light>().intensity, 0.6f, 1f);
+
+		GameObject glow = new GameObject("Glow", typeof(Light));
+		glow.SetActive(false);
+		glow.AddComponent<UIEffectLight>().component = glow.GetComponent<Light>();
+		glow.SetActive(true);
+		Assert.Contains(glow.GetComponent<Light>(), UIEffectLight.activeLights);
+		glow.SetActive(false);
+		Assert.DoesNotContain(glow.GetComponent<Light>(), UIEffectLight.activeLights);
+
+		GameObject hatch = new GameObject("Hatch", typeof(SphereCollider), typeof(SkinnedMeshRenderer));
+		hatch.SetActive(false);
+		AlwaysOnCollider door = hatch.AddComponent<AlwaysOnCollider>();
+		door.collider = hatch.GetComponent<SphereCollider>();
+		door.renderer = hatch.GetComponent<SkinnedMeshRenderer>();
+		door.speed = 100f;
+		hatch.SetActive(true);
+		Assert.Equal(0.75f, hatch.GetComponent<SphereCollider>().radius);
+		door.open = false;
+		RunSeconds(1.5f);
+		Assert.False(door.collider.enabled);
+		Assert.Equal(100f, door.renderer.GetBlendShapeWeight(0));
+		AssertNoException();
+	}
+
+	[Fact]
+	public void FadesAndPulses()
+	{
+		GameObject crate = new GameObject("Crate", typeof(MeshRenderer));
+		crate.GetComponent<MeshRenderer>().material.SetColor(CF_2e94d02fb0005c3d83495ba5d1d83c93491e8756_Corpsefuscated.CF_4f24ce802b71cc9f097078a0caa3f4e29f755a2c_Corpsefuscated(), Color.white);
+		ObjectFader fader = crate.AddComponent<ObjectFader>();
+		fader.FadeOut(CF_2e94d02fb0005c3d83495ba5d1d83c93491e8756_Corpsefuscated.CF_eababbe17805dc43533a308e857702e426d51553_Corpsefuscated(), 2f);
+		RunSeconds(0.25f);
+		Assert.InRange(crate.GetComponent<MeshRenderer>().material.GetColor(CF_2e94d02fb0005c3d83495ba5d1d83c93491e8756_Corpsefuscated.CF_4f24ce802b71cc9f097078a0caa3f4e29f755a2c_Corpsefuscated()).a, 0.4f, 0.6f);
+		RunSeconds(0.5f);
+		Assert.False(crate.activeSelf);
+
+		GameObject ghost = new GameObject("Ghost", typeof(MeshRenderer));
+		ghost.GetComponent<MeshRenderer>().material.SetColor(ColorUtils.PropertyColor(), Color.white);
+		FadeEffect effect = ghost.AddComponent<FadeEffect>();
+		effect.minAlpha = 0.2f;
+		effect.maxAlpha = 0.4f;
+		RunSeconds(0.5f);
+		Assert.InRange(ghost.GetComponent<MeshRenderer>().material.GetColor(ColorUtils.PropertyColor()).a, 0.1f, 0.5f);
+
+		Image source = new GameObject("Source", typeof(Image)).GetComponent<Image>();
+		source.color = new Color(1f, 1f, 1f, 0.8f);
+		GameObject target = new GameObject("Target", typeof(Image));
+		target.SetActive(false);
+		target.GetComponent<Image>().color = new Color(1f, 1f, 1f, 0.5f);
+		FadeController controller = target.AddComponent<FadeController>();
+		controller.srcImage = source;
+		controller.dstImage = target.GetComponent<Image>();
+		target.SetActive(true);
+		EngineHost.Frame();
+		Assert.Equal(0.4f, controller.dstImage.color.a, 3);
+
+		Image button = new GameObject("Button", typeof(Image)).GetComponent<Image>();
+		button.color = new Color(0.8f, 0.8f, 0.8f, 0.5f);
+		ImagePulse pulse = button.gameObject.AddComponent<ImagePulse>();
+		EngineHost.Frame();
+		pulse.StartPulse();
+		RunSeconds(0.3f);
+		Assert.InRange(button.color.r, 0.6f, 0.8f);
+		Assert.Equal(1f, button.color.a);
+
+		Text label = new GameObject("Label", typeof(Text)).GetComponent<Text>();
+		label.color = Color.white;
+		label.gameObject.AddComponent<ImageAlphapha_Text>();
+		RunSeconds(0.3f);
+		Assert.Equal(Mathf.PingPong(Time.time, 1f), label.color.r, 2);
+		AssertNoException();
+	}
 }
