@@ -107,6 +107,14 @@ public class AudioVisualTests : IDisposable
 		player.chancePerSec = 1f;
 		EngineHost.Frame();
 		Assert.Same(player.sounds[0], birds.GetComponent<AudioSource>().lastOneShot);
+
+		GameObject snow = new GameObject("Snow", typeof(AudioSource));
+		AudioSource wind = snow.GetComponent<AudioSource>();
+		wind.clip = new AudioClip { length = 10f };
+		wind.Play();
+		snow.AddComponent<Snowball>();
+		EngineHost.Frame();
+		Assert.InRange(wind.time, 0.001f, 10f);
 		AssertNoException();
 	}
 
