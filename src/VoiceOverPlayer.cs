@@ -1,7 +1,10 @@
 using System.Collections.Generic;
+using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Sfs2X.Entities.Data;
 using UnityEngine.EventSystems;
+using Sfs2X.Entities.Variables;
 using UnityEngine.SceneManagement;
 using UnityEngine.Audio;
 
