@@ -30,7 +30,7 @@ public class ActionPromptInteractable : Interactable
 		GameUI.ShowMessage(TextKeys.MessageKey(), false, false);
 	}
 
-	public override bool IsInteractable()
+	public override bool CanInteract()
 	{
 		return true;
 	}

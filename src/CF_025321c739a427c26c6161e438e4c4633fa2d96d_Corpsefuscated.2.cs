@@ -28,6 +28,12 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		return SetCharacterNameOverPlayer(name, target, height, range);
 	}
 
+	/// <summary>ActionPromptInteractable's hint over the object (its twin CF_c990ba43 calls it CF_42dd4804).</summary>
+	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated ShowWorldTip(string name, GameObject target, float height, float range)
+	{
+		return SetCharacterNameOverPlayer(name, target, height, range);
+	}
+
 	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated ShowMessage(string name, GameObject target, float height, float range)
 	{
 		return SetCharacterNameOverPlayer(name, target, height, range);

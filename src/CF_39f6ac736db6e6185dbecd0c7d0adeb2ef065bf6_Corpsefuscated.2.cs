@@ -404,6 +404,29 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);
 	}
 
+	/// <summary>Interactable's layer (go and its children, but those already on exceptLayer), as Util.setLayer does it.</summary>
+	public static void SetLayerRecursively(GameObject go, int layer, int exceptLayer = -1)
+	{
+		Util.setLayer(go, layer, exceptLayer);
+	}
+
+	/// <summary>StairExit's layer (as CoreCamera): go and all its children.</summary>
+	public static void SetLayer(GameObject go, int layer)
+	{
+		Util.setLayer(go, layer, -1);
+	}
+
+	/// <summary>
+	/// StairExit's sound (as CoreCamera): one clip of the set played at the position, from a source made there for it;
+	/// returns the index played.
+	/// </summary>
+	public static int PlaySound(Vector3 position, AudioClip[] clips, float volume, int index = -1)
+	{
+		GameObject soundObject = new GameObject();
+		soundObject.transform.position = position;
+		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(soundObject.AddComponent<AudioSource>(), clips, volume, index);
+	}
+
 	public static int PlayRandom(AudioSource src, AudioClip[] clips, float volume, int index = -1, float pitchVariance = 0.05f, float pitch = 1f)
 	{
 		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);

@@ -16,7 +16,7 @@ public class CF_c990ba4301a100273a6d7cd3ec08d8aacbd8dc0b_Corpsefuscated : CF_cb3
         base.Awake();
         // Built once here, so a key rebound later is not shown until the object wakes again. With
         // the Action entry as KeyCode E, ToString() gives "E" and the text ends in "E]".
-        CF_ce1054c4fd58db488ec28a85387b3fe8e23bc27d_Corpsefuscated = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_568bede6fe83f90edbc37cdc6deab6b95dd59202_Corpsefuscated(), string.Empty) + CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated() + CF_231af560eb7bb788342a8829e386a250721e16b2_Corpsefuscated.buttons["Action"].ToString() + "]";
+        promptText = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_568bede6fe83f90edbc37cdc6deab6b95dd59202_Corpsefuscated(), string.Empty) + CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated() + CF_231af560eb7bb788342a8829e386a250721e16b2_Corpsefuscated.buttons["Action"].ToString() + "]";
     }
 
     private void Start()
@@ -31,14 +31,14 @@ public class CF_c990ba4301a100273a6d7cd3ec08d8aacbd8dc0b_Corpsefuscated : CF_cb3
         CF_b6c5068affaebf91afd05951540efa92503d50ba_Corpsefuscated.uiMain.CF_42dd4804b23826cd3845031a358fe28b8984b205_Corpsefuscated(CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated(CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_2729c4a1fc4d77a2332b549edd7de68e25c04cf5_Corpsefuscated(), string.Empty), CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_cd3c539ba3aad4cc150bbee9c675b15b34b489d1_Corpsefuscated()), base.gameObject, 1.65f, -1f);
     }
 
-    public override void CF_65f379ce3a1c18c58ba1699e83fcdd3ec96c777c_Corpsefuscated()
+    public override void Interact()
     {
         // Base behaviour runs before the text is opened.
-        base.CF_65f379ce3a1c18c58ba1699e83fcdd3ec96c777c_Corpsefuscated();
+        base.Interact();
         CF_b6c5068affaebf91afd05951540efa92503d50ba_Corpsefuscated.KxcMBSUSM18(CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_2729c4a1fc4d77a2332b549edd7de68e25c04cf5_Corpsefuscated(), false, false);
     }
 
-    public override bool CF_a58b595c41236085f69804e23012ab9ae293fa85_Corpsefuscated()
+    public override bool CanInteract()
     {
         return true;
     }

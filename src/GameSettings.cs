@@ -11,6 +11,12 @@ public static class GameSettings
 		get { return CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_1340466dc423510be30688241e39d07e4ee34678_Corpsefuscated; }
 	}
 
+	/// <summary>The same flag, as ActionPromptInteractable reads it (its twin CF_c990ba43 reads it as CF_1340466d).</summary>
+	public static bool showHints
+	{
+		get { return CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_1340466dc423510be30688241e39d07e4ee34678_Corpsefuscated; }
+	}
+
 	/// <summary>
 	/// The button whose key the hint names: "Action", the plain name every twin of this prompt (InteractiveObject,
 	/// CF_c990ba43, POPUP_ACHIEVEMENT, DCMessageBox) looks up in the bindings, where InputManager binds it to E.

@@ -98,4 +98,24 @@ public static class GameStrings
 	{
 		return nameof(ResourcesRootPath);
 	}
+
+	public static string InteractableLayer()
+	{
+		return nameof(InteractableLayer);
+	}
+
+	public static string AltInteractableLayer()
+	{
+		return nameof(AltInteractableLayer);
+	}
+
+	public static string ExcludedLayer()
+	{
+		return nameof(ExcludedLayer);
+	}
+
+	public static string SetLayerMethod()
+	{
+		return nameof(SetLayerMethod);
+	}
 }

@@ -34,7 +34,7 @@ public class Garage : Building
 	{
 		base.Awake();
 		instances.Add(this);
-		actionHint = LM.GetString(StringPool.LabelKey(), string.Empty) + StringPool.KeyPrefix() + ButtonIcons.buttons["Action"].ToString() + "]";
+		promptText = Localization.Get(StringPool.LabelKey(), string.Empty) + StringPool.KeyPrefix() + ButtonIcons.buttons["Action"].ToString() + "]";
 		vehiclesByName = new Dictionary<string, GameObject>();
 		GameObject[] array = vehicles;
 		foreach (GameObject gameObject in array)
@@ -100,7 +100,7 @@ public class Garage : Building
 	public override void Interact()
 	{
 		PlayDoorOpenSound();
-		UI.Notify((string)inspectLabel, false, false);
+		GameUI.ShowMessage((string)inspectLabel, false, false);
 	}
 
 	public override bool CanInteract()

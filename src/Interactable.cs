@@ -45,11 +45,24 @@ public abstract class Interactable : MonoBehaviour
 
 	public static List<Interactable> ALL_INTERACTABLES = new List<Interactable>();
 
-	public abstract bool CanUse();
+	[NonSerialized]
+	public string promptText = string.Empty;
 
-	public virtual void CallInteract()
+	[NonSerialized]
+	public float triggerMultiplier = 1f;
+
+	[NonSerialized]
+	public InteractableManager manager = InteractableManager.instance;
+
+	public abstract bool CanInteract();
+
+	public virtual void Interact()
 	{
 		PlayInteractionSound();
+	}
+
+	public virtual void OnFocus()
+	{
 	}
 
 	private void SetLayer()
@@ -61,6 +74,11 @@ public abstract class Interactable : MonoBehaviour
 		{
 			Utils.SetLayerRecursively(base.gameObject, LayerMask.NameToLayer(GameStrings.InteractableLayer()), LayerMask.NameToLayer(GameStrings.ExcludedLayer()));
 		}
+	}
+
+	private void SetLayerMethod()
+	{
+		SetLayer();
 	}
 
 	private void ResetLayer()

@@ -186,7 +186,7 @@ public class InteractiveObject : CF_cb39846dc7cd58f9d5834611c6a17292bab1b96b_Cor
     }
     // The prompt shown to the player is the prompt text followed by the bound "Action" button and
     // a closing bracket, so the buttons table must hold an "Action" entry.
-    CF_ce1054c4fd58db488ec28a85387b3fe8e23bc27d_Corpsefuscated =
+    promptText =
         (string)(prompt +
                  (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)
                      CF_bfc2e3ca109c0d13b6b56981f89cdb82ddffd124_Corpsefuscated.CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated() +
@@ -299,7 +299,7 @@ public class InteractiveObject : CF_cb39846dc7cd58f9d5834611c6a17292bab1b96b_Cor
 
   private void Start() {}
 
-  public override void CF_65f379ce3a1c18c58ba1699e83fcdd3ec96c777c_Corpsefuscated() {
+  public override void Interact() {
     // With a required item set and not held, the player gets a sound and a message, and neither
     // the base action, the menu nor the scripted action runs.
     if (requiredItem != (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty &&
@@ -323,7 +323,7 @@ public class InteractiveObject : CF_cb39846dc7cd58f9d5834611c6a17292bab1b96b_Cor
     }
 
     // if its not in required items run the default action
-    base.CF_65f379ce3a1c18c58ba1699e83fcdd3ec96c777c_Corpsefuscated();
+    base.Interact();
 
     if (menu != (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty) {
       CF_b6c5068affaebf91afd05951540efa92503d50ba_Corpsefuscated.KxcMBSUSM18(
@@ -347,7 +347,7 @@ public class InteractiveObject : CF_cb39846dc7cd58f9d5834611c6a17292bab1b96b_Cor
     }
   }
 
-  public override bool CF_a58b595c41236085f69804e23012ab9ae293fa85_Corpsefuscated() {
+  public override bool CanInteract() {
     // Usable only while enabled and when there is an action or a menu to open. An object with just
     // a name and colour is never usable.
     return isEnabled && (action != (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty ||

@@ -32,4 +32,13 @@ public static class PlayerController
 	{
 		canMove = false;
 	}
+
+	/// <summary>
+	/// A stair's use (as ClientCore): the room it links to is joined through the game state's room join; the entrance
+	/// and the fade time are not read by that join.
+	/// </summary>
+	public static void GoToRoom(string entrance, int roomID, float fadeTime)
+	{
+		CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.JoinRoom(roomID);
+	}
 }

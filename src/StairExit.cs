@@ -40,11 +40,11 @@ public class StairExit : Interactable {
 		
 		if(stairsUp)
 		{
-			interactionString =  Language.Get(StringTable.StairsUpPrompt(), string.Empty) + StringTable.PromptSeparator() + localization.buttons["Action"].ToString()+"]";
+			promptText =  Language.Get(StringTable.StairsUpPrompt(), string.Empty) + StringTable.PromptSeparator() + localization.buttons["Action"].ToString()+"]";
 		}
 		else
 		{
-			interactionString =  Language.Get(StringTable.StairsDownPrompt(), string.Empty) + StringTable.PromptSeparator() + localization.buttons["Action"].ToString()+"]";
+			promptText =  Language.Get(StringTable.StairsDownPrompt(), string.Empty) + StringTable.PromptSeparator() + localization.buttons["Action"].ToString()+"]";
 		}
 		
 		if(!upStairs)
@@ -73,7 +73,7 @@ public class StairExit : Interactable {
 		linkToEntrance = (ObscuredString)entranceName;
 	}
 	
-	public override void TriggerInteraction()
+	public override void Interact()
 	{
 		// Only a linked exit moves the player: the default room ID of -1 means unlinked, so using
 		// or touching it does nothing until SetDestinationData gives a room ID of 0 or more.
@@ -89,7 +89,7 @@ public class StairExit : Interactable {
 		// Any collider on the player layer counts as using the stairs, with no button press.
 		if(c.gameObject.layer == LayerMask.NameToLayer(StringTable.PlayerLayer()))
 		{
-			TriggerInteraction();
+			Interact();
 		}
 	}
 	
@@ -105,7 +105,7 @@ public class StairExit : Interactable {
 		}
 	}
 	
-	public override bool TrapStateCompatible()
+	public override bool CanInteract()
 	{
 		// Use is allowed only once the time since Awake reaches stairTime; with stairTime at 0 it
 		// is allowed from the first frame.

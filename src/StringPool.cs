@@ -94,4 +94,19 @@ public static class StringPool
 	{
 		return nameof(SwapPowersLog);
 	}
+
+	public static string LabelText()
+	{
+		return nameof(LabelText);
+	}
+
+	public static string LabelKey()
+	{
+		return nameof(LabelKey);
+	}
+
+	public static string KeyPrefix()
+	{
+		return nameof(KeyPrefix);
+	}
 }

@@ -24,4 +24,29 @@ public static class TextKeys
 	{
 		return nameof(Key4);
 	}
+
+	public static string InteractName()
+	{
+		return nameof(InteractName);
+	}
+
+	public static string PromptSeparator()
+	{
+		return nameof(PromptSeparator);
+	}
+
+	public static string HintKey()
+	{
+		return nameof(HintKey);
+	}
+
+	public static string HintSuffix()
+	{
+		return nameof(HintSuffix);
+	}
+
+	public static string MessageKey()
+	{
+		return nameof(MessageKey);
+	}
 }

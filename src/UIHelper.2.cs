@@ -71,6 +71,21 @@ public static partial class UIHelper
 		LoadMenu(menu, isPopup, preventReset);
 	}
 
+	/// <summary>
+	/// The interactables' use (ActionPromptInteractable, and Garage's note): the menu a hidden text names, loaded with
+	/// the same (name, false, false) call as their twins' KxcMBSUSM18.
+	/// </summary>
+	public static void ShowMessage(string menu, bool isPopup, bool preventReset)
+	{
+		LoadMenu(menu, isPopup, preventReset);
+	}
+
+	/// <summary>InteractiveObject's message of a missing item, its placeholders filled from the data given.</summary>
+	public static string CF_bb76660097947129557d9c1d0ef4fb45a13c8044_Corpsefuscated(string text, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data)
+	{
+		return FormatText(text, data);
+	}
+
 	public static void SetPlayerFrozen(string menu, bool isPopup, bool preventReset)
 	{
 		LoadMenu(menu, isPopup, preventReset);

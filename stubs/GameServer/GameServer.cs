@@ -131,7 +131,10 @@ public class GameServer : IDisposable
 			CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_c9fb0eb61f06687e3389c496f6eeedb6efb69f89_Corpsefuscated(),
 			CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated(),
 			PopupStrings.TitleKey(),
-			TextKeys.Key4()
+			TextKeys.Key4(),
+			CF_bfc2e3ca109c0d13b6b56981f89cdb82ddffd124_Corpsefuscated.CF_ad838873d3eff028f71fe2cf256ad0df1630ea9a_Corpsefuscated(),
+			CF_bfc2e3ca109c0d13b6b56981f89cdb82ddffd124_Corpsefuscated.CF_fe39383e2f2354628cddb7b43b015dbf335a4f89_Corpsefuscated(),
+			CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_cd3c539ba3aad4cc150bbee9c675b15b34b489d1_Corpsefuscated()
 		})
 		{
 			colours[key] = "#FFFFFF";

@@ -6,6 +6,8 @@ namespace UnityEngine
 	{
 		/// <summary>Samples per second of the clip's sound (no sound data is loaded).</summary>
 		public int frequency { get; set; } = 44100;
+		/// <summary>Seconds of the clip's sound, as set (no sound data is loaded).</summary>
+		public float length { get; set; }
 	}
 
 	public class AudioSource : Behaviour

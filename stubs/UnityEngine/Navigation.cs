@@ -43,6 +43,10 @@ namespace UnityEngine.AI
 		}
 	}
 
+	public class NavMeshObstacle : Behaviour
+	{
+	}
+
 	public struct NavMeshHit
 	{
 		public Vector3 position { get; set; }

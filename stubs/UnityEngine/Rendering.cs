@@ -40,6 +40,8 @@ namespace UnityEngine
 		/// <summary>Megabytes of this machine's memory, as the machine reports it.</summary>
 		public static int systemMemorySize { get; set; } = (int)(System.GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
 		public static int graphicsMemorySize { get; set; } = 2048;
+		/// <summary>No graphics device is there; the host may name one.</summary>
+		public static string graphicsDeviceVersion { get; set; } = string.Empty;
 		public static int processorCount { get { return System.Environment.ProcessorCount; } }
 		public static string deviceUniqueIdentifier { get { return System.Environment.MachineName; } }
 	}
@@ -90,10 +92,21 @@ namespace UnityEngine
 		public Material[] sharedMaterials { get { return materials; } set { materials = value; } }
 		/// <summary>Nothing is drawn, so no renderer is seen by a camera.</summary>
 		public bool isVisible { get { return false; } }
+		public Bounds bounds { get; set; }
 	}
 
 	public class MeshRenderer : Renderer
 	{
+	}
+
+	public class Mesh : Object
+	{
+		public int subMeshCount { get; set; } = 1;
+	}
+
+	public class MeshFilter : Component
+	{
+		public Mesh mesh { get; set; } = new Mesh();
 	}
 
 	public class Camera : Behaviour

@@ -1,6 +1,0 @@
-using UnityEngine;
-
-/// <summary>A marker of the scene, which the game keeps in a list.</summary>
-public class SceneMarker : MonoBehaviour
-{
-}

@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.AI;
+using Xunit;
+using Entrance = CF_ea62ef6bc5d510ed2a85433e29beb081263b8e4e_Corpsefuscated;
+using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using MenuPrompt = CF_32b6c6511a02f6534845fbafa407f39efeae6359_Corpsefuscated;
+using MenuPromptTexts = CF_c39cc24aa9993b9b8c5eed44dfa77de27945d049_Corpsefuscated;
+using NamedPrompt = CF_c990ba4301a100273a6d7cd3ec08d8aacbd8dc0b_Corpsefuscated;
+using NamedPromptTexts = CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated;
+using ObjectTexts = CF_bfc2e3ca109c0d13b6b56981f89cdb82ddffd124_Corpsefuscated;
+using State = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
+
+/// <summary>The interactables (one base, Interactable) placed on the player's main scene as a room would hold them.</summary>
+public class InteractableTests : IDisposable
+{
+	readonly MainSceneTests scene = new MainSceneTests();
+
+	public void Dispose()
+	{
+		scene.Dispose();
+		State.CF_1340466dc423510be30688241e39d07e4ee34678_Corpsefuscated = false;
+		InteractiveObject.instances.Clear();
+		Garage.instances.Clear();
+	}
+
+	/// <summary>A menu's view, as the startup's reply gives the game its views.</summary>
+	static string Ship(string menu)
+	{
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated[(Key)menu] = (Key)"<Panel />";
+		return menu;
+	}
+
+	static string CurrentMenu()
+	{
+		return UIHelper.CF_fc2ff736dc6416e63cb76827db59a50906df623b_Corpsefuscated();
+	}
+
+	static T Place<T>(GameObject go) where T : Component
+	{
+		go.AddComponent<AudioSource>();
+		return go.AddComponent<T>();
+	}
+
+	[Fact]
+	public void InteractableBase()
+	{
+		MainSceneTests.StartMainScene();
+		GameObject go = new GameObject();
+		Interactable item = Place<InteractiveObject>(go);
+		Assert.Contains(item, Interactable.ALL_INTERACTABLES);
+		// The layer is set by the hidden name invoked a second after waking.
+		EngineHost.Run(70);
+		Assert.Equal(LayerMask.NameToLayer(GameStrings.InteractableLayer()), go.layer);
+		item.interactionSounds = new[] { new AudioClip() };
+		item.Interact();
+		Assert.Same(item.interactionSounds[0], go.GetComponent<AudioSource>().lastOneShot);
+		item.Disable();
+		Assert.Equal(0, go.layer);
+		Assert.DoesNotContain(item, Interactable.ALL_INTERACTABLES);
+	}
+
+	[Fact]
+	public void ActionPrompts()
+	{
+		MainSceneTests.StartMainScene();
+		Interactable prompt = Place<MenuPrompt>(new GameObject());
+		Assert.EndsWith(InputManager.buttons["Action"] + "]", prompt.promptText);
+		Assert.True(prompt.CanInteract());
+		string menu = Ship(MenuPromptTexts.CF_2736e497460ea567214860342c3ba6fb4abf63e9_Corpsefuscated());
+		prompt.Interact();
+		Assert.Equal(menu, CurrentMenu());
+		// With hints off (the game state's flag), the plain prompt removes itself before it can be used.
+		GameObject hint = new GameObject();
+		Place<ActionPromptInteractable>(hint);
+		EngineHost.Run(2);
+		Assert.True(hint == null);
+	}
+
+	[Fact]
+	public void MenuOpeningInteractable()
+	{
+		MainSceneTests.StartMainScene();
+		State.CF_1340466dc423510be30688241e39d07e4ee34678_Corpsefuscated = true;
+		GameObject go = new GameObject();
+		Interactable prompt = Place<NamedPrompt>(go);
+		EngineHost.Run(2);
+		Assert.Single(UIHelper.uiMain.GetComponentsInChildren<FloatingNameLabel>(true), label => label.target == go);
+		string menu = Ship(NamedPromptTexts.CF_2729c4a1fc4d77a2332b549edd7de68e25c04cf5_Corpsefuscated());
+		prompt.Interact();
+		Assert.Equal(menu, CurrentMenu());
+	}
+
+	[Fact]
+	public void InteractiveObjectUse()
+	{
+		MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		GameObject go = new GameObject();
+		InteractiveObject item = Place<InteractiveObject>(go);
+		item.mainRenderer = go.AddComponent<MeshRenderer>();
+		string menu = Ship(TextKeys.Key3());
+		item.Init("crate", new Dictionary<Key, object> { { (Key)ObjectTexts.CF_9e53cc33b45a6f8b1840f07c4db235dc724f2d73_Corpsefuscated(), menu } });
+		Assert.Same(item, InteractiveObject.instances["crate"]);
+		Assert.Equal(go, item.nameText.target);
+		Assert.Equal(2, item.mainRenderer.materials.Length);
+		Assert.True(item.CanInteract());
+		item.Interact();
+		Assert.Equal(menu, CurrentMenu());
+		// An item the player does not hold: a sound and the message, and no menu.
+		item.requiredItem = (Key)"key";
+		item.requiredItemMissingSounds = new[] { new AudioClip() };
+		item.requiredItemMessage = (Key)"locked";
+		item.Interact();
+		Assert.Same(item.requiredItemMissingSounds[0], go.GetComponent<AudioSource>().lastOneShot);
+		Assert.Equal("locked", UIHelper.uiMain.interactionText.text);
+	}
+
+	[Fact]
+	public void Stairs()
+	{
+		MainSceneTests.StartMainScene();
+		GameObject go = new GameObject();
+		StairExit stairs = go.AddComponent<StairExit>();
+		stairs.stairSounds = new[] { new AudioClip { length = 1.5f } };
+		Assert.Contains(stairs, stairs.manager.stairs);
+		stairs.SetDestinationData(4, "north");
+		GameObject body = new GameObject();
+		body.layer = LayerMask.NameToLayer(StringTable.PlayerLayer());
+		stairs.OnTriggerEnter(body.AddComponent<SphereCollider>());
+		Assert.Equal(4, State.joinedRoomID);
+		Assert.Equal(1.5f, stairs.manager.stairTime);
+	}
+
+	[Fact]
+	public void GarageUse()
+	{
+		MainSceneTests.StartMainScene();
+		GameObject go = new GameObject();
+		go.SetActive(false);
+		Garage garage = Place<Garage>(go);
+		go.AddComponent<NavMeshObstacle>();
+		GameObject car = new GameObject("Car");
+		garage.vehicles = new[] { car };
+		garage.entrance = new GameObject().AddComponent<Entrance>();
+		garage.doorOpenSounds = new[] { new AudioClip() };
+		go.SetActive(true);
+		Assert.False(car.activeSelf);
+		garage.SetVehicle("Car");
+		Assert.True(car.activeSelf && garage.entrance.gameObject.activeSelf && go.GetComponent<NavMeshObstacle>().enabled);
+		Assert.True(garage.CanInteract());
+		string note = Ship(StringPool.LabelText());
+		garage.Interact();
+		Assert.Same(garage.doorOpenSounds[0], go.GetComponent<AudioSource>().lastOneShot);
+		Assert.Equal(note, CurrentMenu());
+	}
+
+	[Fact]
+	public void Barricades()
+	{
+		MainSceneTests.StartMainScene();
+		GameObject go = new GameObject();
+		go.SetActive(false);
+		BarricadeToggle toggle = go.AddComponent<BarricadeToggle>();
+		toggle.barricadeLeft = new GameObject();
+		toggle.barricadeRight = new GameObject();
+		go.SetActive(true);
+		Assert.Contains(toggle, State.CF_23a2c51682511baffecc10eca16919db0215324b_Corpsefuscated);
+		Assert.False(toggle.barricadeLeft.activeSelf || toggle.barricadeRight.activeSelf);
+		toggle.SetBarricadesActive(true);
+		Assert.True(toggle.barricadeLeft.activeSelf && toggle.barricadeRight.activeSelf);
+	}
+}
