@@ -28,6 +28,12 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 		return CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated(text, color);
 	}
 
+	/// <summary>RoomDoor's marker texts in their colour (the colour markup of CF_ccff0f6e).</summary>
+	public static string Colorize(string text, string color)
+	{
+		return CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated(text, color);
+	}
+
 	public static IEnumerator LoadSceneRoutine(string action, Dictionary<string, object> data, Dictionary<string, object> config)
 	{
 		return CF_4b0a98c9972eaf550063b328a660ca243c35877d_Corpsefuscated(action, SecurityUtils.ToObscured(data), config == null ? null : SecurityUtils.ToObscured(config));

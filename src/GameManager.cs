@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -38,5 +39,61 @@ public static class GameManager
 	public static void ShowError(string title, string body)
 	{
 		UIHelper.MessageBox(title + "\n" + body);
+	}
+
+	// RoomDoor's bookkeeping of the room's doors: the doors awake, their map markers and marker texts, the doors
+	// blocked (with their message) or requiring a key (by door key and linked room), those unlocked, the exits
+	// found locked or open per room, the rooms visited, and the length of the last door sound.
+	public static List<RoomDoor> doors = new List<RoomDoor>();
+	public static bool isMultiplayer;
+	public static Dictionary<string, string> markerTexts = new Dictionary<string, string>();
+	public static Dictionary<string, FloatingNameLabel> markers = new Dictionary<string, FloatingNameLabel>();
+	public static Dictionary<string, object> blockedDoors = new Dictionary<string, object>();
+	public static Dictionary<string, string> requiredKeys = new Dictionary<string, string>();
+	public static List<string> unlockedDoors = new List<string>();
+	public static Dictionary<int, List<int>> lockedExits = new Dictionary<int, List<int>>();
+	public static Dictionary<int, List<int>> openExits = new Dictionary<int, List<int>>();
+	public static List<int> visitedRooms = new List<int>();
+	public static float doorSoundLength;
+
+	/// <summary>The room the player is in: the one the game state last joined.</summary>
+	public static int currentRoomID
+	{
+		get { return CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.joinedRoomID; }
+	}
+
+	public static string GetRequiredKey(int roomID, string doorKey)
+	{
+		string key;
+		return requiredKeys.TryGetValue(doorKey + Strings.Separator() + roomID, out key) ? key : string.Empty;
+	}
+
+	public static void RegisterLockedExit(int roomID, int exitID)
+	{
+		AddExit(lockedExits, roomID, exitID);
+	}
+
+	public static void RegisterOpenExit(int roomID, int exitID)
+	{
+		AddExit(openExits, roomID, exitID);
+	}
+
+	static void AddExit(Dictionary<int, List<int>> exits, int roomID, int exitID)
+	{
+		if (!exits.ContainsKey(roomID))
+		{
+			exits[roomID] = new List<int>();
+		}
+		exits[roomID].Add(exitID);
+	}
+
+	public static bool IsRoomVisited(int roomID)
+	{
+		return visitedRooms.Contains(roomID);
+	}
+
+	public static void UnlockDoor(string doorKey)
+	{
+		unlockedDoors.Add(doorKey);
 	}
 }

@@ -183,3 +183,6 @@ global using CoroutineRunner = ComputedFields;
 global using ClientCore = PlayerController;
 global using CoreCamera = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
 global using SceneMarker = BarricadeToggle;
+global using DoorType = DoorSounds;
+global using DoorExit = RoomDoor;
+global using SeedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;

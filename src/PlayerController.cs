@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -31,6 +32,32 @@ public static class PlayerController
 	public static void StopMovement()
 	{
 		canMove = false;
+	}
+
+	/// <summary>RoomDoor's hold on the player's input while a door unlocks: the player's movement.</summary>
+	public static bool inputEnabled
+	{
+		get { return canMove; }
+		set { canMove = value; }
+	}
+
+	/// <summary>Whether the player holds the key a door requires (the held-item check InteractiveObject makes).</summary>
+	public static bool HasKey(int roomID, string doorKey, Dictionary<SecureString, object> state)
+	{
+		string key = GameManager.GetRequiredKey(roomID, doorKey);
+		return key != string.Empty && CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_ccb31e682ce3ad596a7a5d382cef7fb8f05d73fc_Corpsefuscated(key, null);
+	}
+
+	/// <summary>Whether the door was unlocked before (GameManager.UnlockDoor).</summary>
+	public static bool IsUnlocked(int roomID, string doorKey, Dictionary<SecureString, object> state)
+	{
+		return GameManager.unlockedDoors.Contains(doorKey);
+	}
+
+	/// <summary>A door's use: the room it links to is joined as a stair's use joins it.</summary>
+	public static void EnterRoom(string doorKey, int roomID, float fadeTime)
+	{
+		GoToRoom(doorKey, roomID, fadeTime);
 	}
 
 	/// <summary>

@@ -80,6 +80,23 @@ public static partial class UIHelper
 		LoadMenu(menu, isPopup, preventReset);
 	}
 
+	/// <summary>RoomDoor's messages (as UIManager): the HUD's interaction text, how long it stays and its priority.</summary>
+	public static void ShowMessage(string message, float time, int priority)
+	{
+		CF_646d51387e481ea70b0bc59dc8dcc396a01406ec_Corpsefuscated(message, time, priority);
+	}
+
+	/// <summary>RoomDoor's message of a blocked door, its placeholders filled from the game's state.</summary>
+	public static string FormatMessage(string text, Dictionary<SecureString, object> state)
+	{
+		Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data = new Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>();
+		foreach (KeyValuePair<SecureString, object> entry in state)
+		{
+			data[(CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)(string)entry.Key] = entry.Value;
+		}
+		return FormatText(text, data);
+	}
+
 	/// <summary>InteractiveObject's message of a missing item, its placeholders filled from the data given.</summary>
 	public static string CF_bb76660097947129557d9c1d0ef4fb45a13c8044_Corpsefuscated(string text, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data)
 	{

@@ -117,6 +117,39 @@ public class InteractableTests : IDisposable
 		Assert.Equal("locked", UIHelper.uiMain.interactionText.text);
 	}
 
+	/// <summary>A door as its prefab holds it: its door types (their sounds) and the sound player it spawns.</summary>
+	static RoomDoor Door(GameObject go, int types)
+	{
+		go.SetActive(false);
+		RoomDoor door = Place<RoomDoor>(go);
+		door.doorTypes = Enumerable.Range(0, types).Select(i => new GameObject().AddComponent<DoorSounds>()).ToArray();
+		door.doorTypes[0].doorOpenSounds = new[] { new AudioClip { length = 0.8f } };
+		door.doorTypes[0].doorLockedSounds = new[] { new AudioClip() };
+		door.defenseObjectives = new DefenseObjective[0];
+		door.soundPlayerPrefab = new GameObject();
+		door.soundPlayerPrefab.AddComponent<AudioSource>();
+		go.SetActive(true);
+		return door;
+	}
+
+	[Fact]
+	public void Doors()
+	{
+		MainSceneTests.StartMainScene();
+		GameObject go = new GameObject();
+		RoomDoor door = Door(go, 1);
+		EngineHost.Frame();
+		Assert.Contains(door, GameManager.doors);
+		// Not linked yet: the door is locked.
+		door.Interact();
+		Assert.Same(door.doorTypes[0].doorLockedSounds[0], go.GetComponent<AudioSource>().lastOneShot);
+		door.Setup(3, "hall", string.Empty, 0);
+		door.Interact();
+		EngineHost.Frame();
+		Assert.Equal(0.8f, GameManager.doorSoundLength);
+		Assert.Equal(3, State.joinedRoomID);
+	}
+
 	[Fact]
 	public void Stairs()
 	{
@@ -157,9 +190,24 @@ public class InteractableTests : IDisposable
 	}
 
 	[Fact]
-	public void Barricades()
+	public void DoorPlaceholderAndBarricades()
 	{
 		MainSceneTests.StartMainScene();
+		GameObject room = new GameObject();
+		GameObject spot = new GameObject();
+		spot.SetActive(false);
+		spot.transform.SetParent(room.transform);
+		DoorExitPlaceholder placeholder = spot.AddComponent<DoorExitPlaceholder>();
+		placeholder.doorExitPrefab = Door(new GameObject(), 2).gameObject;
+		placeholder.currentDoorType = 1;
+		placeholder.order = 5;
+		spot.SetActive(true);
+		EngineHost.Frame();
+		Assert.True(spot == null);
+		RoomDoor door = room.GetComponentInChildren<RoomDoor>();
+		Assert.Equal(5, door.order);
+		Assert.True(door.doorTypes[1].gameObject.activeSelf && !door.doorTypes[0].gameObject.activeSelf);
+
 		GameObject go = new GameObject();
 		go.SetActive(false);
 		BarricadeToggle toggle = go.AddComponent<BarricadeToggle>();
