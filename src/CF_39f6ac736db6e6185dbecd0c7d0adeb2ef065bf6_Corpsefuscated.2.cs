@@ -404,6 +404,20 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);
 	}
 
+	/// <summary>Npc's idle sound timer: a float between the two.</summary>
+	public static float RandomRange(float min, float max)
+	{
+		return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max);
+	}
+
+	/// <summary>
+	/// The index of a quest of the character in that state: no file holds the quests, so none is found (-1).
+	/// </summary>
+	public static int IndexOfQuest(int npcId, QuestState state)
+	{
+		return -1;
+	}
+
 	/// <summary>Interactable's layer (go and its children, but those already on exceptLayer), as Util.setLayer does it.</summary>
 	public static void SetLayerRecursively(GameObject go, int layer, int exceptLayer = -1)
 	{

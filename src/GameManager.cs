@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -90,6 +91,24 @@ public static class GameManager
 	public static bool IsRoomVisited(int roomID)
 	{
 		return visitedRooms.Contains(roomID);
+	}
+
+	/// <summary>Npc's prompt text (the text lookup).</summary>
+	public static string Localize(string key, string language)
+	{
+		return CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.Get(key, language);
+	}
+
+	/// <summary>Npc's quest marker in its colour (the colour markup).</summary>
+	public static string Colorize(string text, string color)
+	{
+		return CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.Colorize(text, color);
+	}
+
+	/// <summary>Npc's action: the checked send of a game action, as InteractiveObject sends its action.</summary>
+	public static IEnumerator SendAction(string action, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> parameters, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> config)
+	{
+		return CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_4b0a98c9972eaf550063b328a660ca243c35877d_Corpsefuscated(action, parameters, config);
 	}
 
 	public static void UnlockDoor(string doorKey)

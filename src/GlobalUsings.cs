@@ -186,3 +186,6 @@ global using SceneMarker = BarricadeToggle;
 global using DoorType = DoorSounds;
 global using DoorExit = RoomDoor;
 global using SeedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+global using NameLabel = FloatingNameLabel;
+global using Parse = Conversions;
+global using DialogueManager = UIHelper;

@@ -348,4 +348,64 @@ public static class Keys
 	{
 		return nameof(zombieType);
 	}
+
+	public static string ActionKey()
+	{
+		return nameof(ActionKey);
+	}
+
+	public static string DialogueKey()
+	{
+		return nameof(DialogueKey);
+	}
+
+	public static string IdKey()
+	{
+		return nameof(IdKey);
+	}
+
+	public static string IdleAnimKey()
+	{
+		return nameof(IdleAnimKey);
+	}
+
+	public static string IdleAnimParam()
+	{
+		return nameof(IdleAnimParam);
+	}
+
+	public static string NameKey()
+	{
+		return nameof(NameKey);
+	}
+
+	public static string PitchKey()
+	{
+		return nameof(PitchKey);
+	}
+
+	public static string PromptKey()
+	{
+		return nameof(PromptKey);
+	}
+
+	public static string PromptSuffix()
+	{
+		return nameof(PromptSuffix);
+	}
+
+	public static string QuestMarkerColor()
+	{
+		return nameof(QuestMarkerColor);
+	}
+
+	public static string ScaleKey()
+	{
+		return nameof(ScaleKey);
+	}
+
+	public static string VolumeKey()
+	{
+		return nameof(VolumeKey);
+	}
 }

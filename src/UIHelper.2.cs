@@ -80,6 +80,15 @@ public static partial class UIHelper
 		LoadMenu(menu, isPopup, preventReset);
 	}
 
+	/// <summary>
+	/// A character's dialogue (Npc, as DialogueManager): the view a dialogue names, loaded with the same
+	/// (name, false, false) call as the interactables' menus.
+	/// </summary>
+	public static void StartDialogue(string dialogue, bool isPopup, bool preventReset)
+	{
+		LoadMenu(dialogue, isPopup, preventReset);
+	}
+
 	/// <summary>RoomDoor's messages (as UIManager): the HUD's interaction text, how long it stays and its priority.</summary>
 	public static void ShowMessage(string message, float time, int priority)
 	{

@@ -167,6 +167,31 @@ public class InteractableTests : IDisposable
 	}
 
 	[Fact]
+	public void NpcUse()
+	{
+		MainSceneTests.StartMainScene();
+		GameObject go = new GameObject();
+		go.SetActive(false);
+		go.AddComponent<Animator>();
+		Npc npc = Place<Npc>(go);
+		npc.idleSounds = new[] { new AudioClip() };
+		npc.idleSoundTimeRange = new Vector2(0.1f, 0.1f);
+		npc.interactionSounds = new[] { new AudioClip() };
+		go.SetActive(true);
+		Assert.False(npc.CanInteract());
+		string dialogue = Ship(TextKeys.Key3());
+		npc.Setup(new Dictionary<Key, object> { { (Key)Keys.IdleAnimKey(), 1f }, { (Key)Keys.DialogueKey(), dialogue }, { (Key)Keys.ActionKey(), string.Empty }, { (Key)Keys.NameKey(), "Bob" }, { (Key)Keys.PromptKey(), "talk" } });
+		Assert.EndsWith(InputManager.buttons["Action"] + "]", npc.promptText);
+		Assert.True(npc.CanInteract());
+		AudioSource source = go.GetComponent<AudioSource>();
+		EngineHost.Run(12);
+		Assert.Same(npc.idleSounds[0], source.lastOneShot);
+		npc.Interact();
+		Assert.Same(npc.interactionSounds[0], source.lastOneShot);
+		Assert.Equal(dialogue, CurrentMenu());
+	}
+
+	[Fact]
 	public void GarageUse()
 	{
 		MainSceneTests.StartMainScene();
