@@ -96,7 +96,7 @@ public abstract class Interactable : MonoBehaviour
 
 	public virtual void Enable()
 	{
-		// The one-second delay runs SetLayer by name, so that method must keep its name; Disable
+		// The one-second delay runs SetLayer under its hidden name (SetLayerMethod hands on to it); Disable
 		// before it fires leaves interactLayer at -1, making ResetLayer do nothing.
 		Invoke(GameStrings.SetLayerMethod(), 1f);
 		// Enable adds without checking, so calling it twice lists the object twice while one
