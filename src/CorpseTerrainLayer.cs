@@ -71,7 +71,7 @@ public class CorpseTerrainLayer
       {
         for (int index2 = 0; index2 < yRes; ++index2)
         {
-          float height = this.baseHeight + CF_5591bdcc5d3eda797283b30f3b3aed5bb25dd961_Corpsefuscated.CF_ddaf30f20f0e0708a6a4b8cc54948c59ae779f41_Corpsefuscated(new Vector2((float) index1, (float) index2), this.parentOffset + this.perlinOffset, new Vector2((float) xRes, (float) yRes), this.perlinScale * this.parentScale, this.strength, this.perlinDetailLevel, this.perlinDetailFactor, this.abs, this.invert);
+          float height = this.baseHeight + CF_5591bdcc5d3eda797283b30f3b3aed5bb25dd961_Corpsefuscated.FractalNoise(new Vector2((float) index1, (float) index2), this.parentOffset + this.perlinOffset, new Vector2((float) xRes, (float) yRes), this.perlinScale * this.parentScale, this.strength, this.perlinDetailLevel, this.perlinDetailFactor, this.abs, this.invert);
           // Skipped for zero or negative factors; a negative height with a fractional exponent
           // yields NaN from Mathf.Pow.
           if ((double) this.exponentialFactor > 0.0)

@@ -170,3 +170,7 @@ global using PlayerHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefu
 global using PlayerRagdoll = CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated;
 global using DamageBox = DamageZone;
 global using ConfigUtil = Conversions;
+global using TerrainGeneratorLayer = CorpseTerrainLayer;
+global using SplatmapLayer = LimitOption;
+global using CF_5591bdcc5d3eda797283b30f3b3aed5bb25dd961_Corpsefuscated = TerrainGenerator;
+global using OpenWorldTileHolder = CF_f41a0ae11aee1e06f09c762bde8dc91ddec258d7_Corpsefuscated;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 public class TerrainGenerator : MonoBehaviour
 {
@@ -291,7 +290,7 @@ public class TerrainGenerator : MonoBehaviour
                 grassLayers[layerIndex].Generate(preview, detailWidth, detailHeight);
                 for (var x = 0; x < detailWidth; x++)
                 {
-                    for (var y = 0; y < detailWidth; y++)
+                    for (var y = 0; y < detailHeight; y++)
                     {
                         // A cell gets grass only if the chosen splat layer holds more than half
                         // the weight there and the grass noise is above 0.5. The ratio scales
@@ -322,12 +321,12 @@ public class TerrainGenerator : MonoBehaviour
             for (var layerIndex = 0; layerIndex < terrainData.detailPrototypes.Length; layerIndex++)
             {
                 var detailLayer = new int[detailWidth, detailHeight];
-                grassLayers[layerIndex].Generate(preview, detailWidth, detailHeight);
+                treeLayers[layerIndex].Generate(preview, detailWidth, detailHeight);
                 for (var x = 0; x < detailWidth; x++)
                 {
-                    for (var y = 0; y < detailWidth; y++)
+                    for (var y = 0; y < detailHeight; y++)
                     {
-                        if (splatmap[Mathf.FloorToInt(Convert.ToSingle(x) * ratio), Mathf.FloorToInt(Convert.ToSingle(y) * ratio), grassOnlyOnSplatmapLayer] > 0.5 && grassLayers[layerIndex].layermap[x, y] > 0.5)
+                        if (splatmap[Mathf.FloorToInt(Convert.ToSingle(x) * ratio), Mathf.FloorToInt(Convert.ToSingle(y) * ratio), treesOnlyOnSplatmapLayer] > 0.5 && treeLayers[layerIndex].layermap[x, y] > 0.5)
                         {
                             detailLayer[x, y] = 1;
                         }

@@ -21,6 +21,23 @@ namespace UnityEngine
 		{
 			this.width = width;
 			this.height = height;
+			pixels = new Color[width * height];
+		}
+
+		Color[] pixels = new Color[0];
+
+		public Color[] GetPixels()
+		{
+			return (Color[])pixels.Clone();
+		}
+
+		public void SetPixels(Color[] colors)
+		{
+			pixels = (Color[])colors.Clone();
+		}
+
+		public void Apply()
+		{
 		}
 	}
 
