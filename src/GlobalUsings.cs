@@ -174,3 +174,4 @@ global using TerrainGeneratorLayer = CorpseTerrainLayer;
 global using SplatmapLayer = LimitOption;
 global using CF_5591bdcc5d3eda797283b30f3b3aed5bb25dd961_Corpsefuscated = TerrainGenerator;
 global using OpenWorldTileHolder = CF_f41a0ae11aee1e06f09c762bde8dc91ddec258d7_Corpsefuscated;
+global using MapKey = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
