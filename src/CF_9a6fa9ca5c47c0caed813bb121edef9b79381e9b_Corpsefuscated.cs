@@ -237,7 +237,7 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 	/// Rebuilds the room list from the given rooms. An empty list just clears it back to the
 	/// template toggle.
 	/// </summary>
-	public void CF_9fc63c9b3c517d041599f13cbe7a1298f286782d_Corpsefuscated(List<Room> rooms)
+	public void CF_9fc63c9b3c517d041599f13cbe7a1298f286782d_Corpsefuscated(List<Sfs2X.Entities.Room> rooms)
 	{
 		Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> config = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated ();
 		Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> gameSettings = (Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>)config [(CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()];
@@ -281,7 +281,7 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 				// Three passes fix the display order: flagged open rooms, then unflagged open
 				// rooms, then password rooms. The room named by location is left out of every
 				// pass.
-				foreach (Room room in rooms) {				
+				foreach (Sfs2X.Entities.Room room in rooms) {				
 					UnityEngine.Debug.Log(room.Name);
 					if (room.Name != CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_be2fc0a6c55fe5ac5fc5e12d199f1df744a5093c_Corpsefuscated.location) {
 						UnityEngine.Debug.Log(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_80ab8c0b4aa362fa00304f642f0640244dd2d267_Corpsefuscated());
@@ -299,7 +299,7 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 						}
 					}
 				}
-				foreach (Room room in rooms) {				
+				foreach (Sfs2X.Entities.Room room in rooms) {				
 					if (room.Name != CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_be2fc0a6c55fe5ac5fc5e12d199f1df744a5093c_Corpsefuscated.location && !room.IsPasswordProtected && !room.Name.Contains(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_18dde75c39d9d1202874746c053d191b1847c2e7_Corpsefuscated())) {
 						Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object> roomData = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_a328dc921de5f133c2557b4668918876ff59bf1e_Corpsefuscated(room.Name);
 						if (roomData != null && !(bool)roomData[(CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_469506f241ad95643b140de43ae900c62f9d3114_Corpsefuscated()]) {
@@ -307,7 +307,7 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 						}
 					}
 				}
-				foreach (Room room in rooms) {				
+				foreach (Sfs2X.Entities.Room room in rooms) {				
 					if (room.Name != CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_be2fc0a6c55fe5ac5fc5e12d199f1df744a5093c_Corpsefuscated.location && room.IsPasswordProtected) {
 						Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object> roomData = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_a328dc921de5f133c2557b4668918876ff59bf1e_Corpsefuscated(room.Name);
 
@@ -320,7 +320,7 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 		}		
 	}
 
-	private void RoomLayoutUpdate(Room room, Toggle templateToggle, XmlLayoutToggleGroup gameListElement, int roomGroup, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object> roomData, string filter = "") {
+	private void RoomLayoutUpdate(Sfs2X.Entities.Room room, Toggle templateToggle, XmlLayoutToggleGroup gameListElement, int roomGroup, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated,object> roomData, string filter = "") {
 		if (room.Name != CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_be2fc0a6c55fe5ac5fc5e12d199f1df744a5093c_Corpsefuscated.location) {
 			// Full rooms are not shown.
 			if (room.UserCount < room.MaxUsers) {
@@ -693,7 +693,7 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 		
 		Dictionary<string, string> formData = xmlLayout.GetFormData();
 		// The game list is emptied, so no rows remain from before the language change.
-		CF_9fc63c9b3c517d041599f13cbe7a1298f286782d_Corpsefuscated(new List<Room>());
+		CF_9fc63c9b3c517d041599f13cbe7a1298f286782d_Corpsefuscated(new List<Sfs2X.Entities.Room>());
 		PlayerPrefs.SetString(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_091b10d73c088ad480cb7dce0171b8b3f7352aec_Corpsefuscated(), formData[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_bce43650029944b7d5d795e98e8c17430fe72e69_Corpsefuscated()]);
 		CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated(formData[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_bce43650029944b7d5d795e98e8c17430fe72e69_Corpsefuscated()]);
 	}

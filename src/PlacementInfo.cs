@@ -1,4 +1,3 @@
-using GoATrace;
 using UnityEngine;
 
 /// <summary>
@@ -8,7 +7,7 @@ using UnityEngine;
 public class PlacementInfo
 {
 	//The next group
-	public PlacementGroup placementGroup; //Should be a prefab
+	public SGS_Placement placementGroup; //Should be a prefab
 
 	//This will be a multiplier to the default spacing
 	public float multiplier = 1.0f;

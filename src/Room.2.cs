@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[Serializable]
-public class Room {
+public partial class Room {
     /// <summary>
     /// Stays -1 until an id is assigned.
     /// </summary>

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 
 [System.Serializable]
-public class Room
+public partial class Room
 {
     public string type = null;
     public int roomID = -1;

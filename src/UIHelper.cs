@@ -495,7 +495,7 @@ public static partial class UIHelper
 		uiMain.CF_339f8bdd5c15754173f334a53703cdb9258f5757_Corpsefuscated (message);
 	}
 
-	public static void UpdateRoomList (List<Room> rooms)
+	public static void UpdateRoomList (List<Sfs2X.Entities.Room> rooms)
 	{
 		XmlLayout xmlLayout = xmlMenus.GetCurrentLayout ();
 		CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated xmlLayoutHandler = xmlLayout.GetComponent<CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated> ();

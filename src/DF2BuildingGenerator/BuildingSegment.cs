@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace DF2BuildingGenerator
+namespace DF2Building
 {
 	/// <summary>
 	/// Plain data holder with public fields and no validation.

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace DF2BuildingGenerator
+namespace DF2Building
 {
     /// <summary>
     /// Serializable so Unity shows and saves each definition in the inspector.

@@ -1,5 +1,5 @@
 using UnityEngine;
-namespace DF2BuildingGenerator
+namespace DF2Building
 {
     public class Room
     {

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace DF2BuildingGenerator
+namespace DF2Building
 {
     /// <summary>
     /// Plain mutable class, so copies share one segment and field edits are seen everywhere.
