@@ -102,8 +102,8 @@ public static class Program
 	static GameObject BuildDeadBody(string name)
 	{
 		GameObject go = Resources.Load<GameObject>(name);
-		CF_e919245a7bd794b8856ecae98f20c3ddf5400519_Corpsefuscated body = go.AddComponent<CF_e919245a7bd794b8856ecae98f20c3ddf5400519_Corpsefuscated>();
-		body.placementCollider = go.AddComponent<MeshCollider>();
+		PlaceableDecoration body = go.AddComponent<PlaceableDecoration>();
+		body.placementCollider = go.AddComponent<BoxCollider>();
 		body.variationMainObjects = new GameObject[12];
 		for (int i = 0; i < body.variationMainObjects.Length; i++)
 		{

@@ -20,6 +20,7 @@ public class GridCell
 			isMainEntrance = this.isMainEntrance,
 			mainWallAngle = this.mainWallAngle,
 			mainWallObjectID = this.mainWallObjectID,
+			variationID = this.variationID,
 			isVisible = this.isVisible
 		};
 	}

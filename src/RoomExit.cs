@@ -49,6 +49,8 @@ public class RoomExit
 			roomGridPositionY = roomGridPositionY,
 			mapGridLinkPositionX = mapGridLinkPositionX,
 			mapGridLinkPositionY = mapGridLinkPositionY,
+			mapGridPositionX = mapGridPositionX,
+			mapGridPositionY = mapGridPositionY,
 			roomSizeX = roomSizeX,
 			roomSizeY = roomSizeY,
 			isMainEntrance = isMainEntrance,

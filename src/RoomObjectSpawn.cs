@@ -39,7 +39,7 @@ public class RoomObjectSpawn
 			// The RoomObject is enabled only while Initialize runs and is left disabled
 			// afterwards.
 			roomObject.enabled = true;
-			roomObject.Initialize(false);
+			roomObject.ConfigureVariation(false);
 			roomObject.enabled = false;
 		}
 		return gameObject;

@@ -6,7 +6,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 using BodySpot = CF_beb877a8c0efd8e467cf7cee7f260e2bf78d0245_Corpsefuscated;
-using DeadBody = CF_e919245a7bd794b8856ecae98f20c3ddf5400519_Corpsefuscated;
+using DeadBody = PlaceableDecoration;
 using Debug = UnityEngine.Debug;
 using DoorExit = CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated;
 using LineUp = CF_a5331ac7a4be07d472147391233ed0f2818bb4c0_Corpsefuscated;

@@ -20,4 +20,8 @@ namespace UnityEngine
 	public class SerializeField : Attribute
 	{
 	}
+
+	public sealed class ExecuteInEditMode : Attribute
+	{
+	}
 }

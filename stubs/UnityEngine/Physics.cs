@@ -58,6 +58,22 @@ namespace UnityEngine
 	{
 	}
 
+	public class BoxCollider : Collider
+	{
+		public Vector3 center { get; set; }
+		public Vector3 size { get; set; } = Vector3.one;
+
+		/// <summary>The box about its center, its size scaled as the object is.</summary>
+		public override Bounds bounds
+		{
+			get
+			{
+				Vector3 scale = transform.lossyScale;
+				return new Bounds(transform.TransformPoint(center), new Vector3(size.x * scale.x, size.y * scale.y, size.z * scale.z));
+			}
+		}
+	}
+
 	/// <summary>A character's capsule: SimpleMove keeps the speed it is given (nothing is moved or simulated).</summary>
 	public class CharacterController : Collider
 	{

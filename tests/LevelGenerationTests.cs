@@ -1,0 +1,168 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>World and level generation (issue 14): the generators, placement and decoration, grids and room data,
+/// started as the inspector's buttons would (nothing in the game calls them).</summary>
+public class LevelGenerationTests
+{
+	public LevelGenerationTests()
+	{
+		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+		EngineHost.Reset();
+		DF2Debug.forceLogging = true;
+	}
+
+	static GameObject Prefab(string name)
+	{
+		GameObject prefab = new GameObject(name);
+		prefab.SetActive(false);
+		return prefab;
+	}
+
+	static FloorGrid WallRing(int width, int height)
+	{
+		FloorGrid grid = new FloorGrid(width, height);
+		GridCell wall = new GridCell { type = CellType.Wall, mainWallAngle = 0f };
+		for (int x = 0; x < width; x++)
+		{
+			for (int z = 0; z < height; z++)
+			{
+				GridCell cell = wall.Clone();
+				cell.type = x == 0 || z == 0 || x == width - 1 || z == height - 1 ? CellType.Wall : CellType.Floor;
+				grid.SetElements(x, z, cell);
+			}
+		}
+		return grid;
+	}
+
+	[Fact]
+	public void DF2BuildingLayout()
+	{
+		Random.InitState(5);
+		DF2BuildingGenerator building = new GameObject("Building").AddComponent<DF2BuildingGenerator>();
+		building.floorTileCorridor = Prefab("Corridor");
+		building.floors = new Vector2(1, 2);
+		building.footprintSizeMin = building.footprintSizeMax = new Vector2(8, 8);
+		building.roomBlockSizeMin = building.roomBlockSizeMax = new Vector2(2, 2);
+		building.roomTypes = new[] { new DF2BuildingGenerator.RoomType { name = "Office", minSize = Vector2.zero, maxSize = Vector2.zero, floorPrefab = Prefab("OfficeFloor") } };
+		building.Generate();
+
+		Assert.NotEmpty(building.roomBlocks);
+		Assert.NotEmpty(building.rooms);
+		int tiles = 0;
+		foreach (DF2BuildingGenerator.Grid cell in building.generatedGrid)
+		{
+			tiles += cell.roomType == "Office" || cell.roomType == RoomTypeIds.Corridor() ? 1 : 0;
+		}
+		Assert.Equal(tiles, building.transform.childCount);
+		Assert.Contains(building.GetComponentsInChildren<Transform>(true), tile => tile.name.StartsWith("OfficeFloor"));
+		Assert.Contains(building.GetComponentsInChildren<Transform>(true), tile => tile.name.StartsWith("Corridor"));
+	}
+
+	[Fact]
+	public void PropPlacement()
+	{
+		GameObject crate = Prefab("Crate");
+		PlaceableDecoration decoration = crate.AddComponent<PlaceableDecoration>();
+		decoration.variationChance = 0f;
+		GameObject box = new GameObject("Placement");
+		box.transform.SetParent(crate.transform);
+		decoration.placementCollider = box.AddComponent<BoxCollider>();
+		Transform room = new GameObject("Room").transform;
+		RoomObjectSpawn spawn = new RoomObjectSpawn { prefab = crate };
+
+		GameObject first = spawn.Place(room, new Vector3(2f, 0f, 2f), forcedYRotation: 90f);
+		Assert.True(first.activeSelf);
+		Assert.Equal(room, first.transform.parent);
+		Assert.Equal(90f, first.transform.eulerAngles.y, 3);
+		Assert.Same(first.transform.GetChild(0).gameObject, spawn.spawnedPlacementCollider);
+		Assert.Null(spawn.Place(room, new Vector3(2.5f, 0f, 2f)));
+		Assert.NotNull(spawn.Place(room, new Vector3(6f, 0f, 2f)));
+
+		PlacementObject placement = new PlacementObject { prefab = Prefab("Lamp") }.Clone();
+		GameObject lamp = placement.Instantiate(room, new Vector3(1f, 3f, 1f), new Vector3(2f, 2f, 2f), 45f);
+		Assert.Equal(new Vector3(1f, 0f, 1f), lamp.transform.position);
+		Assert.Equal(new Vector3(2f, 2f, 2f), lamp.transform.localScale);
+		Assert.Equal(45f, lamp.transform.localEulerAngles.y, 3);
+	}
+
+	[Fact]
+	public void DecorationVariation()
+	{
+		GameObject table = new GameObject("Table");
+		PlaceableDecoration decoration = table.AddComponent<PlaceableDecoration>();
+		decoration.variationMainObjects = Enumerable.Range(0, 3).Select(i => new GameObject("Variant" + i)).ToArray();
+		decoration.variationObjectGroups = new SpawnableObjects[0];
+		decoration.variationShowChanceObjects = new[] { new ChanceShownObject { obj = new GameObject("Cup"), showChance = 0f } };
+		decoration.variationMaterialMods = new StaffAttackVisualRandom[0];
+		decoration.variationPositionMods = new[] { new RandomPlacementObject { obj = new GameObject("Chair"), positionFrom = Vector3.one, positionTo = Vector3.one } };
+		decoration.variationScaleMods = new[] { new ScatterObjectEntry { obj = new GameObject("Vase"), scaleFrom = new Vector3(2f, 0f, 0f), scaleTo = new Vector3(2f, 0f, 0f), uniform = true } };
+		decoration.variationRotationMods = new[] { new RandomRotatedObject { obj = new GameObject("Lamp"), eulerRotationFrom = new Vector3(0f, 30f, 0f), eulerRotationTo = new Vector3(0f, 30f, 0f) } };
+		Random.InitState(11);
+		decoration.ConfigureVariation();
+
+		Assert.Single(decoration.variationMainObjects, variant => variant.activeSelf);
+		Assert.False(decoration.variationShowChanceObjects[0].obj.activeSelf);
+		Assert.Equal(Vector3.one, decoration.variationPositionMods[0].obj.transform.localPosition);
+		Assert.Equal(new Vector3(2f, 2f, 2f), decoration.variationScaleMods[0].obj.transform.localScale);
+		Assert.Equal(30f, decoration.variationRotationMods[0].obj.transform.localEulerAngles.y, 3);
+
+		MaterialRandomizer randomizer = table.AddComponent<MaterialRandomizer>();
+		randomizer.renderers = new Renderer[] { table.AddComponent<MeshRenderer>() };
+		randomizer.possibleMaterials = new[] { new Material(), new Material(), new Material() };
+		randomizer.ApplySeed(7);
+		Assert.Same(randomizer.possibleMaterials[1], randomizer.renderers[0].sharedMaterials[0]);
+		Assert.Equal(7, randomizer.lastSeed);
+	}
+
+	[Fact]
+	public void GridQueries()
+	{
+		FloorGrid grid = WallRing(5, 5);
+		grid.GetElement(1, 1).variationID = 3;
+		Assert.Equal(3, grid.Clone().ElementVariationAt(1, 0, 1));
+		Assert.False(grid.IsFreeSpot(2, 2));
+		Random.InitState(3);
+		Assert.True(grid.SetRandomElement(CellType.Door, 0f, true));
+		GridCell door = grid.gridElements.Single(cell => cell.type == CellType.Door);
+		Assert.True(door.isMainEntrance);
+		int index = System.Array.IndexOf(grid.gridElements, door);
+		Assert.True(grid.IsDoorSpot(index % 5, index / 5));
+		Assert.True(grid.SetRandomElement(CellType.StairsUp));
+		Assert.Single(grid.gridElements, cell => cell.type == CellType.StairsUp);
+
+		GameObject tileObject = new GameObject("Tile");
+		tileObject.transform.position = new Vector3(3.4f, 0f, 7.6f);
+		GridTile tile = tileObject.AddComponent<GridTile>();
+		Assert.Equal(30008, tile.globalID);
+		Assert.Contains(tile, GridTile.ActiveTiles);
+		tile.gameObject.SetActive(false);
+		Assert.DoesNotContain(tile, GridTile.ActiveTiles);
+	}
+
+	[Fact]
+	public void LevelDataRecords()
+	{
+		Room template = new Room { type = "Hall", roomGrid = WallRing(3, 2) };
+		template.exits.Add(new RoomExit { exitID = 1, roomSizeX = 3, roomSizeY = 2, roomGridPositionX = 0, roomGridPositionY = 1, mapGridPositionX = 4, mapGridPositionY = 5 });
+		Room copy = template.Clone();
+		Assert.NotSame(template.roomGrid, copy.roomGrid);
+		Assert.Equal(CellType.Wall, copy.roomGrid.GetElement(0, 0).type);
+		RoomExit exit = copy.exits[0];
+		Assert.Equal((4, 5), (exit.mapGridPositionX, exit.mapGridPositionY));
+		exit.Rotate90();
+		Assert.Equal((90, 1, 2, 2, 3), (exit.directionAngle, exit.roomGridPositionX, exit.roomGridPositionY, exit.roomSizeX, exit.roomSizeY));
+		Assert.Equal(0, template.exits[0].directionAngle);
+
+		BuiltRoomsHolder holder = new GameObject("Rooms").AddComponent<BuiltRoomsHolder>();
+		holder.builtRooms2 = new List<Room> { copy };
+		copy.surfaceObjects.Add(new GameObject("Table"));
+		holder.builtRooms2[0].HideSurfaceObjects();
+		Assert.False(copy.surfaceObjects[0].activeSelf);
+		copy.ShowSurfaceObjects();
+		Assert.True(copy.surfaceObjects[0].activeSelf);
+	}
+}
