@@ -1,13 +1,42 @@
 // Stand-in for Unity's terrain (Terrain, TerrainData, DetailPrototype): the terrain data keeps the heights, alpha
-// maps and detail layers set on it at the resolutions set; steepness is read from the kept heights.
+// maps and detail layers set on it at the resolutions set; steepness is read from the kept heights. The active
+// terrain is the last one enabled; its height at a point is read from the kept heights (0 while none are set).
 namespace UnityEngine
 {
 	public class Terrain : Behaviour
 	{
 		public TerrainData terrainData { get; set; } = new TerrainData();
 
+		public static Terrain activeTerrain { get; private set; }
+
+		void OnEnable()
+		{
+			activeTerrain = this;
+		}
+
+		void OnDisable()
+		{
+			if (activeTerrain == this)
+			{
+				activeTerrain = null;
+			}
+		}
+
 		public void Flush()
 		{
+		}
+
+		public float SampleHeight(Vector3 worldPosition)
+		{
+			float[,] heights = terrainData.heights;
+			if (heights == null)
+			{
+				return 0f;
+			}
+			Vector3 size = terrainData.size;
+			int i = Mathf.Clamp(Mathf.RoundToInt((worldPosition.z - transform.position.z) / size.z * (heights.GetLength(0) - 1)), 0, heights.GetLength(0) - 1);
+			int j = Mathf.Clamp(Mathf.RoundToInt((worldPosition.x - transform.position.x) / size.x * (heights.GetLength(1) - 1)), 0, heights.GetLength(1) - 1);
+			return heights[i, j] * size.y;
 		}
 	}
 
