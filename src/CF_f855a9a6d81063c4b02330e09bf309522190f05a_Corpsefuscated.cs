@@ -38,7 +38,7 @@ public class CF_f855a9a6d81063c4b02330e09bf309522190f05a_Corpsefuscated : MonoBe
         {
             // A fresh random heightmap offset makes each generated town terrain differ.
             townTerrainScript.heightmapOffset = new Vector2(CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(0, 9999), CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(0, 9999));
-            townTerrainScript.CF_d25d20700c3a102cd49e81358e4fabb6e0e6dbd0_Corpsefuscated(false, 0);
+            townTerrainScript.Generate(false, 0);
         }
         GenerateRoads();
         //you can place garage buildings with roads if you want
@@ -294,7 +294,7 @@ public class CF_f855a9a6d81063c4b02330e09bf309522190f05a_Corpsefuscated : MonoBe
     }
 	GameObject SpawnPrefab(GameObject prefab, Vector3 position, float rotation = 0)
     {
-        return CF_f0e006bdde7db3ec9598d5d6302773d5e44bd030_Corpsefuscated.CF_ce6cc3c0d2ba24d119c7b502c5a56c6a03e822ab_Corpsefuscated(transform, prefab, position, rotation, false);
+        return RoomObjectSpawn.Spawn(transform, prefab, position, rotation, false);
     }
     public void Clear()
     {
@@ -377,7 +377,7 @@ public class CF_f855a9a6d81063c4b02330e09bf309522190f05a_Corpsefuscated : MonoBe
                         position += new Vector3(0, CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(0.0f, 0.025f), 0); //prevents flickering in case of overlapping objects
                         // Shifting by townCenter puts placements in the same centred space as the
                         // roads.
-                        if (placement.CF_3f6c9fdd024cf250cf6a2650f38a2f230e96a402_Corpsefuscated(transform, position - townCenter, originalScale, -10000f, -10000f, false, false, false))
+                        if (placement.Instantiate(transform, position - townCenter, originalScale, -10000f, -10000f, false, false, false))
                         {
                             //generation succeeded
                             break;

@@ -219,3 +219,4 @@ global using VariationScaleMod = ScatterObjectEntry;
 global using VariationRotationMod = RandomRotatedObject;
 global using VariationMaterialMod = StaffAttackVisualRandom;
 global using RoomObject = PlaceableDecoration;
+global using CF_05d01222df7c8d3af26ec0fc45001d8f57c722a7_Corpsefuscated = CF_6145b2df25b5630a941275e454a7b90a447089e6_Corpsefuscated;

@@ -235,7 +235,6 @@ public class MapSpawner : MonoBehaviour
 		// For example, with 7 tiles of size 30 this starts at -105, and slot centres run from -90
 		// to 90 on each side.
 		float newAlt = -(buildingTileSize * (Convert.ToSingle(buildingTiles) / 2));
-		if(buildingTiles % 2 == 1)
 		{
 			for (int i = 0; i < buildingTiles; i++)
 			{
@@ -310,7 +309,7 @@ public class MapSpawner : MonoBehaviour
 	
 	GameObject SpawnPrefab(GameObject prefab, Vector3 position, float extraRotation = 0)
 	{
-		return CF_f0e006bdde7db3ec9598d5d6302773d5e44bd030_Corpsefuscated.CF_ce6cc3c0d2ba24d119c7b502c5a56c6a03e822ab_Corpsefuscated(transform, prefab, position, extraRotation, false);
+		return RoomObjectSpawn.Spawn(transform, prefab, position, extraRotation, false);
 	}
 
 	public void Clear()
@@ -524,7 +523,7 @@ public class MapSpawner : MonoBehaviour
 						// A small random lift of up to 0.025 is added to the height.
 						finalPos += new Vector3(0,CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(0,0.025f),0);
 						
-						if(pO.CF_3f6c9fdd024cf250cf6a2650f38a2f230e96a402_Corpsefuscated(transform,finalPos,oldScale,-10000,-10000,false,false,false))
+						if(pO.Instantiate(transform,finalPos,oldScale,-10000,-10000,false,false,false))
 						{
 							break;
 						}

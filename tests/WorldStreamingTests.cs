@@ -2,12 +2,19 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using LootSpot = CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated;
+using Town = CF_f855a9a6d81063c4b02330e09bf309522190f05a_Corpsefuscated;
 using MapKey = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
 /// <summary>Issue 14: the open world's tiles, terrain and maps, as the scene or an inspector button would start them.</summary>
 public class WorldStreamingTests
 {
-	/// <summary>Job 8: the terrain's inspector Generate fills heights, a normalised splatmap, and grass and tree layers.</summary>
+	public WorldStreamingTests()
+	{
+		EngineHost.Reset();
+	}
+
+	/// <summary>Job 8: the terrain's inspector Generate fills heights, a normalised splatmap, grass and tree layers; the town re-rolls it and lays road pieces.</summary>
 	[Fact]
 	public void TerrainAndRoads()
 	{
@@ -29,6 +36,42 @@ public class WorldStreamingTests
 		Assert.InRange(splat[5, 5, 0] + splat[5, 5, 1], 0.99f, 1.01f);
 		Assert.Equal(new[] { 32, 16 }, new[] { generator.treeLayers[0].layermap.GetLength(0), generator.treeLayers[0].layermap.GetLength(1) });
 		Assert.Equal(16, terrain.terrainData.GetDetailLayer(0, 0, 32, 16, 0).GetLength(1));
+		Town town = new GameObject("Town").AddComponent<Town>();
+		town.townTerrainScript = generator;
+		town.townSize = new Vector2(5f, 5f);
+		town.roadStartPosition = new Vector2(2f, 2f);
+		string[] pieces = { "LargeStraight", "LargeCorner", "LargeCross", "LargeT", "LargeToSmallT", "SmallStraight", "SmallCorner", "SmallCross", "SmallT" };
+		GameObject[] prefabs = pieces.Select(name => new GameObject(name)).ToArray();
+		town.largeStraightRoadPrefab = prefabs[0]; town.largeCornerRoadPrefab = prefabs[1]; town.largeCrossRoadPrefab = prefabs[2]; town.largeTRoadPrefab = prefabs[3]; town.largeToSmallTRoadPrefab = prefabs[4];
+		town.smallStraightRoadPrefab = prefabs[5]; town.smallCornerRoadPrefab = prefabs[6]; town.smallCrossRoadPrefab = prefabs[7]; town.smallTRoadPrefab = prefabs[8];
+		town.Generate();
+		Transform[] roads = town.GetComponentsInChildren<Transform>().Where(t => t != town.transform).ToArray();
+		Assert.InRange(roads.Length, 2, 25);
+		Assert.All(roads, road => Assert.Contains(road.name.Replace("(Clone)", string.Empty), pieces));
+		Assert.Contains(roads, road => road.name.StartsWith("Large"));
+		Assert.NotEqual(Vector2.zero, generator.heightmapOffset);
+	}
+
+	/// <summary>Job 7: SpawnMap lays roads and a building in every slot on both sides, numbers the buildings' randomisers and the loot spots.</summary>
+	[Fact]
+	public void MapSpawner()
+	{
+		GameObject house = new GameObject("House");
+		new GameObject("Door").AddComponent<GenericRandomizer>().transform.parent = house.transform;
+		new GameObject("Crate").AddComponent<LootSpot>().transform.parent = house.transform;
+		MapSpawner map = new GameObject("Map").AddComponent<MapSpawner>();
+		GameObject[] none = new GameObject[0];
+		map.hardBounds = new GameObject("Bounds");
+		map.roadPrefabs = new[] { new GameObject("Road") };
+		map.buildingPrefabs = new[] { house };
+		map.mandatoryBuildingPrefabs = map.fencePrefabs = map.streetLightPrefabs = none;
+		map.offRoadPlacementGroups = map.nearRoadPlacementGroups = map.natureBuildingPlacementGroups = map.naturePlacementGroups = map.placementGroups = new PlacementInfo[0];
+		map.placementObjects = new PlacementObject[0];
+		map.SpawnMap();
+		Assert.Equal(10 + 16, map.transform.childCount);
+		Assert.Equal(Enumerable.Range(0, 16), map.GetComponentsInChildren<GenericRandomizer>().Select(r => r.order).OrderBy(o => o));
+		Assert.Equal(17, Object.FindObjectsOfType<LootSpot>().Select(l => l.lootID).Distinct().Count());
+		Assert.True(map.hardBounds.activeSelf);
 	}
 
 	/// <summary>Job 14: a cell's saved value equal to dataEquals hides and shows the toggle's objects at Start.</summary>

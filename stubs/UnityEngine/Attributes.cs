@@ -12,6 +12,14 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]
+	public class TooltipAttribute : Attribute
+	{
+		public TooltipAttribute(string tooltip)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Field)]
 	public class HideInInspector : Attribute
 	{
 	}
