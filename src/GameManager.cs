@@ -9,6 +9,11 @@ public static class GameManager
 {
 	public static int statChanges;
 
+	public static GameObject player
+	{
+		get { return CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.player; }
+	}
+
 	public static PlayerUIMain uiMain
 	{
 		get { return UIHelper.uiMain; }

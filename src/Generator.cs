@@ -115,11 +115,11 @@ public class Generator : MonoBehaviour
 
             if (rand.possibleEntranceTypes.Length > 0)
             {
-                randomize += "array(\"RandomizerMap.GetExterior()\",\"RandomizerMap.GetInterior()\")";
+                randomize += "array(\"" + RandomizerMap.GetExterior() + "\",\"" + RandomizerMap.GetInterior() + "\")";
             }
             else
             {
-                randomize = RandomizerMap.GetOtherType();
+                randomize += RandomizerMap.GetOtherType();
             }
            
             addPrefix = false;
@@ -194,7 +194,7 @@ public class Generator : MonoBehaviour
 
     GameObject SpawnPrefab(GameObject prefab, Vector3 position, float yRotation = 0)
     {
-        return PlacementObject.SpawnPrefab(transform, prefab, position, yRotation, false);
+        return RoomObjectSpawn.Spawn(transform, prefab, position, yRotation, false);
     }
 
     public void CreateBuildings()
@@ -228,7 +228,7 @@ public class Generator : MonoBehaviour
     GameObject SpawnBuilding(GameObject prefab, Vector3 position, float yRotation)
     {
         GameObject building = SpawnPrefab(prefab, position, yRotation);
-        GenericRandomizer[] arrayRand = RandomizerFinder.GetRandomizers(building);
+        GenericRandomizer[] arrayRand = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_019a271dc86d42d97489f174dc7e042d1e1763c6_Corpsefuscated(building);
         foreach (GenericRandomizer genRand in arrayRand)
         {
             // The order counter is not reset by Clear, so numbering continues across Generate
@@ -346,7 +346,7 @@ public class Generator : MonoBehaviour
             Prop prop = piObject.prefab.GetComponent<Prop>();
             // Only Primary and Ceiling props are placed here. Other prop types in the list are
             // ignored.
-            if (prop.type == PropType.Primary || prop.type == PropType.Ceiling)
+            if (prop.type == PropType.Standard || prop.type == PropType.Ceiling)
             {
                 int spawns = Helper.GetRandomInt((int)piObject.amountRange.x, (int)piObject.amountRange.y);
                 for (int j = 0; j < spawns; j++)

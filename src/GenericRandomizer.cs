@@ -9,4 +9,9 @@ public class GenericRandomizer : MonoBehaviour
 	public string[] possibleEntranceTypes = new string[0];
 
 	public int order;
+
+	/// <summary>Nothing in the code shows what a randomiser changes; Generator calls it once per generated tile.</summary>
+	public void Randomize()
+	{
+	}
 }

@@ -11,6 +11,8 @@ public class PlacementObject {
 
 	public GameObject objectOnTop;
 
+	public GameObject doorRandomizer;
+
 	/// <summary>
 	/// The value -10000 for angle or scalingMultiplier means unset. With offset true, the instance
 	/// is dropped to y 0; setFloor restores the requested height.
@@ -58,6 +60,17 @@ public class PlacementObject {
 		prefabInstance.transform.parent = parent;
 
 		return prefabInstance;
+	}
+
+	/// <summary>
+	/// Places the prefab as a room object spawn of this entry does (null when its box overlaps another).
+	/// </summary>
+	public GameObject Spawn (Transform parent, Vector3 position, float forcedYRotation, float yRotationMod, bool debug, bool enableDoorRandomizer, bool ignoreMoveable) {
+		RoomObjectSpawn spawn = new RoomObjectSpawn ();
+		spawn.prefab = prefab;
+		spawn.amountRange = amountRange;
+		spawn.scaleWithRoomSize = scaleWithRoomSize;
+		return spawn.Place (parent, position, forcedYRotation, yRotationMod, debug, false, false);
 	}
 
 	/// <summary>

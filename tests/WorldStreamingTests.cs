@@ -94,4 +94,50 @@ public class WorldStreamingTests
 		Assert.True(shown.activeSelf);
 		WorldGrid.cellData.Clear();
 	}
+
+	/// <summary>Job 4: Generate spawns the ground, buildings, links and loot ids and lists the randomisers; Awake shows the tile's hidden objects outward from the player.</summary>
+	[Fact]
+	public void TileGeneration()
+	{
+		using MainSceneTests scene = new MainSceneTests();
+		Vector3 player = MainSceneTests.SpawnLocalPlayer().transform.position;
+		GameObject root = new GameObject("Tile");
+		Generator tile = root.AddComponent<Generator>();
+		root.AddComponent<UnityEngine.AI.NavMeshSurface>();
+		GameObject doorHouse = new GameObject("DoorHouse");
+		doorHouse.AddComponent<GenericRandomizer>().possibleEntranceTypes = new[] { "shop" };
+		new GameObject("Crate").AddComponent<LootSpot>().transform.parent = doorHouse.transform;
+		GameObject house = new GameObject("House");
+		house.AddComponent<GenericRandomizer>();
+		GameObject link = new GameObject("Link");
+		link.AddComponent<UnityEngine.AI.NavMeshLink>();
+		tile.groundPlane = new GameObject("Ground");
+		tile.navMeshLinkPrefab = link;
+		tile.buildingMarkers = new[] { new GameObject("Marker1"), new GameObject("Marker2") };
+		tile.forceBuildings = new[] { doorHouse, house };
+		tile.buildingPrefabs = tile.streetlightMarkers = tile.streetlightPrefabs = new GameObject[0];
+		tile.placementGroupsInRects = new PlacementLayout[0];
+		string randomize = tile.Generate();
+		Assert.Equal("CreateStartarray(\"GetExterior\",\"GetInterior\")CreateDividerGetOtherType)", randomize);
+		Assert.Equal(new[] { 0, 1 }, tile.GetComponentsInChildren<GenericRandomizer>().Select(r => r.order));
+		Assert.Equal(164, tile.builtNavMeshLinks.Length);
+		Assert.Equal(0, Assert.Single(tile.builtLootSpots).lootID);
+		Assert.True(root.GetComponent<UnityEngine.AI.NavMeshSurface>().baked);
+		GameObject near = new GameObject("Near");
+		GameObject far = new GameObject("Far");
+		near.transform.position = player + new Vector3(3f, 0f, 0f);
+		far.transform.position = player + new Vector3(200f, 0f, 0f);
+		GameObject hidden = new GameObject("Tile2");
+		hidden.SetActive(false);
+		near.transform.parent = far.transform.parent = hidden.transform;
+		near.SetActive(false);
+		far.SetActive(false);
+		hidden.AddComponent<Generator>();
+		hidden.SetActive(true);
+		EngineHost.Run(10);
+		Assert.True(near.activeSelf);
+		Assert.False(far.activeSelf);
+		EngineHost.Run(220);
+		Assert.True(far.activeSelf);
+	}
 }

@@ -3,6 +3,33 @@
 // same position.
 namespace UnityEngine.AI
 {
+	/// <summary>A navigation link of the AI Navigation package: UpdateLink counts its refreshes.</summary>
+	public class NavMeshLink : Behaviour
+	{
+		public int updates;
+
+		public void UpdateLink()
+		{
+			updates++;
+		}
+	}
+
+	/// <summary>A navigation surface of the AI Navigation package: it keeps whether its mesh is baked.</summary>
+	public class NavMeshSurface : Behaviour
+	{
+		public bool baked;
+
+		public void Bake()
+		{
+			baked = true;
+		}
+
+		public void RemoveData()
+		{
+			baked = false;
+		}
+	}
+
 	public class NavMeshAgent : Behaviour
 	{
 		public float speed { get; set; } = 3.5f;
