@@ -12,12 +12,24 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]
+	public class TooltipAttribute : Attribute
+	{
+		public TooltipAttribute(string tooltip)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Field)]
 	public class HideInInspector : Attribute
 	{
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]
 	public class SerializeField : Attribute
+	{
+	}
+
+	public sealed class ExecuteInEditMode : Attribute
 	{
 	}
 }
