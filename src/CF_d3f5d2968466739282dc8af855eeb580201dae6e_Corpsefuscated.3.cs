@@ -114,4 +114,179 @@ public static partial class CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefu
 	{
 		return nameof(CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated);
 	}
+
+	public static string CF_0840f50c9177b16b6cc481daef5d5ec936a0589a_Corpsefuscated()
+	{
+		return nameof(CF_0840f50c9177b16b6cc481daef5d5ec936a0589a_Corpsefuscated);
+	}
+
+	public static string CF_2defc506d269a96127a3bbcae45a2889849b1669_Corpsefuscated()
+	{
+		return nameof(CF_2defc506d269a96127a3bbcae45a2889849b1669_Corpsefuscated);
+	}
+
+	public static string CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated()
+	{
+		return nameof(CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated);
+	}
+
+	public static string CF_310dde8189a90831f5239e0d3bdacf0abfab95f5_Corpsefuscated()
+	{
+		return nameof(CF_310dde8189a90831f5239e0d3bdacf0abfab95f5_Corpsefuscated);
+	}
+
+	public static string CF_3271724ce4020bfb10624a0e4b3779e90cc0898b_Corpsefuscated()
+	{
+		return nameof(CF_3271724ce4020bfb10624a0e4b3779e90cc0898b_Corpsefuscated);
+	}
+
+	public static string CF_32aadb8ccd70f116a5f3d2b9833b90580ca0d05d_Corpsefuscated()
+	{
+		return nameof(CF_32aadb8ccd70f116a5f3d2b9833b90580ca0d05d_Corpsefuscated);
+	}
+
+	public static string CF_3b39e55e3e72cc366ea940bc4774dee5389401ef_Corpsefuscated()
+	{
+		return nameof(CF_3b39e55e3e72cc366ea940bc4774dee5389401ef_Corpsefuscated);
+	}
+
+	public static string CF_3e2f6dd0ace76b8d055ed4039fa681d769d01ba8_Corpsefuscated()
+	{
+		return nameof(CF_3e2f6dd0ace76b8d055ed4039fa681d769d01ba8_Corpsefuscated);
+	}
+
+	public static string CF_4247ecb47b52f74d1d77edbb28143f6dc2a075cd_Corpsefuscated()
+	{
+		return nameof(CF_4247ecb47b52f74d1d77edbb28143f6dc2a075cd_Corpsefuscated);
+	}
+
+	public static string CF_471ca8208d9ba165b15ae8b82a4069394c5f68df_Corpsefuscated()
+	{
+		return nameof(CF_471ca8208d9ba165b15ae8b82a4069394c5f68df_Corpsefuscated);
+	}
+
+	public static string CF_5704fb1f08c9c46ce74e43f00756ab2327ae17e2_Corpsefuscated()
+	{
+		return nameof(CF_5704fb1f08c9c46ce74e43f00756ab2327ae17e2_Corpsefuscated);
+	}
+
+	public static string CF_5d9d5d6771aaf4b86841d091285b61a82307d5b3_Corpsefuscated()
+	{
+		return nameof(CF_5d9d5d6771aaf4b86841d091285b61a82307d5b3_Corpsefuscated);
+	}
+
+	public static string CF_69ddd7d7d10e919e94ad4e5359d4683509be1076_Corpsefuscated()
+	{
+		return nameof(CF_69ddd7d7d10e919e94ad4e5359d4683509be1076_Corpsefuscated);
+	}
+
+	public static string CF_731989ddeb97e85e9c6f2193775620cb02585b53_Corpsefuscated()
+	{
+		return nameof(CF_731989ddeb97e85e9c6f2193775620cb02585b53_Corpsefuscated);
+	}
+
+	public static string CF_76d4d88d064eb7bafacbdf00f714f6ce292e8ecb_Corpsefuscated()
+	{
+		return nameof(CF_76d4d88d064eb7bafacbdf00f714f6ce292e8ecb_Corpsefuscated);
+	}
+
+	public static string CF_7d9a830a621531c3cded791d47378b0f5ff8cc0f_Corpsefuscated()
+	{
+		return nameof(CF_7d9a830a621531c3cded791d47378b0f5ff8cc0f_Corpsefuscated);
+	}
+
+	public static string CF_92bae75f5a02edef57498baac9224d6c5cecf12d_Corpsefuscated()
+	{
+		return nameof(CF_92bae75f5a02edef57498baac9224d6c5cecf12d_Corpsefuscated);
+	}
+
+	public static string CF_92c71e1829f4931e0820e3d788a743ac54af5594_Corpsefuscated()
+	{
+		return nameof(CF_92c71e1829f4931e0820e3d788a743ac54af5594_Corpsefuscated);
+	}
+
+	public static string CF_9950ea04dcb9b5a162b4b0d20f16098e99de74c5_Corpsefuscated()
+	{
+		return nameof(CF_9950ea04dcb9b5a162b4b0d20f16098e99de74c5_Corpsefuscated);
+	}
+
+	public static string CF_9ad50c87e3d2f2462287f356d0c8615dd32659e7_Corpsefuscated()
+	{
+		return nameof(CF_9ad50c87e3d2f2462287f356d0c8615dd32659e7_Corpsefuscated);
+	}
+
+	public static string CF_9b05419219e8e073fc69b5342f6a62239b622f38_Corpsefuscated()
+	{
+		return nameof(CF_9b05419219e8e073fc69b5342f6a62239b622f38_Corpsefuscated);
+	}
+
+	public static string CF_a6642eec4fd4b3e87e2a496139d4da787b59fc5b_Corpsefuscated()
+	{
+		return nameof(CF_a6642eec4fd4b3e87e2a496139d4da787b59fc5b_Corpsefuscated);
+	}
+
+	public static string CF_bdae1875a785ca251d8bfd7a23e69bd13aa33c8d_Corpsefuscated()
+	{
+		return nameof(CF_bdae1875a785ca251d8bfd7a23e69bd13aa33c8d_Corpsefuscated);
+	}
+
+	public static string CF_c2a4864b53018572dab93d7b1ebdb750005f7632_Corpsefuscated()
+	{
+		return nameof(CF_c2a4864b53018572dab93d7b1ebdb750005f7632_Corpsefuscated);
+	}
+
+	public static string CF_c85b0c3225202a31814bd65e8e5dfd67a6ce5ac8_Corpsefuscated()
+	{
+		return nameof(CF_c85b0c3225202a31814bd65e8e5dfd67a6ce5ac8_Corpsefuscated);
+	}
+
+	public static string CF_c9f2c7cf1cd8858552c3ab11c6fa95959cb2a5f4_Corpsefuscated()
+	{
+		return nameof(CF_c9f2c7cf1cd8858552c3ab11c6fa95959cb2a5f4_Corpsefuscated);
+	}
+
+	public static string CF_cf7585c46416507d77ced0f6cc973e4c08f779d0_Corpsefuscated()
+	{
+		return nameof(CF_cf7585c46416507d77ced0f6cc973e4c08f779d0_Corpsefuscated);
+	}
+
+	public static string CF_d516b897bd50d21bfb6a94de94f8db271a10beb1_Corpsefuscated()
+	{
+		return nameof(CF_d516b897bd50d21bfb6a94de94f8db271a10beb1_Corpsefuscated);
+	}
+
+	public static string CF_e0c478dca8ee0482778a6719cd86c04514f61ce2_Corpsefuscated()
+	{
+		return nameof(CF_e0c478dca8ee0482778a6719cd86c04514f61ce2_Corpsefuscated);
+	}
+
+	public static string CF_e1b7ea0bd18f4119ee5c7d1dcc80ae52f5cb74d9_Corpsefuscated()
+	{
+		return nameof(CF_e1b7ea0bd18f4119ee5c7d1dcc80ae52f5cb74d9_Corpsefuscated);
+	}
+
+	public static string CF_e4d221c3ba13bed5fc110fd67a9a2eef61adff0d_Corpsefuscated()
+	{
+		return nameof(CF_e4d221c3ba13bed5fc110fd67a9a2eef61adff0d_Corpsefuscated);
+	}
+
+	public static string CF_ec9b85fddedbd213a3f5f0cd667a695af4162820_Corpsefuscated()
+	{
+		return nameof(CF_ec9b85fddedbd213a3f5f0cd667a695af4162820_Corpsefuscated);
+	}
+
+	public static string CF_f3e2a4e892df275de98da3c8388755f10d07976d_Corpsefuscated()
+	{
+		return nameof(CF_f3e2a4e892df275de98da3c8388755f10d07976d_Corpsefuscated);
+	}
+
+	public static string CF_fbd503bf11e4d40e68e78ae369d079288ff7497c_Corpsefuscated()
+	{
+		return nameof(CF_fbd503bf11e4d40e68e78ae369d079288ff7497c_Corpsefuscated);
+	}
+
+	public static string CF_fda6ef3ccca7b98dfecd1ca72e0920f1feda0169_Corpsefuscated()
+	{
+		return nameof(CF_fda6ef3ccca7b98dfecd1ca72e0920f1feda0169_Corpsefuscated);
+	}
 }

@@ -4,7 +4,7 @@ using Sfs2X.Entities;
 using Sfs2X.Entities.Variables;
 using UnityEngine;
 
-public partial class CharacterManagerProxy
+public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 {
 	public static string GetCharacterName(GameObject obj)
 	{

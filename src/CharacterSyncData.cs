@@ -5,7 +5,7 @@ using UnityEngine;
 using Sfs2X.Entities.Data;
 using Sfs2X.Entities.Variables;
 
-public class CharacterSyncData
+public partial class CharacterSyncData
 {
 	[NonSerialized]
 	public GameObject characterEffect;
@@ -118,7 +118,7 @@ public class CharacterSyncData
 	/// </summary>
 	public void DrawName()
 	{
-		if (!Global.uiMain.IsNameValid (name.ToString ()))
+		if (!Global.uiMain.CF_83dacb1a301b6cce9a9c018616f8f96607e17e9e_Corpsefuscated (name.ToString ()))
 		{
 			name = StringKeys.DefaultName() + characterID.ToString();
 		}
@@ -161,7 +161,7 @@ public class CharacterSyncData
 		{
 			if (model != null)
 			{
-				nameText = Global.uiMain.CreateNameTag (text, model.nameTagSocket [0], 0.3f, range);
+				nameText = Global.uiMain.SetCharacterNameOverPlayer (text, model.nameTagSocket [0], 0.3f, range);
 			}
 		}
 		else

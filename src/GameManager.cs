@@ -39,4 +39,18 @@ public static class GameManager
 	{
 		UIHelper.MessageBox(title + "\n" + body);
 	}
+
+	public static bool isDarkMode;
+
+	/// <summary>A name the game does not show (no list of such names ships with the scripts, so none is).</summary>
+	public static bool IsForbiddenName(string name)
+	{
+		return false;
+	}
+
+	/// <summary>A skill still runs while its duration has not passed since it started (plus the given margin).</summary>
+	public static bool IsSkillActive(SkillData skill, float margin)
+	{
+		return skill.duration <= 0f || skill.elapsedTime < skill.duration + margin;
+	}
 }

@@ -22,7 +22,7 @@ namespace Sfs2X.Entities
 		public bool IsPasswordProtected { get; set; }
 	}
 
-	public class User
+	public partial class User
 	{
 		public User(int id, string name)
 		{

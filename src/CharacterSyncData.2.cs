@@ -1,20 +1,14 @@
 using System.Collections.Generic;
+using Sfs2X.Entities;
 using UnityEngine;
 
 /// <summary>
-/// The synced state of one player character (CharacterSyncData under its readable name): its object and parts, the
-/// input flags and values it last reported, the targets it has seen (by id) and the hits it has to report.
+/// The part of the synced player character (CharacterSyncData, CF_6d523e86 under its hidden name) its file does not
+/// hold: its object and parts, the input flags and values it last reported, the targets it has seen (by id) and the
+/// hits it has to report.
 /// </summary>
-public class CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated
+public partial class CharacterSyncData
 {
-	public int characterID = -1;
-	public string name = string.Empty;
-	public bool isLoaded;
-	public SecureFloat maxRange = 50f;
-	public SecureFloat positionX = 0f;
-	public SecureFloat positionY = 0f;
-	public SecureFloat positionZ = 0f;
-	public SecureFloat rotationY = 0f;
 	public GameObject CF_4329ffefa4c735b862465f9cc8d4771a319c8bde_Corpsefuscated;
 	public CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated CF_814b647683aa1759c6e7cce4446cbb9f89e9691c_Corpsefuscated;
 	public CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated CF_515603c866955c46c3e0388d243478200262c5f3_Corpsefuscated;
@@ -53,6 +47,21 @@ public class CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated
 	public bool CF_b46a6247e0570d55f09f4162d50b4ab04ff64f44_Corpsefuscated;
 	public bool CF_4e9bab8b278d6e8a1da653bb8d53d014e1237bb9_Corpsefuscated;
 	public bool CF_0ce786bd1884d02cf602ba1302f1a2d42b5c4031_Corpsefuscated;
+	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_c763078f7b65856803dc8640ce54128944abc9e4_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty;
+	public SecureInt CF_2f4d39194fa5ec764898b9722cc7eff7a111c7e4_Corpsefuscated = 0;
+	public string CF_be83c7e16ddc3c302b890f82a5e8689b37593814_Corpsefuscated = string.Empty;
+
+	/// <summary>The character's state read from its user variables (BeginInit under its hidden name).</summary>
+	public void CF_d0b6851df251ae7936ef3f0c532812f1acb9cf66_Corpsefuscated(Dictionary<string, object> variables, User user)
+	{
+		BeginInit(variables, user);
+	}
+
+	/// <summary>After its variables are sent, the character's name tag is drawn (DrawName under its hidden name).</summary>
+	public void CF_055e2445e9ae56c147c541388bef1631716386b6_Corpsefuscated()
+	{
+		DrawName();
+	}
 
 	/// <summary>Starts a new report window: the hits not yet reported are dropped and the time is taken.</summary>
 	public void CF_ddeac078ad22fa8671f23149816af91661e7c33c_Corpsefuscated()

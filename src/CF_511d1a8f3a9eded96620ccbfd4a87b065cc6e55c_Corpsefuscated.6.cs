@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using Sfs2X.Entities;
+
+/// <summary>
+/// The state and helpers the readable-named parts (CharacterManagerProxy, DetectStatsManipulation) use unqualified
+/// and no part declares: the local player's body, the main state's refresh and range flag (held by their classes),
+/// the send factors, the tracked item ids and the per-minute update counts of the stats check.
+/// </summary>
+public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
+{
+	public static SecureFloat CF_996fe6c90adc765e730885a25426bba2d5a70bf0_Corpsefuscated = 0f;
+	public static SecureFloat CF_30640e126d7ef14f76c5af875856cbb5d7bdac63_Corpsefuscated = 0f;
+	public static SecureFloat CF_8bd23f6448fa8356a2c22682f36b010bcb6fedef_Corpsefuscated = 0f;
+	public static SecureFloat CF_6cd076d12d1d9c942420b3202b59c635924a877e_Corpsefuscated = 0f;
+	public static SecureFloat CF_698057dde9385b315472950eb3daa834203a4a4b_Corpsefuscated = 0f;
+	public static SecureFloat CF_d4053c956d8fa126075572fa6f99b8ad1151c094_Corpsefuscated = 0f;
+	public static bool CF_14420fc538e9c147c8c9e903187b426ea5e185aa_Corpsefuscated;
+	public static int[] CF_c5b603a533ea2852e7ca9a0918e967ecb89631be_Corpsefuscated = new int[0];
+	public static float CF_cab63d0fab8a5b820e7a15739503dd6556e33972_Corpsefuscated;
+	public static Dictionary<int, int> CF_082276af7966929a161301e22530a636e60eb715_Corpsefuscated = new Dictionary<int, int>();
+	public static int CF_d0c02a0563aaa4dd07e8afcebecda6f2911341b5_Corpsefuscated;
+	private static List<string> CF_1006340db6f4ec01d732756bed7f5b48f14aef67_Corpsefuscated;
+	private static List<string> CF_f145772f717a2dd86d228eee4074e8b853da4ffc_Corpsefuscated;
+
+	private static CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated
+	{
+		get { return CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated; }
+	}
+
+	private static bool CF_906591897ea05cd159cfa7aed0eef9695a727cbb_Corpsefuscated
+	{
+		get { return CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_906591897ea05cd159cfa7aed0eef9695a727cbb_Corpsefuscated; }
+	}
+
+	private static void CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated()
+	{
+		CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();
+	}
+
+	/// <summary>A factor scaled by the number of players (ScaleByPlayerCount under its hidden name).</summary>
+	private static SecureFloat CF_393b5113e8e22618c25e723e58a595f10e0c3e67_Corpsefuscated(float factor)
+	{
+		return ScaleByPlayerCount(factor);
+	}
+
+	/// <summary>The users whose characters are not loaded: no file shows which, so none are left out.</summary>
+	private static bool CF_9c7db1f15f88ff587201952dff8a2c35f44dd4b9_Corpsefuscated(User user)
+	{
+		return false;
+	}
+}
