@@ -219,16 +219,9 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 		return -1;
 	}
 
-	/// <summary>A user's character joins the world (or is updated): its data is loaded when asked.</summary>
+	/// <summary>A user's variables reach its character (OnUserVariablesUpdate under its hidden name).</summary>
 	public static void CF_f71d316f07a14786cfde5e4ad55206e76b447ac8_Corpsefuscated(User user, Dictionary<string, object> parameters, bool loadCharacterData)
 	{
-		if (!CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.TryGetValue(user.Id, out CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated character))
-		{
-			character = new CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated();
-			CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[user.Id] = character;
-		}
-		character.characterID = user.Id;
-		character.name = user.Name;
-		character.isLoaded = loadCharacterData;
+		OnUserVariablesUpdate(user, parameters, loadCharacterData);
 	}
 }

@@ -18,7 +18,8 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 	public static int[] CF_c5b603a533ea2852e7ca9a0918e967ecb89631be_Corpsefuscated = new int[0];
 	public static float CF_cab63d0fab8a5b820e7a15739503dd6556e33972_Corpsefuscated;
 	public static Dictionary<int, int> CF_082276af7966929a161301e22530a636e60eb715_Corpsefuscated = new Dictionary<int, int>();
-	public static int CF_d0c02a0563aaa4dd07e8afcebecda6f2911341b5_Corpsefuscated;
+	/// <summary>The updates a user may send in the check's 60 s window: a character's sync rate (10 a second) over it.</summary>
+	public static int CF_d0c02a0563aaa4dd07e8afcebecda6f2911341b5_Corpsefuscated = 60 * 10;
 	private static List<string> CF_1006340db6f4ec01d732756bed7f5b48f14aef67_Corpsefuscated;
 	private static List<string> CF_f145772f717a2dd86d228eee4074e8b853da4ffc_Corpsefuscated;
 

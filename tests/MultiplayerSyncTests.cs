@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using Sfs2X.Entities;
+using Sfs2X.Entities.Variables;
+using UnityEngine;
+using Xunit;
+using Character = CharacterSyncData;
+using CharacterManagerProxy = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using DetectStatsManipulation = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using Npc = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
+using Sync = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using SyncStrings = CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated;
+
+/// <summary>Issue 12, sync and checks: remote characters, hits, NPC authority, player variables, labels, NPC and actor sync, the stats check, telemetry.</summary>
+public class MultiplayerSyncTests : IDisposable
+{
+	readonly MainSceneTests scene = new MainSceneTests();
+
+	public MultiplayerSyncTests()
+	{
+		// The multiplayer state is static: a fresh world for each test.
+		Sync.CF_11a720a4a08978540d78d4f74c0b27573d4aa4da_Corpsefuscated();
+		Sync.CF_082276af7966929a161301e22530a636e60eb715_Corpsefuscated.Clear();
+	}
+
+	public void Dispose()
+	{
+		Sync.CF_489c4baa266ff7bd35a0aaa0b219bc3047946f80_Corpsefuscated();
+		scene.Dispose();
+	}
+
+	/// <summary>A user of the game as the server delivers it: its name, id and the character id it shares.</summary>
+	static User RemoteUser(int id, string name, int characterID)
+	{
+		User user = new User(id, name);
+		user.SetVariables(new List<UserVariable> { new SFSUserVariable(SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), characterID) });
+		return user;
+	}
+
+	[Fact]
+	public void MovementTelemetry()
+	{
+		HighThroughputStats.Reset();
+		HighThroughputStats.RecordMove(Vector3.zero, new Vector3(3f, 40f, 4f));
+		HighThroughputStats.RecordMove(Vector3.zero, new Vector3(6f, 0f, 0f));
+		HighThroughputStats.RecordKind(4);
+		HighThroughputStats.RecordKind(2);
+		HighThroughputStats.RecordEvent(false);
+		HighThroughputStats.RecordEvent(false);
+		HighThroughputStats.EverySecond();
+		HighThroughputStats.RecordEvent(false);
+
+		Assert.Equal(1, (int)HighThroughputStats.FarMoveCount);
+		Assert.Equal(1, (int)HighThroughputStats.UnexpectedKindCount);
+		Assert.Equal(2, (int)HighThroughputStats.MaxEventsPerSecond);
+	}
+
+	[Fact]
+	public void StatsManipulationCheck()
+	{
+		User user = RemoteUser(7, "Ann", 42);
+		for (int i = 0; i <= Sync.CF_d0c02a0563aaa4dd07e8afcebecda6f2911341b5_Corpsefuscated; i++)
+		{
+			Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(42) && Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42].CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated);
+			DetectStatsManipulation.OnUserVariablesUpdate(user);
+		}
+		Character stats = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42];
+		Assert.Equal(42, stats.characterID);
+		Assert.Equal(7, (int)stats.CF_b66ba07bb45f3448817c5c5e142757bb0e691bf1_Corpsefuscated);
+		Assert.True(stats.CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated);
+
+		Dictionary<string, object> variables = new Dictionary<string, object> { { SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), 42 }, { "X0", 5 } };
+		string hash = DetectStatsManipulation.ComputeStatsHash(variables);
+		variables["other"] = 1;
+		Assert.Equal(hash, DetectStatsManipulation.ComputeStatsHash(variables));
+		variables["X0"] = 6;
+		Assert.NotEqual(hash, DetectStatsManipulation.ComputeStatsHash(variables));
+		Assert.Equal(32, hash.Length);
+	}
+
+	[Fact]
+	public void RemoteCharacters()
+	{
+		MainSceneTests.StartMainScene();
+		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		User ann = RemoteUser(7, "Ann", 42);
+		Sync.networkManager.users.Add(ann);
+
+		System.Collections.IEnumerator load = CharacterManagerProxy.LoadOtherCharacters();
+		while (load.MoveNext())
+		{
+		}
+
+		Character ann42 = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42];
+		Assert.Equal(42, ann42.characterID);
+		Assert.Equal("Ann", ann42.name);
+		Assert.True(ann42.CF_4acc0074b690cc302391211d4717e496620608d0_Corpsefuscated);
+		Assert.True(Sync.CF_b4765725971c4f0fd243472802037b478aaee8ac_Corpsefuscated);
+
+		Sync.CF_797668d7412663ff08a468353e5a160796d6f2ce_Corpsefuscated(ann);
+		Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(42));
+		Assert.Empty(scene.Exceptions());
+	}
+}
