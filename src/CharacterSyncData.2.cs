@@ -23,10 +23,9 @@ public partial class CharacterSyncData
 	public float CF_7e74ddbf50a038c2a3db797897e446f4a7358ebb_Corpsefuscated;
 	public float CF_1381d28bf6e9f95e5315b9c55c1de7a7dfca943b_Corpsefuscated;
 	public float CF_500cd8f67e3ae5b7f1980d5b11cfe49ab06e419a_Corpsefuscated;
-	public int CF_966983f798262fc1ac7d1779757a93ed7c441038_Corpsefuscated;
+	public int CF_966983f798262fc1ac7d1779757a93ed7c441038_Corpsefuscated = -1;
 	public int CF_aebb14eccd46e839157c2ea965d38739f2922630_Corpsefuscated = -1;
 	public SecureInt CF_b66ba07bb45f3448817c5c5e142757bb0e691bf1_Corpsefuscated = -1;
-	public SecureInt CF_7089163f35c7d2686e064c5ac03356b79a1ae8ca_Corpsefuscated = 0;
 	public SecureInt CF_ed5fa47982e14d744fcd0cfd56225da8d92278da_Corpsefuscated = 0;
 	public SecureInt CF_36334881236ba7e636735d5bd1374674eac2ba83_Corpsefuscated = -1;
 	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_8063ca4bdd5ddaf39d5e6a2f48699408b19aef81_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty;
@@ -50,6 +49,13 @@ public partial class CharacterSyncData
 	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_c763078f7b65856803dc8640ce54128944abc9e4_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty;
 	public SecureInt CF_2f4d39194fa5ec764898b9722cc7eff7a111c7e4_Corpsefuscated = 0;
 	public string CF_be83c7e16ddc3c302b890f82a5e8689b37593814_Corpsefuscated = string.Empty;
+
+	/// <summary>The room the character is in (roomID under its hidden name: -2 for none, as the world's own rooms).</summary>
+	public SecureInt CF_7089163f35c7d2686e064c5ac03356b79a1ae8ca_Corpsefuscated
+	{
+		get { return roomID; }
+		set { roomID = value; }
+	}
 
 	/// <summary>The character's state read from its user variables (BeginInit under its hidden name).</summary>
 	public void CF_d0b6851df251ae7936ef3f0c532812f1acb9cf66_Corpsefuscated(Dictionary<string, object> variables, User user)

@@ -101,4 +101,39 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(42));
 		Assert.Empty(scene.Exceptions());
 	}
+
+	/// <summary>An NPC as a player reports it: its id, health, version pair and position.</summary>
+	static Npc Seen(int id, float health, int version, float x)
+	{
+		return new Npc { id = id, oid = id, health = health, CF_7fedca4ea1d32217c13f273cee2c467abd274e3a_Corpsefuscated = version, positionX = x };
+	}
+
+	[Fact]
+	public void NpcAuthorityAndMerge()
+	{
+		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated = 5;
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(3, "Ann", 30));
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(8, "Bo", 80));
+		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[30].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = Seen(9, 80f, 2, 1f);
+		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[80].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = Seen(9, 50f, 3, 2f);
+		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[80].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[4] = Seen(4, 10f, 1, 3f);
+
+		Dictionary<int, Npc> merged = Sync.CF_7afaf70f5f7f18b0306d0cceaa380261bd7fd731_Corpsefuscated();
+		Assert.Equal(80f, merged[9].health);
+		Assert.Equal(10f, merged[4].health);
+
+		Npc mine = Seen(9, 100f, 1, 0f);
+		mine.CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated = new GameObject("npc 9");
+		mine.CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated.transform.position = new Vector3(4f, 0f, 2f);
+		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = mine;
+		Sync.CF_a2d1aeb653fd321865d1b9645fa6cc8741770f57_Corpsefuscated(mine);
+		Assert.Equal(50f, mine.health);
+		Assert.Equal(1f, mine.positionX);
+
+		Assert.False(Sync.CF_60269c6bb149ef3049368c81d0cfa1f6ba120aaa_Corpsefuscated());
+		Assert.False(Sync.CF_02e1a19c59e073468799ed0fe072a63397cc2794_Corpsefuscated(mine));
+		Assert.Same(mine.CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated, Sync.CF_5600b1252d71fdba777b0cfb2c6526882d5e96f4_Corpsefuscated(9, 2));
+		Assert.Equal(new Vector3(4f, 0f, 2f), Sync.lastKnownTargetPositions["2_9"]);
+	}
 }
