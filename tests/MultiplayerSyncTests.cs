@@ -10,6 +10,7 @@ using DetectStatsManipulation = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corp
 using Npc = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
 using Sync = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using SyncStrings = CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated;
+using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 
 /// <summary>Issue 12, sync and checks: remote characters, hits, NPC authority, player variables, labels, NPC and actor sync, the stats check, telemetry.</summary>
 public class MultiplayerSyncTests : IDisposable
@@ -135,5 +136,39 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.False(Sync.CF_02e1a19c59e073468799ed0fe072a63397cc2794_Corpsefuscated(mine));
 		Assert.Same(mine.CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated, Sync.CF_5600b1252d71fdba777b0cfb2c6526882d5e96f4_Corpsefuscated(9, 2));
 		Assert.Equal(new Vector3(4f, 0f, 2f), Sync.lastKnownTargetPositions["2_9"]);
+	}
+
+	[Fact]
+	public void HitRegistrationAndReplay()
+	{
+		// A hit on a character (type 0) is listed with where it landed; hits of the object type wait for the flag.
+		Sync.CF_16c2d41326dc76c2e23502b5391705fadb25f5b4_Corpsefuscated(7, CF_84df46c90e15a6efa17a7908cd7b6a90bcee3fb3_Corpsefuscated.CF_53f69ca2840187e61e471b288ab187d325ab61cb_Corpsefuscated, CF_22ae29039b0f5aeb4689b202ee9c8c2f1e765a2a_Corpsefuscated.CF_8c088b3689632fa5ba6ac148de5ae7e5b8f05d69_Corpsefuscated, true);
+		Sync.CF_16c2d41326dc76c2e23502b5391705fadb25f5b4_Corpsefuscated(8, CF_84df46c90e15a6efa17a7908cd7b6a90bcee3fb3_Corpsefuscated.CF_e5139736b9ddecd1ce435239a0d1d7fc83e1f924_Corpsefuscated, CF_22ae29039b0f5aeb4689b202ee9c8c2f1e765a2a_Corpsefuscated.CF_8c088b3689632fa5ba6ac148de5ae7e5b8f05d69_Corpsefuscated);
+
+		List<CF_445c88a40f3c91d066b5cf0aba508b3de88d0e0a_Corpsefuscated> hits = Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_1e585b1c073e8c6d6bb835c30be37867a5974b2c_Corpsefuscated;
+		Assert.Single(hits);
+		Assert.Equal(7, hits[0].id);
+		Assert.Equal(2, hits[0].location);
+		Assert.True(hits[0].wasEye);
+	}
+
+	[Fact]
+	public void EntityLabelRefresh()
+	{
+		MainSceneTests.StartMainScene();
+		FloatingNameLabel marker = new GameObject("marker").AddComponent<FloatingNameLabel>();
+		WorldState.CF_0f965948c679b003d0b5fdaef3f27da175e5453b_Corpsefuscated["Ship"] = marker;
+		WorldState.CF_56ff14aea5f9d7dbb3ffdfdef420a8302d455d4f_Corpsefuscated["Ship"] = "Ship";
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(3, "Ann", 30));
+		Character ann = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[30];
+		ann.CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"Ship";
+
+		EngineHost.Run(70);
+		Assert.StartsWith("Ship\n", marker.targetName);
+
+		ann.CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"Dock";
+		EngineHost.Run(70);
+		Assert.Equal("Ship", marker.targetName);
+		WorldState.CF_0f965948c679b003d0b5fdaef3f27da175e5453b_Corpsefuscated.Remove("Ship");
 	}
 }
