@@ -171,4 +171,29 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.Equal("Ship", marker.targetName);
 		WorldState.CF_0f965948c679b003d0b5fdaef3f27da175e5453b_Corpsefuscated.Remove("Ship");
 	}
+
+	[Fact]
+	public void PlayerVariablesAndQuestSync()
+	{
+		MainSceneTests.StartMainScene();
+		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		// The local character's id as the profile gives it (its read from the saved profile is left out: see the README).
+		Character mine = Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated;
+		mine.characterID = 42;
+		mine.characterLevel = 3;
+		mine.positionX = 1.25f;
+
+		CharacterManagerProxy.UpdatePlayerVariables(true);
+		CharacterManagerProxy.Sync();
+
+		// Another client reads the user's variables into its copy of the character.
+		User me = Sync.networkManager.myself;
+		Character seen = new Character();
+		seen.BeginInit(CharacterManagerProxy.VariablesToDictionary(me.GetVariables()), me);
+		Assert.Equal(42, seen.characterID);
+		Assert.Equal(3, seen.characterLevel);
+		Assert.Equal(1.25f, seen.positionX);
+		Assert.Equal(1, Sync.networkManager.syncRequests);
+		Assert.Empty(scene.Exceptions());
+	}
 }
