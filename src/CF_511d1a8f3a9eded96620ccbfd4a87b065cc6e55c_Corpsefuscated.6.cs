@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Sfs2X.Entities;
+using UnityEngine;
 
 /// <summary>
 /// The state and helpers the readable-named parts (CharacterManagerProxy, DetectStatsManipulation) use unqualified
@@ -46,6 +47,20 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 
 	/// <summary>The users whose characters are not loaded: no file shows which, so none are left out.</summary>
 	private static bool CF_9c7db1f15f88ff587201952dff8a2c35f44dd4b9_Corpsefuscated(User user)
+	{
+		return false;
+	}
+
+	public static GameObject carryingItemObject;
+
+	/// <summary>A remote actor walks to its synced position unless it is farther than its warp distance: no file gives another reason to warp.</summary>
+	public static bool NeedsWarp(Vector3 position, Vector3 target)
+	{
+		return false;
+	}
+
+	/// <summary>An actor's synced item is equipped when its shared data holds it.</summary>
+	public static bool IsItemEquipped(ActorState state)
 	{
 		return false;
 	}

@@ -180,3 +180,6 @@ global using CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated = Charac
 global using NameTag = FloatingNameLabel;
 global using Global = UIHelper;
 global using StringUtil = ComputedFields;
+global using WorldManager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+global using DataUtils = Conversions;
+global using MathUtils = GameCore;

@@ -143,6 +143,7 @@ public class RemoteActorNavigation : MonoBehaviour
 		if (hadFullData && !actorState.snapshotCount0)
 		{
 			shouldWarp = true;
+			hadFullData = false;
 			sharedActorData.ClearFullData();
 		}
 		if (shouldWarp)

@@ -196,4 +196,36 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.Equal(1, Sync.networkManager.syncRequests);
 		Assert.Empty(scene.Exceptions());
 	}
+
+	[Fact]
+	public void RemoteActorMovement()
+	{
+		GameObject body = new GameObject("remote actor");
+		body.AddComponent<UnityEngine.AI.NavMeshAgent>();
+		body.AddComponent<Animator>();
+		body.AddComponent<ActorAnimator>();
+		body.AddComponent<SharedActorData>().context = new GameObject("carried");
+		Actor2D actions = body.AddComponent<Actor2D>();
+		RemoteActorNavigation navigation = body.AddComponent<RemoteActorNavigation>();
+		ActorState state = new ActorState { characterID = 42, positionX = 2f, inputGuardStart = true, activeInventoryItem = 2 };
+		navigation.actorState = state;
+
+		EngineHost.Frame();
+		Assert.Equal(new Vector3(2f, 0f, 0f), body.GetComponent<UnityEngine.AI.NavMeshAgent>().destination);
+		Assert.Equal(Vector3.zero, body.transform.position);
+		Assert.True(actions.guarding);
+		Assert.Equal(2, actions.currentItem);
+		Assert.Equal(body.transform.position, Sync.lastKnownTargetPositions["0_42"]);
+
+		// After a full snapshot the next update snaps the actor to its position, once.
+		state.snapshotCount0 = true;
+		EngineHost.Frame();
+		state.snapshotCount0 = false;
+		EngineHost.Frame();
+		Assert.Equal(new Vector3(2f, 0f, 0f), body.transform.position);
+		state.positionX = 3f;
+		EngineHost.Frame();
+		Assert.Equal(new Vector3(2f, 0f, 0f), body.transform.position);
+		Assert.Equal(new Vector3(3f, 0f, 0f), body.GetComponent<UnityEngine.AI.NavMeshAgent>().destination);
+	}
 }

@@ -37,6 +37,9 @@ namespace UnityEngine
 		public float speed { get; set; } = 1f;
 		public bool applyRootMotion { get; set; }
 
+		/// <summary>The root motion of the last frame: no clip plays here, so it is what the host sets.</summary>
+		public Vector3 deltaPosition { get; set; }
+
 		/// <summary>No controller is loaded: nothing to bind again.</summary>
 		public void Rebind()
 		{

@@ -30,6 +30,17 @@ namespace UnityEngine.AI
 			get { return enabled && gameObject.activeInHierarchy; }
 		}
 
+		/// <summary>The agent's speed and heading: nothing moves it here, so it is what the host sets.</summary>
+		public Vector3 velocity { get; set; }
+
+		/// <summary>Places the agent at once (on the one walkable mesh, wherever asked), its path dropped.</summary>
+		public bool Warp(Vector3 newPosition)
+		{
+			transform.position = newPosition;
+			hasPath = false;
+			return isOnNavMesh;
+		}
+
 		public bool SetDestination(Vector3 target)
 		{
 			destination = target;
