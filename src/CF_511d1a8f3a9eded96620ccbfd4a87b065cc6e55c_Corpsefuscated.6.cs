@@ -64,4 +64,36 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 	{
 		return false;
 	}
+
+	/// <summary>The NPC states by id that the NPCs' sync components keep (NpcSyncManager.current).</summary>
+	public static CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated current = new CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated();
+	public Dictionary<int, NpcData> npcData = new Dictionary<int, NpcData>();
+
+	/// <summary>Received states are applied while in a multiplayer game.</summary>
+	public static bool applyReceivedState
+	{
+		get { return CF_de11d22bf8f35ece5fc9bfb2dc4500ed41583575_Corpsefuscated; }
+	}
+
+	/// <summary>The local player has the NPC's authority unless a player ordered before it has it in range (CF_02e1a19c).</summary>
+	public static bool IsAuthority(NpcData data, float margin)
+	{
+		return CF_02e1a19c59e073468799ed0fe072a63397cc2794_Corpsefuscated(new CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated { positionX = data.positionX, positionY = data.positionY, positionZ = data.positionZ }, margin);
+	}
+
+	/// <summary>The state is applied as it stands: no file shows what else is prepared.</summary>
+	public static void PrepareData(NpcData data)
+	{
+	}
+
+	/// <summary>The target of that id and type (CF_5600b125, which keeps its last-known position).</summary>
+	public static GameObject FindTarget(int id, int type)
+	{
+		return CF_5600b1252d71fdba777b0cfb2c6526882d5e96f4_Corpsefuscated(id, type);
+	}
+
+	public static bool ShouldWarp(Vector3 position, Vector3 target)
+	{
+		return NeedsWarp(position, target);
+	}
 }

@@ -6,6 +6,8 @@
 /// </summary>
 public static class GameSettings
 {
+	public static bool useAltSync;
+
 	public static bool showAchievements
 	{
 		get { return CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_1340466dc423510be30688241e39d07e4ee34678_Corpsefuscated; }

@@ -183,3 +183,4 @@ global using StringUtil = ComputedFields;
 global using WorldManager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 global using DataUtils = Conversions;
 global using MathUtils = GameCore;
+global using NpcSyncManager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;

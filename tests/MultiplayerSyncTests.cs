@@ -5,6 +5,7 @@ using Sfs2X.Entities.Variables;
 using UnityEngine;
 using Xunit;
 using Character = CharacterSyncData;
+using NpcSyncManager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using CharacterManagerProxy = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using DetectStatsManipulation = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using Npc = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
@@ -227,5 +228,39 @@ public class MultiplayerSyncTests : IDisposable
 		EngineHost.Frame();
 		Assert.Equal(new Vector3(2f, 0f, 0f), body.transform.position);
 		Assert.Equal(new Vector3(3f, 0f, 0f), body.GetComponent<UnityEngine.AI.NavMeshAgent>().destination);
+	}
+
+	[Fact]
+	public void NpcSyncComponent()
+	{
+		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		GameObject npc = new GameObject("npc 9");
+		npc.AddComponent<UnityEngine.AI.NavMeshAgent>();
+		AICharacter body = npc.AddComponent<AICharacter>();
+		body.guard1 = 10f;
+		body.limbHealth[1] = 5f;
+		npc.AddComponent<AICombat>();
+		NpcNetworkSync sync = npc.AddComponent<NpcNetworkSync>();
+		sync.id = 9;
+
+		EngineHost.Frame();
+		NpcData data = NpcSyncManager.current.npcData[9];
+		Assert.Equal(100f, data.health);
+		Assert.Equal(10f, data.guard1);
+
+		// A state received from a player ordered before the local one, who has the NPC in range: guard and limb broken, hurt, far off.
+		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated = 5;
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(3, "Ann", 30));
+		data.guard1 = 0f;
+		data.limbHealth[1] = 0f;
+		data.health = 40f;
+		data.positionX = 20f;
+		sync.ApplyData();
+
+		Assert.Equal(1, body.staggers);
+		Assert.True(body.brokenLimbs[1]);
+		Assert.Equal(40f, body.health);
+		// Not its authority: it drifts toward the received position by its correction speed, without a warp.
+		Assert.InRange(npc.transform.position.x, 0.01f, 1f);
 	}
 }
