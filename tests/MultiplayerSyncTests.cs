@@ -1,0 +1,266 @@
+using System;
+using System.Collections.Generic;
+using Sfs2X.Entities;
+using Sfs2X.Entities.Variables;
+using UnityEngine;
+using Xunit;
+using Character = CharacterSyncData;
+using NpcSyncManager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using CharacterManagerProxy = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using DetectStatsManipulation = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using NpcState = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
+using Sync = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using SyncStrings = CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated;
+using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
+
+/// <summary>Issue 12, sync and checks: remote characters, hits, NPC authority, player variables, labels, NPC and actor sync, the stats check, telemetry.</summary>
+public class MultiplayerSyncTests : IDisposable
+{
+	readonly MainSceneTests scene = new MainSceneTests();
+
+	public MultiplayerSyncTests()
+	{
+		// The multiplayer state is static: a fresh world for each test.
+		Sync.CF_11a720a4a08978540d78d4f74c0b27573d4aa4da_Corpsefuscated();
+		Sync.CF_082276af7966929a161301e22530a636e60eb715_Corpsefuscated.Clear();
+	}
+
+	public void Dispose()
+	{
+		Sync.CF_489c4baa266ff7bd35a0aaa0b219bc3047946f80_Corpsefuscated();
+		scene.Dispose();
+	}
+
+	/// <summary>A user of the game as the server delivers it: its name, id and the character id it shares.</summary>
+	static User RemoteUser(int id, string name, int characterID)
+	{
+		User user = new User(id, name);
+		user.SetVariables(new List<UserVariable> { new SFSUserVariable(SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), characterID) });
+		return user;
+	}
+
+	[Fact]
+	public void MovementTelemetry()
+	{
+		HighThroughputStats.Reset();
+		HighThroughputStats.RecordMove(Vector3.zero, new Vector3(3f, 40f, 4f));
+		HighThroughputStats.RecordMove(Vector3.zero, new Vector3(6f, 0f, 0f));
+		HighThroughputStats.RecordKind(4);
+		HighThroughputStats.RecordKind(2);
+		HighThroughputStats.RecordEvent(false);
+		HighThroughputStats.RecordEvent(false);
+		HighThroughputStats.EverySecond();
+		HighThroughputStats.RecordEvent(false);
+
+		Assert.Equal(1, (int)HighThroughputStats.FarMoveCount);
+		Assert.Equal(1, (int)HighThroughputStats.UnexpectedKindCount);
+		Assert.Equal(2, (int)HighThroughputStats.MaxEventsPerSecond);
+	}
+
+	[Fact]
+	public void StatsManipulationCheck()
+	{
+		User user = RemoteUser(7, "Ann", 42);
+		for (int i = 0; i <= Sync.CF_d0c02a0563aaa4dd07e8afcebecda6f2911341b5_Corpsefuscated; i++)
+		{
+			Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(42) && Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42].CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated);
+			DetectStatsManipulation.OnUserVariablesUpdate(user);
+		}
+		Character stats = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42];
+		Assert.Equal(42, stats.characterID);
+		Assert.Equal(7, (int)stats.CF_b66ba07bb45f3448817c5c5e142757bb0e691bf1_Corpsefuscated);
+		Assert.True(stats.CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated);
+
+		Dictionary<string, object> variables = new Dictionary<string, object> { { SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), 42 }, { "X0", 5 } };
+		string hash = DetectStatsManipulation.ComputeStatsHash(variables);
+		variables["other"] = 1;
+		Assert.Equal(hash, DetectStatsManipulation.ComputeStatsHash(variables));
+		variables["X0"] = 6;
+		Assert.NotEqual(hash, DetectStatsManipulation.ComputeStatsHash(variables));
+		Assert.Equal(32, hash.Length);
+	}
+
+	[Fact]
+	public void RemoteCharacters()
+	{
+		MainSceneTests.StartMainScene();
+		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		User ann = RemoteUser(7, "Ann", 42);
+		Sync.networkManager.users.Add(ann);
+
+		System.Collections.IEnumerator load = CharacterManagerProxy.LoadOtherCharacters();
+		while (load.MoveNext())
+		{
+		}
+
+		Character ann42 = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42];
+		Assert.Equal(42, ann42.characterID);
+		Assert.Equal("Ann", ann42.name);
+		Assert.True(ann42.CF_4acc0074b690cc302391211d4717e496620608d0_Corpsefuscated);
+		Assert.True(Sync.CF_b4765725971c4f0fd243472802037b478aaee8ac_Corpsefuscated);
+
+		Sync.CF_797668d7412663ff08a468353e5a160796d6f2ce_Corpsefuscated(ann);
+		Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(42));
+		Assert.Empty(scene.Exceptions());
+	}
+
+	/// <summary>An NPC as a player reports it: its id, health, version pair and position.</summary>
+	static NpcState Seen(int id, float health, int version, float x)
+	{
+		return new NpcState { id = id, oid = id, health = health, CF_7fedca4ea1d32217c13f273cee2c467abd274e3a_Corpsefuscated = version, positionX = x };
+	}
+
+	[Fact]
+	public void NpcAuthorityAndMerge()
+	{
+		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated = 5;
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(3, "Ann", 30));
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(8, "Bo", 80));
+		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[30].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = Seen(9, 80f, 2, 1f);
+		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[80].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = Seen(9, 50f, 3, 2f);
+		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[80].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[4] = Seen(4, 10f, 1, 3f);
+
+		Dictionary<int, NpcState> merged = Sync.CF_7afaf70f5f7f18b0306d0cceaa380261bd7fd731_Corpsefuscated();
+		Assert.Equal(80f, merged[9].health);
+		Assert.Equal(10f, merged[4].health);
+
+		NpcState mine = Seen(9, 100f, 1, 0f);
+		mine.CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated = new GameObject("npc 9");
+		mine.CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated.transform.position = new Vector3(4f, 0f, 2f);
+		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = mine;
+		Sync.CF_a2d1aeb653fd321865d1b9645fa6cc8741770f57_Corpsefuscated(mine);
+		Assert.Equal(50f, mine.health);
+		Assert.Equal(1f, mine.positionX);
+
+		Assert.False(Sync.CF_60269c6bb149ef3049368c81d0cfa1f6ba120aaa_Corpsefuscated());
+		Assert.False(Sync.CF_02e1a19c59e073468799ed0fe072a63397cc2794_Corpsefuscated(mine));
+		Assert.Same(mine.CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated, Sync.CF_5600b1252d71fdba777b0cfb2c6526882d5e96f4_Corpsefuscated(9, 2));
+		Assert.Equal(new Vector3(4f, 0f, 2f), Sync.lastKnownTargetPositions["2_9"]);
+	}
+
+	[Fact]
+	public void HitRegistrationAndReplay()
+	{
+		// A hit on a character (type 0) is listed with where it landed; hits of the object type wait for the flag.
+		Sync.CF_16c2d41326dc76c2e23502b5391705fadb25f5b4_Corpsefuscated(7, CF_84df46c90e15a6efa17a7908cd7b6a90bcee3fb3_Corpsefuscated.CF_53f69ca2840187e61e471b288ab187d325ab61cb_Corpsefuscated, CF_22ae29039b0f5aeb4689b202ee9c8c2f1e765a2a_Corpsefuscated.CF_8c088b3689632fa5ba6ac148de5ae7e5b8f05d69_Corpsefuscated, true);
+		Sync.CF_16c2d41326dc76c2e23502b5391705fadb25f5b4_Corpsefuscated(8, CF_84df46c90e15a6efa17a7908cd7b6a90bcee3fb3_Corpsefuscated.CF_e5139736b9ddecd1ce435239a0d1d7fc83e1f924_Corpsefuscated, CF_22ae29039b0f5aeb4689b202ee9c8c2f1e765a2a_Corpsefuscated.CF_8c088b3689632fa5ba6ac148de5ae7e5b8f05d69_Corpsefuscated);
+
+		List<CF_445c88a40f3c91d066b5cf0aba508b3de88d0e0a_Corpsefuscated> hits = Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_1e585b1c073e8c6d6bb835c30be37867a5974b2c_Corpsefuscated;
+		Assert.Single(hits);
+		Assert.Equal(7, hits[0].id);
+		Assert.Equal(2, hits[0].location);
+		Assert.True(hits[0].wasEye);
+	}
+
+	[Fact]
+	public void EntityLabelRefresh()
+	{
+		MainSceneTests.StartMainScene();
+		FloatingNameLabel marker = new GameObject("marker").AddComponent<FloatingNameLabel>();
+		WorldState.CF_0f965948c679b003d0b5fdaef3f27da175e5453b_Corpsefuscated["Ship"] = marker;
+		WorldState.CF_56ff14aea5f9d7dbb3ffdfdef420a8302d455d4f_Corpsefuscated["Ship"] = "Ship";
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(3, "Ann", 30));
+		Character ann = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[30];
+		ann.CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"Ship";
+
+		EngineHost.Run(70);
+		Assert.StartsWith("Ship\n", marker.targetName);
+
+		ann.CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"Dock";
+		EngineHost.Run(70);
+		Assert.Equal("Ship", marker.targetName);
+		WorldState.CF_0f965948c679b003d0b5fdaef3f27da175e5453b_Corpsefuscated.Remove("Ship");
+	}
+
+	[Fact]
+	public void PlayerVariablesAndQuestSync()
+	{
+		MainSceneTests.StartMainScene();
+		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		// The local character's id as the profile gives it (its read from the saved profile is left out: see the README).
+		Character mine = Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated;
+		mine.characterID = 42;
+		mine.characterLevel = 3;
+		mine.positionX = 1.25f;
+
+		CharacterManagerProxy.UpdatePlayerVariables(true);
+		CharacterManagerProxy.Sync();
+
+		// Another client reads the user's variables into its copy of the character.
+		User me = Sync.networkManager.myself;
+		Character seen = new Character();
+		seen.BeginInit(CharacterManagerProxy.VariablesToDictionary(me.GetVariables()), me);
+		Assert.Equal(42, seen.characterID);
+		Assert.Equal(3, seen.characterLevel);
+		Assert.Equal(1.25f, seen.positionX);
+		Assert.Equal(1, Sync.networkManager.syncRequests);
+		Assert.Empty(scene.Exceptions());
+	}
+
+	[Fact]
+	public void RemoteActorMovement()
+	{
+		GameObject body = new GameObject("remote actor");
+		body.AddComponent<UnityEngine.AI.NavMeshAgent>();
+		body.AddComponent<Animator>();
+		body.AddComponent<ActorAnimator>();
+		body.AddComponent<SharedActorData>().context = new GameObject("carried");
+		Actor2D actions = body.AddComponent<Actor2D>();
+		RemoteActorNavigation navigation = body.AddComponent<RemoteActorNavigation>();
+		ActorState state = new ActorState { characterID = 42, positionX = 2f, inputGuardStart = true, activeInventoryItem = 2 };
+		navigation.actorState = state;
+
+		EngineHost.Frame();
+		Assert.Equal(new Vector3(2f, 0f, 0f), body.GetComponent<UnityEngine.AI.NavMeshAgent>().destination);
+		Assert.Equal(Vector3.zero, body.transform.position);
+		Assert.True(actions.guarding);
+		Assert.Equal(2, actions.currentItem);
+		Assert.Equal(body.transform.position, Sync.lastKnownTargetPositions["0_42"]);
+
+		// After a full snapshot the next update snaps the actor to its position, once.
+		state.snapshotCount0 = true;
+		EngineHost.Frame();
+		state.snapshotCount0 = false;
+		EngineHost.Frame();
+		Assert.Equal(new Vector3(2f, 0f, 0f), body.transform.position);
+		state.positionX = 3f;
+		EngineHost.Frame();
+		Assert.Equal(new Vector3(2f, 0f, 0f), body.transform.position);
+		Assert.Equal(new Vector3(3f, 0f, 0f), body.GetComponent<UnityEngine.AI.NavMeshAgent>().destination);
+	}
+
+	[Fact]
+	public void NpcSyncComponent()
+	{
+		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		GameObject npc = new GameObject("npc 9");
+		npc.AddComponent<UnityEngine.AI.NavMeshAgent>();
+		AICharacter body = npc.AddComponent<AICharacter>();
+		body.guard1 = 10f;
+		body.limbHealth[1] = 5f;
+		npc.AddComponent<AICombat>();
+		NpcNetworkSync sync = npc.AddComponent<NpcNetworkSync>();
+		sync.id = 9;
+
+		EngineHost.Frame();
+		NpcData data = NpcSyncManager.current.npcData[9];
+		Assert.Equal(100f, data.health);
+		Assert.Equal(10f, data.guard1);
+
+		// A state received from a player ordered before the local one, who has the NPC in range: guard and limb broken, hurt, far off.
+		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated = 5;
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(3, "Ann", 30));
+		data.guard1 = 0f;
+		data.limbHealth[1] = 0f;
+		data.health = 40f;
+		data.positionX = 20f;
+		sync.ApplyData();
+
+		Assert.Equal(1, body.staggers);
+		Assert.True(body.brokenLimbs[1]);
+		Assert.Equal(40f, body.health);
+		// Not its authority: it drifts toward the received position by its correction speed, without a warp.
+		Assert.InRange(npc.transform.position.x, 0.01f, 1f);
+	}
+}
