@@ -8,6 +8,8 @@ public static class DF2Debug
     /// Forces debug logs to appear even on release build if set to true.
     public static bool forceLogging;
 
+    public static string white = nameof(white);
+
     /// <summary>
     /// Prints a message to the Unity console.
     /// It's an alias to the UnityEngine.Debug.Log() method.

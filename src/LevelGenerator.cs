@@ -1285,13 +1285,13 @@ public class LevelGenerator : MonoBehaviour {
 
 									if (tmpObj) {
 
-										RaycastHit hit;
+										RaycastHitData hit;
 
 										// Keeps a surface prop only if a downward ray hits the
 										// surface itself or its parent or grandparent; otherwise
 										// the instance is destroyed and retried. A surface with no
 										// parent throws on the grandparent check.
-										bool isOnTop = Utilities.RayCast (tmpObj.transform.position, new Vector3 (0, -1f, 0), out hit, 10, -5);
+										bool isOnTop = PhysicsUtility.CF_2f22f2ea4d31e14f64626e6632e8b24c13e8d783_Corpsefuscated (tmpObj.transform.position, new Vector3 (0, -1f, 0), out hit, 10, -5);
 
 										if (isOnTop) {
 

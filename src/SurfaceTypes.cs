@@ -1,17 +1,23 @@
 /// <summary>
-/// The styles of a lobby room's surfaces (LobbyRoomSurfaces, the DF2 building rooms).
+/// What a cell of a generated building has on each side (LobbyRoomSurfaces, the level generator's RoomGridData, the
+/// DF2 building rooms).
 /// </summary>
 public enum FloorType
 {
-	Floor
+	Floor,
+	StairsDown
 }
 
 public enum CeilingType
 {
-	Ceiling
+	Ceiling,
+	StairsUp
 }
 
 public enum WallType
 {
-	Wall
+	Wall,
+	Door,
+	Window,
+	None
 }

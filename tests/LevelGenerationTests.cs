@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using FDRandom = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
 
 /// <summary>World and level generation (issue 14): the generators, placement and decoration, grids and room data,
 /// started as the inspector's buttons would (nothing in the game calls them).</summary>
@@ -36,6 +37,43 @@ public class LevelGenerationTests
 			}
 		}
 		return grid;
+	}
+
+	static RoomTypeDefinition RoomKind(string name, params string[] links)
+	{
+		return new RoomTypeDefinition { name = name, minSize = new Vector2(2, 2), maxSize = new Vector2(3, 3), linkToRoomTypes = links, fixedLinkToRoomTypes = new string[0], linkToRoomTypesUpstairs = new string[0], priorityPlacementGroup = new PlacementInfo(), placementObjects = new PlacementObject[0], placementGroups = new PlacementInfo[0] };
+	}
+
+	[Fact]
+	public void BuildingGenerator()
+	{
+		Random.InitState(9);
+		LevelGenerator level = new GameObject("Level").AddComponent<LevelGenerator>();
+		level.floorPrefab = Prefab("Floor");
+		level.ceilingPrefab = Prefab("Ceiling");
+		level.outerWallPrefab = Prefab("OuterWall");
+		level.innerWallPrefab = Prefab("InnerWall");
+		level.innerDoorPrefab = Prefab("InnerDoor");
+		level.outerDoorPrefab = Prefab("OuterDoor");
+		level.innerWindowPrefab = Prefab("InnerWindow");
+		level.outerWindowPrefab = Prefab("OuterWindow");
+		level.outerCornerPrefab = Prefab("OuterCorner");
+		level.innerCornerPrefab = Prefab("InnerCorner");
+		level.stairsPrefab = Prefab("Stairs");
+		level.maxSizeX = level.maxSizeY = 8;
+		level.roomTypes = new List<RoomTypeDefinition> { RoomKind("START_ROOM_TYPE", "Office"), RoomKind("Office") };
+		GameObject chair = Prefab("Chair");
+		chair.AddComponent<PlaceableDecoration>().type = FDRandom.ObjectType.Floor;
+		level.roomTypes[1].placementObjects = new[] { new PlacementObject { prefab = chair, chance = 1f, amountRange = Vector2.one } };
+		level.Generate();
+
+		Assert.Contains(level.roomGrid.Cast<LobbyRoomSurfaces>(), cell => cell?.room?.roomType?.name == "START_ROOM_TYPE");
+		Assert.Contains(level.roomGrid.Cast<LobbyRoomSurfaces>(), cell => cell?.room?.roomType?.name == "Office");
+		string[] names = level.GetComponentsInChildren<Transform>(true).Select(child => child.name).ToArray();
+		foreach (string piece in new[] { "Floor", "Ceiling", "OuterWall", "OuterCorner", "OuterWindow", "OuterDoor", "InnerDoor", "Chair" })
+		{
+			Assert.Contains(piece + "(Clone)", names);
+		}
 	}
 
 	[Fact]
