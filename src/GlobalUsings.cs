@@ -218,3 +218,4 @@ global using RoomGridData = LobbyRoomSurfaces;
 global using Floors = FloorType;
 global using Ceilings = CeilingType;
 global using Walls = WallType;
+global using LocalPlacement = PlacementObject;

@@ -125,6 +125,21 @@ public class LevelGenerationTests
 		Assert.Equal(new Vector3(1f, 0f, 1f), lamp.transform.position);
 		Assert.Equal(new Vector3(2f, 2f, 2f), lamp.transform.localScale);
 		Assert.Equal(45f, lamp.transform.localEulerAngles.y, 3);
+
+		GameObject manager = new GameObject("Placements");
+		manager.SetActive(false);
+		PlacementManager placements = manager.AddComponent<PlacementManager>();
+		placements.placementObjectPrefabs = new[] { new GameObject("Ash") };
+		placements.poolAmount = new[] { 1 };
+		manager.SetActive(true);
+		Assert.Same(placements, InstanceTracker.placementManager);
+		BiomeTile tile = new GameObject("Tile").AddComponent<BiomeTile>();
+		GameObject ash = placements.Place("Ash_2", 2);
+		Assert.True(ash.activeSelf);
+		Assert.Equal(tile.transform, ash.transform.parent);
+		Assert.Null(placements.Place("Oak"));
+		placements.RemoveObjects(tile.transform);
+		Assert.False(ash.activeSelf);
 	}
 
 	[Fact]
