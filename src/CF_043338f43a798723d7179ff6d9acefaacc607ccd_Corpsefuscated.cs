@@ -12,6 +12,7 @@ public class CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated : MonoBe
 	public float CF_3ae9457ad10b1df1d91e681ada77ebfc6ee47642_Corpsefuscated;
 	public int interactions;
 	public int inspections;
+	public int currentDoorType;
 
 	void Awake()
 	{
@@ -39,5 +40,11 @@ public class CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated : MonoBe
 	public void Inspect(bool closeUp = false)
 	{
 		inspections++;
+	}
+
+	/// <summary>The room builder sets the door's kind (its sub-type) on the doors it places.</summary>
+	public void ChangeType(int doorType)
+	{
+		currentDoorType = doorType;
 	}
 }

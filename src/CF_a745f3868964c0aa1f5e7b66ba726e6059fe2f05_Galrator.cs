@@ -714,7 +714,7 @@ public class CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator : MonoBehaviou
 	private void SetLootAndCrumbIDs()
 	{
 		CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Galrator[] tempFloorplanLoot = CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Galrator.FindObjectsOfType<CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Galrator>();
-		CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_1fe27b89656f75c394b5ece9fb64d177df5d354c_Galrator<CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Galrator>( tempFloorplanLoot );
+		CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_1fe27b89656f75c394b5ece9fb64d177df5d354c_Corpsefuscated<CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Galrator>( tempFloorplanLoot );
 		int lootID = 0;
 		foreach ( CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Galrator loot in tempFloorplanLoot ) {
 			if ( loot ) {
@@ -939,7 +939,7 @@ public class CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator : MonoBehaviou
 
 	private GameObject SpawnTileObject( GameObject prefab, Vector3 position, float angle = 0f )
 	{
-		GameObject tempSpawnedTile = CF_f0e006bdde7db3ec9598d5d6302773d5e44bd030_Galrator.CF_ce6cc3c0d2ba24d119c7b502c5a56c6a03e822ab_Galrator( transform, prefab, position, angle, false );
+		GameObject tempSpawnedTile = RoomObjectSpawn.Spawn( transform, prefab, position, angle, false );
 		return tempSpawnedTile;
 	}
 
@@ -1089,7 +1089,7 @@ public class CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator : MonoBehaviou
 								// The height is reset to 0, so wall items start from the floor of
 								// any wall level.
 								tempSpawnOrigin = new Vector3( tempSpawnOrigin.x, 0f, tempSpawnOrigin.z );
-								GameObject tempTypeObject = currentGenerated.CF_3f6c9fdd024cf250cf6a2650f38a2f230e96a402_Galrator( transform, tempSpawnOrigin + tempLocalOffsetPosition, previousScale, randomWallObject.transform.localEulerAngles.y, -10000f, false, placeWithNormal, placeWithCollision );
+								GameObject tempTypeObject = currentGenerated.Instantiate( transform, tempSpawnOrigin + tempLocalOffsetPosition, previousScale, randomWallObject.transform.localEulerAngles.y, -10000f, false, placeWithNormal, placeWithCollision );
 								if ( tempTypeObject ) {
 									if ( currentGenerated.rootPreviousSpawn != null ) {
 										previousGameObjects.Add( currentGenerated.rootPreviousSpawn );
@@ -1164,7 +1164,7 @@ public class CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator : MonoBehaviou
 										tempDirectionAngle = Quaternion.LookRotation( tempDelta ).eulerAngles.y + CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Galrator( -tempType.keepFrontRotationOffset, tempType.keepFrontRotationOffset );
 									}
 								}
-								GameObject tempTypeObject = currentGenerated.CF_3f6c9fdd024cf250cf6a2650f38a2f230e96a402_Galrator( transform, tempSpawnOrigin, previousScale, tempDirectionAngle, -10000f, false, placeWithNormal, placeWithCollision );
+								GameObject tempTypeObject = currentGenerated.Instantiate( transform, tempSpawnOrigin, previousScale, tempDirectionAngle, -10000f, false, placeWithNormal, placeWithCollision );
 								if ( tempTypeObject ) {
 									if ( currentGenerated.rootPreviousSpawn != null ) {
 										previousGameObjects.Add( currentGenerated.rootPreviousSpawn );
@@ -1215,14 +1215,14 @@ public class CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator : MonoBehaviou
 										tempDirectionAngle = randomPlacement.transform.eulerAngles.y + CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Galrator( -tempType.keepFrontRotationOffset, tempType.keepFrontRotationOffset );
 									}
 
-									GameObject tempTypeObject = tempPlacementObject.CF_3f6c9fdd024cf250cf6a2650f38a2f230e96a402_Galrator( transform, tempPlacementCenter + tempLocalOffsetPosition - transform.position, previousScale, tempDirectionAngle, -10000f, false, false, false );
+									GameObject tempTypeObject = tempPlacementObject.Instantiate( transform, tempPlacementCenter + tempLocalOffsetPosition - transform.position, previousScale, tempDirectionAngle, -10000f, false, false, false );
 									if ( tempTypeObject ) {
 										CF_61e2ad5fe8497350efc002d1688874f09f90ade9_Galrator tempRayData;
 										// A spawned item counts only when a ray 10 units straight
 										// down hits the chosen surface or its parent or
 										// grandparent. Otherwise it is destroyed and another try
 										// follows.
-										if ( CF_f90f86f9bd52f147529a48ab0068630a8fef87e8_Galrator.CF_2f22f2ea4d31e14f64626e6632e8b24c13e8d783_Galrator( tempTypeObject.transform.position, new Vector3( 0f, -1f, 0f ), out tempRayData, 10f, -5 ) ) {
+										if ( PhysicsUtility.CF_2f22f2ea4d31e14f64626e6632e8b24c13e8d783_Corpsefuscated( tempTypeObject.transform.position, new Vector3( 0f, -1f, 0f ), out tempRayData, 10f, -5 ) ) {
 											if ( tempRayData.collider.gameObject == randomPlacement || tempRayData.collider.gameObject.transform == randomPlacement.transform.parent || tempRayData.collider.gameObject.transform == randomPlacement.transform.parent.parent ) {
 												// Kept items are parented to the surface's parent,
 												// so they move with it.

@@ -1,13 +1,14 @@
 /// <summary>
-/// What a cell of a room's floor grid holds (FloorGrid, the room builder's grid).
+/// What a cell of a room's floor grid holds (FloorGrid, the room builder's grid). A new cell is floor, which FloorGrid
+/// calls clear (a free spot); the window cell's name is hashed.
 /// </summary>
 public enum CellType
 {
-	Clear,
 	Floor,
 	Wall,
 	Door,
 	StairsUp,
 	StairsDown,
-	CF_bbee52572037513433d7373b786bab24ef18973d_Galrator
+	CF_bbee52572037513433d7373b786bab24ef18973d_Galrator,
+	Clear = Floor
 }

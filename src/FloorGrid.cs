@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System;
 
 [Serializable]
-public class FloorGrid
+public partial class FloorGrid
 {
 	public GridElement[] gridElements;
 

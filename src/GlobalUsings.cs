@@ -219,3 +219,7 @@ global using Floors = FloorType;
 global using Ceilings = CeilingType;
 global using Walls = WallType;
 global using LocalPlacement = PlacementObject;
+global using CF_043338f43a798723d7179ff6d9acefaacc607ccd_Galrator = CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated;
+global using CF_4a6651f03c1e2a52ce319d02c74b7d7a5082b867_Galrator = CF_4a6651f03c1e2a52ce319d02c74b7d7a5082b867_Corpsefuscated;
+global using CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Galrator = CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated;
+global using CF_71898e230a394efc69475d4ba4e5d4396a05b898_Galrator = MaterialRandomizer;

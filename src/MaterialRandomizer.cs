@@ -10,7 +10,7 @@ public class MaterialRandomizer : MonoBehaviour
 
 	public int lastSeed;
 
-	public void ApplySeed(int seed)
+	public void SetVariation(int seed)
 	{
 		lastSeed = seed;
 		Renderer[] targets = renderers;

@@ -11,6 +11,9 @@ public class PlacementObject {
 
 	public GameObject objectOnTop;
 
+	[System.NonSerialized]
+	public GameObject rootPreviousSpawn;
+
 	/// <summary>
 	/// The value -10000 for angle or scalingMultiplier means unset. With offset true, the instance
 	/// is dropped to y 0; setFloor restores the requested height.

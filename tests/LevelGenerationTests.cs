@@ -4,6 +4,8 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 using FDRandom = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
+using RoomBuilder = CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator;
+using SkinGroup = CF_ede90e42e43864e1318b769b012ec64883e6365c_Corpsefuscated;
 
 /// <summary>World and level generation (issue 14): the generators, placement and decoration, grids and room data,
 /// started as the inspector's buttons would (nothing in the game calls them).</summary>
@@ -74,6 +76,52 @@ public class LevelGenerationTests
 		{
 			Assert.Contains(piece + "(Clone)", names);
 		}
+	}
+
+	[Fact]
+	public void RoomBuilder()
+	{
+		Random.InitState(4);
+		RoomBuilder room = new GameObject("Room").AddComponent<RoomBuilder>();
+		SkinGroup skin = new GameObject("Skin").AddComponent<SkinGroup>();
+		skin.cornerPillarPrefabs = new[] { Prefab("Pillar") };
+		skin.lowerWallPrefabs = new[] { Prefab("Wall") };
+		skin.upperWallPrefabs = new[] { Prefab("UpperWall") };
+		skin.floorPrefabs = new[] { Prefab("Floor") };
+		skin.ceilingPrefabs = new[] { Prefab("Ceiling") };
+		skin.windowPrefabs = new[] { Prefab("Window") };
+		skin.doorPrefabs = new[] { new GameObject("Door") };
+		skin.doorPrefabs[0].AddComponent<CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated>();
+		skin.cutoutPrefabs = new GameObject[0];
+		skin.stairsUpPrefab = Prefab("StairsUp");
+		skin.stairsDownPrefab = Prefab("StairsDown");
+		skin.reverbZonePrefab = Prefab("Reverb");
+		skin.reflectionProbePrefab = Prefab("Probe");
+		skin.runtimeMaterialReplacements = new MaterialReplacement[0];
+		skin.skinOnlyPlacementObjects = new PlacementObject[0];
+		room.roomSkins = new[] { new SkinGroupMultiplier { skinGroup = skin } };
+		room.wallHeightRange = Vector2.one;
+		room.roomSizeRangeX = room.roomSizeRangeZ = new Vector2(3, 3);
+		room.baseRoomSize = new Vector2(3, 3);
+		room.exitsRange = new Vector2(2, 2);
+		GameObject table = Prefab("Table");
+		table.AddComponent<PlaceableDecoration>().centerInTile = true;
+		room.placementObjects = new[] { new PlacementObject { prefab = table, chance = 1f, amountRange = Vector2.one, scaleWithRoomSize = false } };
+		room.placementGroups = new PlacementInfo[0];
+		room.priorityPlacementGroup = new PlacementInfo();
+		room.BuildFloorPlan();
+
+		Assert.Equal((5, 5), (room.roomGrid.width, room.roomGrid.height));
+		Assert.Equal(2, room.exits.Count);
+		string[] names = room.GetComponentsInChildren<Transform>(true).Select(child => child.name).ToArray();
+		foreach (string piece in new[] { "Floor", "Ceiling", "Wall", "Window", "Pillar", "Door", "Table" })
+		{
+			Assert.Contains(piece + "(Clone)", names);
+		}
+		Assert.Equal(2, names.Count(name => name == "Door(Clone)"));
+		room.PlaceExits(new List<Vector2>());
+		EngineHost.Frame();
+		Assert.Single(room.GetComponentsInChildren<Transform>(true), child => child.name == "Door(Clone)");
 	}
 
 	[Fact]
@@ -166,7 +214,7 @@ public class LevelGenerationTests
 		MaterialRandomizer randomizer = table.AddComponent<MaterialRandomizer>();
 		randomizer.renderers = new Renderer[] { table.AddComponent<MeshRenderer>() };
 		randomizer.possibleMaterials = new[] { new Material(), new Material(), new Material() };
-		randomizer.ApplySeed(7);
+		randomizer.SetVariation(7);
 		Assert.Same(randomizer.possibleMaterials[1], randomizer.renderers[0].sharedMaterials[0]);
 		Assert.Equal(7, randomizer.lastSeed);
 	}
@@ -175,9 +223,10 @@ public class LevelGenerationTests
 	public void GridQueries()
 	{
 		FloorGrid grid = WallRing(5, 5);
-		grid.GetElement(1, 1).variationID = 3;
-		Assert.Equal(3, grid.Clone().ElementVariationAt(1, 0, 1));
-		Assert.False(grid.IsFreeSpot(2, 2));
+		grid.GetElement(0, 1).variationID = 3;
+		Assert.Equal(3, grid.Clone().ElementVariationAt(0, 0, 1));
+		Assert.True(grid.IsFreeSpot(2, 2));
+		Assert.False(grid.IsFreeSpot(0, 2));
 		Random.InitState(3);
 		Assert.True(grid.SetRandomElement(CellType.Door, 0f, true));
 		GridCell door = grid.gridElements.Single(cell => cell.type == CellType.Door);
