@@ -51,6 +51,7 @@ public partial class Room
         clone.mapGridPosX = mapGridPosX;
         clone.mapGridPosY = mapGridPosY;
         clone.mapFloor = mapFloor;
+        clone.linkedToHubID = linkedToHubID;
 
         //Exits
         clone.exits = new List<CF_dc4cfc15c1dca64c370032850623fd0426a22f33_Corpsefuscated>();

@@ -4,7 +4,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 using FDRandom = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
-using RoomBuilder = CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator;
+using FloorPlanBuilder = CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator;
 using SkinGroup = CF_ede90e42e43864e1318b769b012ec64883e6365c_Corpsefuscated;
 
 /// <summary>World and level generation (issue 14): the generators, placement and decoration, grids and room data,
@@ -82,7 +82,7 @@ public class LevelGenerationTests
 	public void RoomBuilder()
 	{
 		Random.InitState(4);
-		RoomBuilder room = new GameObject("Room").AddComponent<RoomBuilder>();
+		FloorPlanBuilder room = new GameObject("Room").AddComponent<FloorPlanBuilder>();
 		SkinGroup skin = new GameObject("Skin").AddComponent<SkinGroup>();
 		skin.cornerPillarPrefabs = new[] { Prefab("Pillar") };
 		skin.lowerWallPrefabs = new[] { Prefab("Wall") };
@@ -248,10 +248,11 @@ public class LevelGenerationTests
 	[Fact]
 	public void LevelDataRecords()
 	{
-		Room template = new Room { type = "Hall", roomGrid = WallRing(3, 2) };
+		Room template = new Room { type = "Hall", roomGrid = WallRing(3, 2), linkedToHubID = 7 };
 		template.exits.Add(new RoomExit { exitID = 1, roomSizeX = 3, roomSizeY = 2, roomGridPositionX = 0, roomGridPositionY = 1, mapGridPositionX = 4, mapGridPositionY = 5 });
 		Room copy = template.Clone();
 		Assert.NotSame(template.roomGrid, copy.roomGrid);
+		Assert.Equal(7, copy.linkedToHubID);
 		Assert.Equal(CellType.Wall, copy.roomGrid.GetElement(0, 0).type);
 		RoomExit exit = copy.exits[0];
 		Assert.Equal((4, 5), (exit.mapGridPositionX, exit.mapGridPositionY));
