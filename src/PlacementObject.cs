@@ -8,11 +8,10 @@ public class PlacementObject {
 	public Vector2 amountRange = new Vector2 (2, 2);
 
 	public bool scaleWithRoomSize = false;
-
-	public GameObject objectOnTop;
-
 	[System.NonSerialized]
 	public GameObject rootPreviousSpawn;
+
+	public GameObject objectOnTop;
 
 	/// <summary>
 	/// The value -10000 for angle or scalingMultiplier means unset. With offset true, the instance
