@@ -8,6 +8,8 @@ public class PlacementObject {
 	public Vector2 amountRange = new Vector2 (2, 2);
 
 	public bool scaleWithRoomSize = false;
+	[System.NonSerialized]
+	public GameObject rootPreviousSpawn;
 
 	public GameObject objectOnTop;
 

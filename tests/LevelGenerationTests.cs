@@ -3,6 +3,9 @@ using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using FDRandom = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
+using FloorPlanBuilder = CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator;
+using SkinGroup = CF_ede90e42e43864e1318b769b012ec64883e6365c_Corpsefuscated;
 
 /// <summary>World and level generation (issue 14): the generators, placement and decoration, grids and room data,
 /// started as the inspector's buttons would (nothing in the game calls them).</summary>
@@ -36,6 +39,89 @@ public class LevelGenerationTests
 			}
 		}
 		return grid;
+	}
+
+	static RoomTypeDefinition RoomKind(string name, params string[] links)
+	{
+		return new RoomTypeDefinition { name = name, minSize = new Vector2(2, 2), maxSize = new Vector2(3, 3), linkToRoomTypes = links, fixedLinkToRoomTypes = new string[0], linkToRoomTypesUpstairs = new string[0], priorityPlacementGroup = new PlacementInfo(), placementObjects = new PlacementObject[0], placementGroups = new PlacementInfo[0] };
+	}
+
+	[Fact]
+	public void BuildingGenerator()
+	{
+		Random.InitState(9);
+		LevelGenerator level = new GameObject("Level").AddComponent<LevelGenerator>();
+		level.floorPrefab = Prefab("Floor");
+		level.ceilingPrefab = Prefab("Ceiling");
+		level.outerWallPrefab = Prefab("OuterWall");
+		level.innerWallPrefab = Prefab("InnerWall");
+		level.innerDoorPrefab = Prefab("InnerDoor");
+		level.outerDoorPrefab = Prefab("OuterDoor");
+		level.innerWindowPrefab = Prefab("InnerWindow");
+		level.outerWindowPrefab = Prefab("OuterWindow");
+		level.outerCornerPrefab = Prefab("OuterCorner");
+		level.innerCornerPrefab = Prefab("InnerCorner");
+		level.stairsPrefab = Prefab("Stairs");
+		level.maxSizeX = level.maxSizeY = 8;
+		level.roomTypes = new List<RoomTypeDefinition> { RoomKind("START_ROOM_TYPE", "Office"), RoomKind("Office") };
+		GameObject chair = Prefab("Chair");
+		chair.AddComponent<PlaceableDecoration>().type = FDRandom.ObjectType.Floor;
+		level.roomTypes[1].placementObjects = new[] { new PlacementObject { prefab = chair, chance = 1f, amountRange = Vector2.one } };
+		level.Generate();
+
+		Assert.Contains(level.roomGrid.Cast<LobbyRoomSurfaces>(), cell => cell?.room?.roomType?.name == "START_ROOM_TYPE");
+		Assert.Contains(level.roomGrid.Cast<LobbyRoomSurfaces>(), cell => cell?.room?.roomType?.name == "Office");
+		string[] names = level.GetComponentsInChildren<Transform>(true).Select(child => child.name).ToArray();
+		foreach (string piece in new[] { "Floor", "Ceiling", "OuterWall", "OuterCorner", "OuterWindow", "OuterDoor", "InnerDoor", "Chair" })
+		{
+			Assert.Contains(piece + "(Clone)", names);
+		}
+	}
+
+	[Fact]
+	public void RoomBuilder()
+	{
+		Random.InitState(4);
+		FloorPlanBuilder room = new GameObject("Room").AddComponent<FloorPlanBuilder>();
+		SkinGroup skin = new GameObject("Skin").AddComponent<SkinGroup>();
+		skin.cornerPillarPrefabs = new[] { Prefab("Pillar") };
+		skin.lowerWallPrefabs = new[] { Prefab("Wall") };
+		skin.upperWallPrefabs = new[] { Prefab("UpperWall") };
+		skin.floorPrefabs = new[] { Prefab("Floor") };
+		skin.ceilingPrefabs = new[] { Prefab("Ceiling") };
+		skin.windowPrefabs = new[] { Prefab("Window") };
+		skin.doorPrefabs = new[] { new GameObject("Door") };
+		skin.doorPrefabs[0].AddComponent<CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated>();
+		skin.cutoutPrefabs = new GameObject[0];
+		skin.stairsUpPrefab = Prefab("StairsUp");
+		skin.stairsDownPrefab = Prefab("StairsDown");
+		skin.reverbZonePrefab = Prefab("Reverb");
+		skin.reflectionProbePrefab = Prefab("Probe");
+		skin.runtimeMaterialReplacements = new MaterialReplacement[0];
+		skin.skinOnlyPlacementObjects = new PlacementObject[0];
+		room.roomSkins = new[] { new SkinGroupMultiplier { skinGroup = skin } };
+		room.wallHeightRange = Vector2.one;
+		room.roomSizeRangeX = room.roomSizeRangeZ = new Vector2(3, 3);
+		room.baseRoomSize = new Vector2(3, 3);
+		room.exitsRange = new Vector2(2, 2);
+		GameObject table = Prefab("Table");
+		table.AddComponent<PlaceableDecoration>().centerInTile = true;
+		room.placementObjects = new[] { new PlacementObject { prefab = table, chance = 1f, amountRange = Vector2.one, scaleWithRoomSize = false } };
+		room.placementGroups = new PlacementInfo[0];
+		room.priorityPlacementGroup = new PlacementInfo();
+		room.BuildFloorPlan();
+
+		Assert.Equal((5, 5), (room.roomGrid.width, room.roomGrid.height));
+		Assert.Equal(2, room.exits.Count);
+		string[] names = room.GetComponentsInChildren<Transform>(true).Select(child => child.name).ToArray();
+		foreach (string piece in new[] { "Floor", "Ceiling", "Wall", "Window", "Pillar", "Door", "Table" })
+		{
+			Assert.Contains(piece + "(Clone)", names);
+		}
+		Assert.Equal(2, names.Count(name => name == "Door(Clone)"));
+		room.PlaceExits(new List<Vector2>());
+		EngineHost.Frame();
+		Assert.Single(room.GetComponentsInChildren<Transform>(true), child => child.name == "Door(Clone)");
 	}
 
 	[Fact]
@@ -87,6 +173,21 @@ public class LevelGenerationTests
 		Assert.Equal(new Vector3(1f, 0f, 1f), lamp.transform.position);
 		Assert.Equal(new Vector3(2f, 2f, 2f), lamp.transform.localScale);
 		Assert.Equal(45f, lamp.transform.localEulerAngles.y, 3);
+
+		GameObject manager = new GameObject("Placements");
+		manager.SetActive(false);
+		PlacementManager placements = manager.AddComponent<PlacementManager>();
+		placements.placementObjectPrefabs = new[] { new GameObject("Ash") };
+		placements.poolAmount = new[] { 1 };
+		manager.SetActive(true);
+		Assert.Same(placements, InstanceTracker.placementManager);
+		BiomeTile tile = new GameObject("Tile").AddComponent<BiomeTile>();
+		GameObject ash = placements.Place("Ash_2", 2);
+		Assert.True(ash.activeSelf);
+		Assert.Equal(tile.transform, ash.transform.parent);
+		Assert.Null(placements.Place("Oak"));
+		placements.RemoveObjects(tile.transform);
+		Assert.False(ash.activeSelf);
 	}
 
 	[Fact]
@@ -113,7 +214,7 @@ public class LevelGenerationTests
 		MaterialRandomizer randomizer = table.AddComponent<MaterialRandomizer>();
 		randomizer.renderers = new Renderer[] { table.AddComponent<MeshRenderer>() };
 		randomizer.possibleMaterials = new[] { new Material(), new Material(), new Material() };
-		randomizer.ApplySeed(7);
+		randomizer.SetVariation(7);
 		Assert.Same(randomizer.possibleMaterials[1], randomizer.renderers[0].sharedMaterials[0]);
 		Assert.Equal(7, randomizer.lastSeed);
 	}
@@ -122,9 +223,10 @@ public class LevelGenerationTests
 	public void GridQueries()
 	{
 		FloorGrid grid = WallRing(5, 5);
-		grid.GetElement(1, 1).variationID = 3;
-		Assert.Equal(3, grid.Clone().ElementVariationAt(1, 0, 1));
-		Assert.False(grid.IsFreeSpot(2, 2));
+		grid.GetElement(0, 1).variationID = 3;
+		Assert.Equal(3, grid.Clone().ElementVariationAt(0, 0, 1));
+		Assert.True(grid.IsFreeSpot(2, 2));
+		Assert.False(grid.IsFreeSpot(0, 2));
 		Random.InitState(3);
 		Assert.True(grid.SetRandomElement(CellType.Door, 0f, true));
 		GridCell door = grid.gridElements.Single(cell => cell.type == CellType.Door);
@@ -146,10 +248,11 @@ public class LevelGenerationTests
 	[Fact]
 	public void LevelDataRecords()
 	{
-		Room template = new Room { type = "Hall", roomGrid = WallRing(3, 2) };
+		Room template = new Room { type = "Hall", roomGrid = WallRing(3, 2), linkedToHubID = 7 };
 		template.exits.Add(new RoomExit { exitID = 1, roomSizeX = 3, roomSizeY = 2, roomGridPositionX = 0, roomGridPositionY = 1, mapGridPositionX = 4, mapGridPositionY = 5 });
 		Room copy = template.Clone();
 		Assert.NotSame(template.roomGrid, copy.roomGrid);
+		Assert.Equal(7, copy.linkedToHubID);
 		Assert.Equal(CellType.Wall, copy.roomGrid.GetElement(0, 0).type);
 		RoomExit exit = copy.exits[0];
 		Assert.Equal((4, 5), (exit.mapGridPositionX, exit.mapGridPositionY));
