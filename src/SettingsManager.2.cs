@@ -48,4 +48,9 @@ public static partial class SettingsManager
 	{
 		ApplyPostEffectSettings();
 	}
+
+	public static int PlaySound(AudioSource source, AudioClip[] clips, float volume, int index = -1, float pitchVariance = 0.05f, float pitch = 1f)
+	{
+		return CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(source, clips, volume, index, pitchVariance, pitch);
+	}
 }

@@ -13,7 +13,7 @@ using Debug = UnityEngine.Debug;
 using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
-using Tags = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated;
+using TagNames = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated;
 using Blood = CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated;
 using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
@@ -55,7 +55,7 @@ public class EnemyDamageTests : IDisposable
 	{
 		GameObject go = new GameObject("Enemy1", typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(EnemyAi), typeof(EnemySlot), typeof(Blood), typeof(ObjectLinks));
 		go.SetActive(false);
-		go.tag = Tags.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated();
+		go.tag = TagNames.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated();
 		go.transform.position = new Vector3(0f, 0f, 5f);
 		ObjectLinks links = go.GetComponent<ObjectLinks>();
 		links.gameObjectsLinks.Add(new NamedObjectGroup { name = LinkNames.CF_551b9d659a03e20f1ee094016dd0ba1c8a082cb0_Corpsefuscated(), objects = new[] { Part(go, "Arm"), Part(go, "Leg") } });

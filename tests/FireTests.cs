@@ -14,7 +14,7 @@ using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscat
 using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 using Weapons = CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated;
 using WeaponModel = CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated;
-using Tags = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated;
+using TagNames = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated;
 using Blood = CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated;
 using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
@@ -96,7 +96,7 @@ public class FireTests : IDisposable
 	{
 		Transform eye = w.CF_84dd65f0e69e84c27cc9e13448b670b53fc0278d_Corpsefuscated.transform;
 		GameObject go = new GameObject("Enemy1", typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(EnemyAi), typeof(CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated), typeof(Blood));
-		go.tag = Tags.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated();
+		go.tag = TagNames.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated();
 		go.transform.position = eye.position + eye.forward * 5f;
 		Enemy enemy = go.AddComponent<Enemy>();
 		go.GetComponent<EnemyAi>().CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated = enemy;
