@@ -53,6 +53,7 @@ public static class Program
 		main.cameraRig = BuildCameraRig();
 		main.uiMain = BuildHud(canvas);
 		main.xmlMenus = BuildMenus(canvas.transform);
+		BuildInventoryUi(canvas.transform);
 		PlayerController.playerCamera = main.playerCamera;
 		PlayerController.characterCamera = main.uiMain.characterCamera;
 		PlayerController.uiMain = main.uiMain;
@@ -121,6 +122,25 @@ public static class Program
 		GameObject go = new GameObject(name, typeof(RectTransform));
 		go.transform.SetParent(parent);
 		return go.AddComponent<T>();
+	}
+
+	/// <summary>
+	/// The inventory's layers on the canvas: the drag layer (CF_9797b9ea: the image that follows the cursor with the
+	/// dragged item) and the prompt of an armed item action (CF_cfc4e404, hidden until an action is armed).
+	/// </summary>
+	static void BuildInventoryUi(Transform canvas)
+	{
+		GameObject go = new GameObject("ItemDrag", typeof(RectTransform));
+		go.SetActive(false);
+		go.transform.SetParent(canvas);
+		CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated drag = go.AddComponent<CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated>();
+		drag.itemImage = go.AddComponent<Image>();
+		drag.rectTransform = drag.imageRectTransform = (RectTransform)go.transform;
+		drag.parentCanvas = canvas.GetComponent<Canvas>();
+		go.SetActive(true);
+		CF_cfc4e4041c9a8d0d1b4a6a9c19d13e7e2517c70e_Corpsefuscated prompt = Ui<CF_cfc4e4041c9a8d0d1b4a6a9c19d13e7e2517c70e_Corpsefuscated>(canvas, "ActionPrompt");
+		prompt.text = Ui<Text>(prompt.transform, "Text");
+		prompt.gameObject.SetActive(false);
 	}
 
 	/// <summary>The HUD (CF_025321c7) and the texts, images, bars, panels and icons it shows, and its key prompt.</summary>

@@ -3,13 +3,135 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using K = CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated;
+using Slot = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated;
+using Panel = CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated;
+using Drag = CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated;
+using ItemTooltip = CF_cc8ca49078b3b1df762f851683f4b9797205fc8f_Corpsefuscated;
 
 /// <summary>Issue 13: inventory panels, slots, drag and drop, the item context menu, the page selector, the skill tree and pickups.</summary>
 public class InventoryTests : IDisposable
 {
+	readonly MainSceneTests scene = new MainSceneTests();
+
 	public void Dispose()
 	{
-		EngineHost.Reset();
+		scene.Dispose();
+	}
+
+	/// <summary>A slot of an inventory panel, as the panel's slot prefab holds it: icon, grade and colour images, the quantity text.</summary>
+	static Slot MakeSlot(Panel panel, int id)
+	{
+		GameObject go = new GameObject("slot" + id, typeof(RectTransform));
+		go.SetActive(false);
+		Slot slot = go.AddComponent<Slot>();
+		slot.rectTransform = (RectTransform)go.transform;
+		slot.lockToCategory = slot.lockToSubcategory = new string[0];
+		Image[] images = new Image[4];
+		for (int i = 0; i < images.Length; i++)
+		{
+			images[i] = new GameObject("image" + i).AddComponent<Image>();
+			images[i].transform.SetParent(go.transform);
+		}
+		slot.itemImage = images[0];
+		slot.gradeImage = images[1];
+		slot.colorImage = images[2];
+		slot.gradientImage = images[3];
+		slot.quantityText = new GameObject("quantity").AddComponent<Text>();
+		slot.quantityText.transform.SetParent(go.transform);
+		slot.parentPanel = panel;
+		slot.id = id;
+		go.SetActive(true);
+		return slot;
+	}
+
+	/// <summary>An item of the saved inventory data as the panel hands it to a slot.</summary>
+	static Dictionary<string, object> Item(string id, int quantity)
+	{
+		return new Dictionary<string, object>
+		{
+			{ K.CF_832a6d01ca7acb46de994c656aa9a33804405680_Corpsefuscated(), id },
+			{ K.CF_5b8f407e193e83503ff7bec6c1e49614043bc026_Corpsefuscated(), quantity },
+			{ K.CF_db87cc6e62a17865c1eebc4068c454249d0e180e_Corpsefuscated(), 20 },
+			{ K.CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated(), "shell" },
+			{ K.CF_cb11d7757de4a15097d999a0caef7b07326cfb67_Corpsefuscated(), "ammo" },
+			{ K.CF_cb1d69739bcc084bc3cc2b5c3207309e07c3797a_Corpsefuscated(), K.CF_3a32024de401aadb561d9ec608e8e47764f0e719_Corpsefuscated() },
+			{ K.CF_4bd8e25fdb82bd375cdfa26a231c0cba2f66416d_Corpsefuscated(), "tip" + id },
+			{ CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_6f0bd50ad17a8a4cb597e03566219369b676e074_Corpsefuscated(), true },
+			{ "displayName", "Shell " + id }
+		};
+	}
+
+	static Panel MakePanel()
+	{
+		Panel panel = new GameObject("InventoryPanel").AddComponent<Panel>();
+		panel.CF_63c681a9fb496d5e5e4dbbca8f376e36910f32b8_Corpsefuscated = "bag";
+		panel.characterID = "7";
+		return panel;
+	}
+
+	static void Press(KeyCode key, bool pressed)
+	{
+		Input.SetKey(key, pressed);
+		EngineHost.Frame();
+	}
+
+	[Fact]
+	public void SlotView()
+	{
+		MainSceneTests.StartMainScene();
+		Slot slot = MakeSlot(MakePanel(), 0);
+		slot.CF_960c114c979eb1bafa39d7501d80e40e5b5c071a_Corpsefuscated(Item("42", 5));
+		EngineHost.Frame();
+		Assert.Equal("x5", slot.quantityText.text);
+		Assert.Equal(new Color(1f, 1f, 1f, 0.2f), slot.gradeImage.color);
+		Assert.NotNull(slot.itemImage.sprite);
+		Assert.False(slot.CF_32886cbae0dc28211c1d5b274895f5a93f7b5091_Corpsefuscated);
+
+		slot.OnPointerEnter(null);
+		Assert.True(ItemTooltip.shown);
+		Assert.Equal("tip42", ItemTooltip.shownItem);
+		Press(KeyCode.Mouse0, true);
+		Assert.True((bool)Drag.CF_c753df6cbf874e1c3d8e9d4a536e6302357caa6f_Corpsefuscated);
+		Assert.Same(slot, Drag.CF_4fe814c15b8a4955e2e76de0ab2c0bf14073d378_Corpsefuscated);
+		Press(KeyCode.Mouse0, false);
+		slot.OnPointerExit(null);
+		Assert.False(ItemTooltip.shown);
+	}
+
+	[Fact]
+	public void DragDropAndItemActions()
+	{
+		MainSceneTests.StartMainScene();
+		Panel panel = MakePanel();
+		Slot source = MakeSlot(panel, 2);
+		Slot target = MakeSlot(panel, 5);
+		source.CF_960c114c979eb1bafa39d7501d80e40e5b5c071a_Corpsefuscated(Item("42", 8));
+		target.CF_960c114c979eb1bafa39d7501d80e40e5b5c071a_Corpsefuscated(Item("43", 15));
+		source.OnPointerEnter(null);
+		Press(KeyCode.Mouse0, true);
+		source.OnPointerExit(null);
+		target.OnPointerEnter(null);
+		Assert.Equal(20, (int)target.CF_20d4d1773de9087173a49b3ff16dc287ed0cb4c9_Corpsefuscated);
+		Assert.Equal(3, (int)source.CF_20d4d1773de9087173a49b3ff16dc287ed0cb4c9_Corpsefuscated);
+		int refreshes = Panel.refreshes;
+		Press(KeyCode.Mouse0, false);
+		string prefix = CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_9518898e3a3d4a7b26758ce3707ae4f88f5741f9_Corpsefuscated() + "7_bag_";
+		Assert.Equal(5, PlayerPrefs.GetInt(prefix + "42"));
+		Assert.Equal(2, PlayerPrefs.GetInt(prefix + "43"));
+		Assert.Equal(refreshes + 1, Panel.refreshes);
+		Assert.False((bool)Drag.CF_c753df6cbf874e1c3d8e9d4a536e6302357caa6f_Corpsefuscated);
+
+		Press(KeyCode.LeftShift, true);
+		Press(KeyCode.Mouse0, true);
+		Assert.Contains(target, Drag.CF_418cd01c9fcfa026612142bcc8c7804a464e42d5_Corpsefuscated);
+		Press(KeyCode.Mouse0, false);
+		Press(KeyCode.LeftShift, false);
+		Drag.CF_14fd00493ff67c45c6aaf41b2902e144ecf0b422_Corpsefuscated("use", SecurityUtils.ToObscured(source.item), "armed");
+		Assert.Empty(Drag.CF_418cd01c9fcfa026612142bcc8c7804a464e42d5_Corpsefuscated);
+		Press(KeyCode.Mouse0, true);
+		Assert.Equal(string.Empty, (string)Drag.CF_369c857fc8eb3dbcea2efed7c248e42d90d3ee68_Corpsefuscated);
+		Press(KeyCode.Mouse0, false);
 	}
 
 	[Fact]
