@@ -126,7 +126,8 @@ public static class Program
 
 	/// <summary>
 	/// The inventory's layers on the canvas: the drag layer (CF_9797b9ea: the image that follows the cursor with the
-	/// dragged item) and the prompt of an armed item action (CF_cfc4e404, hidden until an action is armed).
+	/// dragged item), the prompt of an armed item action (CF_cfc4e404, hidden until an action is armed) and the item
+	/// context menu (RightClickMenu, which hides itself on Awake) with its button template.
 	/// </summary>
 	static void BuildInventoryUi(Transform canvas)
 	{
@@ -141,6 +142,16 @@ public static class Program
 		CF_cfc4e4041c9a8d0d1b4a6a9c19d13e7e2517c70e_Corpsefuscated prompt = Ui<CF_cfc4e4041c9a8d0d1b4a6a9c19d13e7e2517c70e_Corpsefuscated>(canvas, "ActionPrompt");
 		prompt.text = Ui<Text>(prompt.transform, "Text");
 		prompt.gameObject.SetActive(false);
+		GameObject menu = new GameObject("RightClickMenu", typeof(RectTransform));
+		menu.SetActive(false);
+		menu.transform.SetParent(canvas);
+		RightClickMenu rightClickMenu = menu.AddComponent<RightClickMenu>();
+		rightClickMenu.parentCanvas = drag.parentCanvas;
+		rightClickMenu.buttons = new System.Collections.Generic.List<BugButton>();
+		rightClickMenu.buttonTemplate = Ui<BugButton>(menu.transform, "Button");
+		rightClickMenu.buttonTemplate.rectTransform = (RectTransform)rightClickMenu.buttonTemplate.transform;
+		rightClickMenu.buttonTemplate.gameObject.SetActive(false);
+		menu.SetActive(true);
 	}
 
 	/// <summary>The HUD (CF_025321c7) and the texts, images, bars, panels and icons it shows, and its key prompt.</summary>

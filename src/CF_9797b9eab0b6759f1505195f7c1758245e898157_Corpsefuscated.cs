@@ -864,4 +864,19 @@ public class CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated : MonoBe
 		}
 		CF_418cd01c9fcfa026612142bcc8c7804a464e42d5_Corpsefuscated.Clear();
 	}
+
+	public static List<CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated> selectedItems
+	{
+		get { return CF_418cd01c9fcfa026612142bcc8c7804a464e42d5_Corpsefuscated; }
+	}
+
+	public static string[] validActionList
+	{
+		get { return CF_cd91fe4c104ed0f665492f662272d13cc9f039f1_Corpsefuscated; }
+	}
+
+	public static void ClearSelection()
+	{
+		CF_7151ba30b922faa182f49982e0e2430d95961880_Corpsefuscated();
+	}
 }

@@ -64,6 +64,8 @@ public class CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated : MonoBe
     [System.NonSerialized]
     public bool isMouseOver = false;
     [System.NonSerialized]
+    public bool mouseOverSelect;
+    [System.NonSerialized]
     public List<string> CF_6a1c06a0b2250071fc0cd2f97ed4303766a25692_Corpsefuscated;
     [System.NonSerialized]
     public bool CF_32886cbae0dc28211c1d5b274895f5a93f7b5091_Corpsefuscated = true;

@@ -5,7 +5,8 @@ using UnityEngine;
 /// An inventory panel (Inventory under its readable name): its id (63c681a9) and kind (equipment, vehicle
 /// equipment, shop), whose character it shows and whether items can be dragged. The panels' contents are filled by
 /// panel name (f9007c1d) from the saved data; the panel data of the client can be cleared (7db677b5) and restored
-/// (60ef381e); items can be locked (the locked ids are kept), and the panels closed (4e0970df) or refreshed.
+/// (60ef381e); items can be locked (the locked ids are kept), and the panels closed (4e0970df) or refreshed. Its actions
+/// (menuItemList) are what the item context menu (RightClickMenu, which calls it GenericItemPanel) offers.
 /// </summary>
 public class CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated : MonoBehaviour
 {
@@ -26,6 +27,7 @@ public class CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated : MonoBe
 	public bool isBuying;
 	public bool isEquipment;
 	public bool isVehicleEquipment;
+	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[] menuItemList;
 	public Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> suppressedAmmoItems = new Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>();
 
 	void OnEnable()
@@ -80,6 +82,19 @@ public class CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated : MonoBe
 	{
 		savedContents = panelContents;
 		panelContents = new Dictionary<string, KeyValuePair<string, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>>>();
+	}
+
+	/// <summary>The slot the pointer is over, of any panel.</summary>
+	public static CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated GetCurrentMouseOverPanel()
+	{
+		foreach (CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated slot in FindObjectsOfType<CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated>())
+		{
+			if (slot.isMouseOver)
+			{
+				return slot;
+			}
+		}
+		return null;
 	}
 
 	/// <summary>Locks an item the player cannot reach.</summary>

@@ -170,3 +170,6 @@ global using PlayerHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefu
 global using PlayerRagdoll = CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated;
 global using DamageBox = DamageZone;
 global using ConfigUtil = Conversions;
+global using UserItemSelect = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated;
+global using UserItemSelection = CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated;
+global using GenericItemPanel = CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated;

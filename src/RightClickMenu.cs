@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using TMPro;
 using UnityEngine.EventSystems;
 
 public class RightClickMenu : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler

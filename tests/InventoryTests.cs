@@ -135,6 +135,39 @@ public class InventoryTests : IDisposable
 	}
 
 	[Fact]
+	public void ItemContextMenu()
+	{
+		MainSceneTests.StartMainScene();
+		Panel panel = MakePanel();
+		panel.menuItemList = new CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[] { "sell", ActionEnum.ITEM_ACTION_ItemEquip, "drop" };
+		Slot slot = MakeSlot(panel, 0);
+		Dictionary<string, object> item = Item("42", 1);
+		item[RequestKeys.REQUEST_KEY_ItemId] = "42";
+		item[RequestKeys.REQUEST_KEY_ItemClass] = "gun";
+		item[RequestKeys.REQUEST_KEY_ItemType] = "tool";
+		item[RequestKeys.REQUEST_KEY_ItemActionList] = new CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[] { "drop", ActionEnum.ITEM_ACTION_ItemEquip, "eat" };
+		slot.CF_960c114c979eb1bafa39d7501d80e40e5b5c071a_Corpsefuscated(item);
+		slot.OnPointerEnter(null);
+		Press(KeyCode.Mouse1, true);
+		Press(KeyCode.Mouse1, false);
+
+		Assert.True(RightClickMenu.visible);
+		Assert.True(RightClickMenu.instance.gameObject.activeSelf);
+		Assert.Equal(new[] { "drop", ActionEnum.ITEM_ACTION_ItemEquip }, RightClickMenu.instance.buttons.ConvertAll(b => b.text));
+		BugButton equip = RightClickMenu.instance.buttons[1];
+		Assert.True(equip.serverAction);
+		Assert.Equal("42", equip.request[RequestKeys.REQUEST_KEY_ParamItemId]);
+		Assert.Equal("gun", equip.request[RequestKeys.REQUEST_KEY_ItemClass]);
+		Assert.Same(item, UserInfoPanel.shownItem);
+
+		slot.OnPointerExit(null);
+		Press(KeyCode.Mouse0, true);
+		Assert.False(RightClickMenu.visible);
+		Assert.False(RightClickMenu.instance.gameObject.activeSelf);
+		Press(KeyCode.Mouse0, false);
+	}
+
+	[Fact]
 	public void SkillTree()
 	{
 		GameObject panelPrefab = new GameObject("panel", typeof(RectTransform));

@@ -71,6 +71,11 @@ namespace UnityEngine
 			return !IsNull(o);
 		}
 
+		public static void DestroyObject(Object obj, float t = 0f)
+		{
+			Destroy(obj, t);
+		}
+
 		public static void Destroy(Object obj, float t = 0f)
 		{
 			if (!IsNull(obj))
