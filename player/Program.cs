@@ -152,6 +152,40 @@ public static class Program
 		rightClickMenu.buttonTemplate.rectTransform = (RectTransform)rightClickMenu.buttonTemplate.transform;
 		rightClickMenu.buttonTemplate.gameObject.SetActive(false);
 		menu.SetActive(true);
+		BuildInventoryPanel(canvas);
+	}
+
+	/// <summary>
+	/// The main inventory panel (Inventory, registered under its object's name, which hides itself on Awake): its
+	/// title and count texts, the list content with its grid, the slot template (CF_cc3c0ba1: icon, grade, colour and
+	/// gradient images and quantity text) and the page selector (PageDropdown), whose dropdown's change calls it.
+	/// </summary>
+	static void BuildInventoryPanel(Transform canvas)
+	{
+		GameObject go = new GameObject(Strings.MainInventoryName(), typeof(RectTransform));
+		go.SetActive(false);
+		go.transform.SetParent(canvas);
+		Inventory inventory = go.AddComponent<Inventory>();
+		inventory.title = Ui<Text>(go.transform, "Title");
+		inventory.countText = Ui<Text>(go.transform, "Count");
+		inventory.listContentGrid = Ui<GridLayoutGroup>(go.transform, "Content");
+		inventory.listContent = (RectTransform)inventory.listContentGrid.transform;
+		inventory.listContent.sizeDelta = new Vector2(600f, 0f);
+		CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated slot = Ui<CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated>(inventory.listContent, "Slot");
+		slot.gameObject.SetActive(false);
+		slot.rectTransform = (RectTransform)slot.transform;
+		slot.lockToCategory = slot.lockToSubcategory = new string[0];
+		slot.itemImage = Ui<Image>(slot.transform, "Icon");
+		slot.gradeImage = Ui<Image>(slot.transform, "Grade");
+		slot.colorImage = Ui<Image>(slot.transform, "Colour");
+		slot.gradientImage = Ui<Image>(slot.transform, "Gradient");
+		slot.quantityText = Ui<Text>(slot.transform, "Quantity");
+		inventory.templateSlot = slot;
+		PageDropdown pages = Ui<PageDropdown>(go.transform, "Pages");
+		pages.dropdown = pages.gameObject.AddComponent<Dropdown>();
+		pages.parentPanel = inventory;
+		inventory.pageDropdown = pages;
+		go.SetActive(true);
 	}
 
 	/// <summary>The HUD (CF_025321c7) and the texts, images, bars, panels and icons it shows, and its key prompt.</summary>

@@ -408,4 +408,19 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 	{
 		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);
 	}
+
+	public static int IndexOf(string item, string[] array)
+	{
+		return CF_ff48afb53dbed49effffe7ae2100d0c35bda6236_Corpsefuscated(item, array);
+	}
+
+	public static string FormatNumber(long number)
+	{
+		return CF_7fa07e9810b335757cd5429fbe8cd17c88a457f3_Corpsefuscated(number);
+	}
+
+	public static string StripFormatting(string text)
+	{
+		return CF_922a599922a875f5f3e5009c48017b73e74a1306_Corpsefuscated(text);
+	}
 }

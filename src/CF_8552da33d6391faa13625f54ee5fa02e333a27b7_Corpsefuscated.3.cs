@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// The names PendingActions and PlayerProfile give the saved data (as LocalCache and ServerCache): its load and save,
+/// The names PendingActions, PlayerProfile and Inventory give the saved data (as LocalCache, ServerCache and PlayerData): its load and save,
 /// the hash of a value sent (the one the saved data sends the device's id by), a text under a key, and the last
 /// server reply, which the request runner merges into the saved data.
 /// </summary>
@@ -30,6 +30,11 @@ public static partial class CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefu
 	}
 
 	public static Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> GetLastResponse()
+	{
+		return CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
+	}
+
+	public static Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> GetData()
 	{
 		return CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
 	}

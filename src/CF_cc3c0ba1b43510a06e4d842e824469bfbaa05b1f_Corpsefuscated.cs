@@ -509,6 +509,21 @@ public class CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated : MonoBe
         CF_5ee0a38ee2f8d9cb45ba0abd83af8069def76642_Corpsefuscated();
     }
 
+    public bool isEmpty
+    {
+        get { return CF_32886cbae0dc28211c1d5b274895f5a93f7b5091_Corpsefuscated; }
+    }
+
+    public void SetItem(Dictionary<ObscuredString, object> newItem, Dictionary<ObscuredString, object> lookupData = null)
+    {
+        CF_960c114c979eb1bafa39d7501d80e40e5b5c071a_Corpsefuscated(SecurityUtils.ToPlain(newItem), lookupData == null ? null : SecurityUtils.ToPlain(lookupData));
+    }
+
+    public void Clear()
+    {
+        CF_0887d8c3b2bf264ea8731d4cc96b7a04c310eea8_Corpsefuscated();
+    }
+
     /// <summary>
     /// Re-applies the stored item with the default lookup data, so lookups and the sprite choice
     /// run again.

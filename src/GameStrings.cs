@@ -98,4 +98,14 @@ public static class GameStrings
 	{
 		return nameof(ResourcesRootPath);
 	}
+
+	public static string TemporaryChildName()
+	{
+		return nameof(TemporaryChildName);
+	}
+
+	public static string PageLabelKey()
+	{
+		return nameof(PageLabelKey);
+	}
 }

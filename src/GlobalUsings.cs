@@ -173,3 +173,6 @@ global using ConfigUtil = Conversions;
 global using UserItemSelect = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated;
 global using UserItemSelection = CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated;
 global using GenericItemPanel = CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated;
+global using InventorySlot = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated;
+global using PagedPanel = Inventory;
+global using PlayerData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;

@@ -48,4 +48,9 @@ public partial class InputManager
 	{
 		get { return waitingForKey; }
 	}
+
+	public static bool GetKeyDown(string buttonName)
+	{
+		return GetButtonDown(buttonName);
+	}
 }

@@ -4,7 +4,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 #pragma warning disable 0414, 0219
 
-public class Inventory : MonoBehaviour
+public partial class Inventory : MonoBehaviour
 {
     public Dictionary<ObscuredString, object> inventoryItems;
     public Dictionary<ObscuredString, object> finalInventoryItems;
@@ -372,7 +372,7 @@ public class Inventory : MonoBehaviour
 
         ItemDrag.SetDraggedItem(string.Empty);
         ItemDrag.dragSource = string.Empty;
-        ItemContextMenu.Hide();
+        RightClickMenu.HideRightClickMenu();
         InventoryUI.RestoreControls();
     }
 

@@ -1,6 +1,9 @@
 /// <summary>
 /// Getters that callers use and no part of this table has: each has no hidden text to give, so it returns its own
-/// name as an opaque token (shared/DESIGN.md).
+/// name as an opaque token (shared/DESIGN.md). The inventory's keys (InputInventory, InputCancel) are InputManager's
+/// Inventory and Cancel actions, the keys Inventory reads through InputManager. Its item id key (KeyId) and slot
+/// position prefix (SlotKeyPrefix) are the drag layer's (CF_3ad91c10's 832a6d01 and 9518898e): both write and read
+/// one slot position under prefix + character + "_" + mode + "_" + item id.
 /// </summary>
 public static partial class Strings
 {
@@ -430,12 +433,12 @@ public static partial class Strings
 
 	public static string InputCancel()
 	{
-		return nameof(InputCancel);
+		return InputNames.Cancel();
 	}
 
 	public static string InputInventory()
 	{
-		return nameof(InputInventory);
+		return InputNames.Inventory();
 	}
 
 	public static string InternalIPDisabled()
@@ -555,7 +558,7 @@ public static partial class Strings
 
 	public static string KeyId()
 	{
-		return nameof(KeyId);
+		return CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_832a6d01ca7acb46de994c656aa9a33804405680_Corpsefuscated();
 	}
 
 	public static string KeyInventory()
@@ -1195,7 +1198,7 @@ public static partial class Strings
 
 	public static string SlotKeyPrefix()
 	{
-		return nameof(SlotKeyPrefix);
+		return CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_9518898e3a3d4a7b26758ce3707ae4f88f5741f9_Corpsefuscated();
 	}
 
 	public static string SoftFailKey()

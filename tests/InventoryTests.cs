@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using ObscuredString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using K = CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated;
 using Slot = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated;
 using Panel = CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated;
@@ -139,13 +140,13 @@ public class InventoryTests : IDisposable
 	{
 		MainSceneTests.StartMainScene();
 		Panel panel = MakePanel();
-		panel.menuItemList = new CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[] { "sell", ActionEnum.ITEM_ACTION_ItemEquip, "drop" };
+		panel.menuItemList = new ObscuredString[] { "sell", ActionEnum.ITEM_ACTION_ItemEquip, "drop" };
 		Slot slot = MakeSlot(panel, 0);
 		Dictionary<string, object> item = Item("42", 1);
 		item[RequestKeys.REQUEST_KEY_ItemId] = "42";
 		item[RequestKeys.REQUEST_KEY_ItemClass] = "gun";
 		item[RequestKeys.REQUEST_KEY_ItemType] = "tool";
-		item[RequestKeys.REQUEST_KEY_ItemActionList] = new CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[] { "drop", ActionEnum.ITEM_ACTION_ItemEquip, "eat" };
+		item[RequestKeys.REQUEST_KEY_ItemActionList] = new ObscuredString[] { "drop", ActionEnum.ITEM_ACTION_ItemEquip, "eat" };
 		slot.CF_960c114c979eb1bafa39d7501d80e40e5b5c071a_Corpsefuscated(item);
 		slot.OnPointerEnter(null);
 		Press(KeyCode.Mouse1, true);
@@ -165,6 +166,69 @@ public class InventoryTests : IDisposable
 		Assert.False(RightClickMenu.visible);
 		Assert.False(RightClickMenu.instance.gameObject.activeSelf);
 		Press(KeyCode.Mouse0, false);
+	}
+
+	/// <summary>The player's data as the inventory reads it: a character with its stats and two items, and the settings' categories.</summary>
+	static Dictionary<ObscuredString, object> PlayerData(int capacity)
+	{
+		Dictionary<ObscuredString, object> items = new Dictionary<ObscuredString, object>();
+		foreach (string id in new[] { "1042", "1043" })
+		{
+			Dictionary<ObscuredString, object> item = SecurityUtils.ToObscured(Item(id, 3));
+			item[Strings.KeyQuantity()] = 3;
+			item[Strings.KeyLocation()] = "bag";
+			item[Strings.KeyName()] = "Shell " + id;
+			item[Strings.KeyCategory()] = "ammo";
+			items[id] = item;
+		}
+		return new Dictionary<ObscuredString, object>
+		{
+			{ Strings.KeyCharacter(), new Dictionary<ObscuredString, object>
+				{
+					{ Strings.KeyStats(), new Dictionary<ObscuredString, object> { { Strings.KeyCapacity(), capacity }, { Strings.KeyCapacityUsed(), 2 } } },
+					{ Strings.KeyInventory(), items },
+					{ Strings.KeyLevel(), 3 },
+					{ Strings.KeyCharacterId(), 7 }
+				}
+			},
+			{ Strings.KeySettings(), new Dictionary<ObscuredString, object> { { Strings.KeyCategoryList(), new ObscuredString[] { "ammo" } } } }
+		};
+	}
+
+	[Fact]
+	public void InventoryPanels()
+	{
+		MainSceneTests.StartMainScene();
+		Inventory.Open(Strings.MainInventoryName(), Strings.InventoryMode(), PlayerData(40));
+		Inventory inventory = Inventory.inventories[Strings.MainInventoryName()];
+		Assert.True(inventory.gameObject.activeSelf);
+		Assert.Equal(40, inventory.slots.Count);
+		Assert.Equal("2" + Strings.CountSeparator() + "40", inventory.countText.text);
+		int first = PlayerPrefs.GetInt(Strings.SlotKeyPrefix() + "7_" + Strings.InventoryMode() + "_1042");
+		Assert.Equal("1042", inventory.slots[first].item[Strings.KeyId()]);
+		EngineHost.Frame();
+		Assert.Equal("x3", inventory.slots[first].quantityText.text);
+		Assert.True(inventory.slots[39].isEmpty);
+
+		Press(KeyCode.Tab, true);
+		Press(KeyCode.Tab, false);
+		Assert.False(inventory.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void PageSelector()
+	{
+		MainSceneTests.StartMainScene();
+		Inventory.Open(Strings.MainInventoryName(), Strings.InventoryMode(), PlayerData(150));
+		Inventory inventory = Inventory.inventories[Strings.MainInventoryName()];
+		PageDropdown pages = inventory.pageDropdown;
+		Assert.True(pages.gameObject.activeSelf);
+		Assert.Equal(2, pages.dropdown.options.Count);
+		pages.dropdown.value = 1;
+		pages.OnValueChanged();
+		Assert.Equal(1, inventory.currentPage);
+		Assert.Equal(100, inventory.pageOffset);
+		Assert.Equal(100, inventory.slots[0].id);
 	}
 
 	[Fact]

@@ -9,6 +9,21 @@ namespace PreviewLabs
 			UnityEngine.PlayerPrefs.DeleteKey(key);
 		}
 
+		public static int GetInt(string key)
+		{
+			return UnityEngine.PlayerPrefs.GetInt(key);
+		}
+
+		public static bool HasKey(string key)
+		{
+			return UnityEngine.PlayerPrefs.HasKey(key);
+		}
+
+		public static void SetBool(string key, bool value)
+		{
+			UnityEngine.PlayerPrefs.SetInt(key, value ? 1 : 0);
+		}
+
 		public static void SetInt(string key, int value)
 		{
 			UnityEngine.PlayerPrefs.SetInt(key, value);

@@ -275,6 +275,27 @@ namespace UnityEngine.UI
 			current = 0;
 		}
 
+		public bool expanded { get; private set; }
+
+		public void Show()
+		{
+			expanded = true;
+		}
+
+		public void Hide()
+		{
+			expanded = false;
+		}
+
+		public void OnCancel(UnityEngine.EventSystems.BaseEventData eventData)
+		{
+			expanded = false;
+		}
+
+		public void RefreshShownValue()
+		{
+		}
+
 		public void AddOptions(List<string> options)
 		{
 			foreach (string option in options)
