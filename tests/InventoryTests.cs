@@ -128,11 +128,21 @@ public class InventoryTests : IDisposable
 		Assert.Contains(target, Drag.CF_418cd01c9fcfa026612142bcc8c7804a464e42d5_Corpsefuscated);
 		Press(KeyCode.Mouse0, false);
 		Press(KeyCode.LeftShift, false);
+		List<Dictionary<string, object>> sent = new List<Dictionary<string, object>>();
+		scene.Server.On(CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_1f1cf54c7b24d8eba9aca986b48320d5d44d12e3_Corpsefuscated() + "use", (request, reply) => { lock (sent) sent.Add(request); });
 		Drag.CF_14fd00493ff67c45c6aaf41b2902e144ecf0b422_Corpsefuscated("use", SecurityUtils.ToObscured(source.item), "armed");
 		Assert.Empty(Drag.CF_418cd01c9fcfa026612142bcc8c7804a464e42d5_Corpsefuscated);
 		Press(KeyCode.Mouse0, true);
 		Assert.Equal(string.Empty, (string)Drag.CF_369c857fc8eb3dbcea2efed7c248e42d90d3ee68_Corpsefuscated);
 		Press(KeyCode.Mouse0, false);
+		for (int i = 0; i < 3000 && sent.Count == 0; i++)
+		{
+			EngineHost.Frame();
+			System.Threading.Thread.Sleep(1);
+		}
+		Dictionary<string, object> used = Assert.Single(sent);
+		Assert.Equal("42", used[CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_a2cf2bf450a6ade5e8f377bf78cef5bede30d716_Corpsefuscated()].ToString());
+		Assert.Equal("43", used[CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_e03af1d58c522bcf05e1053d40d83ac13277eda8_Corpsefuscated()].ToString());
 	}
 
 	[Fact]

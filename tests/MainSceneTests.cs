@@ -37,6 +37,11 @@ public class MainSceneTests : IDisposable
 		server = StartServer();
 	}
 
+	internal GameServer Server
+	{
+		get { return server; }
+	}
+
 	/// <summary>The stand-in game server as the player starts it: at the address given with the game's address switch.</summary>
 	internal static GameServer StartServer()
 	{
