@@ -79,6 +79,7 @@ public static class Program
 		main.cameraRig = BuildCameraRig();
 		main.uiMain = BuildHud(canvas);
 		main.xmlMenus = BuildMenus(canvas.transform);
+		BuildInventoryUi(canvas.transform);
 		PlayerController.playerCamera = main.playerCamera;
 		PlayerController.characterCamera = main.uiMain.characterCamera;
 		PlayerController.uiMain = main.uiMain;
@@ -148,6 +149,70 @@ public static class Program
 		GameObject go = new GameObject(name, typeof(RectTransform));
 		go.transform.SetParent(parent);
 		return go.AddComponent<T>();
+	}
+
+	/// <summary>
+	/// The inventory's layers on the canvas: the drag layer (CF_9797b9ea: the image that follows the cursor with the
+	/// dragged item), the prompt of an armed item action (CF_cfc4e404, hidden until an action is armed) and the item
+	/// context menu (RightClickMenu, which hides itself on Awake) with its button template.
+	/// </summary>
+	static void BuildInventoryUi(Transform canvas)
+	{
+		GameObject go = new GameObject("ItemDrag", typeof(RectTransform));
+		go.SetActive(false);
+		go.transform.SetParent(canvas);
+		CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated drag = go.AddComponent<CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated>();
+		drag.itemImage = go.AddComponent<Image>();
+		drag.rectTransform = drag.imageRectTransform = (RectTransform)go.transform;
+		drag.parentCanvas = canvas.GetComponent<Canvas>();
+		go.SetActive(true);
+		CF_cfc4e4041c9a8d0d1b4a6a9c19d13e7e2517c70e_Corpsefuscated prompt = Ui<CF_cfc4e4041c9a8d0d1b4a6a9c19d13e7e2517c70e_Corpsefuscated>(canvas, "ActionPrompt");
+		prompt.text = Ui<Text>(prompt.transform, "Text");
+		prompt.gameObject.SetActive(false);
+		GameObject menu = new GameObject("RightClickMenu", typeof(RectTransform));
+		menu.SetActive(false);
+		menu.transform.SetParent(canvas);
+		RightClickMenu rightClickMenu = menu.AddComponent<RightClickMenu>();
+		rightClickMenu.parentCanvas = drag.parentCanvas;
+		rightClickMenu.buttons = new System.Collections.Generic.List<BugButton>();
+		rightClickMenu.buttonTemplate = Ui<BugButton>(menu.transform, "Button");
+		rightClickMenu.buttonTemplate.rectTransform = (RectTransform)rightClickMenu.buttonTemplate.transform;
+		rightClickMenu.buttonTemplate.gameObject.SetActive(false);
+		menu.SetActive(true);
+		BuildInventoryPanel(canvas);
+	}
+
+	/// <summary>
+	/// The main inventory panel (Inventory, registered under its object's name, which hides itself on Awake): its
+	/// title and count texts, the list content with its grid, the slot template (CF_cc3c0ba1: icon, grade, colour and
+	/// gradient images and quantity text) and the page selector (PageDropdown), whose dropdown's change calls it.
+	/// </summary>
+	static void BuildInventoryPanel(Transform canvas)
+	{
+		GameObject go = new GameObject(Strings.MainInventoryName(), typeof(RectTransform));
+		go.SetActive(false);
+		go.transform.SetParent(canvas);
+		Inventory inventory = go.AddComponent<Inventory>();
+		inventory.title = Ui<Text>(go.transform, "Title");
+		inventory.countText = Ui<Text>(go.transform, "Count");
+		inventory.listContentGrid = Ui<GridLayoutGroup>(go.transform, "Content");
+		inventory.listContent = (RectTransform)inventory.listContentGrid.transform;
+		inventory.listContent.sizeDelta = new Vector2(600f, 0f);
+		CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated slot = Ui<CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated>(inventory.listContent, "Slot");
+		slot.gameObject.SetActive(false);
+		slot.rectTransform = (RectTransform)slot.transform;
+		slot.lockToCategory = slot.lockToSubcategory = new string[0];
+		slot.itemImage = Ui<Image>(slot.transform, "Icon");
+		slot.gradeImage = Ui<Image>(slot.transform, "Grade");
+		slot.colorImage = Ui<Image>(slot.transform, "Colour");
+		slot.gradientImage = Ui<Image>(slot.transform, "Gradient");
+		slot.quantityText = Ui<Text>(slot.transform, "Quantity");
+		inventory.templateSlot = slot;
+		PageDropdown pages = Ui<PageDropdown>(go.transform, "Pages");
+		pages.dropdown = pages.gameObject.AddComponent<Dropdown>();
+		pages.parentPanel = inventory;
+		inventory.pageDropdown = pages;
+		go.SetActive(true);
 	}
 
 	/// <summary>The HUD (CF_025321c7) and the texts, images, bars, panels and icons it shows, its key prompt and its three puzzles.</summary>

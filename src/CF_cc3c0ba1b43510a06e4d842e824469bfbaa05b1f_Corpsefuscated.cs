@@ -64,6 +64,8 @@ public class CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated : MonoBe
     [System.NonSerialized]
     public bool isMouseOver = false;
     [System.NonSerialized]
+    public bool mouseOverSelect;
+    [System.NonSerialized]
     public List<string> CF_6a1c06a0b2250071fc0cd2f97ed4303766a25692_Corpsefuscated;
     [System.NonSerialized]
     public bool CF_32886cbae0dc28211c1d5b274895f5a93f7b5091_Corpsefuscated = true;
@@ -505,6 +507,21 @@ public class CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated : MonoBe
             }
         }
         CF_5ee0a38ee2f8d9cb45ba0abd83af8069def76642_Corpsefuscated();
+    }
+
+    public bool isEmpty
+    {
+        get { return CF_32886cbae0dc28211c1d5b274895f5a93f7b5091_Corpsefuscated; }
+    }
+
+    public void SetItem(Dictionary<ObscuredString, object> newItem, Dictionary<ObscuredString, object> lookupData = null)
+    {
+        CF_960c114c979eb1bafa39d7501d80e40e5b5c071a_Corpsefuscated(SecurityUtils.ToPlain(newItem), lookupData == null ? null : SecurityUtils.ToPlain(lookupData));
+    }
+
+    public void Clear()
+    {
+        CF_0887d8c3b2bf264ea8731d4cc96b7a04c310eea8_Corpsefuscated();
     }
 
     /// <summary>

@@ -118,4 +118,14 @@ public static class GameStrings
 	{
 		return nameof(SetLayerMethod);
 	}
+
+	public static string TemporaryChildName()
+	{
+		return nameof(TemporaryChildName);
+	}
+
+	public static string PageLabelKey()
+	{
+		return nameof(PageLabelKey);
+	}
 }
