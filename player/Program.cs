@@ -61,9 +61,10 @@ public static class Program
 		CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated requestFailed = Ui<CF_8e22ff8ef12e3d9a28c49109b15418c049141f8c_Corpsefuscated>(canvas.transform, "RequestFailed");
 		Ui<Button>(requestFailed.transform, "Retry").onClick.AddListener(requestFailed.Retry);
 		requestFailed.gameObject.SetActive(false);
-		GameObject sun = new GameObject("DirectionalLight", typeof(Light));
+		GameObject sun = new GameObject("DirectionalLight", typeof(Light), typeof(HxVolumetricLight));
 		sun.SetActive(false);
 		sun.AddComponent<CF_bd74bbcb03829abefd82847c352152df450bf9cd_Corpsefuscated>().lightComponent = sun.GetComponent<Light>();
+		sun.GetComponent<CF_bd74bbcb03829abefd82847c352152df450bf9cd_Corpsefuscated>().lightScript = sun.GetComponent<HxVolumetricLight>();
 		sun.SetActive(true);
 		new GameObject("Voices", typeof(AudioSource)).AddComponent<CF_ff0692c143b762cf0e10d12d9d2f7fe97d264446_Corpsefuscated>();
 		new GameObject("Sounds").AddComponent<CF_caee0e58ea5d3f5e6222978e6728108f5e02a55a_Corpsefuscated>();

@@ -407,6 +407,8 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 
 	public static int RandomRange(int min, int max) { return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max); }
 
+	public static float RandomRange(float min, float max) { return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max); }
+
 	public static void setSeed(int seed) { UnityEngine.Random.InitState(seed); }
 
 	public static void SetRandomSeed(int seed) { setSeed(seed); }
@@ -428,6 +430,11 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 	}
 
 	public static int PlayRandom(AudioSource src, AudioClip[] clips, float volume, int index = -1, float pitchVariance = 0.05f, float pitch = 1f)
+	{
+		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);
+	}
+
+	public static int PlayRandomClip(AudioSource src, AudioClip[] clips, float volume, int index = -1, float pitchVariance = 0.05f, float pitch = 1f)
 	{
 		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);
 	}

@@ -52,6 +52,8 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 	public static float CF_f26f90c10a7e83214026eb338ea679f1c5fe22e9_Corpsefuscated;
 	public static bool CF_fe7d742283a90c9568da08631f011118c799a5cf_Corpsefuscated;
 	public static string CF_fefb2509ab92e2b88c03dd59f90ba85651edd4af_Corpsefuscated = string.Empty;
+	/// <summary>The level's variant, as EnvironmentManager reads it (GameController); nothing sets it.</summary>
+	public static string levelVariant = string.Empty;
 	public static int joinedRoomID = -2;
 	public static int placedCharacterLevel;
 	public static int networkSends;
@@ -202,6 +204,12 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 
 	/// <summary>After a return to the world the manager caches are filled again.</summary>
 	public static void CF_f041271a91a549794e98d9f1db06d3d57be6d142_Corpsefuscated()
+	{
+		CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();
+	}
+
+	/// <summary>Before an environment is applied the manager caches are filled, as it sets the main light and plays music.</summary>
+	public static void PrepareEnvironmentChange()
 	{
 		CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();
 	}

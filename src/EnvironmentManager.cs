@@ -3,7 +3,7 @@ using UnityEngine;
 
 public static class EnvironmentManager
 {
-	public static EnvironmentProfile currentEnvironment;
+	public static EnvironmentProfile currentEnvironment = new EnvironmentProfile();
 
 	public static string currentType = EncodedStrings.DefaultType();
 
@@ -66,7 +66,7 @@ public static class EnvironmentManager
 		// An empty music name leaves the currently playing track unchanged.
 		if (currentEnvironment.music != string.Empty)
 		{
-			GameController.PlayMusic(currentEnvironment.music, false);
+			GameController.CF_655742974745302bf00da6b69f27883f5ce5d2f1_Corpsefuscated(currentEnvironment.music, false);
 		}
 	}
 }

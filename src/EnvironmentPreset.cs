@@ -9,9 +9,12 @@ using UnityEngine.PostProcessing;
 public class EnvironmentPreset
 {
 	/// <summary>
-	/// The preset in use, read through DefaultPropValues.
+	/// The preset in use, read through DefaultPropValues: the environment EnvironmentManager has set.
 	/// </summary>
-	public static EnvironmentPreset Instance = new EnvironmentPreset();
+	public static EnvironmentPreset Instance
+	{
+		get { return EnvironmentManager.currentEnvironment; }
+	}
 
 	public string name;
 

@@ -81,7 +81,7 @@ public class LightningFlash : MonoBehaviour
     {
         // Each condition stops a new storm from overlapping a running one. The audio check waits
         // for the thunder to finish, and the thisFlash check waits for the flashes to finish.
-        if (GameUtils.RandomRange(1, chancePerSecond) == 1 && !audioSrc.isPlaying && thisFlash == 0 && DR_ArenaRooftopManager.rooftopMgr.lightningOn)             // Determine if it should flash
+        if (GameUtils.RandomRange(1, chancePerSecond) == 1 && !audioSrc.isPlaying && thisFlash == 0 && DefaultPropValues.Instance.lightningOn)             // Determine if it should flash
         {
             DoFlash();                            // Start the flashing
         }
@@ -115,5 +115,23 @@ public class LightningFlash : MonoBehaviour
     void PlayThunderSound()
     {
         GameUtils.PlayRandomClip(audioSrc, thunderSounds, 1f, -1, 0.05f, 1f);
+    }
+
+
+    void StartInvokeTarget()
+    {
+        EverySecond();
+    }
+
+
+    void UpdateInvokeTarget()
+    {
+        ContinueFlash();
+    }
+
+
+    void FlashInvokeTarget()
+    {
+        PlayThunderSound();
     }
 }

@@ -63,7 +63,7 @@ public class WeatherDebugController : MonoBehaviour
 	{
 		// Listeners are searched only among active objects, so inactive ones are skipped until
 		// they are enabled again.
-		WeatherEffects.Refresh();
+		SettingsManager.ApplyPostEffectSettings();
 		WeatherListener[] array = UnityEngine.Object.FindObjectsOfType<WeatherListener>();
 		foreach (WeatherListener listener in array)
 		{

@@ -51,8 +51,7 @@ public class WeatherMaterialSwitcher : MonoBehaviour
 
 	public void Default()
 	{
-		// resetToDefault stays false here, so this restores nothing from defaultMaterials.
-		ApplyWeather(string.Empty);
+		ApplyWeather(string.Empty, true);
 	}
 
 	public void ApplyWeather(string weather, bool resetToDefault = false)

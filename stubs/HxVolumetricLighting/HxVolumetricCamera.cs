@@ -14,4 +14,5 @@ public class HxVolumetricImageEffect : MonoBehaviour
 
 public class HxVolumetricLight : MonoBehaviour
 {
+	public float ExtraDensity;
 }

@@ -65,6 +65,11 @@ namespace UnityEngine
 		public static float reflectionIntensity { get; set; }
 		public static int defaultReflectionResolution { get; set; }
 		public static Rendering.DefaultReflectionMode defaultReflectionMode { get; set; }
+		public static Material skybox { get; set; }
+		public static bool fog { get; set; }
+		public static Color fogColor { get; set; }
+		public static float fogDensity { get; set; }
+		public static FogMode fogMode { get; set; }
 	}
 
 	public static class DynamicGI
@@ -126,6 +131,8 @@ namespace UnityEngine
 
 	public class Light : Behaviour
 	{
+		public float intensity { get; set; } = 1f;
+		public Color color { get; set; } = Color.white;
 	}
 
 	public class ReflectionProbe : Behaviour

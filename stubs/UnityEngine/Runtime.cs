@@ -45,7 +45,8 @@ namespace UnityEngine
 	{
 		static string dataFolder;
 
-		public static bool isEditor { get { return false; } }
+		/// <summary>False, as in a player build, unless the host runs the game as the editor does.</summary>
+		public static bool isEditor { get; set; }
 		public static bool isPlaying { get { return true; } }
 		public static bool genuine { get { return false; } }
 		public static bool genuineCheckAvailable { get { return true; } }
