@@ -427,7 +427,7 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);
 	}
 
-	/// <summary>Npc's idle sound timer and BattleSting's draws: a float between the two.</summary>
+	/// <summary>Npc's idle sound timer, BattleSting's and the lightning's draws: a float between the two.</summary>
 	public static float RandomRange(float min, float max)
 	{
 		return CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(min, max);

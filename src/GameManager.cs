@@ -5,9 +5,9 @@ using UnityEngine.SceneManagement;
 
 /// <summary>
 /// The game's scene and player steps the player's routines call: stopping the player's actions, marking a stat
-/// change, loading a scene, getting ready for a scene change and showing an error. uiMain is the HUD, xmlMenus the
-/// menus and globalVars their variables (UIHelper's); inputBlocked is set by nothing; closing the inventory closes
-/// every inventory panel.
+/// change, loading a scene, getting ready for a scene change and showing an error. uiMain is the HUD, Instance the main
+/// loop, xmlMenus the menus and globalVars their variables (UIHelper's); inputBlocked is set by nothing; closing the
+/// inventory closes every inventory panel.
 /// </summary>
 public static class GameManager
 {
@@ -21,6 +21,11 @@ public static class GameManager
 	public static PlayerUIMain uiMain
 	{
 		get { return UIHelper.uiMain; }
+	}
+
+	public static GameplayManager Instance
+	{
+		get { return GameplayManager.instance; }
 	}
 
 	public static void StopPlayerActions()

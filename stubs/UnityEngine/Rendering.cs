@@ -67,6 +67,11 @@ namespace UnityEngine
 		public static float reflectionIntensity { get; set; }
 		public static int defaultReflectionResolution { get; set; }
 		public static Rendering.DefaultReflectionMode defaultReflectionMode { get; set; }
+		public static Material skybox { get; set; }
+		public static bool fog { get; set; }
+		public static Color fogColor { get; set; }
+		public static float fogDensity { get; set; }
+		public static FogMode fogMode { get; set; }
 	}
 
 	public static class DynamicGI
