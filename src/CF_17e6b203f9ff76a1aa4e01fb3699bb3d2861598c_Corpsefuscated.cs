@@ -1,5 +1,4 @@
 using UnityEngine;
-using JSON;
 
 public class CF_17e6b203f9ff76a1aa4e01fb3699bb3d2861598c_Corpsefuscated : MonoBehaviour
 {

@@ -34,6 +34,19 @@ public static partial class CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefu
 	}
 
 	/// <summary>
+	/// The same decoder under the names the holders give it as Crypt and unnamed.
+	/// </summary>
+	public static string Decr(string encoded, string key)
+	{
+		return CF_ee08fe9832372c51753d3f73e87ddcb15ecc645c_Corpsefuscated(encoded, key);
+	}
+
+	public static string spal(string encoded, string key)
+	{
+		return CF_ee08fe9832372c51753d3f73e87ddcb15ecc645c_Corpsefuscated(encoded, key);
+	}
+
+	/// <summary>
 	/// The other direction, which the menus use to turn a method name into its encoded name: like the decoder it
 	/// encodes nothing and hands the name back unchanged.
 	/// </summary>

@@ -1,12 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using TMPro;
 
 using Sfs2X;
-using Sfs2X.Core;
-using Sfs2X.Util;
-using Sfs2X.Requests;
 using Sfs2X.Entities;
 using Sfs2X.Entities.Data;
 

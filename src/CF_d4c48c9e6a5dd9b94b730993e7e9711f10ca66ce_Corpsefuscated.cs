@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using UnityEngine;
-using SFS2X.Entities.Data;
-using SFS2X.Requests;
 
 //This class does a whole lot of nothing!
 public class CF_d4c48c9e6a5dd9b94b730993e7e9711f10ca66ce_Corpsefuscated : MonoBehaviour {

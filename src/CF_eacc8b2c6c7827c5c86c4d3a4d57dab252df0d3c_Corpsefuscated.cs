@@ -1,15 +1,10 @@
 using System.Runtime;
 using Sfs2X;
 using Sfs2X.Entities;
-using Sfs2X.Requests;
-using Sfs2X.Logging;
-using Sfs2X.Util;
 using Sfs2X.Entities.Data;
-using Sfs2X.Core;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Security;
-using TMPro;
 
     /// <summary>
     /// Has no members, so adding it to a GameObject adds no behaviour.

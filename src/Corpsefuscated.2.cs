@@ -8,7 +8,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 
-using TMPro;
 
 /// <summary>
 /// Component whose private static routines recompute a shared set of float values from one another.

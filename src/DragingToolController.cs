@@ -1,12 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using DG.Tweening;
 using System;
 using UnityEngine.EventSystems;
-using Excel;
-using Scenario;
 using Debug = UnityEngine.Debug;
-using TMPro;
 using Application = UnityEngine.Application;
 using Random = UnityEngine.Random;
 

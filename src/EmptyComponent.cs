@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
 
 /// <summary>
 /// Declares no fields or Unity messages, so adding it to an object adds no per-frame work.

@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using SomaSim;
-using Cavern;
 
 /// <summary>
 /// All state is static and shared across every instance; each helper's parameters are never read,

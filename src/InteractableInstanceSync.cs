@@ -1,5 +1,3 @@
-using Com.Syvivex.Scripts;
-using TinyJSON;
 using UnityEngine;
 
 /// <summary>

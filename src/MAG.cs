@@ -1,10 +1,5 @@
 using UnityEngine;
 using System.Xml.Serialization;
-using Tooltip;
-using Pathfinding;
-using Reanimation;
-using SomaSim;
-using Cavern;
 
 public static class MAG
 {

@@ -1,4 +1,4 @@
-// Stand-in for Unity's inspector attributes: markers with no effect outside the editor.
+// Stand-in for Unity's inspector and component attributes: markers with no effect outside the editor.
 using System;
 
 namespace UnityEngine
@@ -31,5 +31,21 @@ namespace UnityEngine
 
 	public sealed class ExecuteInEditMode : Attribute
 	{
+	}
+
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+	public class RequireComponent : Attribute
+	{
+		public RequireComponent(Type requiredComponent)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public class AddComponentMenu : Attribute
+	{
+		public AddComponentMenu(string menuName)
+		{
+		}
 	}
 }
