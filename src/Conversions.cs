@@ -44,6 +44,12 @@ public static class Conversions
 		return SecurityUtils.CF_032ec516795bae3bd177ed11a84404f1fda89913_Corpsefuscated(value);
 	}
 
+	/// <summary>The name PipeGame gives ToInt (as Convert).</summary>
+	public static int ToInt32(object value)
+	{
+		return ToInt(value);
+	}
+
 	public static float ToFloat(object value)
 	{
 		return SecurityUtils.CF_0f5c968b52dfaa0c4bc12f30940d247fa2850d57_Corpsefuscated(value);

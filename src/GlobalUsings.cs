@@ -170,3 +170,4 @@ global using PlayerHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefu
 global using PlayerRagdoll = CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated;
 global using DamageBox = DamageZone;
 global using ConfigUtil = Conversions;
+global using MainController = GameManager;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using Convert = Conversions;
 
 public partial class PipeGame
 {
@@ -34,7 +35,7 @@ public partial class PipeGame
         canBuyHydrantCaps = Convert.ToDouble(playerData["canBuyHydrantCaps"]);
         canBuyWaterTowerCaps = Convert.ToDouble(playerData["canBuyWaterTowerCaps"]);
         maxPipeCount = Convert.ToInt(playerData["maxPipeCount"]);
-        maxValveCount = Convert.ToInt(playerData["maxPipeCount"]);
+        maxValveCount = Convert.ToInt(playerData["maxValveCount"]);
         maxDeluxePipeCount = Convert.ToInt(playerData["maxDeluxePipeCount"]);
         maxDeluxeValveCount = Convert.ToInt(playerData["maxDeluxeValveCount"]);
         pipeCostGold = Convert.ToInt(playerData["pipeCostGold"]);

@@ -16,6 +16,12 @@ namespace UnityEngine
 		static readonly Dictionary<string, MethodInfo> methodCache = new Dictionary<string, MethodInfo>();
 		static float fixedAccumulator;
 
+		// The Mono runtime under Unity carries the Windows code pages (1252 and others); .NET has them from this provider.
+		static EngineHost()
+		{
+			System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+		}
+
 		/// <summary>Seconds of game time each frame advances.</summary>
 		public static float frameTime = 1f / 60f;
 

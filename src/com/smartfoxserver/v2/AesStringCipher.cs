@@ -42,7 +42,7 @@ namespace com.smartfoxserver.v2
 			aes.Key = encoding.GetBytes(key);
 
 			text = encoding.GetString(Convert.FromBase64String(text));
-			string IV = text.Substring(text.IndexOf(IvSeparator.GetSeparator()) + 9);
+			string IV = text.Substring(text.IndexOf(IvSeparator.GetSeparator()) + IvSeparator.GetSeparator().Length);
 			text = text.Replace(IvSeparator.GetSeparator() + IV, string.Empty);
 			text = Convert.ToBase64String(encoding.GetBytes(text));
 

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using Sfs2X.Entities.Data;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Issue 12: the SmartFox client, the session wrapper, the lobby's join and link, the login data, the wire records and the string cipher.</summary>
+public class MultiplayerClientTests : IDisposable
+{
+	readonly MainSceneTests scene = new MainSceneTests();
+
+	public void Dispose()
+	{
+		scene.Dispose();
+	}
+
+	[Fact]
+	public void LoginDataProfile()
+	{
+		Dictionary<string, object> profile = new Dictionary<string, object>();
+		foreach (string key in "level experience experienceForLevel canBuyAnything canBuyBuildingCups canBuyHydrantCaps canBuyWaterTowerCaps maxPipeCount maxDeluxePipeCount maxDeluxeValveCount pipeCostGold pipeCostXp valveCostGold valveCostXp deluxePipeCostGold isChriminal maxGoldCharge maxXPCharge minGoldCharge minXPCharge nameRange refundGoldAmount deluxePipeCostXp lockCost clearAllConnectionsCost makeLockedConnectionCost maxSwipeCount maxDrainCost inventorySize smallBagPipes largeBagPipes bigBagPipes max_valve_orientations power_up_drain_cost combinableEnabled minCombinableFill lockEnabled".Split(' '))
+		{
+			profile[key] = "1";
+		}
+		profile["maxValveCount"] = "12";
+		profile["level"] = 30;
+		SmartFoxConnection.loginData = new Dictionary<string, object> { { "pl", profile }, { "equip", new Dictionary<string, object> { { "equipped", "vip" } } } };
+		MainSceneTests.StartMainScene();
+
+		PipeGame.Initialize();
+		Assert.True(PipeGame.isVip && PipeGame.dataLoaded);
+		Assert.Equal(30, PipeGame.level);
+		Assert.Equal(12, PipeGame.maxValveCount);
+		Assert.Same(profile, PipeGame.playerData);
+	}
+
+	[Fact]
+	public void WireRecords()
+	{
+		MastermindPieceData piece = new MastermindPieceData { id = 7, type = 3, location = 9, wasEye = true };
+		MastermindPieceData read = new MastermindPieceData();
+		read.ReadSFSObject(piece.GetSFSObject());
+		Assert.Equal(new[] { 7, 3, 9 }, new[] { (int)read.id, (int)read.type, (int)read.location });
+		Assert.True((bool)read.wasEye);
+
+		EntityData entity = new EntityData { health = 40f };
+		entity.stats[2] = 5f;
+		EntityData copy = entity.Clone();
+		copy.stats[2] = 8f;
+		Assert.Equal(40f, (float)copy.health);
+		Assert.Equal(5f, (float)entity.stats[2]);
+	}
+
+	[Fact]
+	public void AesStringCipher()
+	{
+		string key = "0123456789abcdef0123456789abcdef-extra";
+		string sealedText = com.smartfoxserver.v2.AesStringCipher.Encrypt("Grüße, Ärger", key);
+		Assert.NotEqual("Grüße, Ärger", sealedText);
+		Assert.Equal("Grüße, Ärger", com.smartfoxserver.v2.AesStringCipher.Decrypt(sealedText, key));
+	}
+}
