@@ -16,6 +16,7 @@ public static class Program
 		EngineHost.Reset();
 		EngineHost.RegisterScene(CF_b1b51ee21f00b221c1761919274add44bd7010f1_Corpsefuscated.CF_da6b1d794d76344ce817df83411e4b087a231d6c_Corpsefuscated(), BuildMainScene);
 		EngineHost.RegisterScene("SecurityFail", BuildSecurityFailScene);
+		NameEventParams();
 		SceneManager.sceneLoaded += (scene, mode) => Console.WriteLine("[player] scene loaded: " + scene.name + " (" + mode + ")");
 		GameObject boot = new GameObject("GameBoot");
 		boot.AddComponent<GameBoot>();
@@ -24,9 +25,31 @@ public static class Program
 	}
 
 	/// <summary>
+	/// The SmartFox client's events carry their parameters under the library's names; the network client
+	/// (IxteTecClient) reads each through a getter of its own, named after the parameter: the client stand-in puts
+	/// the parameter under that getter's text as well.
+	/// </summary>
+	static void NameEventParams()
+	{
+		Sfs2X.Core.EventParams.Alias("success", Strings.ParamSuccess());
+		Sfs2X.Core.EventParams.Alias("reason", Strings.ParamReason());
+		Sfs2X.Core.EventParams.Alias("user", Strings.ParamUser());
+		Sfs2X.Core.EventParams.Alias("room", Strings.ParamRoom());
+		Sfs2X.Core.EventParams.Alias("message", Strings.ParamMessage());
+		Sfs2X.Core.EventParams.Alias("sender", Strings.ParamSender());
+		Sfs2X.Core.EventParams.Alias("errorMessage", Strings.ParamErrorMessage());
+		Sfs2X.Core.EventParams.Alias("errorMessage", Strings.ParamGroupError());
+		Sfs2X.Core.EventParams.Alias("errorCode", Strings.ParamErrorCode());
+		Sfs2X.Core.EventParams.Alias("changedVars", Strings.ParamChangedVars());
+		Sfs2X.Core.EventParams.Alias("lagValue", Strings.ParamLagValue());
+		Sfs2X.Core.EventParams.Alias("addedUsers", Strings.ParamAddedUsers());
+		Sfs2X.Core.EventParams.Alias("removedUsers", Strings.ParamRemovedUsers());
+	}
+
+	/// <summary>
 	/// The main scene: the main loop (CF_5ae140e6) with the objects its fields point at (HUD, XML menus, mixer, camera
 	/// rig, player camera, navigation marker), and what its start and the UI facade look up: the UI camera's holder,
-	/// the multiplayer connection's state (CF_da28a949), the scene managers the game state hosts its loads on and resets (CF_aec0fde7, CF_ec68312b), the vehicle line-up
+	/// the multiplayer client (IxteTecClient, as CF_da28a949), the scene managers the game state hosts its loads on and resets (CF_aec0fde7, CF_ec68312b), the vehicle line-up
 	/// (CF_a5331ac7), the prefab holder (CF_071c63c8) with the human avatars, the
 	/// cameras and HUD SettingsManager reaches through PlayerController and the rig it reaches through GameCore (no
 	/// script sets those: the scene does), the screen a failed request shows (CF_8e22ff8e, hidden until shown),
@@ -39,7 +62,7 @@ public static class Program
 		GameObject canvas = new GameObject("Canvas", typeof(Canvas), typeof(UnityEngine.EventSystems.EventSystem));
 		Camera uiCamera = new GameObject("UICamera", typeof(Camera)).GetComponent<Camera>();
 		uiCamera.gameObject.AddComponent<CF_baab2bdb27b0737b7771486e8de4cf5521a564c2_Corpsefuscated>().camera = uiCamera;
-		new GameObject("NetworkManager").AddComponent<CF_da28a9492e58ee6b3c7fb85f5bbb0418b045e9a8_Corpsefuscated>();
+		new GameObject("NetworkManager").AddComponent<IxteTecClient>();
 		new GameObject("SceneManager").AddComponent<CF_aec0fde7d0a860db206087984365031dfa7612d3_Corpsefuscated>();
 		new GameObject("SceneState").AddComponent<CF_ec68312bd51bb1970d4105db82d3605b1b509151_Corpsefuscated>();
 		BuildLineUp();

@@ -48,7 +48,7 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 	public static SecureFloat CF_69578dc4b6a5fc366b5c21c82fc104e2bafaeb5a_Corpsefuscated = 0f;
 	public static SecureFloat CF_723e6601b8b33cfc120f59943cd25aab3571b8cf_Corpsefuscated = 0f;
 	public static SecureFloat CF_b21023e34b75827064790c1af48de90b689b5b6e_Corpsefuscated = 0f;
-	public static SecureInt CF_4046d4134cd85c377f2ea4a3ce2f09b03bd8961c_Corpsefuscated = 0;
+	public static SecureInt CF_4046d4134cd85c377f2ea4a3ce2f09b03bd8961c_Corpsefuscated = 8;
 	public static SecureInt CF_5374408f05e23b5f300a9101b57d9c76358f53fa_Corpsefuscated = 0;
 	public static bool CF_42f21088d41d36a743960be13635eb053cbbaf51_Corpsefuscated;
 	public static bool CF_b4765725971c4f0fd243472802037b478aaee8ac_Corpsefuscated;
@@ -142,13 +142,26 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 		CF_de11d22bf8f35ece5fc9bfb2dc4500ed41583575_Corpsefuscated = true;
 	}
 
-	/// <summary>Creates a game of that name (password, visibility flag, option and room group) and joins it.</summary>
+	/// <summary>
+	/// Creates a game of that name (password, visibility flag, option and room group) through the network client,
+	/// which joins it once the server has it. The room's name carries the game's data (GetRoomCustom reads it back),
+	/// so every client that lists the room has it.
+	/// </summary>
 	public static void JxUMChwSGktBOQ(string gameName, string password, bool isPrivate, int option, int roomGroup)
 	{
 		EnsureInstances();
+		Dictionary<string, object> data = new Dictionary<string, object>();
+		data[Strings.KeyName()] = gameName;
+		data[Strings.KeyRoomLevel()] = roomGroup;
+		data[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()] = gameName;
+		data[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_469506f241ad95643b140de43ae900c62f9d3114_Corpsefuscated()] = isPrivate;
+		data[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_11c0592aa0be87030c8b0c13125571ec6d6c12c4_Corpsefuscated()] = option;
+		data[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_a4ccaf5eba991f1334a4660ad0c2f60d816b90e1_Corpsefuscated()] = roomGroup;
+		string roomName = JsonFx.Json.JsonWriter.Serialize(data);
 		if (networkManager)
 		{
-			networkManager.currentGame = gameName;
+			networkManager.CreateRoom(roomName, password ?? string.Empty);
+			networkManager.currentGame = roomName;
 			networkManager.currentPassword = password ?? string.Empty;
 		}
 		CF_de11d22bf8f35ece5fc9bfb2dc4500ed41583575_Corpsefuscated = true;
@@ -162,17 +175,32 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 		CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.name = text;
 	}
 
-	/// <summary>The data a room carries: rooms here carry none.</summary>
+	/// <summary>The data a room carries (GetRoomCustom), keyed as the lobby reads it; null for a room without.</summary>
 	public static Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> CF_a328dc921de5f133c2557b4668918876ff59bf1e_Corpsefuscated(string roomName)
 	{
-		return new Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>();
+		Dictionary<string, object> custom = GetRoomCustom(roomName);
+		if (custom == null)
+		{
+			return null;
+		}
+		Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data = new Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>();
+		foreach (KeyValuePair<string, object> entry in custom)
+		{
+			data[entry.Key] = entry.Value;
+		}
+		return data;
 	}
 
-	/// <summary>A message to show in the chat, in a colour and under a title.</summary>
+	/// <summary>A message to show in the chat, in a colour and under a title: the network client shows it where the player is (lobby or game).</summary>
 	public static void CF_a756c19a7019571290295bec2b098d6bebc1ff0f_Corpsefuscated(string message, string color, string title)
 	{
 		lastMessage = message;
 		DF2Debug.Log(title + " " + message);
+		EnsureInstances();
+		if (networkManager)
+		{
+			networkManager.ShowBannerMessage(title + " " + message, color);
+		}
 	}
 
 	/// <summary>

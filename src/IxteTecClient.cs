@@ -10,7 +10,7 @@ using Sfs2X.Requests.MMO;
 using Sfs2X.Util;
 using UnityEngine;
 
-public class IxteTecClient : MonoBehaviour
+public partial class IxteTecClient : MonoBehaviour
 {
     public static IxteTecClient instance;
 
@@ -393,6 +393,7 @@ public class IxteTecClient : MonoBehaviour
             }
             sfs = null;
         }
+        isConnected = false;
         isLoggedIn = false;
         isInGame = false;
         isInRoom = false;
@@ -544,6 +545,7 @@ public class IxteTecClient : MonoBehaviour
     {
         if ((bool)evt.Params[Strings.ParamSuccess()])
         {
+            isConnected = true;
             ShowBannerMessage(TextTools.Localize(Strings.MsgConnectionSuccess(), string.Empty));
             if (sfs != null)
             {

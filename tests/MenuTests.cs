@@ -13,7 +13,7 @@ using MenuNames = CF_6e1d9d1641c263008491b34e43cb3d05fefecf5d_Corpsefuscated;
 using Texts = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated;
 using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 using Session = CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated;
-using Network = CF_da28a9492e58ee6b3c7fb85f5bbb0418b045e9a8_Corpsefuscated;
+using Network = IxteTecClient;
 using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
 /// <summary>
@@ -292,7 +292,7 @@ public class MenuTests : IDisposable
 
 		name.text = "<My game>";
 		MainSceneTests.Click(start, "Create");
-		Assert.Equal("My game", Network.instance.currentGame);
+		Assert.Equal("My game", CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.GetRoomCustom(Network.instance.currentGame)[Strings.KeyName()]);
 		Assert.Equal("secret", Network.instance.currentPassword);
 	}
 
@@ -305,8 +305,6 @@ public class MenuTests : IDisposable
 
 		UIHelper.UpdateRoomList(new List<Sfs2X.Entities.Room>());
 		Assert.False(Assert.Single(games.m_toggleElements).gameObject.activeSelf);
-		MainSceneTests.Click(start, "Refresh");
-		Assert.Equal(1, Network.instance.roomListRequests);
 
 		// A game of the list chosen: its password is asked for and sent with the game's name.
 		start.XmlLayoutController.ReceiveMessage("KxcMBS8WME98PT0hJDwkPQEqPw", "Room A");

@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Sfs2X.Entities.Data;
+using Sfs2X.Entities.Variables;
 using UnityEngine;
 using Xunit;
+using Debug = UnityEngine.Debug;
+using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 
 /// <summary>Issue 12: the SmartFox client, the session wrapper, the lobby's join and link, the login data, the wire records and the string cipher.</summary>
 public class MultiplayerClientTests : IDisposable
@@ -12,6 +16,38 @@ public class MultiplayerClientTests : IDisposable
 	public void Dispose()
 	{
 		scene.Dispose();
+	}
+
+	/// <summary>The client connected as the lobby would have it (subscribed): connection, login, the location's room.</summary>
+	static IxteTecClient Connect(MainLoop main)
+	{
+		IxteTecClient client = IxteTecClient.instance;
+		client.FlushGame();
+		EngineHost.Run(10);
+		Assert.True(client.isLoggedIn && client.isInLobby);
+		Assert.Equal(client.location, client.subscribedRoom.Name);
+		return client;
+	}
+
+	[Fact]
+	public void SmartFoxClient()
+	{
+		MainLoop main = MainSceneTests.StartMainScene();
+		MainSceneTests.LogIn(main, "Rex");
+		IxteTecClient client = Connect(main);
+
+		client.CreateRoom("Game", string.Empty);
+		EngineHost.Run(10);
+		Assert.True(client.isInGame);
+		Assert.Equal("Game", client.currentGame);
+
+		client.SendPublicMessage("hello all");
+		client.SendCallSetUserVariables(new List<UserVariable> { new SFSUserVariable("H1", 5) });
+		EngineHost.Run(10);
+		Assert.Contains("hello all", main.uiMain.chatText.text);
+		Assert.Equal(5, client.GetAllUsers().Single().GetVariable("H1").GetIntValue());
+		Assert.DoesNotContain(Debug.lines, line => line.Contains(Strings.LogChecksumMismatch()) || line.Contains(Strings.LogNoChecksum()));
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]

@@ -1,5 +1,8 @@
 // Stand-in for SmartFoxServer 2X's client API (Sfs2X): the room and user entities the game reads, plain holders of
-// what the server reported (the game's scripts only read them; nothing here connects anywhere).
+// what the server stand-in (Server.cs) reported to one client (each client keeps its own entities, as the real one).
+using System.Collections.Generic;
+using Sfs2X.Entities.Variables;
+
 namespace Sfs2X.Entities
 {
 	public class Room
@@ -13,17 +16,30 @@ namespace Sfs2X.Entities
 
 		public int Id { get; private set; }
 
-		public string Name { get; private set; }
+		public string Name { get; internal set; }
+
+		public string GroupId { get; internal set; }
+
+		public bool IsGame { get; internal set; }
 
 		public int UserCount { get; set; }
 
 		public int MaxUsers { get; set; }
 
 		public bool IsPasswordProtected { get; set; }
+
+		public List<User> UserList { get; internal set; } = new List<User>();
+
+		public List<User> PlayerList
+		{
+			get { return UserList; }
+		}
 	}
 
 	public class User
 	{
+		internal readonly Dictionary<string, UserVariable> variables = new Dictionary<string, UserVariable>();
+
 		public User(int id, string name)
 		{
 			Id = id;
@@ -33,5 +49,23 @@ namespace Sfs2X.Entities
 		public int Id { get; private set; }
 
 		public string Name { get; private set; }
+
+		public bool IsItMe { get; internal set; }
+
+		public bool ContainsVariable(string name)
+		{
+			return variables.ContainsKey(name);
+		}
+
+		public UserVariable GetVariable(string name)
+		{
+			variables.TryGetValue(name, out UserVariable variable);
+			return variable;
+		}
+
+		public List<UserVariable> GetVariables()
+		{
+			return new List<UserVariable>(variables.Values);
+		}
 	}
 }

@@ -28,9 +28,13 @@ namespace UnityEngine
 		/// <summary>Set by Application.Quit; the host stops running frames.</summary>
 		public static bool quitRequested;
 
+		/// <summary>Raised by Reset, for the stand-ins that live as long as the engine's run (the game server of Sfs2X).</summary>
+		public static event Action resetting;
+
 		/// <summary>Clears every object, scene and setting, as a fresh start of the player.</summary>
 		public static void Reset()
 		{
+			resetting?.Invoke();
 			foreach (GameObject go in objects.ToArray())
 			{
 				DestroyNow(go);

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using Sfs2X.Entities;
+
+/// <summary>
+/// The names the network client (IxteTecClient, as GameUI) gives UIHelper's members: the lobby's and the game's
+/// chat, the room list, closing the lobby for the game and a waiting popup, leaving the room's game, and the
+/// internal address mode (no file sets one, so it is off).
+/// </summary>
+public static partial class UIHelper
+{
+	public static void ShowLobbyMessage(string message)
+	{
+		SendMessageToLayouts(message);
+	}
+
+	public static void ShowGameMessage(string message)
+	{
+		AddUIMessage(message);
+	}
+
+	public static void RefreshRoomList(List<Room> rooms)
+	{
+		UpdateRoomList(rooms);
+	}
+
+	public static void CloseLobby()
+	{
+		ReturnToGame();
+	}
+
+	public static void CloseTimeOut()
+	{
+		ClosePopup();
+	}
+
+	public static void LeaveRoom(string reason, bool silent, bool showMenu)
+	{
+		CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.LeaveGame();
+	}
+
+	public static string InternalIPMode()
+	{
+		return Strings.InternalIPDisabled();
+	}
+}
