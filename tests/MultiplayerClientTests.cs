@@ -7,6 +7,7 @@ using UnityEngine;
 using Xunit;
 using Debug = UnityEngine.Debug;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
+using Manager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 
 /// <summary>Issue 12: the SmartFox client, the session wrapper, the lobby's join and link, the login data, the wire records and the string cipher.</summary>
 public class MultiplayerClientTests : IDisposable
@@ -23,7 +24,8 @@ public class MultiplayerClientTests : IDisposable
 	{
 		IxteTecClient client = IxteTecClient.instance;
 		client.FlushGame();
-		EngineHost.Run(10);
+		// A reconnection waits out the client's 2 s retry interval.
+		EngineHost.Run(150);
 		Assert.True(client.isLoggedIn && client.isInLobby);
 		Assert.Equal(client.location, client.subscribedRoom.Name);
 		return client;
@@ -48,6 +50,59 @@ public class MultiplayerClientTests : IDisposable
 		Assert.Equal(5, client.GetAllUsers().Single().GetVariable("H1").GetIntValue());
 		Assert.DoesNotContain(Debug.lines, line => line.Contains(Strings.LogChecksumMismatch()) || line.Contains(Strings.LogNoChecksum()));
 		Assert.Empty(scene.Exceptions());
+	}
+
+	/// <summary>Another player's client (its game runs elsewhere): logged in at the game's server and joined to a room.</summary>
+	static Sfs2X.SmartFox OtherPlayer(string room)
+	{
+		Sfs2X.SmartFox other = new Sfs2X.SmartFox();
+		other.Connect(Strings.DefaultHost(), 9933);
+		other.Send(new Sfs2X.Requests.LoginRequest("Ann"));
+		other.Send(new Sfs2X.Requests.JoinRoomRequest(room));
+		return other;
+	}
+
+	[Fact]
+	public void LobbyJoin()
+	{
+		MainLoop main = MainSceneTests.StartMainScene();
+		UI.Xml.XmlLayout start = MainSceneTests.LogIn(main, "Rex");
+		IxteTecClient client = Connect(main);
+		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_441dac06ea04987c4f0d0f12f1d539571cf2ee57_Corpsefuscated()).text = "My game";
+		MainSceneTests.Click(start, "Create");
+		EngineHost.Run(10);
+		string game = client.currentGame;
+		Assert.True(client.isInGame);
+
+		// Another player joins the game; this client goes back to the lobby, where the game is listed.
+		OtherPlayer(game);
+		client.Disconnect();
+		Connect(main);
+		UI.Xml.XmlLayoutToggleGroup games = start.GetElementById<UI.Xml.XmlLayoutToggleGroup>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_a631c818cce982b3a0d4aca655021161b6cb49dc_Corpsefuscated());
+		UnityEngine.UI.Toggle row = games.m_toggleElements.Last();
+		Assert.Contains("My game", row.GetComponent<UI.Xml.XmlLayoutButton>().TextComponent.text);
+
+		row.GetComponent<UI.Xml.XmlElement>().OnPointerClick(null);
+		UIHelper.ConfirmYes();
+		EngineHost.Run(10);
+		Assert.True(client.isInGame);
+		Assert.Equal(game, client.currentGame);
+		Assert.Equal(2, client.subscribedRoom.UserCount);
+		Assert.Empty(scene.Exceptions());
+	}
+
+	[Fact]
+	public void JoinLinkLobbyCodeAndScaling()
+	{
+		UI.Xml.XmlLayout start = MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		Assert.Equal(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated(), Manager.GetJoinLink());
+		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_441dac06ea04987c4f0d0f12f1d539571cf2ee57_Corpsefuscated()).text = "My game";
+		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_7b74ff1a213812b07a4101f5d28332dcbf2327df_Corpsefuscated()).text = "pw";
+		MainSceneTests.Click(start, "Create");
+
+		Assert.Equal(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5797ac239172bedbd14c08785909aec637832294_Corpsefuscated(), Manager.GetJoinLink());
+		Assert.Equal(IxteTecClient.instance.server + "_" + IxteTecClient.instance.currentGame + "_pw", Manager.GetLobbyCode());
+		Assert.Equal(1f, (float)Manager.ScaleByPlayerCount(3f));
 	}
 
 	[Fact]

@@ -46,7 +46,9 @@ namespace UI.Xml
 					Selectable(instance, typeof(Toggle), "Label");
 					break;
 				case "ToggleButton":
+					// A toggle drawn as a button: the game sets its label through the button (the lobby's game rows).
 					Selectable(instance, typeof(XmlLayoutToggleButton), "Text");
+					instance.AddComponent<XmlLayoutButton>();
 					break;
 				case "ToggleGroup":
 					instance.AddComponent<XmlLayoutToggleGroup>();
