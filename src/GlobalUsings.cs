@@ -174,3 +174,4 @@ global using MainController = GameManager;
 global using CF_da28a9492e58ee6b3c7fb85f5bbb0418b045e9a8_Corpsefuscated = IxteTecClient;
 global using uiMain = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 global using JsonTools = Conversions;
+global using Settings = SettingsManager;

@@ -1,3 +1,5 @@
+using Sfs2X.Requests;
+
 /// <summary>
 /// The names the other files give the client's members (as CF_be2fc0a6, the multiplayer manager's network client):
 /// its connected flag, the join, the public message, the room list and the refresh; and the name it invokes its own
@@ -8,6 +10,21 @@ public partial class IxteTecClient
 	public bool CF_6e461f12fd300be7a6c23fd2c4ae0255870ff0ff_Corpsefuscated
 	{
 		get { return isConnected; }
+	}
+
+	/// <summary>The connection itself, as NetworkSession asks for it (through SmartFoxManager).</summary>
+	public bool IsSfsConnected
+	{
+		get { return sfs != null && sfs.IsConnected; }
+	}
+
+	/// <summary>A login under a name of NetworkSession's (its flags and limits packed in), in the client's zone.</summary>
+	public void Login(string name, string password)
+	{
+		if (sfs != null && sfs.IsConnected)
+		{
+			sfs.Send(new LoginRequest(name, password, currentZone));
+		}
 	}
 
 	void ProcessEventsMethod()

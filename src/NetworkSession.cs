@@ -12,7 +12,6 @@ using Sfs2X.Util;
 using Sfs2X.Logging;
 using Sfs2X.Requests;
 using Sfs2X.Requests.MMO;
-using TMPro;
 
 public partial class NetworkSession
 {
@@ -223,12 +222,11 @@ public partial class NetworkSession
                 return null;
             }
 
-            // Skips past the separator, which this offset assumes is 8 characters long;
-            // displayName is everything before it.
-            separatorIndex += 8;
+            // Skips past the separator; displayName is everything before it.
+            separatorIndex += StringTable.NameSeparator().Length;
 
             string data = name.Substring(separatorIndex);
-            string displayName = name.Substring(0, separatorIndex - 8);
+            string displayName = name.Substring(0, separatorIndex - StringTable.NameSeparator().Length);
 
             // The fields after the separator are comma-separated: restricted flag, upper limit,
             // lower limit, then optional location and extra.

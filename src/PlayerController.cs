@@ -13,6 +13,8 @@ public static class PlayerController
 	public static bool canMove = true;
 	/// <summary>Whether the local player takes part (PlayerInteraction reads it); nothing in the files lowers it.</summary>
 	public static bool isActive = true;
+	/// <summary>The local player's sight, as NetworkSession checks it; no file sets it, so nothing is out of sight.</summary>
+	public static PlayerSight localPlayer;
 
 	/// <summary>
 	/// Overlays show only with post effects on.

@@ -235,6 +235,12 @@ public static partial class SettingsManager
     /// Writes every key, including ones the player never changed. PlayerPrefs.Save is not called
     /// here, so flushing to disk follows Unity's own timing.
     /// </summary>
+    /// <summary>The name NetworkSession gives SaveSettings (as Settings).</summary>
+    public static void Save()
+    {
+        SaveSettings();
+    }
+
     public static void SaveSettings()
     {
         foreach (string key in settings.Keys)

@@ -8,6 +8,7 @@ using Xunit;
 using Debug = UnityEngine.Debug;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 using Manager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
 /// <summary>Issue 12: the SmartFox client, the session wrapper, the lobby's join and link, the login data, the wire records and the string cipher.</summary>
 public class MultiplayerClientTests : IDisposable
@@ -103,6 +104,30 @@ public class MultiplayerClientTests : IDisposable
 		Assert.Equal(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5797ac239172bedbd14c08785909aec637832294_Corpsefuscated(), Manager.GetJoinLink());
 		Assert.Equal(IxteTecClient.instance.server + "_" + IxteTecClient.instance.currentGame + "_pw", Manager.GetLobbyCode());
 		Assert.Equal(1f, (float)Manager.ScaleByPlayerCount(3f));
+	}
+
+	[Fact]
+	public void SessionWrapper()
+	{
+		MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		// The game server's configuration (input): the server list, its order and default, the server mode.
+		Dictionary<ProtectedString, object> config = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
+		Dictionary<ProtectedString, object> eu = new Dictionary<ProtectedString, object> { { StringTable.ZoneKey(), "Zone" }, { StringTable.HostKey(), "127.0.0.1" }, { StringTable.PortKey(), 9933 } };
+		config[StringTable.ServerSectionKey()] = new Dictionary<ProtectedString, object> { { StringTable.ServerListKey(), new Dictionary<ProtectedString, object> { { "eu", eu } } }, { StringTable.ServerOrderKey(), new ProtectedString[] { "us", "eu" } }, { StringTable.DefaultServerKey(), "eu" } };
+		config[StringTable.OptionSectionKey()] = new Dictionary<ProtectedString, object> { { StringTable.ServerModeKey(), StringTable.SpecialSuffix() } };
+		System.Collections.IEnumerator select = NetworkSession.SelectDefaultServer();
+		while (select.MoveNext())
+		{
+		}
+
+		NetworkSession.Connect();
+		NetworkSession.Login("Rex", string.Empty, true, 50, 10);
+		Assert.Equal("eu", IxteTecClient.instance.server);
+		Sfs2X.SmartFox sfs = (Sfs2X.SmartFox)typeof(IxteTecClient).GetField("sfs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(IxteTecClient.instance);
+		Assert.Equal("Zone" + StringTable.SpecialSuffix(), sfs.Config.Zone);
+		NetworkSession.ApplyUserName(sfs.MySelf.Name);
+		Assert.True(NetworkSession.restricted);
+		Assert.Equal(new[] { 50, 10 }, new[] { (int)NetworkSession.upperLimit, (int)NetworkSession.lowerLimit });
 	}
 
 	[Fact]

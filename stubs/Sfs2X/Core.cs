@@ -92,3 +92,14 @@ namespace Sfs2X.Core
 		}
 	}
 }
+
+namespace Sfs2X.Logging
+{
+	public enum LogLevel
+	{
+		DEBUG = 100,
+		INFO = 200,
+		WARN = 300,
+		ERROR = 400
+	}
+}
