@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Sfs2X.Entities;
 
 /// <summary>
 /// The names the network client (IxteTecClient, as GameUI) gives UIHelper's members: the lobby's and the game's
@@ -18,7 +17,7 @@ public static partial class UIHelper
 		AddUIMessage(message);
 	}
 
-	public static void RefreshRoomList(List<Room> rooms)
+	public static void RefreshRoomList(List<Sfs2X.Entities.Room> rooms)
 	{
 		UpdateRoomList(rooms);
 	}

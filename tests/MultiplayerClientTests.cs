@@ -21,7 +21,7 @@ public class MultiplayerClientTests : IDisposable
 	}
 
 	/// <summary>The client connected as the lobby would have it (subscribed): connection, login, the location's room.</summary>
-	static IxteTecClient Connect(MainLoop main)
+	static IxteTecClient Connect()
 	{
 		IxteTecClient client = IxteTecClient.instance;
 		client.FlushGame();
@@ -37,7 +37,7 @@ public class MultiplayerClientTests : IDisposable
 	{
 		MainLoop main = MainSceneTests.StartMainScene();
 		MainSceneTests.LogIn(main, "Rex");
-		IxteTecClient client = Connect(main);
+		IxteTecClient client = Connect();
 
 		client.CreateRoom("Game", string.Empty);
 		EngineHost.Run(10);
@@ -47,7 +47,10 @@ public class MultiplayerClientTests : IDisposable
 		client.SendPublicMessage("hello all");
 		client.SendCallSetUserVariables(new List<UserVariable> { new SFSUserVariable("H1", 5) });
 		EngineHost.Run(10);
+		Manager.CF_a756c19a7019571290295bec2b098d6bebc1ff0f_Corpsefuscated("found", "red", "Loot");
+		EngineHost.Run(2);
 		Assert.Contains("hello all", main.uiMain.chatText.text);
+		Assert.Contains("Loot found", main.uiMain.chatText.text);
 		Assert.Equal(5, client.GetAllUsers().Single().GetVariable("H1").GetIntValue());
 		Assert.DoesNotContain(Debug.lines, line => line.Contains(Strings.LogChecksumMismatch()) || line.Contains(Strings.LogNoChecksum()));
 		Assert.Empty(scene.Exceptions());
@@ -68,7 +71,7 @@ public class MultiplayerClientTests : IDisposable
 	{
 		MainLoop main = MainSceneTests.StartMainScene();
 		UI.Xml.XmlLayout start = MainSceneTests.LogIn(main, "Rex");
-		IxteTecClient client = Connect(main);
+		IxteTecClient client = Connect();
 		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_441dac06ea04987c4f0d0f12f1d539571cf2ee57_Corpsefuscated()).text = "My game";
 		MainSceneTests.Click(start, "Create");
 		EngineHost.Run(10);
@@ -78,7 +81,7 @@ public class MultiplayerClientTests : IDisposable
 		// Another player joins the game; this client goes back to the lobby, where the game is listed.
 		OtherPlayer(game);
 		client.Disconnect();
-		Connect(main);
+		Connect();
 		UI.Xml.XmlLayoutToggleGroup games = start.GetElementById<UI.Xml.XmlLayoutToggleGroup>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_a631c818cce982b3a0d4aca655021161b6cb49dc_Corpsefuscated());
 		UnityEngine.UI.Toggle row = games.m_toggleElements.Last();
 		Assert.Contains("My game", row.GetComponent<UI.Xml.XmlLayoutButton>().TextComponent.text);
