@@ -16,15 +16,25 @@ namespace UnityEngine
 		static readonly Dictionary<string, MethodInfo> methodCache = new Dictionary<string, MethodInfo>();
 		static float fixedAccumulator;
 
+		// The Mono runtime under Unity carries the Windows code pages (1252 and others); .NET has them from this provider.
+		static EngineHost()
+		{
+			System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+		}
+
 		/// <summary>Seconds of game time each frame advances.</summary>
 		public static float frameTime = 1f / 60f;
 
 		/// <summary>Set by Application.Quit; the host stops running frames.</summary>
 		public static bool quitRequested;
 
+		/// <summary>Raised by Reset, for the stand-ins that live as long as the engine's run (the game server of Sfs2X).</summary>
+		public static event Action resetting;
+
 		/// <summary>Clears every object, scene and setting, as a fresh start of the player.</summary>
 		public static void Reset()
 		{
+			resetting?.Invoke();
 			foreach (GameObject go in objects.ToArray())
 			{
 				DestroyNow(go);
