@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 using Sfs2X.Entities;
-using Sfs2X.Entities.Variables;
 
 /// <summary>
 /// The names the network client (IxteTecClient, which calls this class uiMain) gives the manager's state and
@@ -50,16 +49,6 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 		return CryptoUtils.MD5(text.ToString());
 	}
 
-	public static Dictionary<string, object> VarsToDictionary(List<UserVariable> variables)
-	{
-		Dictionary<string, object> result = new Dictionary<string, object>();
-		foreach (UserVariable variable in variables)
-		{
-			result[variable.Name] = variable.Value;
-		}
-		return result;
-	}
-
 	public static bool IsUserSelf(User user)
 	{
 		return user.IsItMe;
@@ -91,8 +80,10 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 		return null;
 	}
 
+	/// <summary>The client has entered a game's room: the game counts as joined (the lobby's leave before the join cleared it).</summary>
 	public static void AddPlayer(string roomName, int maxUsers)
 	{
+		CF_de11d22bf8f35ece5fc9bfb2dc4500ed41583575_Corpsefuscated = true;
 		CF_4e3b65e9e55a10c25f9b96b26234c8f7874ded72_Corpsefuscated(roomName, maxUsers);
 	}
 

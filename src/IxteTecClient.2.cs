@@ -1,9 +1,12 @@
+using System.Collections.Generic;
+using Sfs2X.Entities;
+using Sfs2X.Entities.Variables;
 using Sfs2X.Requests;
 
 /// <summary>
 /// The names the other files give the client's members (as CF_be2fc0a6, the multiplayer manager's network client):
-/// its connected flag, the join, the public message, the room list and the refresh; and the name it invokes its own
-/// event poll by (a hidden text, whose getter hands back the token this method is named after).
+/// its connected flag, the join, the public message, the room list and the refresh, the user variables' sends, the
+/// force-sync, the quest step and the messages; and the name it invokes its own event poll by (a hidden text, whose getter hands back the token this method is named after).
 /// </summary>
 public partial class IxteTecClient
 {
@@ -51,5 +54,38 @@ public partial class IxteTecClient
 	public void CF_166a082ac3f9a40307fbb892608320a490d88f7d_Corpsefuscated()
 	{
 		CallFORCE_SYNC_UserVars();
+	}
+
+	public string lastQuestProgress = string.Empty;
+
+	public void CF_4e02de8e58b626bf4d0c0f96f07a1def9a6144ee_Corpsefuscated(List<UserVariable> variables, bool force)
+	{
+		SendCallSetUserVariables(variables, force);
+	}
+
+	public void CF_76b55e081826880054ac4c3ac32c4c72e5e78863_Corpsefuscated(List<UserVariable> variables)
+	{
+		SendChangedUserVariables(variables);
+	}
+
+	public void CF_56bc899d99b56ba2f6ffb0c791918302d3090f81_Corpsefuscated()
+	{
+		CallFORCE_SYNC_UserVars();
+	}
+
+	/// <summary>The local quest step (act, quest and the hash of the place): the client has no send of its own for it, so it is kept.</summary>
+	public void CF_e3ee6724d610ec46dc213340ad3605812a98d509_Corpsefuscated(int actQuestID, int questID, int place)
+	{
+		lastQuestProgress = actQuestID + "_" + questID + "_" + place;
+	}
+
+	public void CF_a756c19a7019571290295bec2b098d6bebc1ff0f_Corpsefuscated(string message, string color)
+	{
+		ShowBannerMessage(message, color);
+	}
+
+	public void CF_339f8bdd5c15754173f334a53703cdb9258f5757_Corpsefuscated(User user, string message, string nameColor, string textColor)
+	{
+		ShowMessage(user, message, nameColor, textColor);
 	}
 }

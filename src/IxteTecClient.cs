@@ -18,7 +18,7 @@ public partial class IxteTecClient : MonoBehaviour
 
     private float connectionRefreshInterval = 0;
 
-    [NonSerialized] public Room subscribedRoom;
+    [NonSerialized] public Sfs2X.Entities.Room subscribedRoom;
     [NonSerialized] public bool isInGame = false;
     [NonSerialized] public bool isConnected = false;
     [NonSerialized] public bool isLoggedIn = false;
@@ -362,7 +362,7 @@ public partial class IxteTecClient : MonoBehaviour
         // The checksum is computed after the force flag has been appended, so the flag is part of
         // the checksummed set, while the checksum variable itself is not. Receivers recompute it
         // over the changed variables, so the set hashed here must match the set they read back.
-        string checksum = uiMain.ComputeChecksum(uiMain.VarsToDictionary(userVars));
+        string checksum = uiMain.ComputeChecksum(uiMain.VariablesToDictionary(userVars));
         userVars.Add(new SFSUserVariable(Strings.ChecksumVarName(), checksum));
 
         // The request object and its checksum are built even when not connected or not in game;
@@ -667,7 +667,7 @@ public partial class IxteTecClient : MonoBehaviour
         Dictionary<string, bool> roomNames = new Dictionary<string, bool>();
         if (sfs != null)
         {
-            foreach (Room room in sfs.RoomList)
+            foreach (Sfs2X.Entities.Room room in sfs.RoomList)
             {
                 // The location (lobby) room is skipped; every room whose name has the 12-character
                 // prefix reserves its numeric suffix.
@@ -702,7 +702,7 @@ public partial class IxteTecClient : MonoBehaviour
 
     private void OnJoinRoom(BaseEvent evt)
     {
-        Room room = (Room)evt.Params[Strings.ParamRoom()];
+        Sfs2X.Entities.Room room = (Sfs2X.Entities.Room)evt.Params[Strings.ParamRoom()];
 
         subscribedRoom = room;
         isInRoom = true;
@@ -892,7 +892,7 @@ public partial class IxteTecClient : MonoBehaviour
 
     void OnRoomAdd(BaseEvent evt)
     {
-        Room room = (Room)evt.Params[Strings.ParamRoom()];
+        Sfs2X.Entities.Room room = (Sfs2X.Entities.Room)evt.Params[Strings.ParamRoom()];
         if (sfs == null || !sfs.IsConnected)
         {
             return;

@@ -6,10 +6,14 @@ namespace Sfs2X.Entities.Data
 {
 	public interface ISFSObject
 	{
+		int GetInt(string key);
 	}
 
 	public interface ISFSArray
 	{
+		int Size();
+
+		ISFSObject GetSFSObject(int index);
 	}
 
 	public class SFSObject : ISFSObject
