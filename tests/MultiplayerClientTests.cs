@@ -21,7 +21,7 @@ public class MultiplayerClientTests : IDisposable
 	}
 
 	/// <summary>The client connected as the lobby would have it (subscribed): connection, login, the location's room.</summary>
-	static IxteTecClient Connect()
+	internal static IxteTecClient Connect()
 	{
 		IxteTecClient client = IxteTecClient.instance;
 		client.FlushGame();
@@ -35,6 +35,7 @@ public class MultiplayerClientTests : IDisposable
 	[Fact]
 	public void SmartFoxClient()
 	{
+		int logStart = Debug.lines.Count;
 		MainLoop main = MainSceneTests.StartMainScene();
 		MainSceneTests.LogIn(main, "Rex");
 		IxteTecClient client = Connect();
@@ -52,16 +53,16 @@ public class MultiplayerClientTests : IDisposable
 		Assert.Contains("hello all", main.uiMain.chatText.text);
 		Assert.Contains("Loot found", main.uiMain.chatText.text);
 		Assert.Equal(5, client.GetAllUsers().Single().GetVariable("H1").GetIntValue());
-		Assert.DoesNotContain(Debug.lines, line => line.Contains(Strings.LogChecksumMismatch()) || line.Contains(Strings.LogNoChecksum()));
+		Assert.DoesNotContain(Debug.lines.Skip(logStart), line => line.Contains(Strings.LogChecksumMismatch()) || line.Contains(Strings.LogNoChecksum()));
 		Assert.Empty(scene.Exceptions());
 	}
 
 	/// <summary>Another player's client (its game runs elsewhere): logged in at the game's server and joined to a room.</summary>
-	static Sfs2X.SmartFox OtherPlayer(string room)
+	internal static Sfs2X.SmartFox OtherPlayer(string room, string name = "Ann")
 	{
 		Sfs2X.SmartFox other = new Sfs2X.SmartFox();
 		other.Connect(Strings.DefaultHost(), 9933);
-		other.Send(new Sfs2X.Requests.LoginRequest("Ann"));
+		other.Send(new Sfs2X.Requests.LoginRequest(name));
 		other.Send(new Sfs2X.Requests.JoinRoomRequest(room));
 		return other;
 	}

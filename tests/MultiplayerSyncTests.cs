@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Sfs2X.Entities;
 using Sfs2X.Entities.Variables;
+using Sfs2X.Requests;
 using UnityEngine;
 using Xunit;
 using Character = CharacterSyncData;
@@ -31,12 +32,21 @@ public class MultiplayerSyncTests : IDisposable
 		scene.Dispose();
 	}
 
-	/// <summary>A user of the game as the server delivers it: its name, id and the character id it shares.</summary>
-	static User RemoteUser(int id, string name, int characterID)
+	/// <summary>The local player in a game made by the lobby's create call, through the client and the server stand-in.</summary>
+	static IxteTecClient InGame()
 	{
-		User user = new User(id, name);
-		user.SetVariables(new List<UserVariable> { new SFSUserVariable(SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), characterID) });
-		return user;
+		MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		IxteTecClient client = MultiplayerClientTests.Connect();
+		Sync.JxUMChwSGktBOQ("Rex's game", string.Empty, false, 0, 0);
+		EngineHost.Run(10);
+		return client;
+	}
+
+	/// <summary>Another player joined to the local player's game, sharing the character id its client sent: the user as the local client has it.</summary>
+	static User RemoteUser(string name, int characterID)
+	{
+		MultiplayerClientTests.OtherPlayer(IxteTecClient.instance.currentGame, name).Send(new SetUserVariablesRequest(new List<UserVariable> { new SFSUserVariable(SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), characterID) }));
+		return IxteTecClient.instance.GetAllUsers().Find(user => user.Name == name);
 	}
 
 	[Fact]
@@ -60,7 +70,8 @@ public class MultiplayerSyncTests : IDisposable
 	[Fact]
 	public void StatsManipulationCheck()
 	{
-		User user = RemoteUser(7, "Ann", 42);
+		InGame();
+		User user = RemoteUser("Ann", 42);
 		for (int i = 0; i <= Sync.CF_d0c02a0563aaa4dd07e8afcebecda6f2911341b5_Corpsefuscated; i++)
 		{
 			Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(42) && Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42].CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated);
@@ -68,7 +79,7 @@ public class MultiplayerSyncTests : IDisposable
 		}
 		Character stats = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42];
 		Assert.Equal(42, stats.characterID);
-		Assert.Equal(7, (int)stats.CF_b66ba07bb45f3448817c5c5e142757bb0e691bf1_Corpsefuscated);
+		Assert.Equal(user.Id, (int)stats.CF_b66ba07bb45f3448817c5c5e142757bb0e691bf1_Corpsefuscated);
 		Assert.True(stats.CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated);
 
 		Dictionary<string, object> variables = new Dictionary<string, object> { { SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), 42 }, { "X0", 5 } };
@@ -83,10 +94,8 @@ public class MultiplayerSyncTests : IDisposable
 	[Fact]
 	public void RemoteCharacters()
 	{
-		MainSceneTests.StartMainScene();
-		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
-		User ann = RemoteUser(7, "Ann", 42);
-		Sync.networkManager.users.Add(ann);
+		InGame();
+		User ann = RemoteUser("Ann", 42);
 
 		System.Collections.IEnumerator load = CharacterManagerProxy.LoadOtherCharacters();
 		while (load.MoveNext())
@@ -113,10 +122,10 @@ public class MultiplayerSyncTests : IDisposable
 	[Fact]
 	public void NpcAuthorityAndMerge()
 	{
-		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		InGame();
 		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated = 5;
-		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(3, "Ann", 30));
-		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(8, "Bo", 80));
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser("Ann", 30));
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser("Bo", 80));
 		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[30].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = Seen(9, 80f, 2, 1f);
 		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[80].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = Seen(9, 50f, 3, 2f);
 		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[80].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[4] = Seen(4, 10f, 1, 3f);
@@ -156,11 +165,11 @@ public class MultiplayerSyncTests : IDisposable
 	[Fact]
 	public void EntityLabelRefresh()
 	{
-		MainSceneTests.StartMainScene();
+		InGame();
 		FloatingNameLabel marker = new GameObject("marker").AddComponent<FloatingNameLabel>();
 		WorldState.CF_0f965948c679b003d0b5fdaef3f27da175e5453b_Corpsefuscated["Ship"] = marker;
 		WorldState.CF_56ff14aea5f9d7dbb3ffdfdef420a8302d455d4f_Corpsefuscated["Ship"] = "Ship";
-		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(3, "Ann", 30));
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser("Ann", 30));
 		Character ann = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[30];
 		ann.CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"Ship";
 
@@ -176,8 +185,7 @@ public class MultiplayerSyncTests : IDisposable
 	[Fact]
 	public void PlayerVariablesAndQuestSync()
 	{
-		MainSceneTests.StartMainScene();
-		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		IxteTecClient client = InGame();
 		// The local character's id as the profile gives it (its read from the saved profile is left out: see the README).
 		Character mine = Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated;
 		mine.characterID = 42;
@@ -188,13 +196,12 @@ public class MultiplayerSyncTests : IDisposable
 		CharacterManagerProxy.Sync();
 
 		// Another client reads the user's variables into its copy of the character.
-		User me = Sync.networkManager.myself;
+		User me = client.GetAllUsers().Find(user => user.IsItMe);
 		Character seen = new Character();
 		seen.BeginInit(CharacterManagerProxy.VariablesToDictionary(me.GetVariables()), me);
 		Assert.Equal(42, seen.characterID);
 		Assert.Equal(3, seen.characterLevel);
 		Assert.Equal(1.25f, seen.positionX);
-		Assert.Equal(1, Sync.networkManager.syncRequests);
 		Assert.Empty(scene.Exceptions());
 	}
 
@@ -233,7 +240,7 @@ public class MultiplayerSyncTests : IDisposable
 	[Fact]
 	public void NpcSyncComponent()
 	{
-		Sync.CF_6a13a690d83ce0a63b954a79226a0c8a7c6cf181_Corpsefuscated("Rex's game");
+		InGame();
 		GameObject npc = new GameObject("npc 9");
 		npc.AddComponent<UnityEngine.AI.NavMeshAgent>();
 		AICharacter body = npc.AddComponent<AICharacter>();
@@ -250,7 +257,7 @@ public class MultiplayerSyncTests : IDisposable
 
 		// A state received from a player ordered before the local one, who has the NPC in range: guard and limb broken, hurt, far off.
 		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated = 5;
-		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser(3, "Ann", 30));
+		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser("Ann", 30));
 		data.guard1 = 0f;
 		data.limbHealth[1] = 0f;
 		data.health = 40f;
