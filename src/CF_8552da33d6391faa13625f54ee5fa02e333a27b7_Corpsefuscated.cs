@@ -34,6 +34,22 @@ public static partial class CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefu
 	}
 
 	/// <summary>
+	/// The same decoder under the name the holders give it as StringEncryptor.
+	/// </summary>
+	public static string DecodeString(string encoded, string key)
+	{
+		return CF_ee08fe9832372c51753d3f73e87ddcb15ecc645c_Corpsefuscated(encoded, key);
+	}
+
+	/// <summary>
+	/// The same decoder under the name the holders give it as ConstantDecoder.
+	/// </summary>
+	public static string GetConstant(string encoded, string key)
+	{
+		return CF_ee08fe9832372c51753d3f73e87ddcb15ecc645c_Corpsefuscated(encoded, key);
+	}
+
+	/// <summary>
 	/// The other direction, which the menus use to turn a method name into its encoded name: like the decoder it
 	/// encodes nothing and hands the name back unchanged.
 	/// </summary>

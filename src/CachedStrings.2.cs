@@ -1,4 +1,4 @@
-public static class CachedStrings
+public static partial class CachedStrings
 {
     public static string GetFirstString()
     {

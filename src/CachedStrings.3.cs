@@ -1,4 +1,4 @@
-public static class CachedStrings
+public static partial class CachedStrings
 {
 	/// <summary>
 	/// Each field starts empty and is filled by its getter on first request, so later calls return

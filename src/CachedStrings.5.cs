@@ -1,4 +1,3 @@
-using CF_582cc8507a394aa975ffc52021f1121f1a2ff59c_Corpsefuscated;
 using UnityEngine;
 
 /// <summary>
@@ -7,7 +6,7 @@ using UnityEngine;
 /// string.Empty, and that value is the only marker for "not yet decoded". Any change to the initial
 /// value or to the comparison must be made in all thirty-one pairs.
 /// </summary>
-public static class CachedStrings
+public static partial class CachedStrings
 {
 	/// <summary>
 	/// Each field is written only by its matching method, for example cached01 only by String01. Do

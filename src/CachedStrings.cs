@@ -6,12 +6,11 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using Random = UnityEngine.Random;
 using UnityEngine.UI;
-using TeamUtility.IO;
 /// <summary>
 /// Each TextNN method returns one decoded value and caches it in its matching field below, so the
 /// decoder runs only while that field still compares equal to the empty string.
 /// </summary>
-public static class CachedStrings
+public static partial class CachedStrings
 {
     public static string Text01()
     {

@@ -1,4 +1,4 @@
-public static class Constants
+public static partial class Constants
 {
     public static string GetValue1()
     {

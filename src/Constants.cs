@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public static class Constants
+public static partial class Constants
 {
 
     public static string GetFirstValue()

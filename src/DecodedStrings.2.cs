@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public static class DecodedStrings
+public static partial class DecodedStrings
 {
 	/// <summary>
 	/// Decodes on first call, then returns the cached text.

@@ -1,4 +1,4 @@
-public static class DecodedStrings
+public static partial class DecodedStrings
 {
 	public static string GetFirst()
 	{

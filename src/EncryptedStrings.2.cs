@@ -65,8 +65,8 @@ public static partial class EncryptedStrings {
         return (string)cachedString09;
     }
     public static string String10() {
-        if (cachedString10 == (TextValue)string.Empty)
-            cachedString10 = (TextValue)StringDecryptor.Decrypt("LjckCFBQEWhTKFolERMpFiU=", "CF_c18b478457e9b0c398eaf0327d49cdbe71408b0e_Galrator");
+        if (cachedString10 == (ShortTextValue)string.Empty)
+            cachedString10 = (ShortTextValue)StringDecryptor.Decrypt("LjckCFBQEWhTKFolERMpFiU=", "CF_c18b478457e9b0c398eaf0327d49cdbe71408b0e_Galrator");
         return (string)cachedString10;
     }
     public static string String11() {

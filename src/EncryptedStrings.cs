@@ -3,7 +3,7 @@
 /// field, so a value is decoded at most once while it stays non-empty. Adding a value needs a new
 /// getter, a new field and a distinct key together.
 /// </summary>
-public static class EncryptedStrings
+public static partial class EncryptedStrings
 {
     /// <summary>
     /// The getters differ only in which literal, key and cache field they use. Editing one must not

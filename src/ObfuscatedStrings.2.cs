@@ -1,14 +1,13 @@
 using System;
 using System.Security.Policy;
 using System.Xml.Serialization;
-using Corpsefuscated.Fast.UNITY;
 using Sfs2X.Entities.Data;
 using UnityEngine;
 
 /// <summary>
 /// Holds encoded strings and decodes each one on first use.
 /// </summary>
-public static class ObfuscatedStrings {
+public static partial class ObfuscatedStrings {
     /// <summary>
     /// Returns the decoded value, decoding it on first use.
     /// </summary>

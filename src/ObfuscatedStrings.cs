@@ -3,7 +3,7 @@
 /// call, then returns the cached result. Each getter pairs one encrypted string with one key, so a
 /// string and its key must be changed together.
 /// </summary>
-public static class ObfuscatedStrings
+public static partial class ObfuscatedStrings
 {
     public static string GetText1()
     {

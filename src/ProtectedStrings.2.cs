@@ -2,7 +2,7 @@
 /// Each getter decodes its value on the first call and keeps it in a static field, so later calls
 /// skip decoding. An empty value in a field means it has not been decoded yet.
 /// </summary>
-public static class ProtectedStrings {
+public static partial class ProtectedStrings {
     public static string GetEntry1() {
         // The comparison converts the empty string to ProtectedString, so it depends on how that
         // type compares two values. If a value decodes to an empty string, the check stays true

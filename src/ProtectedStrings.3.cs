@@ -2,7 +2,7 @@
 /// Each getter decodes its constant on first call and keeps the result in the matching field, so
 /// later calls skip StringProtector.Decode.
 /// </summary>
-public static class ProtectedStrings
+public static partial class ProtectedStrings
 {
 	/// <summary>
 	/// A field still equal to the converted empty string counts as not yet decoded; every field

@@ -2,11 +2,11 @@
 /// Each getter decodes its value on first call and caches it; the empty string marks "not yet
 /// decoded".
 /// </summary>
-public static class ProtectedStrings {
+public static partial class ProtectedStrings {
     private static EncodedString firstText = (EncodedString)string.Empty;
-    private static EncodedText secondText = (EncodedText)string.Empty;
+    private static CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated secondText = (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)string.Empty;
     private static EncodedString thirdText = (EncodedString)string.Empty;
-    private static EncodedText fourthText = (EncodedText)string.Empty;
+    private static CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated fourthText = (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)string.Empty;
 
     public static string GetFirstText() {
         // If decoding yields an empty string, the cache never fills and every call decodes again.
@@ -19,8 +19,8 @@ public static class ProtectedStrings {
     public static string GetSecondText() {
         // Same caching rule as the first getter, but stored through the other wrapper type; its
         // equality and casts decide whether the check ever sees empty.
-        if (secondText == (EncodedText)string.Empty) {
-            secondText = (EncodedText)StringDecoder.Decode("Yxw=", "CF_6aeedbac37cc6c13ae69f0ffcd10c7c8fb7c3ebe_Corpsefuscated");
+        if (secondText == (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)string.Empty) {
+            secondText = (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)StringDecoder.Decode("Yxw=", "CF_6aeedbac37cc6c13ae69f0ffcd10c7c8fb7c3ebe_Corpsefuscated");
         }
         return (string)secondText;
     }
@@ -33,8 +33,8 @@ public static class ProtectedStrings {
     }
 
     public static string GetFourthText() {
-        if (fourthText == (EncodedText)string.Empty) {
-            fourthText = (EncodedText)StringDecoder.Decode("MDMASwI=", "CF_5ff70f8fd991e8e1771dcf6e9886e3520684d04f_Corpsefuscated");
+        if (fourthText == (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)string.Empty) {
+            fourthText = (CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)StringDecoder.Decode("MDMASwI=", "CF_5ff70f8fd991e8e1771dcf6e9886e3520684d04f_Corpsefuscated");
         }
         return (string)fourthText;
     }

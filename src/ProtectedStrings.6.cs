@@ -4,7 +4,7 @@ using UnityEngine;
 /// Holds fixed text values that are decoded lazily on first request and then cached in the matching
 /// static field below.
 /// </summary>
-public static class ProtectedStrings
+public static partial class ProtectedStrings
 {
     public static string GetText1()
     {

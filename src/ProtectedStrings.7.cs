@@ -3,7 +3,7 @@
 /// cachedNN of the same number. Each method checks, fills and returns only its own field.
 /// Renumbering or adding an accessor means keeping that pairing exact.
 /// </summary>
-public static class ProtectedStrings
+public static partial class ProtectedStrings
 {
     /// <summary>
     /// Returns the value decoded from the first literal with the second literal as its key.

@@ -1,7 +1,7 @@
 /// <summary>
 /// Each getter decodes its value on first request and serves the cached copy afterwards.
 /// </summary>
-public static class ProtectedStrings
+public static partial class ProtectedStrings
 {
 	/// <summary>
 	/// string.Empty marks a value as not yet decoded.
