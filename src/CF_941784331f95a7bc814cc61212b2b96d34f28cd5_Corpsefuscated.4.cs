@@ -128,6 +128,8 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
     public void CF_78d203c99d020396f5690825ae24652c1726c887_Corpsefuscated() {
     }
 
+    public void CF_78d203c99d020396f5690825ae24652c1726c887_Galrator() { CF_78d203c99d020396f5690825ae24652c1726c887_Corpsefuscated(); }
+
     /// <summary>
     /// Returns the live dictionary, not a copy, so changes a caller makes alter the counters
     /// directly. It is null until Awake has passed the weapon-list check.

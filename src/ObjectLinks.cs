@@ -61,6 +61,10 @@ public class ObjectLinks : MonoBehaviour
         return null;
     }
 
+    public GameObject CF_399736d38df4d8fee4beb1604014fc35894e4d15_Galrator(string name) { return CF_399736d38df4d8fee4beb1604014fc35894e4d15_Corpsefuscated(name); }
+
+    public GameObject[] CF_b468fdf4a7d3956a9ef3c54a17007944dd06f7c9_Galrator(string name) { return CF_b468fdf4a7d3956a9ef3c54a17007944dd06f7c9_Corpsefuscated(name); }
+
     /// <summary>
     /// Names with no group are skipped. Destroyed or null objects inside a group are also skipped
     /// rather than stopping the loop.

@@ -1,13 +1,12 @@
 using System.Collections.Generic;
 using UnityEngine;
-using DF;
 
 public class RoomBuilder : MonoBehaviour
 {
 	public bool debug;
 
 	public GameObject[] outdoorTypes;
-	public RoomType[] roomTypes;
+	public CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator[] roomTypes;
 	public List<Room> builtRooms;
 
 	public int variationsPerOutdoorType = 10;
@@ -43,7 +42,7 @@ public class RoomBuilder : MonoBehaviour
 
 	public void UpdateRoomLinks()
 	{
-		foreach (RoomType roomtype in roomTypes)
+		foreach (CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator roomtype in roomTypes)
 		{
 			foreach (Room room in builtRooms)
 			{

@@ -30,6 +30,10 @@ namespace UnityEngine
 	{
 	}
 
+	public class Avatar : Object
+	{
+	}
+
 	public class Animator : Behaviour
 	{
 		readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
@@ -40,6 +44,7 @@ namespace UnityEngine
 
 		public float speed { get; set; } = 1f;
 		public RuntimeAnimatorController runtimeAnimatorController { get; set; }
+		public Avatar avatar { get; set; }
 		public bool applyRootMotion { get; set; }
 
 		/// <summary>The root motion of the last frame: no clip plays here, so it is what the host sets.</summary>

@@ -39,6 +39,16 @@ namespace UnityEngine
 		public void Apply()
 		{
 		}
+
+		/// <summary>Nothing is drawn into the active render texture, so the pixels read are blank.</summary>
+		public void ReadPixels(Rect source, int destX, int destY)
+		{
+		}
+	}
+
+	public class TextAsset : Object
+	{
+		public string text { get; set; } = "";
 	}
 
 	public class Sprite : Object

@@ -140,6 +140,23 @@ namespace UnityEngine
 		public float nearClipPlane { get; set; } = 0.3f;
 		public float farClipPlane { get; set; } = 1000f;
 		public RenderingPath renderingPath { get; set; }
+		public RenderTexture targetTexture { get; set; }
+
+		/// <summary>Nothing is drawn: the target texture keeps what it holds.</summary>
+		public void Render()
+		{
+		}
+	}
+
+	public class RenderTexture : Texture
+	{
+		public static RenderTexture active { get; set; }
+
+		public RenderTexture(int width, int height, int depth)
+		{
+			this.width = width;
+			this.height = height;
+		}
 	}
 
 	public class Light : Behaviour

@@ -22,6 +22,12 @@ namespace UnityEngine.SceneManagement
 		{
 			return sceneName != null;
 		}
+
+		/// <summary>Objects are not kept per scene here: the roots of every live object.</summary>
+		public GameObject[] GetRootGameObjects()
+		{
+			return EngineHost.AllGameObjects().FindAll(go => go.transform.parent == null).ToArray();
+		}
 	}
 
 	public static class SceneManager
