@@ -185,8 +185,8 @@ public static class Program
 
 	/// <summary>
 	/// The main inventory panel (Inventory, registered under its object's name, which hides itself on Awake): its
-	/// title and count texts, the list content with its grid, the slot template (CF_cc3c0ba1: icon, grade, colour and
-	/// gradient images and quantity text) and the page selector (PageDropdown), whose dropdown's change calls it.
+	/// title and count texts, the list content with its grid, the slot template (CF_cc3c0ba1 of this panel: icon, grade,
+	/// colour and gradient images and quantity text) and the page selector (PageDropdown), whose dropdown's change calls it.
 	/// </summary>
 	static void BuildInventoryPanel(Transform canvas)
 	{
@@ -202,6 +202,7 @@ public static class Program
 		CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated slot = Ui<CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated>(inventory.listContent, "Slot");
 		slot.gameObject.SetActive(false);
 		slot.rectTransform = (RectTransform)slot.transform;
+		slot.parentPanel = inventory;
 		slot.lockToCategory = slot.lockToSubcategory = new string[0];
 		slot.itemImage = Ui<Image>(slot.transform, "Icon");
 		slot.gradeImage = Ui<Image>(slot.transform, "Grade");

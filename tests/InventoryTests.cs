@@ -6,7 +6,7 @@ using Xunit;
 using ObscuredString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using K = CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated;
 using Slot = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated;
-using Panel = CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated;
+using Panel = Inventory;
 using Drag = CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated;
 using ItemTooltip = CF_cc8ca49078b3b1df762f851683f4b9797205fc8f_Corpsefuscated;
 
@@ -63,12 +63,11 @@ public class InventoryTests : IDisposable
 		};
 	}
 
+	/// <summary>The main scene's inventory panel, opened on the player's data (character 7).</summary>
 	static Panel MakePanel()
 	{
-		Panel panel = new GameObject("InventoryPanel").AddComponent<Panel>();
-		panel.CF_63c681a9fb496d5e5e4dbbca8f376e36910f32b8_Corpsefuscated = "bag";
-		panel.characterID = "7";
-		return panel;
+		Inventory.Open(Strings.MainInventoryName(), Strings.InventoryMode(), PlayerData(40));
+		return Inventory.inventories[Strings.MainInventoryName()];
 	}
 
 	static void Press(KeyCode key, bool pressed)
@@ -81,17 +80,16 @@ public class InventoryTests : IDisposable
 	public void SlotView()
 	{
 		MainSceneTests.StartMainScene();
-		Slot slot = MakeSlot(MakePanel(), 0);
-		slot.CF_960c114c979eb1bafa39d7501d80e40e5b5c071a_Corpsefuscated(Item("42", 5));
+		Slot slot = MakePanel().slots[PlayerPrefs.GetInt(Strings.SlotKeyPrefix() + "7_" + Strings.InventoryMode() + "_1042")];
 		EngineHost.Frame();
-		Assert.Equal("x5", slot.quantityText.text);
+		Assert.Equal("x3", slot.quantityText.text);
 		Assert.Equal(new Color(1f, 1f, 1f, 0.2f), slot.gradeImage.color);
 		Assert.NotNull(slot.itemImage.sprite);
 		Assert.False(slot.CF_32886cbae0dc28211c1d5b274895f5a93f7b5091_Corpsefuscated);
 
 		slot.OnPointerEnter(null);
 		Assert.True(ItemTooltip.shown);
-		Assert.Equal("tip42", ItemTooltip.shownItem);
+		Assert.Equal("tip1042", ItemTooltip.shownItem);
 		Press(KeyCode.Mouse0, true);
 		Assert.True((bool)Drag.CF_c753df6cbf874e1c3d8e9d4a536e6302357caa6f_Corpsefuscated);
 		Assert.Same(slot, Drag.CF_4fe814c15b8a4955e2e76de0ab2c0bf14073d378_Corpsefuscated);
@@ -115,12 +113,12 @@ public class InventoryTests : IDisposable
 		target.OnPointerEnter(null);
 		Assert.Equal(20, (int)target.CF_20d4d1773de9087173a49b3ff16dc287ed0cb4c9_Corpsefuscated);
 		Assert.Equal(3, (int)source.CF_20d4d1773de9087173a49b3ff16dc287ed0cb4c9_Corpsefuscated);
-		int refreshes = Panel.refreshes;
+		Dictionary<string, object> shown = panel.slots[0].item;
 		Press(KeyCode.Mouse0, false);
-		string prefix = CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_9518898e3a3d4a7b26758ce3707ae4f88f5741f9_Corpsefuscated() + "7_bag_";
+		string prefix = CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_9518898e3a3d4a7b26758ce3707ae4f88f5741f9_Corpsefuscated() + "7_" + Strings.InventoryMode() + "_";
 		Assert.Equal(5, PlayerPrefs.GetInt(prefix + "42"));
 		Assert.Equal(2, PlayerPrefs.GetInt(prefix + "43"));
-		Assert.Equal(refreshes + 1, Panel.refreshes);
+		Assert.NotSame(shown, panel.slots[0].item);
 		Assert.False((bool)Drag.CF_c753df6cbf874e1c3d8e9d4a536e6302357caa6f_Corpsefuscated);
 
 		Press(KeyCode.LeftShift, true);

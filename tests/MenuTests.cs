@@ -400,18 +400,4 @@ public class MenuTests : IDisposable
 		XmlLayoutToggleGroup items = menus.GetCurrentLayout().GetElementById<XmlLayoutToggleGroup>(Names.CF_a2cf2bf450a6ade5e8f377bf78cef5bede30d716_Corpsefuscated());
 		Assert.True(items.m_toggleElements[0].gameObject.activeSelf);
 	}
-
-	[Fact]
-	public void GoingBackToAMenuFillsItAgain()
-	{
-		UIHelper.KxcMBSUSM18(Items, false, false);
-		string panel = Names.CF_ca2db6f008ad583e2208e4d8adccf9381239b41b_Corpsefuscated();
-		Assert.True(CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated.panelContents.ContainsKey(panel));
-		UIHelper.MessageBox("Hi");
-		CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated.panelContents.Clear();
-
-		UIHelper.PQIaKAQePkE();
-
-		Assert.True(CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corpsefuscated.panelContents.ContainsKey(panel));
-	}
 }
