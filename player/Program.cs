@@ -92,7 +92,11 @@ public static class Program
 		sun.AddComponent<CF_bd74bbcb03829abefd82847c352152df450bf9cd_Corpsefuscated>().lightComponent = sun.GetComponent<Light>();
 		sun.GetComponent<CF_bd74bbcb03829abefd82847c352152df450bf9cd_Corpsefuscated>().lightScript = sun.GetComponent<HxVolumetricLight>();
 		sun.SetActive(true);
-		new GameObject("Voices", typeof(AudioSource)).AddComponent<CF_ff0692c143b762cf0e10d12d9d2f7fe97d264446_Corpsefuscated>();
+		GameObject voices = new GameObject("Voices");
+		GameObject narration = new GameObject("Narration", typeof(AudioSource));
+		narration.GetComponent<AudioSource>().clip = new AudioClip();
+		narration.transform.SetParent(voices.transform);
+		voices.AddComponent<VoiceOverPlayer>();
 		new GameObject("Sounds").AddComponent<CF_caee0e58ea5d3f5e6222978e6728108f5e02a55a_Corpsefuscated>();
 		BuildMusic();
 		CORPSEDATA corpseData = new GameObject("CorpseData").AddComponent<CORPSEDATA>();
@@ -139,7 +143,7 @@ public static class Program
 			body.variationMainObjects[i] = new GameObject("Variation" + i);
 			body.variationMainObjects[i].SetActive(false);
 			body.variationMainObjects[i].transform.SetParent(go.transform);
-			body.variationMainObjects[i].AddComponent<CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated>();
+			body.variationMainObjects[i].AddComponent<LootBox>();
 		}
 		return go;
 	}

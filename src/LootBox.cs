@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 
-public class LootBox : Interactable
+public partial class LootBox : Interactable
 {
     private Renderer[] anyRenderers;
     public Renderer mainRenderer;
@@ -105,7 +105,7 @@ public class LootBox : Interactable
         // enabling are kept.
         if (curGame.isRealmLevel && lootX == -1 && lootY == -1 && curGame.CurrentRealm != null)
         {
-            Vector2 location = curGame.CurrentRealm.WorldToGrid(this.transform.position);
+            Vector2 location = curGame.CurrentRealm.WorldToTile(this.transform.position);
             lootX = (int)location.x;
             lootY = (int)location.y;
         }

@@ -157,6 +157,12 @@ public class BattleMonster : MonoBehaviour
 	public int oid;
 	public bool isBoss;
 	public bool isSummoned;
+
+	/// <summary>What LootBox reads as a monster's info (its isBoss): the monster's own flags.</summary>
+	public BattleMonster info
+	{
+		get { return this; }
+	}
 }
 
 /// <summary>The parts a ranged monster takes on waking; nothing in src reads more of them.</summary>
@@ -176,10 +182,11 @@ public class ShootTower : MonoBehaviour
 {
 }
 
-/// <summary>The battle's monsters by spawn id: a spawn makes a monster of the kind (a blank object, as missing art is) and lists it.</summary>
+/// <summary>The battle's monsters by spawn id (monsters, as LootBox reads them): a spawn makes a monster of the kind (a blank object, as missing art is) and lists it.</summary>
 public static class MonsterManager
 {
 	public static Dictionary<int, BattleMonster> spawned = new Dictionary<int, BattleMonster>();
+	public static Dictionary<int, BattleMonster> monsters = spawned;
 	static Dictionary<int, int> kinds = new Dictionary<int, int>();
 
 	public static int GetCount(int monsterId)

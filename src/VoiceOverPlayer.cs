@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Sfs2X.Entities.Data;
@@ -12,7 +11,7 @@ using UnityEngine.Audio;
 /// Singleton narration player: child AudioSources are looked up by their GameObject name, which
 /// must match a voice-over's clip value.
 /// </summary>
-public class VoiceOverPlayer : MonoBehaviour {
+public partial class VoiceOverPlayer : MonoBehaviour {
 
     public static VoiceOverPlayer instance;
     public bool isPlaying;
@@ -88,16 +87,16 @@ public class VoiceOverPlayer : MonoBehaviour {
 
         if (amount > 0)
         {
-            text += "\n" + Localization.Style(NumberFormat.Format(amount) +
+            text += "\n" + Localization.Colorize(UtilityMods.FormatNumber(amount) +
                 " " + Localization.Translate(StringTable.RewardLabelKey(), string.Empty), StringTable.RewardStyle());
         }
 
-        Caption.Show(text);
+        UIHelper.uiMain.SetSubtitle(text);
     }
 
     private void HideSubtitle()
     {
-        Caption.Show(string.Empty);
+        UIHelper.uiMain.SetSubtitle(string.Empty);
     }
 
     public void Play(string voiceOverId, int amount, string[] lines)

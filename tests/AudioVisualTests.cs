@@ -72,6 +72,27 @@ public class AudioVisualTests : IDisposable
 		EngineHost.Frame();
 		Assert.Same(clip, source.lastOneShot);
 		Assert.True(stings.stingTypes[0].stingTime > 50f);
+
+		// The startup config's narration: its first caption with the amount at once, the clip after 3 s with the music
+		// 8 dB down, the next caption at its time, and the music back up once the clip ends.
+		AudioSource narration = VoiceOverPlayer.instance.GetComponentInChildren<AudioSource>();
+		Text caption = UIHelper.uiMain.subtitleText;
+		float musicVolume;
+		VoiceOverPlayer.instance.Play("Narration", 5, new[] { "first", "second" });
+		Assert.StartsWith("first\n", caption.text);
+		RunSeconds(3.5f);
+		Assert.True(narration.isPlaying);
+		SettingsManager.masterMixer.GetFloat(StringTable.MusicVolumeParam(), out musicVolume);
+		Assert.Equal(-8f, musicVolume);
+		narration.time = 1f;
+		EngineHost.Frame();
+		Assert.Equal("second", caption.text);
+		narration.Stop();
+		EngineHost.Frame();
+		EngineHost.Frame();
+		SettingsManager.masterMixer.GetFloat(StringTable.MusicVolumeParam(), out musicVolume);
+		Assert.Equal(0f, musicVolume);
+		Assert.Equal(string.Empty, caption.text);
 		AssertNoException();
 	}
 

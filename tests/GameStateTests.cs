@@ -7,7 +7,7 @@ using Debug = UnityEngine.Debug;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 using Prefabs = CF_071c63c8610daa0c9b57a161ba699373f85db610_Corpsefuscated;
 using SessionState = CF_c3bea6a85894e7b99f7240f4d142be086478a8c9_Corpsefuscated;
-using Voices = CF_ff0692c143b762cf0e10d12d9d2f7fe97d264446_Corpsefuscated;
+using Voices = VoiceOverPlayer;
 using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 
 /// <summary>The game's state hubs (CF_de08d812) and state records on the player's main scene (issue 9).</summary>
@@ -82,10 +82,10 @@ public class GameStateTests : IDisposable
 		// The voice wrappers reach the scene's voice player once the managers are cached (as a room join caches them).
 		WorldState.CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();
 		Voices voices = UnityEngine.Object.FindObjectOfType<Voices>();
-		WorldState.CF_f8482ea1677b45775b8da25e9122f0e69d974b71_Corpsefuscated("line", 2, new string[0]);
-		Assert.Equal(2, voices.playingIndex);
+		WorldState.CF_f8482ea1677b45775b8da25e9122f0e69d974b71_Corpsefuscated("Narration", 2, new[] { "line" });
+		Assert.True(voices.isPlaying);
 		WorldState.CF_d28b320ae89e6fb2664daa05f8783d175e4ca329_Corpsefuscated();
-		Assert.Equal(-1, voices.playingIndex);
+		Assert.False(voices.isPlaying);
 		AssertNoException();
 	}
 

@@ -151,6 +151,42 @@ public class InteractableTests : IDisposable
 	}
 
 	[Fact]
+	public void LootBox()
+	{
+		MainSceneTests.StartMainScene();
+		GameObject go = new GameObject("Crate", typeof(MeshRenderer));
+		Renderer crate = go.GetComponent<Renderer>();
+		crate.bounds = new Bounds(Vector3.zero, Vector3.one);
+		global::LootBox box = go.AddComponent<global::LootBox>();
+		List<Dictionary<string, object>> sent = new List<Dictionary<string, object>>();
+		scene.Server.On(CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_cbe4ab74ded908c4fa31bf047c0a662e7c68ec4f_Corpsefuscated(), (request, reply) => { lock (sent) sent.Add(request); });
+		// As a room's setup leaves it: its id and lifetime, waiting for the bosses; a boss up keeps it shut.
+		GameObject boss = MonsterManager.Spawn(1, 9001, 1, SpawnParams.Create(), Vector3.zero, Quaternion.identity, true);
+		box.lootID = 4;
+		box.CF_fe15b524a534d58e1945a9a1d5285ae6961fd887_Corpsefuscated = 3f;
+		box.CF_9e31a9e4d0bf26538a79ef248dca8accf134d12f_Corpsefuscated();
+		EngineHost.Run(70);
+		Assert.False(box.isEnabled);
+		boss.SetActive(false);
+		EngineHost.Run(70);
+		Assert.True(box.CanInteract());
+		Assert.Same(global::LootBox.focusedMat, crate.materials.Last());
+		// Focus opens its loot on the server.
+		box.OnFocus();
+		for (int i = 0; i < 3000 && sent.Count == 0; i++)
+		{
+			EngineHost.Frame();
+			System.Threading.Thread.Sleep(1);
+		}
+		Assert.Equal("4", Assert.Single(sent)[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_59807c43488666b6932d57bfa4b53b5ec61d3a8e_Corpsefuscated()].ToString());
+		// Its lifetime over, it shuts with its glow gone.
+		EngineHost.Run(180);
+		Assert.False(box.CanInteract());
+		Assert.Single(crate.materials);
+		MonsterManager.spawned.Remove(9001);
+	}
+
+	[Fact]
 	public void Stairs()
 	{
 		MainSceneTests.StartMainScene();

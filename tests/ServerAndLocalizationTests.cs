@@ -10,7 +10,7 @@ using Xunit;
 using Debug = UnityEngine.Debug;
 using Game = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated;
 using K = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated;
-using LootSpot = CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated;
+using LootSpot = LootBox;
 using Obscured = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 using ServerSession = CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated;

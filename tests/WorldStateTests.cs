@@ -10,7 +10,7 @@ using DeadBody = PlaceableDecoration;
 using Debug = UnityEngine.Debug;
 using DoorExit = CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated;
 using LineUp = CF_a5331ac7a4be07d472147391233ed0f2818bb4c0_Corpsefuscated;
-using LootSpot = CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated;
+using LootSpot = LootBox;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 using PlayerControl = CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
@@ -149,7 +149,7 @@ public class WorldStateTests : IDisposable
 		new GameObject("BodySpot", typeof(BodySpot), typeof(LootSpot)).transform.SetParent(place.transform);
 		WorldState.CF_2a2737af07e24e1f73a0c3879ee64b0ca997a2b9_Corpsefuscated(RoomData(Map(RoomKeys.CF_baaa0f2a4126fdc3d12f439dc81e4c2e099016d5_Corpsefuscated(), 3, RoomKeys.CF_b06cbef7ab20a6c90499590d58e71558aa863a6e_Corpsefuscated(), new SecureInt[] { 1 }, RoomKeys.CF_d3008eca79931554e93a6e5cf6bf57ebbd26a76b_Corpsefuscated(), false)));
 		// Spot 1 is looted and spot 3 is past the room's limit; the others wait for looting to be allowed.
-		Assert.Equal(new[] { true, false, true, false }, spots.Select(spot => spot.gameObject.activeSelf).ToArray());
+		Assert.Equal(new[] { false, true, false, true }, spots.Select(spot => spot.isDisabled).ToArray());
 		Assert.True(spots[0].requireLootAllowed);
 		Assert.Equal(30f, (float)spots[2].CF_fe15b524a534d58e1945a9a1d5285ae6961fd887_Corpsefuscated);
 		// The room's body spot takes loot id 0: a dead body replaces its place, one variation shown with its loot.

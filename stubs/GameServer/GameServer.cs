@@ -134,7 +134,8 @@ public class GameServer : IDisposable
 			TextKeys.Key4(),
 			CF_bfc2e3ca109c0d13b6b56981f89cdb82ddffd124_Corpsefuscated.CF_ad838873d3eff028f71fe2cf256ad0df1630ea9a_Corpsefuscated(),
 			CF_bfc2e3ca109c0d13b6b56981f89cdb82ddffd124_Corpsefuscated.CF_fe39383e2f2354628cddb7b43b015dbf335a4f89_Corpsefuscated(),
-			CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_cd3c539ba3aad4cc150bbee9c675b15b34b489d1_Corpsefuscated()
+			CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_cd3c539ba3aad4cc150bbee9c675b15b34b489d1_Corpsefuscated(),
+			StringTable.RewardStyle()
 		})
 		{
 			colours[key] = "#FFFFFF";
@@ -149,7 +150,9 @@ public class GameServer : IDisposable
 	/// empty prefix, which every entry's name starts with, the default group key (the one the merge falls back to), a
 	/// list of inversely counted stats naming only the empty name (the game reads the list as texts, so it has one) and
 	/// no requirement; and the camera rig's settings, which a spawn applies (CameraController, by the names of
-	/// CameraSettingVariable): the rig's own starting values, and no layer culling (any value but the one that turns it on).
+	/// CameraSettingVariable): the rig's own starting values, and no layer culling (any value but the one that turns it on);
+	/// and the voice-overs (VoiceOverPlayer's table): one, the narration, whose clip is the main scene's voice source of
+	/// that name, its next captions at 1 s and 2 s.
 	/// </summary>
 	static Dictionary<string, object> Settings()
 	{
@@ -200,6 +203,10 @@ public class GameServer : IDisposable
 		settings[nameof(CameraSettingVariable.RotationSpeed)] = 25f;
 		settings[nameof(CameraSettingVariable.DrawDistance)] = 250f;
 		settings[nameof(CameraSettingVariable.LayerCulling)] = string.Empty;
+		Dictionary<string, object> narration = new Dictionary<string, object>();
+		narration[StringTable.ClipKey()] = "Narration";
+		narration[StringTable.TimingsKey()] = new[] { 1, 2 };
+		settings[StringTable.VoiceOversKey()] = new Dictionary<string, object> { { "Narration", narration } };
 		return settings;
 	}
 
