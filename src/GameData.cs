@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// The game's state as RoomDoor reads it: the saved data under its keys, and the game-state part with the room the
 /// player is in. The game's config (VoiceOverPlayer's tables) is the settings of the startup reply, kept in the saved
-/// data (where the spawn of CF_46905f90 reads them too).
+/// data under the key the request runner stores them with.
 /// </summary>
 public static class GameData
 {
@@ -22,6 +22,6 @@ public static class GameData
 
 	public static Dictionary<ConfigKey, object> GetConfig()
 	{
-		return (Dictionary<ConfigKey, object>)CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated()[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()];
+		return (Dictionary<ConfigKey, object>)CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated()[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()];
 	}
 }
