@@ -3,4 +3,11 @@
 /// </summary>
 public abstract class Building : Interactable
 {
+	public int buildingID;
+
+	public override void Awake()
+	{
+		base.Awake();
+		BuildingManager.buildings.Add(this);
+	}
 }

@@ -305,3 +305,4 @@ global using GenericItemPanel = CF_fb1a1e7df609a17bf2e536c0ab7fff2c94e10587_Corp
 global using InventorySlot = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated;
 global using PagedPanel = Inventory;
 global using PlayerData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
+global using ObjectUtil = ObjectFinder;
