@@ -306,3 +306,4 @@ global using InventorySlot = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsef
 global using PagedPanel = Inventory;
 global using PlayerData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 global using ObjectUtil = ObjectFinder;
+global using WorldMap = CF_aa07b931251f54fc1a491c48b8253e136eb472b3_Corpsefuscated;

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 /// <summary>Issue 14: open-world streaming, location and room loading, the map GUIs and the building switches.</summary>
@@ -34,5 +35,29 @@ public class OpenWorldTests : IDisposable
 		BuildingObjectSwitcher.RefreshAll();
 		Assert.False(switcher.objectsToHide[0].activeSelf);
 		Assert.True(switcher.objectsToShow[0].activeSelf);
+	}
+
+	/// <summary>Job 13 (marker): a marker on the opened world map sits at its target's map position and hides with it.</summary>
+	[Fact]
+	public void WorldMapMarkerPosition()
+	{
+		var map = MainSceneTests.StartMainScene().uiMain.worldmap;
+		UIHelper.OpenWorldMap();
+		GameObject player = new GameObject("Player");
+		player.transform.position = new Vector3(162f, 0f, 81f);
+		GameObject go = new GameObject("Marker");
+		go.SetActive(false);
+		go.transform.SetParent(map.transform);
+		Image arrow = go.AddComponent<Image>();
+		WorldMapMarker marker = go.AddComponent<WorldMapMarker>();
+		marker.worldMapScript = map;
+		marker.target = player;
+		go.SetActive(true);
+		EngineHost.Frame();
+		Assert.True(arrow.enabled);
+		Assert.Equal(new Vector2(2.5f, 1.5f) * map.tileSize, arrow.rectTransform.anchoredPosition);
+		player.SetActive(false);
+		EngineHost.Frame();
+		Assert.False(arrow.enabled);
 	}
 }
