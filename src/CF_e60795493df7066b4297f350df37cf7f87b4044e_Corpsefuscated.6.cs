@@ -34,6 +34,18 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 		return CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated(text, color);
 	}
 
+	/// <summary>LocationManager's lookup (as TextUtilities).</summary>
+	public static string Localize(string key, string language = "")
+	{
+		return CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(key, language);
+	}
+
+	/// <summary>A label with its tag (new, locked, highlighted, exit) after it.</summary>
+	public static string AppendTag(string text, string tag)
+	{
+		return text + tag;
+	}
+
 	public static IEnumerator LoadSceneRoutine(string action, Dictionary<string, object> data, Dictionary<string, object> config)
 	{
 		return CF_4b0a98c9972eaf550063b328a660ca243c35877d_Corpsefuscated(action, SecurityUtils.ToObscured(data), config == null ? null : SecurityUtils.ToObscured(config));

@@ -6,7 +6,7 @@ using UnityEngine;
 /// Door linking the current room to room linkToRoomID; linkToRoomID -1 means unlinked, and
 /// interacting then only plays the locked sound and message.
 /// </summary>
-public class RoomDoor:Interactable{private float timeSinceSpawn;private AudioSource audioSrc;public GameObject soundPlayerPrefab;public DefenseObjective[] defenseObjectives;[NonSerialized]
+public partial class RoomDoor:Interactable{private float timeSinceSpawn;private AudioSource audioSrc;public GameObject soundPlayerPrefab;public DefenseObjective[] defenseObjectives;[NonSerialized]
 public int exitID;public string[] possibleEntranceTypes;public int order;public int currentDoorType;public DoorType[] doorTypes;public AudioClip[] doorOpenSounds;public AudioClip[] doorCloseSounds;public AudioClip[] doorLockedSounds;public AudioClip[] doorUnlockedSounds;[NonSerialized]
 public float interactDelay;private bool mapMarkerAdded;[NonSerialized]
 public SecureInt linkToRoomID=-1;[NonSerialized]

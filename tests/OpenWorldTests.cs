@@ -1,7 +1,12 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
+using UnityEngine.SceneManagement;
 using Xunit;
+using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
 /// <summary>Issue 14: open-world streaming, location and room loading, the map GUIs and the building switches.</summary>
 public class OpenWorldTests : IDisposable
@@ -12,6 +17,7 @@ public class OpenWorldTests : IDisposable
 	{
 		scene.Dispose();
 		BuildingManager.buildings.Clear();
+		EntranceRegistry.currentEntrance = new Dictionary<Key, object>();
 	}
 
 	/// <summary>Job 14: RefreshAll hides and shows a switcher's objects when the nearest building's id holds its text.</summary>
@@ -59,5 +65,33 @@ public class OpenWorldTests : IDisposable
 		player.SetActive(false);
 		EngineHost.Frame();
 		Assert.False(arrow.enabled);
+	}
+
+	static Dictionary<Key, object> Data(params object[] pairs)
+	{
+		Dictionary<Key, object> data = new Dictionary<Key, object>();
+		for (int i = 0; i < pairs.Length; i += 2)
+		{
+			data[(Key)(string)pairs[i]] = pairs[i + 1];
+		}
+		return data;
+	}
+
+	/// <summary>Job 6: LoadLocation reads the entrance's spawn and location, loads the location's scene and sets its exit flags.</summary>
+	[Fact]
+	public void LocationLoading()
+	{
+		MainSceneTests.StartMainScene();
+		EntranceRegistry.currentEntrance = Data(DataKeys.Origin(), Data(DataKeys.OriginName(), "Town"), DataKeys.Spawn(), Data(DataKeys.SpawnX(), 3, DataKeys.SpawnY(), 4, DataKeys.SpawnName(), "Gate"),
+			DataKeys.Locations(), Data("Cave", Data(DataKeys.SceneName(), "CaveScene", DataKeys.HideEntrances(), true, DataKeys.AutoExit(), true)));
+		List<string> loaded = new List<string>();
+		SceneManager.sceneLoaded += (loadedScene, mode) => loaded.Add(loadedScene.name);
+		IEnumerator load = (IEnumerator)typeof(LocationManager).GetMethod("LoadLocation", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "Cave", true });
+		CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.StartCoroutineStatic(load);
+		EngineHost.Run(10);
+		Assert.Equal("Cave", (string)LocationManager.currentLocationName);
+		Assert.Contains("CaveScene", loaded);
+		Assert.Equal(new[] { 3, 4 }, new[] { LocationManager.spawnX, LocationManager.spawnY });
+		Assert.True((bool)LocationTransitionTrigger.exitEnabled && (bool)LocationTransitionTrigger.autoExit);
 	}
 }
