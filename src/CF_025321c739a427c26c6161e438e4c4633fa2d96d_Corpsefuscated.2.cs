@@ -46,6 +46,12 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		return SetCharacterNameOverPlayer(name, target, height, range);
 	}
 
+	/// <summary>OpenWorldBuilder's labels over a tile's vehicles (as UIManager.uiMain): the name tag.</summary>
+	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated AddWorldLabel(string name, GameObject target, float height, float range)
+	{
+		return SetCharacterNameOverPlayer(name, target, height, range);
+	}
+
 	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated ShowMessage(string name, GameObject target, float height, float range)
 	{
 		return SetCharacterNameOverPlayer(name, target, height, range);

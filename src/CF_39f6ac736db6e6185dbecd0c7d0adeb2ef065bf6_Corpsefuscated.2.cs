@@ -417,6 +417,10 @@ public static partial class CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefu
 
 	public static void ResetRandomSeed() { deleteSeed(); }
 
+	public static void SeedRandom(int seed) { setSeed(seed); }
+
+	public static void RestoreRandom() { deleteSeed(); }
+
 	public static int playSound(AudioSource src, AudioClip[] clips, float volume, int index = -1, float pitchVariance = 0.05f, float pitch = 1f)
 	{
 		return CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(src, clips, volume, index, pitchVariance, pitch);

@@ -46,6 +46,12 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 		return text + tag;
 	}
 
+	/// <summary>OpenWorldBuilder's labels with their suffix (as AppendTag).</summary>
+	public static string Combine(string text, string tag)
+	{
+		return AppendTag(text, tag);
+	}
+
 	public static IEnumerator LoadSceneRoutine(string action, Dictionary<string, object> data, Dictionary<string, object> config)
 	{
 		return CF_4b0a98c9972eaf550063b328a660ca243c35877d_Corpsefuscated(action, SecurityUtils.ToObscured(data), config == null ? null : SecurityUtils.ToObscured(config));

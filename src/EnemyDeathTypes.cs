@@ -110,6 +110,22 @@ public static class Toolbox
 			to[i].material.shader = from[i].material.shader;
 		}
 	}
+
+	/// <summary>OpenWorldBuilder's readers of the world settings and tile data (as Conversions).</summary>
+	public static bool ParseBool(object value)
+	{
+		return Conversions.ToBool(value);
+	}
+
+	public static int ParseInt(object value)
+	{
+		return Conversions.ToInt(value);
+	}
+
+	public static float ParseFloat(object value)
+	{
+		return Conversions.ToFloat(value);
+	}
 }
 
 /// <summary>A corpse's detection: the range it is noticed in, the distance setting and the cap.</summary>

@@ -128,4 +128,209 @@ public static class GameStrings
 	{
 		return nameof(PageLabelKey);
 	}
+
+	public static string CrossroadTileType()
+	{
+		return nameof(CrossroadTileType);
+	}
+
+	public static string CustomLabelKey()
+	{
+		return nameof(CustomLabelKey);
+	}
+
+	public static string DoorTypeKey()
+	{
+		return nameof(DoorTypeKey);
+	}
+
+	public static string EnteringZoneSuffix()
+	{
+		return nameof(EnteringZoneSuffix);
+	}
+
+	public static string EnteringZoneText()
+	{
+		return nameof(EnteringZoneText);
+	}
+
+	public static string EntranceTypeKey()
+	{
+		return nameof(EntranceTypeKey);
+	}
+
+	public static string EventLocationKey()
+	{
+		return nameof(EventLocationKey);
+	}
+
+	public static string EventLocationSuffix()
+	{
+		return nameof(EventLocationSuffix);
+	}
+
+	public static string GridLoadTimeoutKey()
+	{
+		return nameof(GridLoadTimeoutKey);
+	}
+
+	public static string HasLocationsKey()
+	{
+		return nameof(HasLocationsKey);
+	}
+
+	public static string HotZoneKey()
+	{
+		return nameof(HotZoneKey);
+	}
+
+	public static string LoadTileDistanceKey()
+	{
+		return nameof(LoadTileDistanceKey);
+	}
+
+	public static string LocationsKey()
+	{
+		return nameof(LocationsKey);
+	}
+
+	public static string LootSectionKey()
+	{
+		return nameof(LootSectionKey);
+	}
+
+	public static string LootSectionNameKey()
+	{
+		return nameof(LootSectionNameKey);
+	}
+
+	public static string LootTablesKey()
+	{
+		return nameof(LootTablesKey);
+	}
+
+	public static string MapSizeXKey()
+	{
+		return nameof(MapSizeXKey);
+	}
+
+	public static string MapSizeYKey()
+	{
+		return nameof(MapSizeYKey);
+	}
+
+	public static string MapStyleDestroy()
+	{
+		return nameof(MapStyleDestroy);
+	}
+
+	public static string MapStyleDisable()
+	{
+		return nameof(MapStyleDisable);
+	}
+
+	public static string MapStyleKey()
+	{
+		return nameof(MapStyleKey);
+	}
+
+	public static string MapStyleUnloadScene()
+	{
+		return nameof(MapStyleUnloadScene);
+	}
+
+	public static string MarkedLocationSuffix()
+	{
+		return nameof(MarkedLocationSuffix);
+	}
+
+	public static string OpenWorldSettingsKey()
+	{
+		return nameof(OpenWorldSettingsKey);
+	}
+
+	public static string OutpostKey()
+	{
+		return nameof(OutpostKey);
+	}
+
+	public static string PlayerPlacedLog()
+	{
+		return nameof(PlayerPlacedLog);
+	}
+
+	public static string SpawnGroupsKey()
+	{
+		return nameof(SpawnGroupsKey);
+	}
+
+	public static string SpecialLocationKey()
+	{
+		return nameof(SpecialLocationKey);
+	}
+
+	public static string SpecialLocationSuffix()
+	{
+		return nameof(SpecialLocationSuffix);
+	}
+
+	public static string TileLoadFailedLog()
+	{
+		return nameof(TileLoadFailedLog);
+	}
+
+	public static string TileLoadFailedMessage()
+	{
+		return nameof(TileLoadFailedMessage);
+	}
+
+	public static string TileLoadFailedTitle()
+	{
+		return nameof(TileLoadFailedTitle);
+	}
+
+	public static string TileObjectPrefix()
+	{
+		return nameof(TileObjectPrefix);
+	}
+
+	public static string TileRootName()
+	{
+		return nameof(TileRootName);
+	}
+
+	public static string TileRotationKey()
+	{
+		return nameof(TileRotationKey);
+	}
+
+	public static string TileSceneKey()
+	{
+		return nameof(TileSceneKey);
+	}
+
+	public static string TileSceneSuffix()
+	{
+		return nameof(TileSceneSuffix);
+	}
+
+	public static string VehicleLabel()
+	{
+		return nameof(VehicleLabel);
+	}
+
+	public static string VehicleLabelSuffix()
+	{
+		return nameof(VehicleLabelSuffix);
+	}
+
+	public static string VehicleLootCategory()
+	{
+		return nameof(VehicleLootCategory);
+	}
+
+	public static string ZoneNameKey()
+	{
+		return nameof(ZoneNameKey);
+	}
 }

@@ -313,3 +313,4 @@ global using ScreenManager = UIHelper;
 global using ArrayUtilities = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
 global using GameUtilities = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
 global using TextUtilities = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated;
+global using ListUtil = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;

@@ -44,7 +44,7 @@ public class OpenWorldBuilder : MonoBehaviour
 
 	public float loadTileFromDist = 40f;
 
-	public Dictionary<Vector2, LocationManager> grid = new Dictionary<Vector2, LocationManager>();
+	public Dictionary<Vector2, Generator> grid = new Dictionary<Vector2, Generator>();
 
 	public Dictionary<Vector2, Scene> gridScene = new Dictionary<Vector2, Scene>();
 
@@ -414,7 +414,7 @@ public class OpenWorldBuilder : MonoBehaviour
 		WorldManager.doorExitList = new List<DoorExit>();
 		WorldManager.deadBodyList = new List<DeadBody>();
 		WorldManager.lootSpotList = new List<LootSpot>();
-		foreach (LocationManager location in grid.Values)
+		foreach (Generator location in grid.Values)
 		{
 			WorldManager.characterSpawnPointList.AddRange(location.builtCharacterSpawnPoints);
 			WorldManager.doorExitList.AddRange(location.builtDoorExits);
@@ -428,7 +428,7 @@ public class OpenWorldBuilder : MonoBehaviour
 
 	private void UpdateNavMeshLinks()
 	{
-		foreach (LocationManager location in grid.Values)
+		foreach (Generator location in grid.Values)
 		{
 			foreach (NavMeshLink link in location.builtNavMeshLinks)
 			{
@@ -648,7 +648,7 @@ public class OpenWorldBuilder : MonoBehaviour
 		{
 			PoolManager.Instantiate(fogBox, tileObject.transform.position, Quaternion.identity);
 		}
-		grid[tile] = tileObject.GetComponent<LocationManager>();
+		grid[tile] = tileObject.GetComponent<Generator>();
 		// In preload and prefab modes this stores whatever scene was last loaded, which may not be
 		// one this tile owns; only the unload-scene style reads this entry.
 		gridScene[tile] = lastSceneLoaded;
@@ -671,7 +671,7 @@ public class OpenWorldBuilder : MonoBehaviour
 		Dictionary<ObscuredString, object> lootSection = (Dictionary<ObscuredString, object>)worldSettings[GameStrings.LootSectionKey()];
 		Dictionary<ObscuredString, object> lootTables = (Dictionary<ObscuredString, object>)lootSection[GameStrings.LootTablesKey()];
 		Dictionary<ObscuredString, object> tileData = (Dictionary<ObscuredString, object>)WorldManager.mapTiles[(int)tile.x + "_" + (int)tile.y];
-		LocationManager location = grid[tile];
+		Generator location = grid[tile];
 		SpawnTileGroups(tile);
 		// A reactivated tile keeps its earlier door objects. Its links are cleared instead of
 		// relinked, and loot spots are not set up again.

@@ -14,4 +14,22 @@ public static class PlayerManager
 	/// Name labels left at range -1 take this one.
 	/// </summary>
 	public static SecureFloat nameRange = 20f;
+
+	public static int tileX;
+
+	public static int tileY;
+
+	public static int tileStateRefreshes;
+
+	/// <summary>The local player (as OpenWorldBuilder; GameManager.player).</summary>
+	public static GameObject player
+	{
+		get { return GameManager.player; }
+	}
+
+	/// <summary>The player's tile changed into or out of a special tile or onto an outpost: counted.</summary>
+	public static void RefreshTileState(bool force)
+	{
+		tileStateRefreshes++;
+	}
 }

@@ -95,6 +95,12 @@ public static partial class UIHelper
 		CF_646d51387e481ea70b0bc59dc8dcc396a01406ec_Corpsefuscated(message, time, priority);
 	}
 
+	/// <summary>OpenWorldBuilder's error of a tile that failed to load (as GameManager.ShowError).</summary>
+	public static void ShowErrorPopup(string title, string body)
+	{
+		GameManager.ShowError(title, body);
+	}
+
 	/// <summary>RoomDoor's message of a blocked door, its placeholders filled from the game's state.</summary>
 	public static string FormatMessage(string text, Dictionary<SecureString, object> state)
 	{

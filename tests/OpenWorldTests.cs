@@ -1,11 +1,14 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using Xunit;
+using LootSpot = CF_8ad31e18b341f8520328e2c8541c95281c0199b7_Corpsefuscated;
+using WorldManager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
 /// <summary>Issue 14: open-world streaming, location and room loading, the map GUIs and the building switches.</summary>
@@ -18,6 +21,7 @@ public class OpenWorldTests : IDisposable
 		scene.Dispose();
 		BuildingManager.buildings.Clear();
 		EntranceRegistry.currentEntrance = new Dictionary<Key, object>();
+		WorldManager.mapTiles = new Dictionary<Key, object>();
 	}
 
 	/// <summary>Job 14: RefreshAll hides and shows a switcher's objects when the nearest building's id holds its text.</summary>
@@ -93,5 +97,54 @@ public class OpenWorldTests : IDisposable
 		Assert.Contains("CaveScene", loaded);
 		Assert.Equal(new[] { 3, 4 }, new[] { LocationManager.spawnX, LocationManager.spawnY });
 		Assert.True((bool)LocationTransitionTrigger.exitEnabled && (bool)LocationTransitionTrigger.autoExit);
+	}
+
+	/// <summary>Job 5: the builder loads the player's tile and its neighbour from the map, links a door to the tile's location, and swaps tiles as the player walks on.</summary>
+	[Fact]
+	public void OpenWorldStreaming()
+	{
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
+		object tile = Data(GameStrings.OutpostKey(), false, GameStrings.ZoneNameKey(), "North", GameStrings.TileSceneKey(), "Road", GameStrings.TileRotationKey(), 0, GameStrings.HasLocationsKey(), false);
+		WorldManager.mapInfo = Data(GameStrings.MapSizeXKey(), 3, GameStrings.MapSizeYKey(), 1);
+		WorldManager.mapTiles = Data("0_0", Data(GameStrings.OutpostKey(), false, GameStrings.ZoneNameKey(), "South", GameStrings.TileSceneKey(), "Town", GameStrings.TileRotationKey(), 90, GameStrings.HasLocationsKey(), true,
+			GameStrings.LocationsKey(), Data("Bunker", Data(GameStrings.EntranceTypeKey(), "gate", GameStrings.DoorTypeKey(), 0))), "1_0", tile, "2_0", tile);
+		MapController.worldSettings = Data(GameStrings.OpenWorldSettingsKey(), Data(GameStrings.LoadTileDistanceKey(), 40.5f, GameStrings.MapStyleKey(), GameStrings.MapStyleDestroy(), GameStrings.GridLoadTimeoutKey(), 10f),
+			GameStrings.LootSectionKey(), Data(GameStrings.LootTablesKey(), Data(), GameStrings.LootSectionNameKey(), "Ruins"));
+		new GameObject("Spawner").AddComponent<TileSpawner>();
+		GameObject prefab = new GameObject("Tile");
+		prefab.SetActive(false);
+		Generator tileGenerator = prefab.AddComponent<Generator>();
+		RoomDoor door = new GameObject("Door").AddComponent<RoomDoor>();
+		door.transform.parent = prefab.transform;
+		door.possibleEntranceTypes = new[] { "gate" };
+		door.doorTypes = new DoorSounds[0];
+		door.defenseObjectives = new DefenseObjective[0];
+		LootSpot crate = new GameObject("Crate").AddComponent<LootSpot>();
+		crate.transform.parent = prefab.transform;
+		tileGenerator.builtDoorExits = new[] { door };
+		tileGenerator.builtLootSpots = new[] { crate };
+		tileGenerator.builtVehicles = new Vehicle[0];
+		tileGenerator.builtCharacterSpawnPoints = new CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated[0];
+		tileGenerator.builtDeadBodies = new CF_beb877a8c0efd8e467cf7cee7f260e2bf78d0245_Corpsefuscated[0];
+		tileGenerator.builtNavMeshLinks = new UnityEngine.AI.NavMeshLink[0];
+		GameObject world = new GameObject("OpenWorld");
+		world.SetActive(false);
+		OpenWorldBuilder builder = world.AddComponent<OpenWorldBuilder>();
+		builder.tilePrefab = prefab;
+		builder.preloadTiles = false;
+		world.SetActive(true);
+		EngineHost.Run(5);
+		Assert.True(builder.openWorldBuilt);
+		Assert.Equal(new[] { Vector2.zero, new Vector2(1f, 0f) }, builder.grid.Keys.OrderBy(t => t.x));
+		Generator town = builder.grid[Vector2.zero];
+		Assert.Equal("Bunker", (string)town.builtDoorExits[0].linkToLocation);
+		Assert.Equal(90f, town.transform.eulerAngles.y, 3);
+		player.transform.position = new Vector3(162f, 0f, 0f);
+		EngineHost.Run(3);
+		Assert.Equal(2, PlayerManager.tileX);
+		Assert.Equal(new[] { new Vector2(1f, 0f), new Vector2(2f, 0f) }, builder.grid.Keys.OrderBy(t => t.x));
+		Assert.True(town == null);
+		Assert.Equal("North", (string)WorldManager.currentZoneName);
+		Assert.Empty(scene.Exceptions());
 	}
 }

@@ -22,12 +22,26 @@ namespace UnityEngine.SceneManagement
 		{
 			return sceneName != null;
 		}
+
+		/// <summary>The root objects the scene's builder made, still alive and at the root.</summary>
+		public GameObject[] GetRootGameObjects()
+		{
+			List<GameObject> roots;
+			if (sceneName == null || !SceneManager.roots.TryGetValue(sceneName, out roots))
+			{
+				return new GameObject[0];
+			}
+			return roots.FindAll(go => go != null && go.transform.parent == null).ToArray();
+		}
 	}
 
 	public static class SceneManager
 	{
 		internal static readonly Dictionary<string, Action> builders = new Dictionary<string, Action>();
 		internal static readonly List<string> loaded = new List<string>();
+
+		internal static readonly Dictionary<string, List<GameObject>> roots = new Dictionary<string, List<GameObject>>();
+
 		static readonly List<KeyValuePair<AsyncOperation, int>> pending = new List<KeyValuePair<AsyncOperation, int>>();
 		static Scene active;
 
@@ -39,6 +53,7 @@ namespace UnityEngine.SceneManagement
 		{
 			builders.Clear();
 			loaded.Clear();
+			roots.Clear();
 			pending.Clear();
 			active = default(Scene);
 			sceneLoaded = null;
@@ -63,6 +78,11 @@ namespace UnityEngine.SceneManagement
 			op.complete = () => Load(sceneName, mode);
 			pending.Add(new KeyValuePair<AsyncOperation, int>(op, Time.frameCount));
 			return op;
+		}
+
+		public static AsyncOperation UnloadSceneAsync(Scene scene)
+		{
+			return UnloadSceneAsync(scene.name);
 		}
 
 		public static AsyncOperation UnloadSceneAsync(string sceneName)
@@ -109,7 +129,9 @@ namespace UnityEngine.SceneManagement
 			}
 			if (builders.TryGetValue(sceneName, out Action build))
 			{
+				List<GameObject> before = EngineHost.AllGameObjects();
 				build();
+				roots[sceneName] = EngineHost.AllGameObjects().FindAll(go => go.transform.parent == null && !before.Contains(go));
 			}
 			sceneLoaded?.Invoke(scene, mode);
 		}
