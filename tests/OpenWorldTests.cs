@@ -138,6 +138,7 @@ public class OpenWorldTests : IDisposable
 		Assert.Equal(new[] { Vector2.zero, new Vector2(1f, 0f) }, builder.grid.Keys.OrderBy(t => t.x));
 		Generator town = builder.grid[Vector2.zero];
 		Assert.Equal("Bunker", (string)town.builtDoorExits[0].linkToLocation);
+		Assert.Same(town.builtDoorExits[0].gameObject, GameManager.markers["Bunker"].target);
 		Assert.Equal(90f, town.transform.eulerAngles.y, 3);
 		player.transform.position = new Vector3(162f, 0f, 0f);
 		EngineHost.Run(3);
