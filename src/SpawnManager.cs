@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>The character spawn points, as CharacterManager's Die asks for the closest one.</summary>
+/// <summary>The character spawn points, as CharacterManager's Die asks for the closest one; the open world's tile spawn settings.</summary>
 public static class SpawnManager
 {
 	public static List<CharacterSpawnPoint> spawnPoints = new List<CharacterSpawnPoint>();
