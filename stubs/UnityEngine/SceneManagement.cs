@@ -23,10 +23,15 @@ namespace UnityEngine.SceneManagement
 			return sceneName != null;
 		}
 
-		/// <summary>Objects are not kept per scene here: the roots of every live object.</summary>
+		/// <summary>The root objects the scene's builder made, still alive and at the root.</summary>
 		public GameObject[] GetRootGameObjects()
 		{
-			return EngineHost.AllGameObjects().FindAll(go => go.transform.parent == null).ToArray();
+			List<GameObject> roots;
+			if (sceneName == null || !SceneManager.roots.TryGetValue(sceneName, out roots))
+			{
+				return new GameObject[0];
+			}
+			return roots.FindAll(go => go != null && go.transform.parent == null).ToArray();
 		}
 	}
 
@@ -34,6 +39,9 @@ namespace UnityEngine.SceneManagement
 	{
 		internal static readonly Dictionary<string, Action> builders = new Dictionary<string, Action>();
 		internal static readonly List<string> loaded = new List<string>();
+
+		internal static readonly Dictionary<string, List<GameObject>> roots = new Dictionary<string, List<GameObject>>();
+
 		static readonly List<KeyValuePair<AsyncOperation, int>> pending = new List<KeyValuePair<AsyncOperation, int>>();
 		static Scene active;
 
@@ -45,6 +53,7 @@ namespace UnityEngine.SceneManagement
 		{
 			builders.Clear();
 			loaded.Clear();
+			roots.Clear();
 			pending.Clear();
 			active = default(Scene);
 			sceneLoaded = null;
@@ -69,6 +78,11 @@ namespace UnityEngine.SceneManagement
 			op.complete = () => Load(sceneName, mode);
 			pending.Add(new KeyValuePair<AsyncOperation, int>(op, Time.frameCount));
 			return op;
+		}
+
+		public static AsyncOperation UnloadSceneAsync(Scene scene)
+		{
+			return UnloadSceneAsync(scene.name);
 		}
 
 		public static AsyncOperation UnloadSceneAsync(string sceneName)
@@ -115,7 +129,9 @@ namespace UnityEngine.SceneManagement
 			}
 			if (builders.TryGetValue(sceneName, out Action build))
 			{
+				List<GameObject> before = EngineHost.AllGameObjects();
 				build();
+				roots[sceneName] = EngineHost.AllGameObjects().FindAll(go => go.transform.parent == null && !before.Contains(go));
 			}
 			sceneLoaded?.Invoke(scene, mode);
 		}

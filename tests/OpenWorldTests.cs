@@ -1,0 +1,151 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+using Xunit;
+using LootSpot = LootBox;
+using WorldManager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+
+/// <summary>Issue 14: open-world streaming, location and room loading, the map GUIs and the building switches.</summary>
+public class OpenWorldTests : IDisposable
+{
+	readonly MainSceneTests scene = new MainSceneTests();
+
+	public void Dispose()
+	{
+		scene.Dispose();
+		BuildingManager.buildings.Clear();
+		EntranceRegistry.currentEntrance = new Dictionary<Key, object>();
+		WorldManager.mapTiles = new Dictionary<Key, object>();
+	}
+
+	/// <summary>Job 14: RefreshAll hides and shows a switcher's objects when the nearest building's id holds its text.</summary>
+	[Fact]
+	public void BuildingObjectSwitches()
+	{
+		MainSceneTests.StartMainScene();
+		GameObject house = new GameObject("House");
+		house.SetActive(false);
+		house.AddComponent<AudioSource>();
+		Garage garage = house.AddComponent<Garage>();
+		garage.vehicles = new GameObject[0];
+		garage.buildingID = 314;
+		house.SetActive(true);
+		BuildingObjectSwitcher switcher = new GameObject("Switcher").AddComponent<BuildingObjectSwitcher>();
+		switcher.transform.position = new Vector3(10f, 0f, 0f);
+		switcher.buildingIDContains = "31";
+		switcher.objectsToHide = new[] { new GameObject("Sign") };
+		switcher.objectsToShow = new[] { new GameObject("Lit") };
+		switcher.objectsToShow[0].SetActive(false);
+		BuildingObjectSwitcher.RefreshAll();
+		Assert.False(switcher.objectsToHide[0].activeSelf);
+		Assert.True(switcher.objectsToShow[0].activeSelf);
+	}
+
+	/// <summary>Job 13 (marker): a marker on the opened world map sits at its target's map position and hides with it.</summary>
+	[Fact]
+	public void WorldMapMarkerPosition()
+	{
+		var map = MainSceneTests.StartMainScene().uiMain.worldmap;
+		UIHelper.OpenWorldMap();
+		GameObject player = new GameObject("Player");
+		player.transform.position = new Vector3(162f, 0f, 81f);
+		GameObject go = new GameObject("Marker");
+		go.SetActive(false);
+		go.transform.SetParent(map.transform);
+		Image arrow = go.AddComponent<Image>();
+		WorldMapMarker marker = go.AddComponent<WorldMapMarker>();
+		marker.worldMapScript = map;
+		marker.target = player;
+		go.SetActive(true);
+		EngineHost.Frame();
+		Assert.True(arrow.enabled);
+		Assert.Equal(new Vector2(2.5f, 1.5f) * map.tileSize, arrow.rectTransform.anchoredPosition);
+		player.SetActive(false);
+		EngineHost.Frame();
+		Assert.False(arrow.enabled);
+	}
+
+	static Dictionary<Key, object> Data(params object[] pairs)
+	{
+		Dictionary<Key, object> data = new Dictionary<Key, object>();
+		for (int i = 0; i < pairs.Length; i += 2)
+		{
+			data[(Key)(string)pairs[i]] = pairs[i + 1];
+		}
+		return data;
+	}
+
+	/// <summary>Job 6: LoadLocation reads the entrance's spawn and location, loads the location's scene and sets its exit flags.</summary>
+	[Fact]
+	public void LocationLoading()
+	{
+		MainSceneTests.StartMainScene();
+		EntranceRegistry.currentEntrance = Data(DataKeys.Origin(), Data(DataKeys.OriginName(), "Town"), DataKeys.Spawn(), Data(DataKeys.SpawnX(), 3, DataKeys.SpawnY(), 4, DataKeys.SpawnName(), "Gate"),
+			DataKeys.Locations(), Data("Cave", Data(DataKeys.SceneName(), "CaveScene", DataKeys.HideEntrances(), true, DataKeys.AutoExit(), true)));
+		List<string> loaded = new List<string>();
+		SceneManager.sceneLoaded += (loadedScene, mode) => loaded.Add(loadedScene.name);
+		IEnumerator load = (IEnumerator)typeof(LocationManager).GetMethod("LoadLocation", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "Cave", true });
+		CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.StartCoroutineStatic(load);
+		EngineHost.Run(10);
+		Assert.Equal("Cave", (string)LocationManager.currentLocationName);
+		Assert.Contains("CaveScene", loaded);
+		Assert.Equal(new[] { 3, 4 }, new[] { LocationManager.spawnX, LocationManager.spawnY });
+		Assert.True((bool)LocationTransitionTrigger.exitEnabled && (bool)LocationTransitionTrigger.autoExit);
+	}
+
+	/// <summary>Job 5: the builder loads the player's tile and its neighbour from the map, links a door to the tile's location, and swaps tiles as the player walks on.</summary>
+	[Fact]
+	public void OpenWorldStreaming()
+	{
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
+		object tile = Data(GameStrings.OutpostKey(), false, GameStrings.ZoneNameKey(), "North", GameStrings.TileSceneKey(), "Road", GameStrings.TileRotationKey(), 0, GameStrings.HasLocationsKey(), false);
+		WorldManager.mapInfo = Data(GameStrings.MapSizeXKey(), 3, GameStrings.MapSizeYKey(), 1);
+		WorldManager.mapTiles = Data("0_0", Data(GameStrings.OutpostKey(), false, GameStrings.ZoneNameKey(), "South", GameStrings.TileSceneKey(), "Town", GameStrings.TileRotationKey(), 90, GameStrings.HasLocationsKey(), true,
+			GameStrings.LocationsKey(), Data("Bunker", Data(GameStrings.EntranceTypeKey(), "gate", GameStrings.DoorTypeKey(), 0))), "1_0", tile, "2_0", tile);
+		MapController.worldSettings = Data(GameStrings.OpenWorldSettingsKey(), Data(GameStrings.LoadTileDistanceKey(), 40.5f, GameStrings.MapStyleKey(), GameStrings.MapStyleDestroy(), GameStrings.GridLoadTimeoutKey(), 10f),
+			GameStrings.LootSectionKey(), Data(GameStrings.LootTablesKey(), Data(), GameStrings.LootSectionNameKey(), "Ruins"));
+		new GameObject("Spawner").AddComponent<TileSpawner>();
+		GameObject prefab = new GameObject("Tile");
+		prefab.SetActive(false);
+		Generator tileGenerator = prefab.AddComponent<Generator>();
+		RoomDoor door = new GameObject("Door").AddComponent<RoomDoor>();
+		door.transform.parent = prefab.transform;
+		door.possibleEntranceTypes = new[] { "gate" };
+		door.doorTypes = new DoorSounds[0];
+		door.defenseObjectives = new DefenseObjective[0];
+		LootSpot crate = new GameObject("Crate").AddComponent<LootSpot>();
+		crate.transform.parent = prefab.transform;
+		tileGenerator.builtDoorExits = new[] { door };
+		tileGenerator.builtLootSpots = new[] { crate };
+		tileGenerator.builtVehicles = new Vehicle[0];
+		tileGenerator.builtCharacterSpawnPoints = new CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated[0];
+		tileGenerator.builtDeadBodies = new CF_beb877a8c0efd8e467cf7cee7f260e2bf78d0245_Corpsefuscated[0];
+		tileGenerator.builtNavMeshLinks = new UnityEngine.AI.NavMeshLink[0];
+		GameObject world = new GameObject("OpenWorld");
+		world.SetActive(false);
+		OpenWorldBuilder builder = world.AddComponent<OpenWorldBuilder>();
+		builder.tilePrefab = prefab;
+		builder.preloadTiles = false;
+		world.SetActive(true);
+		EngineHost.Run(5);
+		Assert.True(builder.openWorldBuilt);
+		Assert.Equal(new[] { Vector2.zero, new Vector2(1f, 0f) }, builder.grid.Keys.OrderBy(t => t.x));
+		Generator town = builder.grid[Vector2.zero];
+		Assert.Equal("Bunker", (string)town.builtDoorExits[0].linkToLocation);
+		Assert.Same(town.builtDoorExits[0].gameObject, GameManager.markers["Bunker"].target);
+		Assert.Equal(90f, town.transform.eulerAngles.y, 3);
+		player.transform.position = new Vector3(162f, 0f, 0f);
+		EngineHost.Run(3);
+		Assert.Equal(2, PlayerManager.tileX);
+		Assert.Equal(new[] { new Vector2(1f, 0f), new Vector2(2f, 0f) }, builder.grid.Keys.OrderBy(t => t.x));
+		Assert.True(town == null);
+		Assert.Equal("North", (string)WorldManager.currentZoneName);
+		Assert.Empty(scene.Exceptions());
+	}
+}
