@@ -9,6 +9,7 @@ public class CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated : MonoBe
 	public SecureInt linkToRoomID = -1;
 	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_de72623cac5f30e13c83db3d7133441081b59d83_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty;
 	public GameObject CF_098ed06b214e3c774e821b2092b294d60c4c2d9d_Corpsefuscated;
+	public GameObject CF_b506f6e07a98051a5bb93381295885955d2d99bd_Corpsefuscated;
 	public float CF_3ae9457ad10b1df1d91e681ada77ebfc6ee47642_Corpsefuscated;
 	public int interactions;
 	public int inspections;

@@ -2,8 +2,9 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Builds a character's body: the kind, sex and id it was made for (5bd15ec0), then the character data applied to
-/// it (dcda0faa); loaded is true once data was applied.
+/// Builds a character's body: the kind, sex and id it was made for (5bd15ec0: named as the local player or by its id,
+/// its parts registered by that name in CF_97da8ec7's tables, as CharacterManager.init does), then the character data
+/// applied to it (dcda0faa); loaded is true once data was applied.
 /// </summary>
 public class CF_45138c229389882a512a4c50c4b0b4c281df6f0b_Corpsefuscated : MonoBehaviour
 {
@@ -19,6 +20,14 @@ public class CF_45138c229389882a512a4c50c4b0b4c281df6f0b_Corpsefuscated : MonoBe
 		this.type = type;
 		this.isMale = isMale;
 		this.id = id;
+		gameObject.name = type == CF_7ff0adba998cfcdd8b9e98fae6e12e46d620e49b_Corpsefuscated.CF_53f69ca2840187e61e471b288ab187d325ab61cb_Corpsefuscated ? CF_458e954a1d3a697b9704f215b399153b1ee788d6_Corpsefuscated.CF_5daac21abdb37a5ff71dc35ce4e87d68b42da216_Corpsefuscated() : CF_458e954a1d3a697b9704f215b399153b1ee788d6_Corpsefuscated.CF_ca3a2aa76b7974550d13dc2a9d571d2704f77072_Corpsefuscated() + id;
+		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_339cf0e22e9d8539f5bd9eebe03a90d2b6e945ae_Corpsefuscated[gameObject.name] = GetComponent<CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated>();
+		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_b4e6e12c22b9d506296b40f0d18a2c9f9b656d58_Corpsefuscated[gameObject.name] = GetComponent<CF_5089a58b0fe14274052b33970e7cae457c5e51d3_Corpsefuscated>();
+		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_20f839f092e89c64395d17de64f40cee590f2887_Corpsefuscated[gameObject.name] = GetComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>();
+		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_0fc5ae8fc514c1919bce8b7f56dc6737746d215b_Corpsefuscated[gameObject.name] = GetComponent<CF_e30bc839bedc34fac577e3a773bc6c59efdeb7c5_Corpsefuscated>();
+		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_41390ebb024b6732407030065c7277cb6495c5e6_Corpsefuscated[gameObject.name] = GetComponent<CF_3525e223e8435df0d40fcd6a1847c4ec945df9a0_Corpsefuscated>();
+		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_8d929bd85d92d116af6e6626fdfce5088c00989b_Corpsefuscated[gameObject.name] = GetComponent<CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated>();
+		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_a3969cc183b91d2c0f2401d9741431f38e4c01fa_Corpsefuscated[gameObject.name] = GetComponent<CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated>();
 	}
 
 	public void CF_dcda0faa3d9c0da266985b3cea24928cbf0d4199_Corpsefuscated(Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> characterData, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> extraData, bool apply)

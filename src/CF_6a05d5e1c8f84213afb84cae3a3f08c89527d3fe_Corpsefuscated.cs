@@ -32,4 +32,11 @@ public class CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated
 	public float rotationY;
 	public float CF_fe247db0a7d88f23ad837785e97c7ebd90d6d567_Corpsefuscated;
 	public float CF_0d89001963acb3ed7380ecf4132600ce57b1532e_Corpsefuscated;
+
+	public CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated Clone()
+	{
+		CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated copy = (CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated)MemberwiseClone();
+		copy.CF_0e067cd8f3a31d9cb18e5a256bb5fbc30eaf4ab7_Corpsefuscated = (float[])CF_0e067cd8f3a31d9cb18e5a256bb5fbc30eaf4ab7_Corpsefuscated.Clone();
+		return copy;
+	}
 }

@@ -6,6 +6,7 @@ using UnityEngine;
 public class CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated : MonoBehaviour
 {
 	public int id;
+	public int oid;
 	public bool free = true;
 	public bool killed;
 
@@ -13,5 +14,9 @@ public class CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated : MonoBe
 	{
 		this.free = free;
 		this.killed = killed;
+	}
+
+	public void CF_5f0b49d7f71a6241389705455d2edb4d5c48a809_Corpsefuscated(bool fromServer)
+	{
 	}
 }

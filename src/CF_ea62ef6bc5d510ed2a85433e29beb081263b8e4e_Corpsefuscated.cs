@@ -9,6 +9,7 @@ public class CF_ea62ef6bc5d510ed2a85433e29beb081263b8e4e_Corpsefuscated : MonoBe
 	public SecureInt linkToRoomID = -1;
 	public CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated CF_de72623cac5f30e13c83db3d7133441081b59d83_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)string.Empty;
 	public GameObject CF_098ed06b214e3c774e821b2092b294d60c4c2d9d_Corpsefuscated;
+	public GameObject CF_b506f6e07a98051a5bb93381295885955d2d99bd_Corpsefuscated;
 	public float CF_3ae9457ad10b1df1d91e681ada77ebfc6ee47642_Corpsefuscated;
 	public bool engaged;
 	public bool surprised;
@@ -23,5 +24,9 @@ public class CF_ea62ef6bc5d510ed2a85433e29beb081263b8e4e_Corpsefuscated : MonoBe
 	{
 		engaged = true;
 		surprised = surprise;
+	}
+
+	public void CF_5f14e2df543c4898d4ce7216465f0e8da92c8d12_Corpsefuscated(bool on)
+	{
 	}
 }

@@ -3,15 +3,16 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The world's registries of enemies (the enemy twin of CF_97da8ec7): enemy bodies (c2386eac), their AIs (fefca3df),
-/// ragdolls (38d24550) and the other named parts, by object name; the targets players can pick (f2d4f76c), the
+/// The world's registries of enemies (the enemy twin of CF_97da8ec7): enemy bodies (c2386eac), their AIs (fefca3df) and
+/// ragdolls (38d24550), which are the registries the enemy spawner fills (EnemySpawner, the readable twin of this
+/// class), and the other named parts, by object name; the targets players can pick (f2d4f76c), the
 /// monsters already reported (d23eed2c), enemy attacks' area damage (36e5b8a7) and the nearest-enemy distance (f0b485c0).
 /// </summary>
 public static class CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated
 {
-	public static Dictionary<string, CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated> CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated = new Dictionary<string, CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated>();
-	public static Dictionary<string, CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated> CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated = new Dictionary<string, CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated>();
-	public static Dictionary<string, CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated> CF_38d24550a156c1b316ef32b223d8998c30d0821f_Corpsefuscated = new Dictionary<string, CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated>();
+	public static Dictionary<string, CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated> CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated => EnemySpawner.enemyAIs;
+	public static Dictionary<string, CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated> CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated => EnemySpawner.enemies;
+	public static Dictionary<string, CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated> CF_38d24550a156c1b316ef32b223d8998c30d0821f_Corpsefuscated => EnemySpawner.enemyExtras;
 	public static Dictionary<string, GameObject> CF_fbbb18d378bd38fa88f56917247681622620bbd5_Corpsefuscated = new Dictionary<string, GameObject>();
 	public static Dictionary<string, GameObject> CF_c454d4bfa88581ef3c6efe1674455972f838f183_Corpsefuscated = new Dictionary<string, GameObject>();
 	public static List<GameObject> CF_f2d4f76c28e9d1b4a8e5ec6b94068cae263854ff_Corpsefuscated = new List<GameObject>();
