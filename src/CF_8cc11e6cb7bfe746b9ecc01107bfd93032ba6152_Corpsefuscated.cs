@@ -1,5 +1,6 @@
 /// <summary>
-/// The enemy spawner's hidden texts (EnemySpawner): no holder has them, so each gives its own name as an opaque token.
+/// The enemy spawner's hidden texts (EnemySpawner): no holder has them, so each gives its own name as an opaque token
+/// (the token another holder's getter of the same hash gives).
 /// </summary>
 public static class CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated
 {

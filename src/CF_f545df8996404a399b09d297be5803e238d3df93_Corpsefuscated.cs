@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// The world's registries of enemies (the enemy twin of CF_97da8ec7): enemy bodies (c2386eac), their AIs (fefca3df) and
 /// ragdolls (38d24550), which are the registries the enemy spawner fills (EnemySpawner, the readable twin of this
-/// class), and the other named parts, by object name; the targets players can pick (f2d4f76c), the
+/// class), and the other named parts, by object name; the spawner's spawn points (f2d4f76c, null until it starts), the
 /// monsters already reported (d23eed2c), enemy attacks' area damage (36e5b8a7) and the nearest-enemy distance (f0b485c0).
 /// </summary>
 public static class CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated
@@ -15,7 +15,7 @@ public static class CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated
 	public static Dictionary<string, CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated> CF_38d24550a156c1b316ef32b223d8998c30d0821f_Corpsefuscated => EnemySpawner.enemyExtras;
 	public static Dictionary<string, GameObject> CF_fbbb18d378bd38fa88f56917247681622620bbd5_Corpsefuscated = new Dictionary<string, GameObject>();
 	public static Dictionary<string, GameObject> CF_c454d4bfa88581ef3c6efe1674455972f838f183_Corpsefuscated = new Dictionary<string, GameObject>();
-	public static List<GameObject> CF_f2d4f76c28e9d1b4a8e5ec6b94068cae263854ff_Corpsefuscated = new List<GameObject>();
+	public static List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated> CF_f2d4f76c28e9d1b4a8e5ec6b94068cae263854ff_Corpsefuscated => EnemySpawner.spawnPoints;
 	public static List<int> CF_d23eed2c62edf9dad6994d9aa5ae7c757e1f0033_Corpsefuscated = new List<int>();
 	public static bool CF_49d862dc50d28caf3655bd1afb817e618fa284c6_Corpsefuscated;
 	public static GameObject CF_d897d7ba2d7394164fed72ebc45b5d7c47f48551_Corpsefuscated;
@@ -50,10 +50,10 @@ public static class CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated
 		return nearest;
 	}
 
-	/// <summary>Drops the entries whose objects are gone.</summary>
+	/// <summary>The spawner's tick (the local player's, every 0.1 s, as its boss timer counts).</summary>
 	public static void CF_9b5e1e41adae02f1bd1ebc6bcd6f8f233f557f36_Corpsefuscated()
 	{
-		CF_f2d4f76c28e9d1b4a8e5ec6b94068cae263854ff_Corpsefuscated.RemoveAll(target => !target);
+		EnemySpawner.UpdateSpawning();
 	}
 
 	/// <summary>The states of the non-player characters this player reports (the reports are kept).</summary>

@@ -48,8 +48,11 @@ public class EnemySpawnerTests : IDisposable
 	{
 		MainSceneTests.StartMainScene();
 		Dictionary<Key, object> data = Data();
-		EnemySpawner.Initialize(data, new List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated>());
+		List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated> points = new List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated>();
+		EnemySpawner.Initialize(data, points);
 		Assert.True(EnemySpawner.initialized);
+		// Its spawn points are the points the enemies wander to.
+		Assert.Same(points, Enemies.CF_f2d4f76c28e9d1b4a8e5ec6b94068cae263854ff_Corpsefuscated);
 		Assert.Equal(4, (int)EnemySpawner.enemyCap);
 		Assert.Equal(2.5f, (float)EnemySpawner.spawnChanceFactor);
 		Assert.True(EnemySpawner.staticEnemies.ContainsKey(7));
