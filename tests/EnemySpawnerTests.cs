@@ -91,6 +91,11 @@ public class EnemySpawnerTests : IDisposable
 		float before = (float)health.health;
 		EnemySpawner.DamagePlayersInRadius(player.transform.position + Vector3.forward, 10f, "blast", 0f, 0f, 3f);
 		Assert.True((float)health.health < before);
+		// A room enemy set on the player (as a hit or its sight sets it) takes it as a player, with its id from the registry.
+		EnemyAi ai = EnemyDamageTests.RoomEnemy().GetComponent<EnemyAi>();
+		ai.CF_f14640fda52eecf3055d205ebff97144f830b655_Corpsefuscated(player);
+		Assert.Equal(SecureInt.PLAYER, (int)ai.CF_8215a5c2aac527ab1910b33920a38c5caf23b222_Corpsefuscated);
+		Assert.Equal((int)health.id, (int)ai.CF_4d2f76d16af00e02dfcc297805f387dacc0f6bfc_Corpsefuscated);
 		Assert.Empty(scene.Exceptions());
 	}
 }
