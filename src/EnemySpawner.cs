@@ -290,16 +290,16 @@ public static class EnemySpawner
 		{
 			string[] typesToSpawn = CF_7b71ba6440ce0fba49568ed7ae19208b8e1f813d_Galrator.CF_ce00a2452cadeb3918671203aaee80296604da21_Corpsefuscated(mapSettings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Galrator.CF_298189a33e10aa3e396fb389146cb7b6f81f5692_Corpsefuscated()]);
 			int spawnLimit = 0;
-			if (mapSpawnLimits.ContainsKey((int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Corpsefuscated))
+			if (mapSpawnLimits.ContainsKey((int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Galrator))
 			{
-				spawnLimit = mapSpawnLimits[(int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Corpsefuscated];
+				spawnLimit = mapSpawnLimits[(int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Galrator];
 			}
 			// The limit is raised to the full list only after respawnDelay seconds have passed
 			// since the recorded entry time. Until then, the stored or zero limit holds the listed
 			// enemies back.
 			if (mapEnterTimes.ContainsKey((int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Corpsefuscated) && mapSettings.ContainsKey(CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Galrator.CF_298189a33e10aa3e396fb389146cb7b6f81f5692_Corpsefuscated()) && Time.realtimeSinceStartup > mapEnterTimes[(int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Corpsefuscated] + respawnDelay)
 			{
-				mapSpawnLimits[(int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Corpsefuscated] = typesToSpawn.Length;
+				mapSpawnLimits[(int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Galrator] = typesToSpawn.Length;
 				spawnLimit = typesToSpawn.Length;
 			}
 			int ts = 0;
@@ -505,7 +505,7 @@ public static class EnemySpawner
 			// The special roll succeeds with a chance of about 1 in specialEnemyChance, so 1000
 			// gives about 0.1%. It is rolled only when the current count is below
 			// maxSpecialEnemies.
-			if (CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(1, (int)specialEnemyChance) == 1 && !isBoss && specialEnemiesEnabled && (CF_b927badc0c077f681fb2d6943169f7f87a8dafe1_Galrator)CountSpecialEnemies() < maxSpecialEnemies)
+			if (CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Galrator(1, (int)specialEnemyChance) == 1 && !isBoss && specialEnemiesEnabled && (CF_b927badc0c077f681fb2d6943169f7f87a8dafe1_Galrator)CountSpecialEnemies() < maxSpecialEnemies)
 			{
 				spawnSpecial = true;
 			}
@@ -532,7 +532,7 @@ public static class EnemySpawner
 			int enemyId = -1;
 			if (availableEnemyIds.Count > 0)
 			{
-				enemyId = availableEnemyIds[CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(0, availableEnemyIds.Count - 1)];
+				enemyId = availableEnemyIds[CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Galrator(0, availableEnemyIds.Count - 1)];
 			}
 			// The choices are applied in order: a random available id, then the event type, then
 			// the special type, then the named type, and last the boss. Each later rule overrides
@@ -567,7 +567,7 @@ public static class EnemySpawner
 						}
 						if (eventEnemiesByType[(string)eventType].Count > 0)
 						{
-							enemyId = eventEnemiesByType[(string)eventType][CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(0, eventEnemiesByType[(string)eventType].Count - 1)];
+							enemyId = eventEnemiesByType[(string)eventType][CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Galrator(0, eventEnemiesByType[(string)eventType].Count - 1)];
 							break;
 						}
 						else
@@ -579,7 +579,7 @@ public static class EnemySpawner
 			}
 			if (CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_906591897ea05cd159cfa7aed0eef9695a727cbb_Corpsefuscated && spawnSpecial && specialEnemies.Keys.Count > 0)
 			{
-				int randIndex = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(0, specialEnemies.Keys.Count - 1);
+				int randIndex = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Galrator(0, specialEnemies.Keys.Count - 1);
 				enemyId = specialEnemies.Keys.ToArray()[randIndex];
 			}
 			if (enemyType != string.Empty)
@@ -621,7 +621,7 @@ public static class EnemySpawner
 			{
 				// In these modes the object id is random, from 10,000,000 to 2,000,000,000, in
 				// steps of 1000. A collision with a live id is rejected just below.
-				oid = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(10000, 2000000) * 1000;
+				oid = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Galrator(10000, 2000000) * 1000;
 			}
 			bool exists = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Galrator.CF_5d651ef939cbeb6a4e2443d0f301bf5d0879d021_Corpsefuscated(oid);
 			if (exists)
@@ -787,14 +787,14 @@ public static class EnemySpawner
 		{
 			return;
 		}
-		if (CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Corpsefuscated(1, chance) == 1 || forceBoss)
+		if (CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_2b6296319effc3d9cf586d4992794e0adbf05953_Galrator(1, chance) == 1 || forceBoss)
 		{
 			TrySpawnEnemy("", forceBoss);
 		}
 	}
 	public static IEnumerator SpawnAfterDelay(string enemyType = "", bool isBoss = false, float delay = 2f)
 	{
-		int mapId = (int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Corpsefuscated;
+		int mapId = (int)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_ac491b6b1594e7b415d5ab3f48e051bd331294c6_Galrator;
 		string mapName = (string)CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Galrator.CF_938100d1f6b776d689dcdce4eef36bfa6f431913_Corpsefuscated;
 		// The delay is at least one second and is waited in whole seconds. For example, 2.4 waits
 		// 2 seconds.
