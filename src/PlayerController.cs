@@ -14,8 +14,11 @@ public static class PlayerController
 	public static bool canMove = true;
 	/// <summary>Whether the local player takes part (PlayerInteraction reads it); nothing in the files lowers it.</summary>
 	public static bool isActive = true;
-	/// <summary>The local player's sight, as NetworkSession checks it; no file sets it, so nothing is out of sight.</summary>
-	public static PlayerSight localPlayer;
+	/// <summary>The local player, as NetworkSession checks its sight: the player the match start spawns.</summary>
+	public static GameObject localPlayer
+	{
+		get { return CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.player; }
+	}
 
 	/// <summary>
 	/// Overlays show only with post effects on.

@@ -1,16 +1,16 @@
 using UnityEngine;
 
 /// <summary>
-/// The local player's sight as NetworkSession asks it (PlayerController.localPlayer): a point is visible within the
-/// range when no collider stands between the player's eyes and it.
+/// The local player's sight as NetworkSession asks it (PlayerController.localPlayer, the spawned player): a point is
+/// visible within the range when no collider stands between the player's eyes and it.
 /// </summary>
-public class PlayerSight : MonoBehaviour
+public static class PlayerSight
 {
-	public Vector3 eyeOffset = new Vector3(0f, 1.6f, 0f);
+	public static Vector3 eyeOffset = new Vector3(0f, 1.6f, 0f);
 
-	public bool IsPositionVisible(Vector3 position, float range)
+	public static bool IsPositionVisible(this GameObject player, Vector3 position, float range)
 	{
-		Vector3 eyes = transform.position + eyeOffset;
+		Vector3 eyes = player.transform.position + eyeOffset;
 		Vector3 toPoint = position - eyes;
 		if (toPoint.magnitude > range)
 		{

@@ -58,12 +58,12 @@ public class MultiplayerClientTests : IDisposable
 	}
 
 	/// <summary>Another player's client (its game runs elsewhere): logged in at the game's server and joined to a room.</summary>
-	internal static Sfs2X.SmartFox OtherPlayer(string room, string name = "Ann")
+	internal static Sfs2X.SmartFox OtherPlayer(string room, string name = "Ann", string password = null)
 	{
 		Sfs2X.SmartFox other = new Sfs2X.SmartFox();
 		other.Connect(Strings.DefaultHost(), 9933);
 		other.Send(new Sfs2X.Requests.LoginRequest(name));
-		other.Send(new Sfs2X.Requests.JoinRoomRequest(room));
+		other.Send(new Sfs2X.Requests.JoinRoomRequest(room, password));
 		return other;
 	}
 
@@ -100,20 +100,28 @@ public class MultiplayerClientTests : IDisposable
 	public void JoinLinkLobbyCodeAndScaling()
 	{
 		UI.Xml.XmlLayout start = MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		Connect();
 		Assert.Equal(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated(), Manager.GetJoinLink());
 		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_441dac06ea04987c4f0d0f12f1d539571cf2ee57_Corpsefuscated()).text = "My game";
 		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_7b74ff1a213812b07a4101f5d28332dcbf2327df_Corpsefuscated()).text = "pw";
 		MainSceneTests.Click(start, "Create");
+		EngineHost.Run(10);
 
 		Assert.Equal(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5797ac239172bedbd14c08785909aec637832294_Corpsefuscated(), Manager.GetJoinLink());
 		Assert.Equal(IxteTecClient.instance.server + "_" + IxteTecClient.instance.currentGame + "_pw", Manager.GetLobbyCode());
 		Assert.Equal(1f, (float)Manager.ScaleByPlayerCount(3f));
+		// A second player's synced character counts once the two seconds' cached count runs out.
+		MultiplayerSyncTests.RemoteUser("Ann", 42);
+		EngineHost.Run(130);
+		Assert.Equal(3f, (float)Manager.ScaleByPlayerCount(3f));
 	}
 
 	[Fact]
 	public void SessionWrapper()
 	{
 		MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		UIHelper.ReturnToGame();
+		EngineHost.Run(120);
 		// The game server's configuration (input): the server list, its order and default, the server mode.
 		Dictionary<ProtectedString, object> config = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
 		Dictionary<ProtectedString, object> eu = new Dictionary<ProtectedString, object> { { StringTable.ZoneKey(), "Zone" }, { StringTable.HostKey(), "127.0.0.1" }, { StringTable.PortKey(), 9933 } };
@@ -132,6 +140,12 @@ public class MultiplayerClientTests : IDisposable
 		NetworkSession.ApplyUserName(sfs.MySelf.Name);
 		Assert.True(NetworkSession.restricted);
 		Assert.Equal(new[] { 50, 10 }, new[] { (int)NetworkSession.upperLimit, (int)NetworkSession.lowerLimit });
+
+		// The spawned local player's sight (the distances are input too): near points are in sight, points past the far distance are not.
+		NetworkSession.LoadDistanceSettings(new Dictionary<ProtectedString, object> { { StringTable.MinDistanceKey(), "2" }, { StringTable.FarDistanceKey(), "40" }, { StringTable.VisibilityRangeKey(), "30" } });
+		Vector3 at = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.player.transform.position;
+		Assert.False(NetworkSession.IsOutOfSight(at + Vector3.right * 5f, at + Vector3.right * 6f));
+		Assert.True(NetworkSession.IsOutOfSight(at + Vector3.right * 50f, at + Vector3.right * 60f));
 	}
 
 	[Fact]

@@ -42,10 +42,22 @@ public class MultiplayerSyncTests : IDisposable
 		return client;
 	}
 
-	/// <summary>Another player joined to the local player's game, sharing the character id its client sent: the user as the local client has it.</summary>
-	static User RemoteUser(string name, int characterID)
+	/// <summary>Another player's client in the local player's game: its own connection to the server stand-in, sending as the program sends.</summary>
+	internal static IxteTecClient RemoteClient(string name)
 	{
-		MultiplayerClientTests.OtherPlayer(IxteTecClient.instance.currentGame, name).Send(new SetUserVariablesRequest(new List<UserVariable> { new SFSUserVariable(SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), characterID) }));
+		IxteTecClient local = IxteTecClient.instance;
+		IxteTecClient remote = new GameObject(name).AddComponent<IxteTecClient>();
+		IxteTecClient.instance = local;
+		typeof(IxteTecClient).GetField("sfs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(remote, MultiplayerClientTests.OtherPlayer(local.currentGame, name, local.currentPassword));
+		remote.isInGame = remote.isLoggedIn = true;
+		return remote;
+	}
+
+	/// <summary>The other player's character id sent through its client (checksummed) and received by the local client: the user as the local client has it.</summary>
+	internal static User RemoteUser(string name, int characterID, IxteTecClient remote = null)
+	{
+		(remote ?? RemoteClient(name)).SendCallSetUserVariables(new List<UserVariable> { new SFSUserVariable(SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), characterID) });
+		EngineHost.Run(2);
 		return IxteTecClient.instance.GetAllUsers().Find(user => user.Name == name);
 	}
 
@@ -71,12 +83,13 @@ public class MultiplayerSyncTests : IDisposable
 	public void StatsManipulationCheck()
 	{
 		InGame();
-		User user = RemoteUser("Ann", 42);
-		for (int i = 0; i <= Sync.CF_d0c02a0563aaa4dd07e8afcebecda6f2911341b5_Corpsefuscated; i++)
+		IxteTecClient annClient = RemoteClient("Ann");
+		for (int i = 0; i < Sync.CF_d0c02a0563aaa4dd07e8afcebecda6f2911341b5_Corpsefuscated; i++)
 		{
-			Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(42) && Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42].CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated);
-			DetectStatsManipulation.OnUserVariablesUpdate(user);
+			RemoteUser("Ann", 42, annClient);
 		}
+		Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42].CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated);
+		User user = RemoteUser("Ann", 42, annClient);
 		Character stats = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42];
 		Assert.Equal(42, stats.characterID);
 		Assert.Equal(user.Id, (int)stats.CF_b66ba07bb45f3448817c5c5e142757bb0e691bf1_Corpsefuscated);
@@ -124,8 +137,8 @@ public class MultiplayerSyncTests : IDisposable
 	{
 		InGame();
 		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated = 5;
-		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser("Ann", 30));
-		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser("Bo", 80));
+		RemoteUser("Ann", 30);
+		RemoteUser("Bo", 80);
 		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[30].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = Seen(9, 80f, 2, 1f);
 		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[80].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[9] = Seen(9, 50f, 3, 2f);
 		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[80].CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[4] = Seen(4, 10f, 1, 3f);
@@ -169,7 +182,7 @@ public class MultiplayerSyncTests : IDisposable
 		FloatingNameLabel marker = new GameObject("marker").AddComponent<FloatingNameLabel>();
 		WorldState.CF_0f965948c679b003d0b5fdaef3f27da175e5453b_Corpsefuscated["Ship"] = marker;
 		WorldState.CF_56ff14aea5f9d7dbb3ffdfdef420a8302d455d4f_Corpsefuscated["Ship"] = "Ship";
-		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser("Ann", 30));
+		RemoteUser("Ann", 30);
 		Character ann = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[30];
 		ann.CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"Ship";
 
@@ -193,7 +206,16 @@ public class MultiplayerSyncTests : IDisposable
 		mine.positionX = 1.25f;
 
 		CharacterManagerProxy.UpdatePlayerVariables(true);
+		// The forced sync the client sends in a game only under the server's force option (set by no file).
+		ClientServices.forceSync = true;
 		CharacterManagerProxy.Sync();
+		ClientServices.forceSync = false;
+		// The quest step goes out in the open world (its flag, set by no file, as the world's loader would).
+		WorldState.CF_906591897ea05cd159cfa7aed0eef9695a727cbb_Corpsefuscated = true;
+		CharacterManagerProxy.SendQuestProgress();
+		WorldState.CF_906591897ea05cd159cfa7aed0eef9695a727cbb_Corpsefuscated = false;
+		EngineHost.Run(2);
+		Assert.Equal((int)CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c23943c06b51b75db7210d4860346d43b5662bbb_Corpsefuscated + "_" + (int)CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c370b198a46223199e67eb4e56a91caaf7d5b56f_Corpsefuscated + "_0", client.lastQuestProgress);
 
 		// Another client reads the user's variables into its copy of the character.
 		User me = client.GetAllUsers().Find(user => user.IsItMe);
@@ -202,6 +224,7 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.Equal(42, seen.characterID);
 		Assert.Equal(3, seen.characterLevel);
 		Assert.Equal(1.25f, seen.positionX);
+		Assert.Equal(1, me.GetVariable(Strings.ForceSyncVarName()).GetIntValue());
 		Assert.Empty(scene.Exceptions());
 	}
 
@@ -257,7 +280,7 @@ public class MultiplayerSyncTests : IDisposable
 
 		// A state received from a player ordered before the local one, who has the NPC in range: guard and limb broken, hurt, far off.
 		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated = 5;
-		DetectStatsManipulation.OnUserVariablesUpdate(RemoteUser("Ann", 30));
+		RemoteUser("Ann", 30);
 		data.guard1 = 0f;
 		data.limbHealth[1] = 0f;
 		data.health = 40f;
