@@ -2,7 +2,9 @@
 /// Numbers the enemy and hit code compares secure ints with (it names them on this type). No file gives their
 /// values; they are chosen distinct within each use: the kinds of an enemy's target (0, dead and NULL, is none), an
 /// enemy body's states beside its knockdown states 0 to 4 (0, dead, is down; 4, dying, the phase a fatal knockdown
-/// sets and the spawner and the network skip), the target id of none (OFF, below
+/// sets and the spawner and the network skip; the idle phase CF_0f6b2d6e is 0, the down phase: the enemy AI passes
+/// a noise's source to its body exactly while the body is in 0, and the body turns on it only in the idle phase
+/// or PHASE_MOVING_BACK, by the recovery that wakes it from 0), the target id of none (OFF, below
 /// outOfGameCoords, which every real id is above), and the hit types as CF_84df46c9 numbers them.
 /// </summary>
 public partial struct SecureInt
@@ -19,7 +21,7 @@ public partial struct SecureInt
 	public const int CF_f7c1aa8984a6b6e388d1729c02495a93160b1ad2_Corpsefuscated = 8;
 	public const int CF_88309558ef044b29d53cde3dd0437f7f8aa49b32_Corpsefuscated = 5;
 	public const int CF_e4625a941fb07d85b202bc24ffc04a17007750a0_Corpsefuscated = 4;
-	public const int CF_0f6b2d6e7372b1a3b4deb2ca132359105794d6f0_Corpsefuscated = 7;
+	public const int CF_0f6b2d6e7372b1a3b4deb2ca132359105794d6f0_Corpsefuscated = 0;
 	public const int PHASE_MOVING_BACK = 8;
 	public const int OFF = -2000000000;
 	public const int outOfGameCoords = -1000000000;

@@ -33,7 +33,7 @@ public class EnemySpawnerTests : IDisposable
 	}
 
 	/// <summary>The game data the spawner starts from: spawn settings, one level's rates, the room's static enemy 7 and no types or defaults.</summary>
-	static Dictionary<Key, object> Data()
+	internal static Dictionary<Key, object> Data()
 	{
 		Dictionary<Key, object> settings = Map(K.CF_864070bfe5cdf72949509f922a825fd56c72957f_Corpsefuscated(), 4, K.CF_425301f32e9056955f22443b7d75b80c8e3d269d_Corpsefuscated(), 1000, K.CF_51638a73b85251c3942958f9e37da588a510da3f_Corpsefuscated(), 1, K.CF_39752812db73cbf26be487517328e68da804e2e3_Corpsefuscated(), 5, K.CF_dffeac60c4b28a6a88324d022528c0c34acae2e7_Corpsefuscated(), 60, K.CF_d7167dbf1fd69e62d693bcd936c18a74da4d1e5b_Corpsefuscated(), 20, K.CF_19f184e69a9a5fafed85389f75922956b3bb4197_Corpsefuscated(), 20, K.CF_ce6133c34821e720452c0748d184b39ed7e3a00d_Corpsefuscated(), 3, K.CF_2957ef830d96db2b280434e42c5d624eaba08616_Corpsefuscated(), 100,
 			K.CF_bef19279b68df5ee6bdc8126ce07743a78b9d89c_Corpsefuscated(), Map("0", Map(K.CF_8a980808192cd94ed98e42163ed1764509df0c82_Corpsefuscated(), 2.5, K.CF_18e8a839b74fad35f217122c4cedd40ff7e8cd5e_Corpsefuscated(), 3,

@@ -8,8 +8,10 @@ using System.Threading;
 using UnityEngine;
 using Xunit;
 using Debug = UnityEngine.Debug;
+using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
 using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
 using Names = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated;
+using NetEnemy = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 using Weapons = CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated;
@@ -86,7 +88,19 @@ public class WeaponTests : IDisposable
 		Assert.NotNull(source.lastOneShot);
 		weapons.NoiseM();
 		Assert.Equal(1, (int)weapons.CF_71338795dc1c08c600b60c4611080ee67b5a1fef_Corpsefuscated().Values.Single());
-		EngineHost.Run(90);
+		// An enemy the spawner placed lies down (phase 0); after 5 s a noise of 50 (the control's slow tick) gets it up and on the player.
+		Dictionary<ProtectedString, object> data = EnemySpawnerTests.Data();
+		Vector3 at = weapons.transform.position + new Vector3(0f, 0f, 10f);
+		EnemySpawner.Initialize(data, new List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated>());
+		EnemySpawner.SpawnFromServer(new Dictionary<int, NetEnemy> { [7] = new NetEnemy { id = 7, oid = 7, positionX = at.x, positionY = at.y, positionZ = at.z } }, false, data);
+		EnemyAi enemy = EnemySpawner.enemies.Values.Single();
+		EngineHost.Run(Mathf.RoundToInt(5.5f / EngineHost.frameTime));
+		Assert.Equal(0, (int)enemy.CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
+		weapons.CF_46ff3b4a0d74615e28832b2a842176d73b4b9ca9_Corpsefuscated(50f);
+		EngineHost.Run(Mathf.RoundToInt(1.5f / EngineHost.frameTime));
+		Assert.Equal(SecureInt.CF_88309558ef044b29d53cde3dd0437f7f8aa49b32_Corpsefuscated, (int)enemy.CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
+		Assert.Same(weapons.gameObject, enemy.target);
+		EnemySpawner.ClearEnemies();
 		Assert.Empty(Exceptions());
 	}
 
