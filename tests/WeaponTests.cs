@@ -24,6 +24,7 @@ public class WeaponTests : IDisposable
 
 	public void Dispose()
 	{
+		EnemySpawner.ClearEnemies();
 		scene.Dispose();
 	}
 
@@ -100,7 +101,6 @@ public class WeaponTests : IDisposable
 		EngineHost.Run(Mathf.RoundToInt(1.5f / EngineHost.frameTime));
 		Assert.Equal(SecureInt.CF_88309558ef044b29d53cde3dd0437f7f8aa49b32_Corpsefuscated, (int)enemy.CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
 		Assert.Same(weapons.gameObject, enemy.target);
-		EnemySpawner.ClearEnemies();
 		Assert.Empty(Exceptions());
 	}
 
