@@ -180,6 +180,32 @@ public static class Program
 	}
 
 	/// <summary>
+	/// The HUD's auto map (the dungeon map GUI, which hides its panel and pools copies of its tile templates on Awake):
+	/// its floor label, its background, wall and stair tile templates (a tile 32 units wide) and its tile pictures.
+	/// </summary>
+	static RoomGeneratorRCEWorldMapGUI BuildAutoMap(Transform panel)
+	{
+		GameObject go = new GameObject("AutoMap", typeof(RectTransform));
+		go.SetActive(false);
+		go.transform.SetParent(panel);
+		RoomGeneratorRCEWorldMapGUI map = go.AddComponent<RoomGeneratorRCEWorldMapGUI>();
+		map.descriptionText = Ui<Text>(panel, "Description");
+		map.bkgTemplate = Ui<Image>(go.transform, "BkgTile");
+		map.wallTemplate = Ui<Image>(go.transform, "WallTile");
+		map.stairTemplate = Ui<Image>(go.transform, "StairTile");
+		map.bkgTemplate.rectTransform.sizeDelta = new Vector2(32f, 32f);
+		foreach (System.Reflection.FieldInfo field in typeof(RoomGeneratorRCEWorldMapGUI).GetFields())
+		{
+			if (field.FieldType == typeof(Sprite))
+			{
+				field.SetValue(map, new Sprite());
+			}
+		}
+		go.SetActive(true);
+		return map;
+	}
+
+	/// <summary>
 	/// The inventory's layers on the canvas: the drag layer (CF_9797b9ea: the image that follows the cursor with the
 	/// dragged item), the prompt of an armed item action (CF_cfc4e404, hidden until an action is armed) and the item
 	/// context menu (RightClickMenu, which hides itself on Awake) with its button template.
@@ -295,7 +321,7 @@ public static class Program
 		hud.movieBarTop = Ui<Image>(t, "MovieBarTop");
 		hud.movieBarBottom = Ui<Image>(t, "MovieBarBottom");
 		hud.innerPanels = Ui<RectTransform>(t, "InnerPanels");
-		hud.automap = Ui<CF_e0b94fbd5988c5e5f4f1676aa5ae54062a28fbac_Corpsefuscated>(Ui<RectTransform>(t, "AutoMapPanel"), "AutoMap");
+		hud.automap = BuildAutoMap(Ui<RectTransform>(t, "AutoMapPanel"));
 		hud.worldmap = Ui<CF_aa07b931251f54fc1a491c48b8253e136eb472b3_Corpsefuscated>(Ui<RectTransform>(t, "WorldMapPanel"), "WorldMap");
 		hud.characterPreview = Ui<RawImage>(t, "CharacterPreview");
 		hud.crosshair = Ui<RectTransform>(t, "Crosshair");

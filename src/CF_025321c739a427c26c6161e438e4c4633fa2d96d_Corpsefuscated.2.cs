@@ -128,6 +128,12 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		HideUIBars();
 	}
 
+	/// <summary>The dungeon map GUI's close: the overlay its opening hid is shown again.</summary>
+	public void ToggleActionBarUi()
+	{
+		EnableOverlay();
+	}
+
 	public void CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated()
 	{
 		UpdateStatsText();

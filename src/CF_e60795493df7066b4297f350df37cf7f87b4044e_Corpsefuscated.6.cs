@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// The names other scripts give the text lookup and the form check and send: Translate (the key binding screen, as
-/// Localization), Get and Format (the pop-ups, as Localization and TextLookup), StringOrEmpty, LoadSceneRoutine and
+/// Localization), Get and Format (the pop-ups, as Localization and TextLookup), GetString (the dungeon map's floor labels), StringOrEmpty, LoadSceneRoutine and
 /// LoadScene (Confirmation, as myPrefs, with its data under plain keys).
 /// </summary>
 public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated
@@ -16,6 +16,11 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 	public static string Get(string key, string language = "")
 	{
 		return CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(key, language);
+	}
+
+	public static string GetString(string key)
+	{
+		return CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(key, string.Empty);
 	}
 
 	public static string StringOrEmpty(string key, string language = "")

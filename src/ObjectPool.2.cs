@@ -7,4 +7,10 @@ public static partial class ObjectPool
 	{
 		Preload(prefab, count, parent, canGrow);
 	}
+
+	/// <summary>The dungeon map GUI's name for Preload (its tile templates).</summary>
+	public static void SpawnActivizedPrefabs(GameObject prefab, int count = 10, Transform parent = null, bool canGrow = true)
+	{
+		Preload(prefab, count, parent, canGrow);
+	}
 }

@@ -92,6 +92,12 @@ public class RoomGeneratorRCEWorldMapGUI : MonoBehaviour
         RefreshUi(floor);
     }
     
+	/// <summary>The HUD's name for RefreshUi (UIHelper.OpenAutoMap).</summary>
+	public void CF_c24e28b831dca1dc604c8ab3dbf2a9eeeb758794_Corpsefuscated(int floorJump)
+	{
+		RefreshUi(floorJump);
+	}
+
     /// <summary>
     /// Rebuilds the whole map for one floor. The default -99999 means no floor was asked for, so
     /// the player's floor is shown; any other value is shown as given and clamped to the asset's

@@ -41,4 +41,10 @@ public static partial class UIHelper
 	{
 		return Strings.InternalIPDisabled();
 	}
+
+	/// <summary>The dungeon map GUI's close: the maps close and input is let through again.</summary>
+	public static void CloseUiBlock()
+	{
+		CloseMaps();
+	}
 }

@@ -148,4 +148,26 @@ public class OpenWorldTests : IDisposable
 		Assert.Equal("North", (string)WorldManager.currentZoneName);
 		Assert.Empty(scene.Exceptions());
 	}
+
+	/// <summary>Job 13 (dungeon map): the HUD's auto map draws the player's floor of the generated map with its stairs and steps to the next floor, wrapping round.</summary>
+	[Fact]
+	public void DungeonMapFloors()
+	{
+		var main = MainSceneTests.StartMainScene();
+		MainSceneTests.LogIn(main, "Rex");
+		RoomGeneratorRCEWorldMapGUI map = main.uiMain.automap;
+		RoomGeneratorRC generator = new GameObject("Generator").AddComponent<RoomGeneratorRC>();
+		generator.generatedRoomList[0] = new Room { roomID = 0, roomGrid = new FloorGrid(4, 4), exits = { new RoomExit { linkToRoomID = 1, mapGridPositionX = 1, mapGridPositionY = 1, floorMovement = 1 } } };
+		generator.generatedRoomList[1] = new Room { roomID = 1, roomGrid = new FloorGrid(5, 4), mapFloor = 1 };
+		CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.JoinRoom(0);
+		EngineHost.Run(2);
+		UIHelper.OpenAutoMap();
+		Func<Sprite, int> tiles = sprite => map.GetComponentsInChildren<Image>().Count(i => i.name == "_wallTile" && i.sprite == sprite);
+		Assert.True(map.transform.parent.gameObject.activeSelf);
+		Assert.Equal(new[] { 4, 1 }, new[] { tiles(map.bkgTile), tiles(map.stairsUpTile) });
+		map.NextFloor();
+		Assert.Equal(new[] { 6, 0 }, new[] { tiles(map.bkgTile), tiles(map.stairsUpTile) });
+		map.NextFloor();
+		Assert.Equal(1, tiles(map.stairsUpTile));
+	}
 }
