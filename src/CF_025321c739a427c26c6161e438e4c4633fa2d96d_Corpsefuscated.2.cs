@@ -40,6 +40,12 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		return SetCharacterNameOverPlayer(name, target, height, range);
 	}
 
+	/// <summary>The room loader's name for CreateMarker (a portal's popup).</summary>
+	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated ShowPopupPrompt(string name, GameObject target, float height, float range)
+	{
+		return CreateMarker(name, target, height, range);
+	}
+
 	/// <summary>LocationManager's labels over entrances and portals (as ScreenManager.uiMain): the name tag.</summary>
 	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated AddFloatingLabel(string name, GameObject target, float height, float range)
 	{

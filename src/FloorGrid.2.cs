@@ -37,4 +37,10 @@ public partial class FloorGrid
 	{
 		return SetRandomElement(type, requireAngle, isMainEntrance, forceExitAngle);
 	}
+
+	/// <summary>The room loader's count of a room's cells.</summary>
+	public int CellCount()
+	{
+		return gridElements.Length;
+	}
 }

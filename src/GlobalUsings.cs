@@ -366,3 +366,7 @@ global using ActivizedUtility = ObjectPool;
 global using LocalizationKeysAndPaths = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated;
 global using ExitPoint = RoomExit;
 global using CF_e0b94fbd5988c5e5f4f1676aa5ae54062a28fbac_Corpsefuscated = RoomGeneratorRCEWorldMapGUI;
+global using ExitPortal = RoomDoor;
+global using PopupPrompt = FloatingNameLabel;
+global using Core = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated;
+global using Helpers = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;

@@ -5,11 +5,18 @@ using UnityEngine;
 /// The dungeon map the map GUI draws and the room loader reads, written from those callers: the generated rooms by
 /// id, and per floor (boss floors below 0) a grid of the room id in each map cell (-1: no room). GenerateLocations
 /// lays each room's cells (its room grid without the outer ring, turned by its map angle) from its map position + 1,
-/// as the GUI places the player in it.
+/// as the GUI places the player in it. No file shows how the generator chooses and places its rooms: GenerateMap
+/// takes roomCount of its templates by the map's seed and lays them side by side on floor 0, each room's first exit
+/// linked back (the first room's to the entrance, -2) and its second on to the next room; no bonus rooms.
 /// </summary>
 public class RoomGeneratorRC : MonoBehaviour
 {
 	public static RoomGeneratorRC instance;
+
+	public List<Room> roomTemplates = new List<Room>();
+	public bool isGenerated;
+	public int maxRooms;
+	public int bonusRoomCount;
 
 	public int minFloor;
 	public int maxFloor;
@@ -21,6 +28,39 @@ public class RoomGeneratorRC : MonoBehaviour
 	void Awake()
 	{
 		instance = this;
+	}
+
+	public void GenerateMap(string[] tips, string mapName, int level, int seed, int roomCount, int width, int height, int floors, int power)
+	{
+		Utils.setSeed(seed);
+		generatedRoomList.Clear();
+		maxRooms = roomCount;
+		int x = 0;
+		for (int i = 0; i < roomCount; i++)
+		{
+			Room room = roomTemplates[Random.Range(0, roomTemplates.Count)].Clone();
+			room.roomID = i;
+			room.mapGridPosX = x;
+			x += room.roomGrid.width - 2;
+			if (room.exits.Count > 0)
+			{
+				room.exits[0].linkToRoomID = i == 0 ? -2 : i - 1;
+			}
+			if (room.exits.Count > 1)
+			{
+				room.exits[1].linkToRoomID = i + 1 < roomCount ? i + 1 : -1;
+			}
+			generatedRoomList[i] = room;
+		}
+		Utils.deleteSeed();
+		isGenerated = true;
+		GenerateLocations();
+	}
+
+	public bool IsCellOccupied(int x, int y, int floor)
+	{
+		int[,] grid = generatedMapGrid[floor];
+		return x >= 0 && y >= 0 && x < grid.GetLength(0) && y < grid.GetLength(1) && grid[x, y] > -1;
 	}
 
 	public void GenerateLocations()

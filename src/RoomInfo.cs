@@ -7,4 +7,6 @@ using Sfs2X.Entities;
 public class RoomInfo {
 
 	public int roomID = -1;
+
+	public static bool isInitialized;
 }

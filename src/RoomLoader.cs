@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using System;
-using Melneria.EncoXpose.Runtime;
 using System.Linq;
 using Object = System.Object;
 

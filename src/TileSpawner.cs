@@ -18,6 +18,13 @@ public class TileSpawner : MonoBehaviour
 		groupsSpawned += count;
 	}
 
+	/// <summary>The room loader's spawn of a group (star spawns, boss chests): counted as SpawnGroup; no object to give.</summary>
+	public GameObject Spawn(string groupName, int count, Object source, Generator tile, bool seeded)
+	{
+		SpawnGroup(groupName, count, source, tile, seeded);
+		return null;
+	}
+
 	public void FinishSpawning(Object source, Generator tile)
 	{
 	}

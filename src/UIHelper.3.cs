@@ -47,4 +47,10 @@ public static partial class UIHelper
 	{
 		CloseMaps();
 	}
+
+	/// <summary>The room loader's text lookup of a map's title.</summary>
+	public static string Localize(string key, string language)
+	{
+		return Localization.Get(key, language);
+	}
 }

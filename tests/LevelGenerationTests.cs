@@ -25,7 +25,7 @@ public class LevelGenerationTests
 		return prefab;
 	}
 
-	static FloorGrid WallRing(int width, int height)
+	internal static FloorGrid WallRing(int width, int height)
 	{
 		FloorGrid grid = new FloorGrid(width, height);
 		GridCell wall = new GridCell { type = CellType.Wall, mainWallAngle = 0f };

@@ -170,4 +170,28 @@ public class OpenWorldTests : IDisposable
 		map.NextFloor();
 		Assert.Equal(1, tiles(map.stairsUpTile));
 	}
+
+	/// <summary>Job 6, rooms: LoadRoom generates the map from the room's data, loads the room's scene, sets the room's level, flags and input lock, and marks it visited.</summary>
+	[Fact]
+	public void RoomLoading()
+	{
+		MainSceneTests.SpawnLocalPlayer();
+		RoomGeneratorRC generator = new GameObject("MapGenerator").AddComponent<RoomGeneratorRC>();
+		generator.roomTemplates.Add(new Room { sceneName = "Crypt", roomGrid = LevelGenerationTests.WallRing(4, 4), exits = { new RoomExit(), new RoomExit() } });
+		Func<object[], Dictionary<string, object>> data = pairs => Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => (string)pairs[2 * i], i => pairs[2 * i + 1]);
+		RoomParams.current = data(new object[] { SFSSynchronizer.KeyGateway(), data(new object[] { SFSSynchronizer.KeyTargetRoom(), "Hall", SFSSynchronizer.KeyLevelOffset(), 1 }),
+			SFSSynchronizer.KeyRoomProperties(), data(new object[] { SFSSynchronizer.KeyAllowPvp(), false }), SFSSynchronizer.KeyRoomSettings(), data(new object[] { SFSSynchronizer.KeyDisableMinimap(), true, SFSSynchronizer.KeyDisableChat(), false }),
+			SFSSynchronizer.KeyRooms(), data(new object[] { "Crypts", data(new object[] { SFSSynchronizer.KeyLevel(), 2, SFSSynchronizer.KeyName(), "Crypts", SFSSynchronizer.KeyMapSeed(), 7, SFSSynchronizer.KeyMapRoomCount(), 3,
+			SFSSynchronizer.KeyMapWidth(), 20, SFSSynchronizer.KeyMapHeight(), 20, SFSSynchronizer.KeyMapFloors(), 1, SFSSynchronizer.KeyStarPortal(), false, SFSSynchronizer.KeyRoomName(), "Vault" }),
+			"Hall", data(new object[] { SFSSynchronizer.KeyLevel(), 1, SFSSynchronizer.KeyLockInput(), true }) }) });
+		List<string> loaded = new List<string>();
+		SceneManager.sceneLoaded += (loadedScene, mode) => loaded.Add(loadedScene.name);
+		CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.StartCoroutineStatic(RoomLoader.LoadRoom(1, "Crypts"));
+		EngineHost.Run(20);
+		Assert.Equal(3, generator.generatedRoomList.Count);
+		Assert.Contains("Crypt", loaded);
+		Assert.Equal(new[] { 1, 4 }, new[] { RoomLoader.currentRoomID, RoomLoader.roomLevel });
+		Assert.True(!RoomLoader.allowPvp && RoomLoader.disableMinimap && RoomLoader.playerState.inputLocked);
+		Assert.Contains("1", CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.GetVisitedRooms());
+	}
 }
