@@ -98,6 +98,7 @@ public static class Program
 		CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated main = new GameObject("MainLoop").AddComponent<CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated>();
 		main.masterMixer = new UnityEngine.Audio.AudioMixer();
 		main.playerCamera = new GameObject("PlayerCamera", typeof(Camera)).GetComponent<Camera>();
+		main.playerCamera.tag = "MainCamera";
 		main.navMarker = new GameObject("NavMarker");
 		main.cameraRig = BuildCameraRig();
 		main.uiMain = BuildHud(canvas);

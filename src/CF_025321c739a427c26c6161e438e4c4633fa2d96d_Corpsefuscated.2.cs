@@ -134,6 +134,12 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		HideUIBars();
 	}
 
+	/// <summary>The auto map's close (as UIHandler.uiMain): the overlay is shown again, as the dungeon map's close.</summary>
+	public void Deactivate()
+	{
+		ToggleActionBarUi();
+	}
+
 	/// <summary>The dungeon map GUI's close: the overlay its opening hid is shown again.</summary>
 	public void ToggleActionBarUi()
 	{

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-/// <summary>The text helpers the network client calls (as TextTools): the game's localization, and rich-text colour markup of a colour given by value.</summary>
+/// <summary>The text helpers the network client calls (as TextTools): the game's localization, and rich-text colour markup of a colour given by value; Color and Bold are the auto map's (as TextUtils).</summary>
 public static class TextTools
 {
 	public static string Localize(string key, string language)
@@ -11,6 +11,16 @@ public static class TextTools
 	public static string Colorize(string text, string color)
 	{
 		return "<color=" + color + ">" + text + "</color>";
+	}
+
+	public static string Color(string text, string color)
+	{
+		return Colorize(text, color);
+	}
+
+	public static string Bold(string text)
+	{
+		return "<b>" + text + "</b>";
 	}
 }
 

@@ -86,4 +86,25 @@ public static class Conversions
 	{
 		return ToFloat(value);
 	}
+
+	/// <summary>The names the auto map gives the readers (as JsonHelper).</summary>
+	public static int IntFromJson(object value)
+	{
+		return ToInt(value);
+	}
+
+	public static float FloatFromJson(object value)
+	{
+		return ToFloat(value);
+	}
+
+	public static bool boolFromJson(object value)
+	{
+		return ToBool(value);
+	}
+
+	public static int[] SFSArrayToIntArray(object value)
+	{
+		return ToIntArray(value);
+	}
 }

@@ -53,4 +53,10 @@ public static partial class SettingsManager
 	{
 		return CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(source, clips, volume, index, pitchVariance, pitch);
 	}
+
+	/// <summary>The auto map's name for a button's press this frame (as Settings).</summary>
+	public static bool GetPressed(string buttonName)
+	{
+		return InputManager.GetButtonDown(buttonName);
+	}
 }

@@ -53,4 +53,16 @@ public static partial class UIHelper
 	{
 		return Localization.Get(key, language);
 	}
+
+	/// <summary>The auto map's close (as UIHandler): the maps close.</summary>
+	public static void DeactivateAutoMap()
+	{
+		CloseMaps();
+	}
+
+	/// <summary>The auto map's name of a location: its text.</summary>
+	public static string GetLocationName(string location, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> gridData)
+	{
+		return Localization.Get(location, string.Empty);
+	}
 }

@@ -194,4 +194,36 @@ public class OpenWorldTests : IDisposable
 		Assert.True(!RoomLoader.allowPvp && RoomLoader.disableMinimap && RoomLoader.playerState.inputLocked);
 		Assert.Contains("1", CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.GetVisitedRooms());
 	}
+
+	/// <summary>Job 12: CreateMap draws the open world's tiles with their pictures and the zones' labels, and a left click on a tile teleports the player onto it.</summary>
+	[Fact]
+	public void AutoMap()
+	{
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
+		object tile = Data(Strings.r(), 0, Strings.t(), "Road", Strings.TILE(), 2, Strings.NAME(), "Field");
+		WorldManager.mapTiles = Data("0_0", tile, "1_0", tile);
+		WorldManager.mapInfo = Data(Strings.client(), Data(Strings.zone(), Data("North", Data("rect", new SecureInt[] { 0, 0, 1, 0 }))));
+		GameObject go = new GameObject("AutoMap", typeof(RectTransform));
+		go.SetActive(false);
+		go.transform.SetParent(new GameObject("AutoMapPanel", typeof(RectTransform)).transform);
+		AutoMapGenerator map = go.AddComponent<AutoMapGenerator>();
+		map.openWorldGenerator = new GameObject("Tiles").AddComponent<MapTileBuilder>();
+		map.openWorldGenerator.mapTileImages = new[] { new Texture2D(64, 48) { name = "Road" } };
+		map.tileTemplate = new GameObject("Tile", typeof(RectTransform), typeof(UITooltip)).AddComponent<Image>();
+		map.tileTemplate.GetComponent<UITooltip>().tooltipPrefab = new GameObject("Tooltip", typeof(RectTransform), typeof(UI.Xml.XmlLayoutTooltip));
+		map.textTemplate = new GameObject("Label", typeof(RectTransform)).AddComponent<Text>();
+		map.tileTemplate.transform.SetParent(go.transform);
+		map.textTemplate.transform.SetParent(go.transform);
+		map.nextOAText = map.titleText = new GameObject("Title").AddComponent<Text>();
+		map.autoMapButton = new GameObject("Next").AddComponent<Button>();
+		go.SetActive(true);
+		go.transform.parent.gameObject.SetActive(true);
+		map.CreateMap();
+		Assert.Equal(2, map.GetComponentsInChildren<Image>().Count(i => i.sprite == map.tileSprites["Road"]));
+		Assert.Contains(map.GetComponentsInChildren<Text>(), t => t.text.Contains("North"));
+		Input.mousePosition = new Vector3(100f, 50f, 0f);
+		Input.SetKey(KeyCode.Mouse0, true);
+		EngineHost.Frame();
+		Assert.Equal(WorldManager.GetTileWorldPosition(new Vector2(1f, 0f)).x, player.transform.position.x, 3);
+	}
 }

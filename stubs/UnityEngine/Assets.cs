@@ -26,6 +26,8 @@ namespace UnityEngine
 
 		Color[] pixels = new Color[0];
 
+		public TextureWrapMode wrapMode { get; set; }
+
 		public Color[] GetPixels()
 		{
 			return (Color[])pixels.Clone();
@@ -54,6 +56,21 @@ namespace UnityEngine
 	public class Sprite : Object
 	{
 		public Texture2D texture { get; set; }
+		public Rect rect { get; set; }
+		public Vector2 pivot { get; set; }
+
+		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
+		{
+			return new Sprite { texture = texture, rect = rect, pivot = pivot };
+		}
+	}
+
+	public enum TextureWrapMode
+	{
+		Repeat,
+		Clamp,
+		Mirror,
+		MirrorOnce
 	}
 
 	public class Font : Object

@@ -118,6 +118,22 @@ namespace UnityEngine
 	public class Camera : Behaviour
 	{
 		public float fieldOfView { get; set; } = 60f;
+
+		/// <summary>The first enabled camera of an active object tagged MainCamera, as Unity's Camera.main.</summary>
+		public static Camera main
+		{
+			get
+			{
+				foreach (Camera camera in FindObjectsOfType<Camera>())
+				{
+					if (camera.enabled && camera.CompareTag("MainCamera"))
+					{
+						return camera;
+					}
+				}
+				return null;
+			}
+		}
 		public float aspect { get; set; } = 16f / 9f;
 
 		public float[] layerCullDistances { get; set; } = new float[32];
