@@ -98,6 +98,7 @@ public static class Program
 		CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated main = new GameObject("MainLoop").AddComponent<CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated>();
 		main.masterMixer = new UnityEngine.Audio.AudioMixer();
 		main.playerCamera = new GameObject("PlayerCamera", typeof(Camera)).GetComponent<Camera>();
+		main.playerCamera.tag = "MainCamera";
 		main.navMarker = new GameObject("NavMarker");
 		main.cameraRig = BuildCameraRig();
 		main.uiMain = BuildHud(canvas);
@@ -177,6 +178,32 @@ public static class Program
 		GameObject go = new GameObject(name, typeof(RectTransform));
 		go.transform.SetParent(parent);
 		return go.AddComponent<T>();
+	}
+
+	/// <summary>
+	/// The HUD's auto map (the dungeon map GUI, which hides its panel and pools copies of its tile templates on Awake):
+	/// its floor label, its background, wall and stair tile templates (a tile 32 units wide) and its tile pictures.
+	/// </summary>
+	static RoomGeneratorRCEWorldMapGUI BuildAutoMap(Transform panel)
+	{
+		GameObject go = new GameObject("AutoMap", typeof(RectTransform));
+		go.SetActive(false);
+		go.transform.SetParent(panel);
+		RoomGeneratorRCEWorldMapGUI map = go.AddComponent<RoomGeneratorRCEWorldMapGUI>();
+		map.descriptionText = Ui<Text>(panel, "Description");
+		map.bkgTemplate = Ui<Image>(go.transform, "BkgTile");
+		map.wallTemplate = Ui<Image>(go.transform, "WallTile");
+		map.stairTemplate = Ui<Image>(go.transform, "StairTile");
+		map.bkgTemplate.rectTransform.sizeDelta = new Vector2(32f, 32f);
+		foreach (System.Reflection.FieldInfo field in typeof(RoomGeneratorRCEWorldMapGUI).GetFields())
+		{
+			if (field.FieldType == typeof(Sprite))
+			{
+				field.SetValue(map, new Sprite());
+			}
+		}
+		go.SetActive(true);
+		return map;
 	}
 
 	/// <summary>
@@ -295,7 +322,7 @@ public static class Program
 		hud.movieBarTop = Ui<Image>(t, "MovieBarTop");
 		hud.movieBarBottom = Ui<Image>(t, "MovieBarBottom");
 		hud.innerPanels = Ui<RectTransform>(t, "InnerPanels");
-		hud.automap = Ui<CF_e0b94fbd5988c5e5f4f1676aa5ae54062a28fbac_Corpsefuscated>(Ui<RectTransform>(t, "AutoMapPanel"), "AutoMap");
+		hud.automap = BuildAutoMap(Ui<RectTransform>(t, "AutoMapPanel"));
 		hud.worldmap = Ui<CF_aa07b931251f54fc1a491c48b8253e136eb472b3_Corpsefuscated>(Ui<RectTransform>(t, "WorldMapPanel"), "WorldMap");
 		hud.characterPreview = Ui<RawImage>(t, "CharacterPreview");
 		hud.crosshair = Ui<RectTransform>(t, "Crosshair");

@@ -40,6 +40,12 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 		return SetCharacterNameOverPlayer(name, target, height, range);
 	}
 
+	/// <summary>The room loader's name for CreateMarker (a portal's popup).</summary>
+	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated ShowPopupPrompt(string name, GameObject target, float height, float range)
+	{
+		return CreateMarker(name, target, height, range);
+	}
+
 	/// <summary>LocationManager's labels over entrances and portals (as ScreenManager.uiMain): the name tag.</summary>
 	public CF_ff760f460867a9e18e1461a20ce7332b5164a674_Corpsefuscated AddFloatingLabel(string name, GameObject target, float height, float range)
 	{
@@ -126,6 +132,18 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated
 	public void CF_9e7d1309a9a72b49ba669b3f099d4ebce23c0bb1_Corpsefuscated()
 	{
 		HideUIBars();
+	}
+
+	/// <summary>The auto map's close (as UIHandler.uiMain): the overlay is shown again, as the dungeon map's close.</summary>
+	public void Deactivate()
+	{
+		ToggleActionBarUi();
+	}
+
+	/// <summary>The dungeon map GUI's close: the overlay its opening hid is shown again.</summary>
+	public void ToggleActionBarUi()
+	{
+		EnableOverlay();
 	}
 
 	public void CF_be4f4d837d9ba01610c7fe98aa3f52d49743858d_Corpsefuscated()

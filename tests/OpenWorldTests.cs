@@ -148,4 +148,82 @@ public class OpenWorldTests : IDisposable
 		Assert.Equal("North", (string)WorldManager.currentZoneName);
 		Assert.Empty(scene.Exceptions());
 	}
+
+	/// <summary>Job 13 (dungeon map): the HUD's auto map draws the player's floor of the generated map with its stairs and steps to the next floor, wrapping round.</summary>
+	[Fact]
+	public void DungeonMapFloors()
+	{
+		var main = MainSceneTests.StartMainScene();
+		MainSceneTests.LogIn(main, "Rex");
+		RoomGeneratorRCEWorldMapGUI map = main.uiMain.automap;
+		RoomGeneratorRC generator = new GameObject("Generator").AddComponent<RoomGeneratorRC>();
+		generator.generatedRoomList[0] = new Room { roomID = 0, roomGrid = new FloorGrid(4, 4), exits = { new RoomExit { linkToRoomID = 1, mapGridPositionX = 1, mapGridPositionY = 1, floorMovement = 1 } } };
+		generator.generatedRoomList[1] = new Room { roomID = 1, roomGrid = new FloorGrid(5, 4), mapFloor = 1 };
+		CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.JoinRoom(0);
+		EngineHost.Run(2);
+		UIHelper.OpenAutoMap();
+		Func<Sprite, int> tiles = sprite => map.GetComponentsInChildren<Image>().Count(i => i.name == "_wallTile" && i.sprite == sprite);
+		Assert.True(map.transform.parent.gameObject.activeSelf);
+		Assert.Equal(new[] { 4, 1 }, new[] { tiles(map.bkgTile), tiles(map.stairsUpTile) });
+		map.NextFloor();
+		Assert.Equal(new[] { 6, 0 }, new[] { tiles(map.bkgTile), tiles(map.stairsUpTile) });
+		map.NextFloor();
+		Assert.Equal(1, tiles(map.stairsUpTile));
+	}
+
+	/// <summary>Job 6, rooms: LoadRoom generates the map from the room's data, loads the room's scene, sets the room's level, flags and input lock, and marks it visited.</summary>
+	[Fact]
+	public void RoomLoading()
+	{
+		MainSceneTests.SpawnLocalPlayer();
+		RoomGeneratorRC generator = new GameObject("MapGenerator").AddComponent<RoomGeneratorRC>();
+		generator.roomTemplates.Add(new Room { sceneName = "Crypt", roomGrid = LevelGenerationTests.WallRing(4, 4), exits = { new RoomExit(), new RoomExit() } });
+		Func<object[], Dictionary<string, object>> data = pairs => Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => (string)pairs[2 * i], i => pairs[2 * i + 1]);
+		RoomParams.current = data(new object[] { SFSSynchronizer.KeyGateway(), data(new object[] { SFSSynchronizer.KeyTargetRoom(), "Hall", SFSSynchronizer.KeyLevelOffset(), 1 }),
+			SFSSynchronizer.KeyRoomProperties(), data(new object[] { SFSSynchronizer.KeyAllowPvp(), false }), SFSSynchronizer.KeyRoomSettings(), data(new object[] { SFSSynchronizer.KeyDisableMinimap(), true, SFSSynchronizer.KeyDisableChat(), false }),
+			SFSSynchronizer.KeyRooms(), data(new object[] { "Crypts", data(new object[] { SFSSynchronizer.KeyLevel(), 2, SFSSynchronizer.KeyName(), "Crypts", SFSSynchronizer.KeyMapSeed(), 7, SFSSynchronizer.KeyMapRoomCount(), 3,
+			SFSSynchronizer.KeyMapWidth(), 20, SFSSynchronizer.KeyMapHeight(), 20, SFSSynchronizer.KeyMapFloors(), 1, SFSSynchronizer.KeyStarPortal(), false, SFSSynchronizer.KeyRoomName(), "Vault" }),
+			"Hall", data(new object[] { SFSSynchronizer.KeyLevel(), 1, SFSSynchronizer.KeyLockInput(), true }) }) });
+		List<string> loaded = new List<string>();
+		SceneManager.sceneLoaded += (loadedScene, mode) => loaded.Add(loadedScene.name);
+		CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.StartCoroutineStatic(RoomLoader.LoadRoom(1, "Crypts"));
+		EngineHost.Run(20);
+		Assert.Equal(3, generator.generatedRoomList.Count);
+		Assert.Contains("Crypt", loaded);
+		Assert.Equal(new[] { 1, 4 }, new[] { RoomLoader.currentRoomID, RoomLoader.roomLevel });
+		Assert.True(!RoomLoader.allowPvp && RoomLoader.disableMinimap && RoomLoader.playerState.inputLocked);
+		Assert.Contains("1", CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.GetVisitedRooms());
+	}
+
+	/// <summary>Job 12: CreateMap draws the open world's tiles with their pictures and the zones' labels, and a left click on a tile teleports the player onto it.</summary>
+	[Fact]
+	public void AutoMap()
+	{
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
+		object tile = Data(Strings.r(), 0, Strings.t(), "Road", Strings.TILE(), 2, Strings.NAME(), "Field");
+		WorldManager.mapTiles = Data("0_0", tile, "1_0", tile);
+		WorldManager.mapInfo = Data(Strings.client(), Data(Strings.zone(), Data("North", Data("rect", new SecureInt[] { 0, 0, 1, 0 }))));
+		GameObject go = new GameObject("AutoMap", typeof(RectTransform));
+		go.SetActive(false);
+		go.transform.SetParent(new GameObject("AutoMapPanel", typeof(RectTransform)).transform);
+		AutoMapGenerator map = go.AddComponent<AutoMapGenerator>();
+		map.openWorldGenerator = new GameObject("Tiles").AddComponent<MapTileBuilder>();
+		map.openWorldGenerator.mapTileImages = new[] { new Texture2D(64, 48) { name = "Road" } };
+		map.tileTemplate = new GameObject("Tile", typeof(RectTransform), typeof(UITooltip)).AddComponent<Image>();
+		map.tileTemplate.GetComponent<UITooltip>().tooltipPrefab = new GameObject("Tooltip", typeof(RectTransform), typeof(UI.Xml.XmlLayoutTooltip));
+		map.textTemplate = new GameObject("Label", typeof(RectTransform)).AddComponent<Text>();
+		map.tileTemplate.transform.SetParent(go.transform);
+		map.textTemplate.transform.SetParent(go.transform);
+		map.nextOAText = map.titleText = new GameObject("Title").AddComponent<Text>();
+		map.autoMapButton = new GameObject("Next").AddComponent<Button>();
+		go.SetActive(true);
+		go.transform.parent.gameObject.SetActive(true);
+		map.CreateMap();
+		Assert.Equal(2, map.GetComponentsInChildren<Image>().Count(i => i.sprite == map.tileSprites["Road"]));
+		Assert.Contains(map.GetComponentsInChildren<Text>(), t => t.text.Contains("North"));
+		Input.mousePosition = new Vector3(100f, 50f, 0f);
+		Input.SetKey(KeyCode.Mouse0, true);
+		EngineHost.Frame();
+		Assert.Equal(WorldManager.GetTileWorldPosition(new Vector2(1f, 0f)).x, player.transform.position.x, 3);
+	}
 }
