@@ -109,6 +109,8 @@ public class MultiplayerClientTests : IDisposable
 
 		Assert.Equal(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5797ac239172bedbd14c08785909aec637832294_Corpsefuscated(), Manager.GetJoinLink());
 		Assert.Equal(IxteTecClient.instance.server + "_" + IxteTecClient.instance.currentGame + "_pw", Manager.GetLobbyCode());
+		// The host's clock restarts with each test: a count cached under an earlier test's clock is dropped.
+		Manager.CountActivePlayers(true);
 		Assert.Equal(1f, (float)Manager.ScaleByPlayerCount(3f));
 		// A second player's synced character counts once the two seconds' cached count runs out.
 		MultiplayerSyncTests.RemoteUser("Ann", 42);
