@@ -14,23 +14,12 @@ using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 public class AudioVisualTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();
-	readonly int logStart = Debug.lines.Count;
 
 	public void Dispose()
 	{
 		WorldState.CF_7e2c7c4aeee96ee93b7a018485d52f91c8dcf9c4_Corpsefuscated = string.Empty;
 		CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated.CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated.Clear();
 		scene.Dispose();
-	}
-
-	static void RunSeconds(float seconds)
-	{
-		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
-	}
-
-	void AssertNoException()
-	{
-		Assert.DoesNotContain(Debug.lines.Skip(logStart), line => line.StartsWith("Exception"));
 	}
 
 	[Fact]
@@ -44,14 +33,14 @@ public class AudioVisualTests : IDisposable
 		// With a music type kept (as the server's reply keeps one) the scan runs each second; no enemy is near, so
 		// the tension and danger layers stay silent.
 		WorldState.CF_655742974745302bf00da6b69f27883f5ce5d2f1_Corpsefuscated(group.gameObject.name, true);
-		RunSeconds(1.5f);
+		MainSceneTests.RunSeconds(1.5f);
 		Assert.False(group.dangerTrack.src.isPlaying);
 		Assert.False(group.tensionATrack.src.isPlaying);
 		// Another type (as the game state's music call hands on) fades the group out and stops it once silent.
 		Music.instance.CF_d619f6f48cc204b17473ef1c6d1525b60c20e2fe_Corpsefuscated("other");
-		RunSeconds(1.5f);
+		MainSceneTests.RunSeconds(1.5f);
 		Assert.False(group.mainTrack.src.isPlaying);
-		AssertNoException();
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
@@ -80,7 +69,7 @@ public class AudioVisualTests : IDisposable
 		float musicVolume;
 		VoiceOverPlayer.instance.Play("Narration", 5, new[] { "first", "second" });
 		Assert.StartsWith("first\n", caption.text);
-		RunSeconds(3.5f);
+		MainSceneTests.RunSeconds(3.5f);
 		Assert.True(narration.isPlaying);
 		SettingsManager.masterMixer.GetFloat(StringTable.MusicVolumeParam(), out musicVolume);
 		Assert.Equal(-8f, musicVolume);
@@ -93,7 +82,7 @@ public class AudioVisualTests : IDisposable
 		SettingsManager.masterMixer.GetFloat(StringTable.MusicVolumeParam(), out musicVolume);
 		Assert.Equal(0f, musicVolume);
 		Assert.Equal(string.Empty, caption.text);
-		AssertNoException();
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
@@ -115,9 +104,9 @@ public class AudioVisualTests : IDisposable
 		Assert.True(source.isPlaying);
 		Assert.InRange(source.pitch, 0.5f, 0.6f);
 		Assert.Contains(zone.component, ReverbZones.CF_29be7b4fe72b9f88eb62383129d2beb0b9bb2ff5_Corpsefuscated);
-		RunSeconds(0.5f);
+		MainSceneTests.RunSeconds(0.5f);
 		Assert.InRange(source.volume, 0.3f, 0.5f);
-		RunSeconds(1f);
+		MainSceneTests.RunSeconds(1f);
 		Assert.Equal(0.8f, source.volume, 3);
 		ambience.SetActive(false);
 		Assert.DoesNotContain(zone.component, ReverbZones.CF_29be7b4fe72b9f88eb62383129d2beb0b9bb2ff5_Corpsefuscated);
@@ -136,7 +125,7 @@ public class AudioVisualTests : IDisposable
 		snow.AddComponent<Snowball>();
 		EngineHost.Frame();
 		Assert.InRange(wind.time, 0.001f, 10f);
-		AssertNoException();
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
@@ -147,7 +136,7 @@ public class AudioVisualTests : IDisposable
 		light.color = new Color(1f, 0.5f, 0f);
 		Flicker flicker = lamp.AddComponent<Flicker>();
 		flicker.frequency = 0.1f;
-		RunSeconds(0.5f);
+		MainSceneTests.RunSeconds(0.5f);
 		Assert.NotEqual(new Color(1f, 0.5f, 0f), light.color);
 		Assert.Equal(light.color.r * 0.5f, light.color.g, 3);
 		flicker.enableFlicker = false;
@@ -155,7 +144,7 @@ public class AudioVisualTests : IDisposable
 		Assert.Equal(new Color(1f, 0.5f, 0f), light.color);
 
 		LightFlicker dimmer = new GameObject("Torch", typeof(Light)).AddComponent<LightFlicker>();
-		RunSeconds(1f);
+		MainSceneTests.RunSeconds(1f);
 		Assert.InRange(dimmer.GetComponent<Light>().intensity, 0.6f, 1f);
 
 		GameObject glow = new GameObject("Glow", typeof(Light));
@@ -175,10 +164,10 @@ public class AudioVisualTests : IDisposable
 		hatch.SetActive(true);
 		Assert.Equal(0.75f, hatch.GetComponent<SphereCollider>().radius);
 		door.open = false;
-		RunSeconds(1.5f);
+		MainSceneTests.RunSeconds(1.5f);
 		Assert.False(door.collider.enabled);
 		Assert.Equal(100f, door.renderer.GetBlendShapeWeight(0));
-		AssertNoException();
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
@@ -188,9 +177,9 @@ public class AudioVisualTests : IDisposable
 		crate.GetComponent<MeshRenderer>().material.SetColor(CF_2e94d02fb0005c3d83495ba5d1d83c93491e8756_Corpsefuscated.CF_4f24ce802b71cc9f097078a0caa3f4e29f755a2c_Corpsefuscated(), Color.white);
 		ObjectFader fader = crate.AddComponent<ObjectFader>();
 		fader.FadeOut(CF_2e94d02fb0005c3d83495ba5d1d83c93491e8756_Corpsefuscated.CF_eababbe17805dc43533a308e857702e426d51553_Corpsefuscated(), 2f);
-		RunSeconds(0.25f);
+		MainSceneTests.RunSeconds(0.25f);
 		Assert.InRange(crate.GetComponent<MeshRenderer>().material.GetColor(CF_2e94d02fb0005c3d83495ba5d1d83c93491e8756_Corpsefuscated.CF_4f24ce802b71cc9f097078a0caa3f4e29f755a2c_Corpsefuscated()).a, 0.4f, 0.6f);
-		RunSeconds(0.5f);
+		MainSceneTests.RunSeconds(0.5f);
 		Assert.False(crate.activeSelf);
 
 		GameObject ghost = new GameObject("Ghost", typeof(MeshRenderer));
@@ -198,7 +187,7 @@ public class AudioVisualTests : IDisposable
 		FadeEffect effect = ghost.AddComponent<FadeEffect>();
 		effect.minAlpha = 0.2f;
 		effect.maxAlpha = 0.4f;
-		RunSeconds(0.5f);
+		MainSceneTests.RunSeconds(0.5f);
 		Assert.InRange(ghost.GetComponent<MeshRenderer>().material.GetColor(ColorUtils.PropertyColor()).a, 0.1f, 0.5f);
 
 		Image source = new GameObject("Source", typeof(Image)).GetComponent<Image>();
@@ -218,15 +207,15 @@ public class AudioVisualTests : IDisposable
 		ImagePulse pulse = button.gameObject.AddComponent<ImagePulse>();
 		EngineHost.Frame();
 		pulse.StartPulse();
-		RunSeconds(0.3f);
+		MainSceneTests.RunSeconds(0.3f);
 		Assert.InRange(button.color.r, 0.6f, 0.8f);
 		Assert.Equal(1f, button.color.a);
 
 		Text label = new GameObject("Label", typeof(Text)).GetComponent<Text>();
 		label.color = Color.white;
 		label.gameObject.AddComponent<ImageAlphapha_Text>();
-		RunSeconds(0.3f);
+		MainSceneTests.RunSeconds(0.3f);
 		Assert.Equal(Mathf.PingPong(Time.time, 1f), label.color.r, 2);
-		AssertNoException();
+		Assert.Empty(scene.Exceptions());
 	}
 }

@@ -27,11 +27,6 @@ public class CreatureAndHazardTests : IDisposable
 		scene.Dispose();
 	}
 
-	static void RunSeconds(float seconds)
-	{
-		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
-	}
-
 	string[] Exceptions()
 	{
 		return scene.Exceptions();
@@ -78,7 +73,7 @@ public class CreatureAndHazardTests : IDisposable
 		watcher.CF_2756a814071a7e99a725e9705998b67ee3fb556c_Corpsefuscated = 120f;
 		watcher.CF_1771d2031bad3ad444feea0d8bad9048a176cbdf_Corpsefuscated = -1;
 		new GameObject("Gaze", typeof(SightHazard)).transform.SetParent(watcher.transform, false);
-		RunSeconds(3f);
+		MainSceneTests.RunSeconds(3f);
 		Assert.Equal(before - 7f, (float)health.health);
 
 		// The trigger's damage event: an explosion, the mesh and collider off, a sound.
@@ -140,7 +135,7 @@ public class CreatureAndHazardTests : IDisposable
 		skeleton.target = new GameObject("Target");
 		skeleton.target.transform.position = new Vector3(10f, 0f, 0f);
 		skeleton.CF_d7c94eec9dba93dfcfbae49a82e379cba663e6de_Corpsefuscated.SetDestination(skeleton.target.transform.position);
-		RunSeconds(0.5f);
+		MainSceneTests.RunSeconds(0.5f);
 		Assert.True(skeleton.GetComponent<Animator>().GetFloat(CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated.CF_f68796a47bb0fb371e2f5c606571bdd5062ac872_Corpsefuscated()) > 0.4f);
 		Assert.True(skeleton.GetComponent<Animator>().GetFloat(CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated.CF_971e74434d3f44fdbacaa78e723fb163ab7a5e55_Corpsefuscated()) > 0.4f);
 		Assert.True(skeleton.transform.eulerAngles.y > 1f);
@@ -176,7 +171,7 @@ public class CreatureAndHazardTests : IDisposable
 		ranged.minionId = 7;
 		ranged.maxMinionCount = 3;
 		int minions = MonsterManager.GetCount(7);
-		RunSeconds(1f);
+		MainSceneTests.RunSeconds(1f);
 		Assert.Equal(minions + 1, MonsterManager.GetCount(7));
 		Assert.True(ranged.summonTime > 9f);
 		Assert.True(MonsterManager.spawned[4000].isSummoned);

@@ -15,22 +15,11 @@ public class GameStateTests : IDisposable
 {
 	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
 	readonly MainSceneTests scene = new MainSceneTests();
-	readonly int logStart = Debug.lines.Count;
 
 	public void Dispose()
 	{
 		WorldState.CF_ce0077cc9090f3bd659fd614376e5b62a7599c89_Corpsefuscated = string.Empty;
 		scene.Dispose();
-	}
-
-	static void RunSeconds(float seconds)
-	{
-		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
-	}
-
-	void AssertNoException()
-	{
-		Assert.DoesNotContain(Debug.lines.Skip(logStart), line => line.StartsWith("Exception"));
 	}
 
 	[Fact]
@@ -39,7 +28,7 @@ public class GameStateTests : IDisposable
 		MainLoop main = MainSceneTests.StartMainScene();
 		MainSceneTests.LogIn(main, "Rex");
 		UIHelper.ReturnToGame();
-		RunSeconds(2f);
+		MainSceneTests.RunSeconds(2f);
 		// What a room left: its id, the alert and the loading flag.
 		WorldState.CF_9d3ad8d349dfa4d5da5e886c092d9e68e064a9be_Corpsefuscated = 7;
 		SessionState.CF_a2b4f95efdf0bd12b94ae8454d1cf403d3686517_Corpsefuscated = 5f;
@@ -47,7 +36,7 @@ public class GameStateTests : IDisposable
 
 		// Leaving (UIHelper's leave, as the request runner calls it): the main loop caches the managers again and resets the state.
 		UIHelper.CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(string.Empty, string.Empty);
-		RunSeconds(3f);
+		MainSceneTests.RunSeconds(3f);
 
 		Light sun = GameObject.Find("DirectionalLight").GetComponent<Light>();
 		Assert.Same(sun, WorldState.mainDirectionalLight);
@@ -57,7 +46,7 @@ public class GameStateTests : IDisposable
 		Assert.Equal(-2, (int)WorldState.CF_9d3ad8d349dfa4d5da5e886c092d9e68e064a9be_Corpsefuscated);
 		Assert.Equal(0f, SessionState.CF_a2b4f95efdf0bd12b94ae8454d1cf403d3686517_Corpsefuscated);
 		Assert.False(WorldState.CF_1b13f6c543e8e87ab9aa291dab5779de08f8cb93_Corpsefuscated);
-		AssertNoException();
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
@@ -75,7 +64,7 @@ public class GameStateTests : IDisposable
 		WorldState.CF_7085ccd0aa052eba270106d9a8c6cb433a0e4d8f_Corpsefuscated.Add(far);
 
 		// The main loop's tick each second runs both passes.
-		RunSeconds(1.5f);
+		MainSceneTests.RunSeconds(1.5f);
 		Assert.True(near.activeSelf);
 		Assert.False(far.activeSelf);
 
@@ -86,7 +75,7 @@ public class GameStateTests : IDisposable
 		Assert.True(voices.isPlaying);
 		WorldState.CF_d28b320ae89e6fb2664daa05f8783d175e4ca329_Corpsefuscated();
 		Assert.False(voices.isPlaying);
-		AssertNoException();
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
@@ -117,6 +106,6 @@ public class GameStateTests : IDisposable
 		SpawnAreaSettings area = new GameObject("SpawnArea").AddComponent<SpawnAreaSettings>();
 		Assert.Same(area, SpawnAreaSettings.instance);
 		Assert.True(GameGlobals.primaryToggle == ToggleState.On && SharedState.currentData != null);
-		AssertNoException();
+		Assert.Empty(scene.Exceptions());
 	}
 }

@@ -37,13 +37,8 @@ public class LocalPlayerTests : IDisposable
 		MainLoop main = MainSceneTests.StartMainScene();
 		MainSceneTests.LogIn(main, "Rex");
 		UIHelper.ReturnToGame();
-		RunSeconds(2f);
+		MainSceneTests.RunSeconds(2f);
 		return main;
-	}
-
-	static void RunSeconds(float seconds)
-	{
-		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
 	}
 
 	string[] Exceptions()
@@ -83,12 +78,12 @@ public class LocalPlayerTests : IDisposable
 		// Five seconds after the start the account's placement (none) and its level's reward message (after its delay).
 		string reward = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_526bc6a877b96c8f801755595a6e68a7f7ebf592_Corpsefuscated() + "0", string.Empty);
 		Assert.NotEqual(reward, CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.lastMessage);
-		RunSeconds(7f);
+		MainSceneTests.RunSeconds(7f);
 		Assert.Equal(reward, CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.lastMessage);
 
 		// The leave tears the match down: the player goes and the match flag falls.
 		UIHelper.CF_4109ca16cf79b569d00800533f237d359c53f355_Corpsefuscated(string.Empty, string.Empty);
-		RunSeconds(3f);
+		MainSceneTests.RunSeconds(3f);
 		Assert.True(LocalPlayerState.player == null);
 		Assert.False(LocalPlayerState.CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated);
 		Assert.Empty(Exceptions());
@@ -101,7 +96,7 @@ public class LocalPlayerTests : IDisposable
 		LocalPlayerState.CF_24f68852a7eb7068fa6f1c9bed7fcb335679e5e8_Corpsefuscated(3);
 		// The HUD's timer, three seconds past its end, asks for the progress sync.
 		main.uiMain.SetTimer(1f, -1f, -1f, true);
-		RunSeconds(5f);
+		MainSceneTests.RunSeconds(5f);
 		Assert.True(Sent(CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_cbe4ab74ded908c4fa31bf047c0a662e7c68ec4f_Corpsefuscated()));
 		Assert.True(Sent(CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_475447befeaee608f4521c7a6d68944e5498ca32_Corpsefuscated()));
 		Assert.Empty(Exceptions());
@@ -113,9 +108,9 @@ public class LocalPlayerTests : IDisposable
 		Spawn();
 		// The player's tick sends the progress two minutes after the match start reset it, with the running totals.
 		string sync = CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_475447befeaee608f4521c7a6d68944e5498ca32_Corpsefuscated();
-		RunSeconds(110f);
+		MainSceneTests.RunSeconds(110f);
 		Assert.False(Sent(sync));
-		RunSeconds(15f);
+		MainSceneTests.RunSeconds(15f);
 		Assert.True(Sent(sync));
 		Assert.Contains(Debug.lines.Skip(logStart), line => line.Contains("SendingPrefix") && line.Contains(CollectGemsMission.SaveKeys.CF_bdb768a4c80f57b3257ac046f3a0e796e1eb9ed3_Corpsefuscated()));
 
@@ -151,10 +146,10 @@ public class LocalPlayerTests : IDisposable
 		Spawn();
 		// Death: two seconds after the player's actions stop, the death scene is loaded.
 		LocalPlayerState.Die(0f);
-		RunSeconds(1f);
+		MainSceneTests.RunSeconds(1f);
 		Assert.True(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
 		Assert.NotEqual(Keys.DeathScene(), UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
-		RunSeconds(1.5f);
+		MainSceneTests.RunSeconds(1.5f);
 		Assert.Equal(Keys.DeathScene(), UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
 		Assert.Empty(Exceptions());
 	}

@@ -98,7 +98,7 @@ public class MainSceneTests : IDisposable
 		return MainLoop.instance;
 	}
 
-	static void RunSeconds(float seconds)
+	internal static void RunSeconds(float seconds)
 	{
 		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
 	}

@@ -27,11 +27,6 @@ public class MotionAndLifetimeTests : IDisposable
 		return component;
 	}
 
-	static void RunSeconds(float seconds)
-	{
-		EngineHost.Run(Mathf.RoundToInt(seconds / EngineHost.frameTime));
-	}
-
 	/// <summary>What the root of a body hears from its parts' relays.</summary>
 	class ChildContacts : MonoBehaviour
 	{
@@ -67,7 +62,7 @@ public class MotionAndLifetimeTests : IDisposable
 		Place<StripMonoBehaviour>(Vector3.zero, s => { s.gameObject.AddComponent<MeshRenderer>().material = dirty; s.dirtOverlay = dirt; });
 		Assert.Same(dirt, dirty.GetTexture(CF_1d69775320d5637de3eb646e673598a1b04709fe_Corpsefuscated.CF_27e7e6a6be14da9b4ab678587750062f8d8795c9_Corpsefuscated()));
 
-		RunSeconds(3.1f);
+		MainSceneTests.RunSeconds(3.1f);
 		Assert.True(scale.GetComponent<RandomScaleOnEnable>() == null);
 		Assert.InRange(timed.speed, 0.6f, 0.7f);
 		Assert.Equal("Wave", triggered.playedState);
@@ -92,10 +87,10 @@ public class MotionAndLifetimeTests : IDisposable
 		CameraCollisionShake shake = Place<CameraCollisionShake>(Vector3.zero, s => { cam.transform.SetParent(s.transform, false); s.cameraObj = cam; s.collidePosition = Vector3.back; });
 		EngineHost.Frame();
 		shake.gameObject.SendMessage("OnCollisionEnter", new Collision(target.AddComponent<SphereCollider>()));
-		RunSeconds(0.05f);
+		MainSceneTests.RunSeconds(0.05f);
 		Assert.True(cam.transform.localPosition.z < -0.5f);
 
-		RunSeconds(1f);
+		MainSceneTests.RunSeconds(1f);
 		Assert.NotEqual(player + Vector3.right, near.transform.position);
 		Assert.Equal(player + Vector3.right * 50f, far.transform.position);
 		Assert.True(Vector3.Angle(look.transform.forward, Vector3.right) < 1f);
@@ -104,7 +99,7 @@ public class MotionAndLifetimeTests : IDisposable
 		Assert.True(boat.transform.position.y == 1f && splash.activeSelf);
 		Assert.Equal(Vector3.zero, cam.transform.localPosition);
 		near.Jump();
-		RunSeconds(0.65f);
+		MainSceneTests.RunSeconds(0.65f);
 		Assert.True(near.transform.position.y > player.y + 1f);
 		Assert.Empty(scene.Exceptions());
 	}
@@ -123,12 +118,12 @@ public class MotionAndLifetimeTests : IDisposable
 		DistanceDespawner away = Place<DistanceDespawner>(camera + Vector3.forward * 150f);
 		DistanceDespawner close = Place<DistanceDespawner>(camera + Vector3.forward * 50f);
 
-		RunSeconds(0.75f);
+		MainSceneTests.RunSeconds(0.75f);
 		Assert.InRange(faded.color.a, 0.4f, 0.6f);
 		Assert.False(away.gameObject.activeSelf);
 		Assert.True(close.gameObject.activeSelf && sound != null);
 		sound.Stop();
-		RunSeconds(0.5f);
+		MainSceneTests.RunSeconds(0.5f);
 		Assert.True(timed == null && lean == null && sound == null);
 		Assert.True(pooled != null && !pooled.gameObject.activeSelf);
 		Assert.Equal(onScreen - 1, LeanCleanup.onScreen);
@@ -145,9 +140,9 @@ public class MotionAndLifetimeTests : IDisposable
 		DecalSpawner spawner = Place<DecalSpawner>(Vector3.up, d => { d.decalPrefabs = new[] { prefab }; d.direction = Vector3.down; d.delayTime = 0.5f; d.applyToLayers = 1; });
 		ParticleSystem particles = Place<ParticleDecalSpawner>(Vector3.zero, p => { p.gameObject.AddComponent<ParticleSystem>(); p.decalPrefabs = new[] { prefab }; p.chance = 1f; }).GetComponent<ParticleSystem>();
 
-		RunSeconds(0.4f);
+		MainSceneTests.RunSeconds(0.4f);
 		Assert.Empty(UnityEngine.Object.FindObjectsOfType<Transform>().Where(t => t.name == "Decal(Clone)"));
-		RunSeconds(0.2f);
+		MainSceneTests.RunSeconds(0.2f);
 		particles.Collide(floor, new Vector3(2f, 0.05f, 3f), Vector3.up);
 		Transform[] decals = UnityEngine.Object.FindObjectsOfType<Transform>().Where(t => t.name == "Decal(Clone)").OrderBy(t => t.position.x).ToArray();
 		Assert.Equal(2, decals.Length);
