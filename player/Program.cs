@@ -419,7 +419,10 @@ public static class Program
 		go.AddComponent<CharacterController>().center = new Vector3(0f, 1f, 0f);
 		go.layer = LayerMask.NameToLayer("Ignore Raycast");
 		go.tag = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_6ffde879ba9f05287f6e2adc7ca62cbeaf16ea14_Corpsefuscated();
-		go.AddComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>().CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
+		CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated weapons = go.AddComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>();
+		weapons.CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
+		// The noise range of its shots and swings (an inspector value; ours: the range of the control's own noise).
+		weapons.CF_091d6df7c4595303f2a42ee119a8a4be7c1388a5_Corpsefuscated = 50f;
 		go.AddComponent<GameObjectPlus>();
 		go.AddComponent<PlayerPlus_FallDamageWeapons>();
 		go.AddComponent<ModeControllerPlus>();

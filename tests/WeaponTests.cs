@@ -82,14 +82,13 @@ public class WeaponTests : IDisposable
 		Assert.True(weapons.CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated);
 		weapons.EndM();
 		Assert.False(weapons.CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated);
-		// NoiseK plays one of the weapons' noise sounds on the player's source; NoiseM counts the swing's shot.
+		// NoiseK plays one of the weapons' noise sounds on the player's source.
 		AudioSource source = weapons.GetComponent<AudioSource>();
 		Assert.Null(source.lastOneShot);
 		weapons.NoiseK();
 		Assert.NotNull(source.lastOneShot);
-		weapons.NoiseM();
-		Assert.Equal(1, (int)weapons.CF_71338795dc1c08c600b60c4611080ee67b5a1fef_Corpsefuscated().Values.Single());
-		// An enemy the spawner placed lies down (phase 0); after 5 s a noise of 50 (the control's slow tick) gets it up and on the player.
+		// An enemy the spawner placed lies down (phase 0); after 5 s NoiseM counts the swing's shot and its noise, of the
+		// range the avatar prefab gives the weapons, gets it up and on the player.
 		Dictionary<ProtectedString, object> data = EnemySpawnerTests.Data();
 		Vector3 at = weapons.transform.position + new Vector3(0f, 0f, 10f);
 		EnemySpawner.Initialize(data, new List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated>());
@@ -97,7 +96,8 @@ public class WeaponTests : IDisposable
 		EnemyAi enemy = EnemySpawner.enemies.Values.Single();
 		EngineHost.Run(Mathf.RoundToInt(5.5f / EngineHost.frameTime));
 		Assert.Equal(0, (int)enemy.CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
-		weapons.CF_46ff3b4a0d74615e28832b2a842176d73b4b9ca9_Corpsefuscated(50f);
+		weapons.NoiseM();
+		Assert.Equal(1, (int)weapons.CF_71338795dc1c08c600b60c4611080ee67b5a1fef_Corpsefuscated().Values.Single());
 		EngineHost.Run(Mathf.RoundToInt(1.5f / EngineHost.frameTime));
 		Assert.Equal(SecureInt.CF_88309558ef044b29d53cde3dd0437f7f8aa49b32_Corpsefuscated, (int)enemy.CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
 		Assert.Same(weapons.gameObject, enemy.target);
