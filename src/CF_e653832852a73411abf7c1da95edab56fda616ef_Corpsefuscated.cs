@@ -1,6 +1,7 @@
 /// <summary>
 /// Holder of hidden texts that src calls and no file holds; each getter has no text to give, so it returns its own
-/// name as an opaque token (shared/DESIGN.md).
+/// name as an opaque token (shared/DESIGN.md). The fog-of-war section's key (a34c06a7) is the request runner's getter
+/// of the same hash, under which it keeps that section of a reply in the saved data.
 /// </summary>
 public static class CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated
 {
@@ -151,7 +152,7 @@ public static class CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated
 
 	public static string CF_a34c06a7672042f68de8b7308a2c75301f2862c9_Corpsefuscated()
 	{
-		return nameof(CF_a34c06a7672042f68de8b7308a2c75301f2862c9_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_a34c06a7672042f68de8b7308a2c75301f2862c9_Corpsefuscated();
 	}
 
 	public static string CF_a68ccb6a50efd57a08260afba72ce43a928576d3_Corpsefuscated()

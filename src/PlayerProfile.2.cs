@@ -17,7 +17,11 @@ public static partial class PlayerProfile
 	public static SecureInt SecureLevel = 0;
 	public static int MatchState;
 	public static int statRefreshes;
-	public static Dictionary<string, object> Values = new Dictionary<string, object>();
+	/// <summary>The player's stat values: the local player's stats table, which TakeDamage reads under the same keys.</summary>
+	public static Dictionary<DataKey, object> Values
+	{
+		get { return CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated; }
+	}
 
 	static void SetHealth(float health)
 	{

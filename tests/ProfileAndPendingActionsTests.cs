@@ -64,6 +64,7 @@ public class ProfileAndPendingActionsTests : IDisposable
 		Assert.Equal(345.5f, (float)PlayerProfile.Experience);
 		Assert.Equal(12, PlayerProfile.Values[Keys.Kills()]);
 		Assert.Equal(80f, PlayerProfile.Values[Keys.MaxHealth()]);
+		Assert.Equal(80f, CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[Keys.Health()]);
 		Assert.Equal(1000, PlayerProfile.Values[Keys.StartScore()]);
 		Assert.Equal("Rex", PlayerProfile.Values[Keys.Nickname()]);
 		Assert.Equal(true, PlayerProfile.Values[Keys.IsVeteran()]);
