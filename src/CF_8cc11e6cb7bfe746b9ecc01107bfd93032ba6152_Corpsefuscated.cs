@@ -1,6 +1,7 @@
 /// <summary>
 /// The enemy spawner's hidden texts (EnemySpawner): no holder has them, so each gives its own name as an opaque token
-/// (the token another holder's getter of the same hash gives).
+/// (the token another holder's getter of the same hash gives), but for the enemy types' and defaults' section names,
+/// which CF_b727a5b0 holds (the sections the server's replies are kept under).
 /// </summary>
 public static class CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated
 {
@@ -126,7 +127,7 @@ public static class CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated
 
 	public static string CF_6b8471824b16e5265710507ee488db12930c065e_Corpsefuscated()
 	{
-		return nameof(CF_6b8471824b16e5265710507ee488db12930c065e_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_6b8471824b16e5265710507ee488db12930c065e_Corpsefuscated();
 	}
 
 	public static string CF_73b17bf65afaa78a1366746c872472dc7fd56a87_Corpsefuscated()
@@ -201,7 +202,7 @@ public static class CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated
 
 	public static string CF_bd90865629144bb0158a1c05e4cce65fc42a29c5_Corpsefuscated()
 	{
-		return nameof(CF_bd90865629144bb0158a1c05e4cce65fc42a29c5_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_bd90865629144bb0158a1c05e4cce65fc42a29c5_Corpsefuscated();
 	}
 
 	public static string CF_be326b07fb019f5c807c2bd891def28008c3d31d_Corpsefuscated()

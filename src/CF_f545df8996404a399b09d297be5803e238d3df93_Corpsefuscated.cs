@@ -20,8 +20,6 @@ public static class CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated
 	public static bool CF_49d862dc50d28caf3655bd1afb817e618fa284c6_Corpsefuscated;
 	public static GameObject CF_d897d7ba2d7394164fed72ebc45b5d7c47f48551_Corpsefuscated;
 	public static Dictionary<int, CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated> lastReport;
-	public static Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> lastRoomData;
-	public static List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated> lastSpawnPoints;
 
 	/// <summary>
 	/// Area damage of an enemy's attack (its slam, its shot's blast): the local player within the radius of the position
@@ -62,11 +60,10 @@ public static class CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated
 		lastReport = toReport;
 	}
 
-	/// <summary>The room's enemies are to be placed at its spawn points (the room and its points are kept).</summary>
-	public static void CF_cd0d13c7d1004152a98d27a111d9feb2c989dd1b_Corpsefuscated(Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> roomData, List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated> spawnPoints, bool force)
+	/// <summary>The room's enemies are placed at its spawn points: the spawner's Initialize (the same parameters).</summary>
+	public static void CF_cd0d13c7d1004152a98d27a111d9feb2c989dd1b_Corpsefuscated(Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> roomData, List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated> spawnPoints, bool skipSpawn)
 	{
-		lastRoomData = roomData;
-		lastSpawnPoints = spawnPoints;
+		EnemySpawner.Initialize(roomData, spawnPoints, skipSpawn);
 	}
 
 	/// <summary>An enemy wave of the given kind, after the delay.</summary>

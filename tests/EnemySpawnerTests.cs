@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
@@ -10,11 +12,19 @@ using Enemies = CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated;
 using NetEnemy = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
 using Characters = CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated;
 using Health = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
+using SpawnPoint = CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated;
+using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 
 /// <summary>The enemy spawner (issue 11, job 8) and the characters' registry its area damage and the enemies' targeting read.</summary>
 public class EnemySpawnerTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();
+
+	public EnemySpawnerTests()
+	{
+		// The enemy tables last until they are cleared: an earlier test's room join may have built them.
+		EnemySpawner.ClearEnemies();
+	}
 
 	public void Dispose()
 	{
@@ -43,16 +53,18 @@ public class EnemySpawnerTests : IDisposable
 			K.CF_bd90865629144bb0158a1c05e4cce65fc42a29c5_Corpsefuscated(), Map(), K.CF_0f79a603fc876ffb4fe827c795e802cd552033af_Corpsefuscated(), null);
 	}
 
+	/// <summary>The spawner started by a room's join after the login and the return to the game, from the synced data: the stand-in server's settings and enemy tables and the login's room.</summary>
 	[Fact]
 	public void EnemySpawning()
 	{
-		MainSceneTests.StartMainScene();
-		Dictionary<Key, object> data = Data();
-		List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated> points = new List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated>();
-		EnemySpawner.Initialize(data, points);
+		MainSceneTests.SpawnLocalPlayer();
+		GameObject point = new GameObject("SpawnPoint", typeof(SpawnPoint));
+		WorldState.CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();
+		CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated.instance.StartCoroutine((IEnumerator)typeof(WorldState).GetMethod("CF_835695c2f428ed04d62ebc428dcc968be0064e0a_Corpsefuscated", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { null }));
+		EngineHost.Run(30);
+		// Its spawn points are the room's, the points the enemies wander to.
+		Assert.Contains(point.GetComponent<SpawnPoint>(), Enemies.CF_f2d4f76c28e9d1b4a8e5ec6b94068cae263854ff_Corpsefuscated);
 		Assert.True(EnemySpawner.initialized);
-		// Its spawn points are the points the enemies wander to.
-		Assert.Same(points, Enemies.CF_f2d4f76c28e9d1b4a8e5ec6b94068cae263854ff_Corpsefuscated);
 		Assert.Equal(4, (int)EnemySpawner.enemyCap);
 		Assert.Equal(2.5f, (float)EnemySpawner.spawnChanceFactor);
 		Assert.True(EnemySpawner.staticEnemies.ContainsKey(7));
@@ -62,14 +74,14 @@ public class EnemySpawnerTests : IDisposable
 			[7] = new NetEnemy { id = 7, oid = 7, positionX = 3f, positionZ = 4f, rotationY = 90f },
 			[8] = new NetEnemy { id = 8, oid = 99 }
 		};
-		EnemySpawner.SpawnFromServer(server, false, data);
+		EnemySpawner.SpawnFromServer(server);
 		Assert.False(server.ContainsKey(8));
 		string name = K.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated() + 7;
 		EnemyAi ai = EnemySpawner.enemies[name];
 		Assert.Equal(new Vector3(3f, 0.01f, 4f), ai.transform.position);
 		Assert.Equal(7, ai.GetComponent<EnemySlot>().id);
 		Assert.Equal(7, (int)EnemySpawner.enemyAIs[name].oid);
-		Assert.Equal("wolf", EnemySpawner.enemyTypes[name]);
+		Assert.Equal("Enemy1", EnemySpawner.enemyTypes[name]);
 		// The spawner's registries are the world's enemy registries the AI, the music and the hits read.
 		Assert.Same(ai, Enemies.CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated[name]);
 		Assert.Equal(1, EnemySpawner.CountLivingEnemies());

@@ -43,12 +43,14 @@ public class WorldStateTests : IDisposable
 		return map;
 	}
 
-	/// <summary>The synced data of a room as a join brings it: the game's info and settings, extra data, the room.</summary>
+	/// <summary>The synced data of a room as a join brings it: the game's info, the server's settings and enemy tables (kept from its replies), the room (of the first level).</summary>
 	static Dictionary<ProtectedString, object> RoomData(Dictionary<ProtectedString, object> room)
 	{
-		return Map(RoomKeys.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated(), Map(RoomKeys.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated(), Map(RoomKeys.CF_e487596fd7a73f6e7656707187ed1375d7b16e57_Corpsefuscated(), 30)),
-			RoomKeys.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated(), Map(),
-			RoomKeys.CF_b34f3c1f00c681c4aa17b56c6746e18b0160c798_Corpsefuscated(), room);
+		Dictionary<ProtectedString, object> data = new Dictionary<ProtectedString, object>(CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated());
+		data[RoomKeys.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()] = Map(RoomKeys.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated(), Map(RoomKeys.CF_e487596fd7a73f6e7656707187ed1375d7b16e57_Corpsefuscated(), 30));
+		data[RoomKeys.CF_b34f3c1f00c681c4aa17b56c6746e18b0160c798_Corpsefuscated()] = room;
+		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated()] = 1;
+		return data;
 	}
 
 	static MainLoop Spawn()

@@ -79,6 +79,13 @@ public class GameServer : IDisposable
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_08a23a1cbff1f02c23e6d9b794280d848390d1c0_Corpsefuscated()] = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_41f13ade635245cf06c0518c9c4c4d86f7d76856_Corpsefuscated();
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_7e28d5ee1a0aa785462e49750fba3eb4f040e223_Corpsefuscated()] = Colours();
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()] = Settings();
+			// The enemy tables the spawner reads (EnemySpawner): the types (one, the main scene's enemy prefab), the
+			// defaults of an enemy's entry and the extra enemies of every room (none).
+			Dictionary<string, object> type = new Dictionary<string, object>();
+			type[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_9f65e73e8255cf6c8b7cfecfdf9bafd8b9f5b6d5_Corpsefuscated()] = new[] { "Enemy1" };
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_6b8471824b16e5265710507ee488db12930c065e_Corpsefuscated()] = new Dictionary<string, object> { { "Enemy1", type } };
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_bd90865629144bb0158a1c05e4cce65fc42a29c5_Corpsefuscated()] = new Dictionary<string, object>();
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0f79a603fc876ffb4fe827c795e802cd552033af_Corpsefuscated()] = new Dictionary<string, object>();
 		});
 		// A login (the start menu's) with a login name: answered as a new account, with the profile the client keeps.
 		On(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_3c18fd258d725de929b712871f02bc27a72a8f5e_Corpsefuscated(), (request, reply) =>
@@ -87,6 +94,7 @@ public class GameServer : IDisposable
 			if (request.TryGetValue(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated(), out name))
 			{
 				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()] = Profile(Interlocked.Increment(ref accounts), name);
+				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_b34f3c1f00c681c4aa17b56c6746e18b0160c798_Corpsefuscated()] = Room();
 			}
 		});
 		Task.Run(Serve);
@@ -152,7 +160,9 @@ public class GameServer : IDisposable
 	/// no requirement; and the camera rig's settings, which a spawn applies (CameraController, by the names of
 	/// CameraSettingVariable): the rig's own starting values, and no layer culling (any value but the one that turns it on);
 	/// and the voice-overs (VoiceOverPlayer's table): one, the narration, whose clip is the main scene's voice source of
-	/// that name, its next captions at 1 s and 2 s.
+	/// that name, its next captions at 1 s and 2 s; and the enemy spawner's (EnemySpawner.LoadSpawnSettings): at most 4
+	/// enemies, specials rare (1 in 1000) and one at most, 5 m between enemies, 20 m from players, 3 s before a spawn,
+	/// 100 s before a room's listed enemies come back, and one level band's spawn rates and caps.
 	/// </summary>
 	static Dictionary<string, object> Settings()
 	{
@@ -207,16 +217,47 @@ public class GameServer : IDisposable
 		narration[StringTable.ClipKey()] = "Narration";
 		narration[StringTable.TimingsKey()] = new[] { 1, 2 };
 		settings[StringTable.VoiceOversKey()] = new Dictionary<string, object> { { "Narration", narration } };
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_864070bfe5cdf72949509f922a825fd56c72957f_Corpsefuscated()] = 4;
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_425301f32e9056955f22443b7d75b80c8e3d269d_Corpsefuscated()] = 1000;
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_51638a73b85251c3942958f9e37da588a510da3f_Corpsefuscated()] = 1;
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_39752812db73cbf26be487517328e68da804e2e3_Corpsefuscated()] = 5;
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_dffeac60c4b28a6a88324d022528c0c34acae2e7_Corpsefuscated()] = 20;
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_d7167dbf1fd69e62d693bcd936c18a74da4d1e5b_Corpsefuscated()] = 20;
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_19f184e69a9a5fafed85389f75922956b3bb4197_Corpsefuscated()] = 20;
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_ce6133c34821e720452c0748d184b39ed7e3a00d_Corpsefuscated()] = 3;
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_2957ef830d96db2b280434e42c5d624eaba08616_Corpsefuscated()] = 100;
+		Dictionary<string, object> rates = new Dictionary<string, object>();
+		rates[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_8a980808192cd94ed98e42163ed1764509df0c82_Corpsefuscated()] = 2.5;
+		rates[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_18e8a839b74fad35f217122c4cedd40ff7e8cd5e_Corpsefuscated()] = 3;
+		rates[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_f29da753e01edf7d0d2ab15c1b58f6a30aa673fc_Corpsefuscated()] = 1.5;
+		rates[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_9d7f47baf9f8cc292c1499d94e00425820e787e0_Corpsefuscated()] = 2;
+		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_bef19279b68df5ee6bdc8126ce07743a78b9d89c_Corpsefuscated()] = new Dictionary<string, object> { { "0", rates } };
 		return settings;
+	}
+
+	/// <summary>
+	/// The room a new account's login puts it in (the merge of a profile keeps the room the reply brings): no loot
+	/// shown (a limit of 0), the first level, and one enemy of the room's own, number 7, of the one enemy type.
+	/// </summary>
+	static Dictionary<string, object> Room()
+	{
+		Dictionary<string, object> enemy = new Dictionary<string, object>();
+		enemy[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_3cb6068372d52b417341bc1847a8038bd992913d_Corpsefuscated()] = "Enemy1";
+		enemy[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_2696e3c2a80cbf2436047b1e14ef1724bcf4a88d_Corpsefuscated()] = "Enemy1";
+		Dictionary<string, object> room = new Dictionary<string, object>();
+		room[CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated.CF_baaa0f2a4126fdc3d12f439dc81e4c2e099016d5_Corpsefuscated()] = 0;
+		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated()] = 1;
+		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_184c51dfdc2d3d85b250630a63e8f439261075d1_Corpsefuscated()] = new Dictionary<string, object> { { "7", enemy } };
+		return room;
 	}
 
 	/// <summary>
 	/// A new account's profile: its number (the account's and its character's, as the request runner sends them on),
 	/// the login name sent (also as the name of its owner, which the game compares items' owners with), its loadout as
 	/// far as the merge of a profile reads it (no bonuses, the two picks naming the one entry, empty, of its lookup, and
-	/// no item slot filled), its room group, the first (the group its new games go to and its game list shows), its
-	/// character's sex, the one the spawn's body takes by default (male, the token the spawn compares with), its items
-	/// (none), its placement (none yet) and its level, the first.
+	/// no item slot filled; the room's loot lasting for good, as a loot box's default), its room group, the first (the
+	/// group its new games go to and its game list shows), its character's sex, the one the spawn's body takes by default
+	/// (male, the token the spawn compares with), its items (none), its placement (none yet) and its level, the first.
 	/// </summary>
 	static Dictionary<string, object> Profile(long account, object name)
 	{
@@ -226,6 +267,7 @@ public class GameServer : IDisposable
 		loadout[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_04c61c7192091f0b126678f2a8e6865a059b2452_Corpsefuscated()] = "0";
 		loadout[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0c2a42a3017aadd853df4863aa3bae3fb1cb5e2c_Corpsefuscated()] = "0";
 		loadout[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_b7aec0d8577b90e0585f37a2be4126c330dca5e1_Corpsefuscated()] = 0;
+		loadout[CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated.CF_e487596fd7a73f6e7656707187ed1375d7b16e57_Corpsefuscated()] = -1;
 		Dictionary<string, object> profile = new Dictionary<string, object>();
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()] = account;
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_076d9afd865f7966fceb2ab84565b8bb632d35ea_Corpsefuscated()] = account;
