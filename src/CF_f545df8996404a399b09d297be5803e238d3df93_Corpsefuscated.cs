@@ -66,12 +66,9 @@ public static class CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated
 		EnemySpawner.Initialize(roomData, spawnPoints, skipSpawn);
 	}
 
-	/// <summary>An enemy wave of the given kind, after the delay.</summary>
-	public static IEnumerator CF_3c9ad31e9dcf69af0e73c64ef44f9385bf6d00be_Corpsefuscated(string kind, bool immediate, float delay)
+	/// <summary>An enemy of the given type spawned after the delay: the spawner's SpawnAfterDelay (the same parameters).</summary>
+	public static IEnumerator CF_3c9ad31e9dcf69af0e73c64ef44f9385bf6d00be_Corpsefuscated(string enemyType, bool isBoss, float delay)
 	{
-		if (!immediate && delay > 0f)
-		{
-			yield return new WaitForSeconds(delay);
-		}
+		return EnemySpawner.SpawnAfterDelay(enemyType, isBoss, delay);
 	}
 }

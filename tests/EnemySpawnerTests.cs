@@ -86,6 +86,11 @@ public class EnemySpawnerTests : IDisposable
 		Assert.Same(ai, Enemies.CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated[name]);
 		Assert.Equal(1, EnemySpawner.CountLivingEnemies());
 		Assert.Equal(1, EnemySpawner.CountEnemiesNear(new Vector3(3f, 0f, 5f), 2f));
+		// A reply's enemy event (the runner's CF_3c9ad31e) spawns one of its type at a free spawn point after the delay.
+		point.transform.position = new Vector3(40f, 0f, 40f);
+		CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated.instance.StartCoroutine(Enemies.CF_3c9ad31e9dcf69af0e73c64ef44f9385bf6d00be_Corpsefuscated("Enemy1", false, 1f));
+		MainSceneTests.RunSeconds(1.5f);
+		Assert.Equal(2, EnemySpawner.CountLivingEnemies());
 		EnemySpawner.ClearEnemies();
 		EngineHost.Frame();
 		Assert.False(ai.gameObject.activeSelf);

@@ -237,7 +237,8 @@ public class GameServer : IDisposable
 
 	/// <summary>
 	/// The room a new account's login puts it in (the merge of a profile keeps the room the reply brings): no loot
-	/// shown (a limit of 0), the first level, and one enemy of the room's own, number 7, of the one enemy type.
+	/// shown (a limit of 0), the first level, one enemy of the room's own, number 7, and one that may spawn in it, number 8,
+	/// both of the one enemy type.
 	/// </summary>
 	static Dictionary<string, object> Room()
 	{
@@ -248,6 +249,7 @@ public class GameServer : IDisposable
 		room[CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated.CF_baaa0f2a4126fdc3d12f439dc81e4c2e099016d5_Corpsefuscated()] = 0;
 		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated()] = 1;
 		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_184c51dfdc2d3d85b250630a63e8f439261075d1_Corpsefuscated()] = new Dictionary<string, object> { { "7", enemy } };
+		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_f755e72660bfbe8529b65dd8ba0131c95eab1c28_Corpsefuscated()] = new Dictionary<string, object> { { "8", enemy } };
 		return room;
 	}
 
