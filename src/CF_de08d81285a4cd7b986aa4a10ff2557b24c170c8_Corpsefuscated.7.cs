@@ -235,10 +235,14 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 		}
 	}
 
-	/// <summary>The coroutine of JoinRoom: the room asked for is kept (rooms are joined through the game server).</summary>
+	/// <summary>
+	/// The coroutine of JoinRoom: the room asked for is kept, and the player is placed in the room the synced data holds
+	/// (the placement, CF_835695c2, whose callers may omit the room's data; nothing else starts it).
+	/// </summary>
 	public static IEnumerator CF_ad7c6208fa9bc145f86a98ee4a24c0d54a2519d2_Corpsefuscated(int roomID, string roomPassword, bool showLoading)
 	{
 		joinedRoomID = roomID;
 		yield return null;
+		yield return CF_835695c2f428ed04d62ebc428dcc968be0064e0a_Corpsefuscated();
 	}
 }

@@ -135,7 +135,9 @@ public class InteractableTests : IDisposable
 	[Fact]
 	public void Doors()
 	{
-		MainSceneTests.StartMainScene();
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
+		GameObject point = new GameObject("SpawnPoint", typeof(CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated));
+		point.transform.position = new Vector3(10f, 0f, 10f);
 		GameObject go = new GameObject();
 		RoomDoor door = Door(go, 1);
 		EngineHost.Frame();
@@ -148,6 +150,10 @@ public class InteractableTests : IDisposable
 		EngineHost.Frame();
 		Assert.Equal(0.8f, GameManager.doorSoundLength);
 		Assert.Equal(3, State.joinedRoomID);
+		// The join places the player in the room: at its spawn point.
+		EngineHost.Run(30);
+		Assert.True(Vector3.Distance(point.transform.position, player.transform.position) < 0.05f);
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
