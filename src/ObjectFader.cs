@@ -298,4 +298,7 @@ public class ObjectFader : MonoBehaviour
 		fadeSpeed = speed;
 		Update();
 	}
+
+	public void CF_51fb9c05a66cf81b9c9b07c6b07fde055e8a13d2_Corpsefuscated(string action, float speed = 1f) { FadeOut(action, speed); }
+	public void CF_db7a4870c340c9ceeaefab3a8c402639e25c934f_Corpsefuscated(float speed = 1f) { FadeIn(speed); }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -89,8 +90,11 @@ public class EnemySpawnerTests : IDisposable
 		// A reply's enemy event (the runner's CF_3c9ad31e) spawns one of its type at a free spawn point after the delay.
 		point.transform.position = new Vector3(40f, 0f, 40f);
 		CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated.instance.StartCoroutine(Enemies.CF_3c9ad31e9dcf69af0e73c64ef44f9385bf6d00be_Corpsefuscated("Enemy1", false, 1f));
-		MainSceneTests.RunSeconds(1.5f);
+		MainSceneTests.RunSeconds(1.25f);
 		Assert.Equal(2, EnemySpawner.CountLivingEnemies());
+		// It fades in (the spawn's fade, speed 2): half in a quarter second after the spawn.
+		ObjectFader fader = EnemySpawner.enemies.Values.First(enemy => enemy != ai).GetComponent<ObjectFader>();
+		Assert.InRange(fader.alpha, 0.3f, 0.7f);
 		EnemySpawner.ClearEnemies();
 		EngineHost.Frame();
 		Assert.False(ai.gameObject.activeSelf);
