@@ -10,8 +10,15 @@ public static class PlayerController
 	public static Camera characterCamera;
 	public static PlayerUIMain uiMain;
 	public static bool overlaysOn;
-	/// <summary>Whether the local player may move; a scene change stops it until the scene is ready.</summary>
-	public static bool canMove = true;
+	/// <summary>
+	/// Whether the local player may move: the local player's control flag (CF_46905f90.CF_57d64248), which the player's
+	/// input reads; a scene load clears it, the placement in the new room sets it again.
+	/// </summary>
+	public static bool canMove
+	{
+		get { return CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated; }
+		set { CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated = value; }
+	}
 	/// <summary>Whether the local player takes part (PlayerInteraction reads it); nothing in the files lowers it.</summary>
 	public static bool isActive = true;
 	/// <summary>The local player, as NetworkSession checks its sight: the player the match start spawns.</summary>

@@ -166,7 +166,7 @@ public class WorldStateTests : IDisposable
 	[Fact]
 	public void SceneAndDataLoading()
 	{
-		MainSceneTests.StartMainScene();
+		Spawn();
 		int scenes = UnityEngine.SceneManagement.SceneManager.sceneCount;
 		WorldState.CF_87fce8ceb451f425f1c6d96cf80ff51a14dbbc60_Corpsefuscated("Room1");
 		EngineHost.Run(180);
@@ -178,6 +178,8 @@ public class WorldStateTests : IDisposable
 		Assert.Equal(scenes + 1, UnityEngine.SceneManagement.SceneManager.sceneCount);
 		Assert.Equal(2, WorldState.CF_4deff4b9c907eabf40da0b26a44fd502e243f81f_Corpsefuscated.resets);
 		Assert.False(WorldState.CF_539454408bb03ecc584de74f9cfbabd1761922ee_Corpsefuscated);
+		// The spawned player's control (the flag its input reads) stays off until a placement in the new room.
+		Assert.False(CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated);
 		Assert.Empty(Exceptions());
 	}
 
