@@ -1,5 +1,6 @@
 /// <summary>
-/// Holds how far the game keeps objects playing, as SettingsManager sets it from PLAY_DISTANCE.
+/// What SettingsManager sets from PLAY_DISTANCE: a number of cores (99999 for all, half of them, or the value less
+/// one), which ProcessAffinity.SetTargetCores, of the same shape, applies to the process; the number is kept.
 /// </summary>
 public static class GameOptimizationManager
 {
@@ -8,5 +9,6 @@ public static class GameOptimizationManager
 	public static void SetMaxDistance(int distance)
 	{
 		maxDistance = distance;
+		ProcessAffinity.SetTargetCores(distance);
 	}
 }

@@ -50,11 +50,13 @@ public class StartTests
 		EngineHost.Reset();
 		PlayerPrefs.SetString(SettingsKeys.SETTINGS_KEY + SettingsKeys.TARGET_FPS, "4");
 		PlayerPrefs.SetString(SettingsKeys.SETTINGS_KEY + "shadows", "2");
+		PlayerPrefs.SetString(SettingsKeys.SETTINGS_KEY + SettingsKeys.PLAY_DISTANCE, "2");
 		SettingsManager.masterMixer = new AudioMixer();
 
 		SettingsManager.CF_d90e63200eafbb6455c0cbe820fa4701dcf7df4e_Corpsefuscated(false, true);
 
 		Assert.Equal(120, Application.targetFrameRate);
+		Assert.Equal(1L, (long)System.Diagnostics.Process.GetCurrentProcess().ProcessorAffinity);
 		Assert.Equal(ShadowQuality.All, QualitySettings.shadows);
 		Assert.Equal(4, QualitySettings.shadowCascades);
 		Assert.True(SettingsManager.masterMixer.GetFloat(SettingsKeys.SFX_VOLUME, out float sfx));
@@ -66,6 +68,7 @@ public class StartTests
 		Assert.Equal(ShadowQuality.Disable, QualitySettings.shadows);
 		Assert.Equal(DefaultSettingsValues.OFF, SettingsManager.settings[SettingsKeys.VOLUMETRIC_LIGHTING]);
 		Assert.Equal(300, Shader.globalMaximumLOD);
+		ProcessAffinity.SetTargetCores(SystemInfo.processorCount);
 	}
 
 	[Fact]
