@@ -110,6 +110,14 @@ public class InventoryTests : IDisposable
 		source.OnPointerEnter(null);
 		Press(KeyCode.Mouse0, true);
 		source.OnPointerExit(null);
+		source.item[CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_96e53fa30d47da1540b46a020917db2825853607_Corpsefuscated()] = new ObscuredString[] { "use" };
+		source.item[CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_c24476783709b1c48cd325cab91c08eb4a61f757_Corpsefuscated()] = "ammo";
+		ActionHoverElement useTarget = new GameObject("UseTarget", typeof(RectTransform)).AddComponent<ActionHoverElement>();
+		useTarget.action = "use";
+		useTarget.OnPointerEnter(null);
+		Assert.Same(useTarget, Drag.CF_484a9514099b9b2903d7e45a6c7ea715e9bb2f38_Corpsefuscated);
+		useTarget.OnPointerExit(null);
+		Assert.Null(Drag.CF_484a9514099b9b2903d7e45a6c7ea715e9bb2f38_Corpsefuscated);
 		target.OnPointerEnter(null);
 		Assert.Equal(20, (int)target.CF_20d4d1773de9087173a49b3ff16dc287ed0cb4c9_Corpsefuscated);
 		Assert.Equal(3, (int)source.CF_20d4d1773de9087173a49b3ff16dc287ed0cb4c9_Corpsefuscated);

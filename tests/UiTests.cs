@@ -22,7 +22,6 @@ public class UiTests : System.IDisposable
 		UITooltip.tooltip = null;
 		UITooltip.activeId = -1;
 		EventManager.eventText.Clear();
-		ActionOverlay.element = null;
 		ClickTarget.onClick.RemoveAllListeners();
 		ScreenSaverState.isShowing = false;
 	}
@@ -199,7 +198,6 @@ public class UiTests : System.IDisposable
 
 		hover.OnPointerEnter(new PointerEventData());
 		tracker.OnPointerEnter(new PointerEventData());
-		Assert.Same(hover, ActionOverlay.element);
 		Assert.True(UIMouseOverTracker.IsAnyMouseOver());
 		Input.SetKey(KeyCode.Mouse0, true);
 		EngineHost.Frame();
@@ -207,7 +205,6 @@ public class UiTests : System.IDisposable
 
 		hover.OnPointerExit(new PointerEventData());
 		tracker.OnPointerExit(new PointerEventData());
-		Assert.Null(ActionOverlay.element);
 		Assert.False(UIMouseOverTracker.IsAnyMouseOver());
 		Input.SetKey(KeyCode.Mouse0, false);
 		EngineHost.Frame();
