@@ -140,7 +140,7 @@ public static class Program
 		CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Corpsefuscated pool = pools.AddComponent<CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Corpsefuscated>();
 		GameObject enemy = Resources.Load<GameObject>("Enemy1");
 		enemy.SetActive(false);
-		foreach (Type part in new[] { typeof(Animator), typeof(UnityEngine.AI.NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated), typeof(CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated), typeof(CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated), typeof(CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated), typeof(CF_a029205335d51f9d0d2360345640a83551b8d6f2_Corpsefuscated) })
+		foreach (Type part in new[] { typeof(Animator), typeof(UnityEngine.AI.NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated), typeof(NpcNetworkSync), typeof(CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated), typeof(CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated), typeof(CF_a029205335d51f9d0d2360345640a83551b8d6f2_Corpsefuscated) })
 		{
 			enemy.AddComponent(part);
 		}

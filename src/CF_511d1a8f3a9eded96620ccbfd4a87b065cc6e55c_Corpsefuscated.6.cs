@@ -65,9 +65,11 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 		return false;
 	}
 
-	/// <summary>The NPC states by id that the NPCs' sync components keep (NpcSyncManager.current).</summary>
-	public static CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated current = new CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated();
-	public Dictionary<int, NpcData> npcData = new Dictionary<int, NpcData>();
+	/// <summary>The local character, whose NPC states by id (npcData) the NPCs' sync components keep (NpcSyncManager.current).</summary>
+	public static CharacterSyncData current
+	{
+		get { return CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated; }
+	}
 
 	/// <summary>Received states are applied while in a multiplayer game.</summary>
 	public static bool applyReceivedState
@@ -78,12 +80,13 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 	/// <summary>The local player has the NPC's authority unless a player ordered before it has it in range (CF_02e1a19c).</summary>
 	public static bool IsAuthority(NpcData data, float margin)
 	{
-		return CF_02e1a19c59e073468799ed0fe072a63397cc2794_Corpsefuscated(new CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated { positionX = data.positionX, positionY = data.positionY, positionZ = data.positionZ }, margin);
+		return CF_02e1a19c59e073468799ed0fe072a63397cc2794_Corpsefuscated(data, margin);
 	}
 
-	/// <summary>The state is applied as it stands: no file shows what else is prepared.</summary>
+	/// <summary>The state is prepared by merging the other players' views of it (CF_a2d1aeb6).</summary>
 	public static void PrepareData(NpcData data)
 	{
+		CF_a2d1aeb653fd321865d1b9645fa6cc8741770f57_Corpsefuscated(data);
 	}
 
 	/// <summary>The target of that id and type (CF_5600b125, which keeps its last-known position).</summary>

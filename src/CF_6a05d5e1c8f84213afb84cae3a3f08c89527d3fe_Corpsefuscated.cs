@@ -5,7 +5,7 @@ using UnityEngine;
 /// body and marker, target, state and the version (7fedca4e) that decides which report wins, health and the health
 /// of its parts, position and heading.
 /// </summary>
-public class CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated
+public partial class CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated
 {
 	public int id = -1;
 	public int oid = -1;

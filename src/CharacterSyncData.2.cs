@@ -17,6 +17,12 @@ public partial class CharacterSyncData
 	public CF_5089a58b0fe14274052b33970e7cae457c5e51d3_Corpsefuscated CF_5ca58cc93cb4b1232089aec1b7e19f86c11aba9e_Corpsefuscated;
 	public List<CF_445c88a40f3c91d066b5cf0aba508b3de88d0e0a_Corpsefuscated> CF_1e585b1c073e8c6d6bb835c30be37867a5974b2c_Corpsefuscated = new List<CF_445c88a40f3c91d066b5cf0aba508b3de88d0e0a_Corpsefuscated>();
 	public Dictionary<int, CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated> CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated = new Dictionary<int, CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated>();
+
+	/// <summary>The seen targets under the name the NPCs' sync components give them.</summary>
+	public Dictionary<int, CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated> npcData
+	{
+		get { return CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated; }
+	}
 	public int CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated;
 	public int CF_a17e043f258bd9937ca46840f91927af3c9601d6_Corpsefuscated;
 	public float CF_a156bb06d1cbf263540116b1bc24317974a6e30e_Corpsefuscated;

@@ -15,7 +15,7 @@ using Random = UnityEngine.Random;
 /// 
 /// The local instance of an object is used by the network to send object data and is not used directly.
 
-public class NpcNetworkSync : MonoBehaviour {
+public partial class NpcNetworkSync : MonoBehaviour {
     private AICharacter aiCharacter;//ai character controller
     private AICombat aiCombat;//ai combat component
     private AIMovement aiMovement;//ai movement component
@@ -61,7 +61,7 @@ public class NpcNetworkSync : MonoBehaviour {
         if (!NpcSyncManager.current.npcData.ContainsKey((int)id))
         {
             NpcSyncManager.current.npcData[(int)id] = new NpcData();
-            NpcSyncManager.current.npcData[(int)id].id = id;
+            NpcSyncManager.current.npcData[(int)id].id = (int)id;
         }
         return NpcSyncManager.current.npcData[(int)id];
     }    
@@ -88,8 +88,8 @@ public class NpcNetworkSync : MonoBehaviour {
         if(gameObject) { item.owner = gameObject; }
         if(aiCharacter) { item.aiCharacter = aiCharacter; }
         if(aiMovement) { item.aiMovement = aiMovement; }
-        item.id = id;
-        item.oid = oid;
+        item.id = (int)id;
+        item.oid = (int)oid;
         item.positionX = transform.position.x;
         item.positionY = transform.position.y;
         item.positionZ = transform.position.z;

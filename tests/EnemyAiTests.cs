@@ -50,7 +50,7 @@ public class EnemyAiTests : IDisposable
 		GameObject go = new GameObject(name);
 		go.SetActive(false);
 		go.transform.position = position;
-		foreach (Type type in new[] { typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(Enemy), typeof(EnemyAi), typeof(CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated), typeof(CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated), typeof(CF_a029205335d51f9d0d2360345640a83551b8d6f2_Corpsefuscated) })
+		foreach (Type type in new[] { typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(Enemy), typeof(EnemyAi), typeof(NpcNetworkSync), typeof(CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated), typeof(CF_a029205335d51f9d0d2360345640a83551b8d6f2_Corpsefuscated) })
 		{
 			go.AddComponent(type);
 		}

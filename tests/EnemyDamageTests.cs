@@ -17,7 +17,7 @@ using TagNames = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated;
 using Blood = CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated;
 using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
-using EnemySlot = CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated;
+using EnemySlot = NpcNetworkSync;
 using Enemies = CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated;
 using Pools = CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Corpsefuscated;
 using LinkNames = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated;
@@ -53,8 +53,9 @@ public class EnemyDamageTests : IDisposable
 	/// <summary>An enemy of the room 5 m ahead of the origin, listed under its name as the room's spawn lists it, with two detachable parts linked.</summary>
 	internal static Enemy RoomEnemy()
 	{
-		GameObject go = new GameObject("Enemy1", typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(EnemyAi), typeof(EnemySlot), typeof(Blood), typeof(ObjectLinks));
+		GameObject go = new GameObject("Enemy1", typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(EnemyAi), typeof(Blood), typeof(ObjectLinks));
 		go.SetActive(false);
+		go.AddComponent<EnemySlot>();
 		go.tag = TagNames.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated();
 		go.transform.position = new Vector3(0f, 0f, 5f);
 		ObjectLinks links = go.GetComponent<ObjectLinks>();
@@ -136,7 +137,6 @@ public class EnemyDamageTests : IDisposable
 		Assert.Equal(99999f * 0.5f, enemy.health);
 		Assert.Equal(0f, agent.speed);
 		Assert.False(enemy.GetComponent<Collider>().enabled);
-		Assert.False(enemy.GetComponent<EnemySlot>().free);
 		// Up again after five seconds down, the body collides again.
 		EngineHost.Run(310);
 		enemy.CF_5fdfb1e8ca82c63232a4c94af16ee95f0e0676f4_Corpsefuscated(3);
@@ -144,10 +144,9 @@ public class EnemyDamageTests : IDisposable
 		enemy.CF_5fdfb1e8ca82c63232a4c94af16ee95f0e0676f4_Corpsefuscated(0);
 		Assert.True(enemy.GetComponent<Collider>().enabled);
 		Assert.Equal(0, (int)enemy.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
-		// The network's fatal knockdown: dying, the slot freed, the agent off.
+		// The network's fatal knockdown: dying, the agent off.
 		enemy.CF_5fdfb1e8ca82c63232a4c94af16ee95f0e0676f4_Corpsefuscated(4);
 		Assert.Equal(4, (int)enemy.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
-		Assert.True(enemy.GetComponent<EnemySlot>().free);
 		Assert.False(agent.enabled);
 		Assert.Empty(Exceptions());
 	}

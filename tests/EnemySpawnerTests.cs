@@ -7,7 +7,7 @@ using Xunit;
 using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using K = CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
-using EnemySlot = CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated;
+using EnemySlot = NpcNetworkSync;
 using Enemies = CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated;
 using NetEnemy = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
 using Characters = CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated;
@@ -71,7 +71,7 @@ public class EnemySpawnerTests : IDisposable
 		// The server's list: the room's enemy 7 alive at its spot, and one no table knows (dropped).
 		Dictionary<int, NetEnemy> server = new Dictionary<int, NetEnemy>
 		{
-			[7] = new NetEnemy { id = 7, oid = 7, positionX = 3f, positionZ = 4f, rotationY = 90f },
+			[7] = new NetEnemy { id = 7, oid = 7, health = 60f, positionX = 3f, positionZ = 4f, rotationY = 90f },
 			[8] = new NetEnemy { id = 8, oid = 99 }
 		};
 		EnemySpawner.SpawnFromServer(server);
@@ -79,7 +79,10 @@ public class EnemySpawnerTests : IDisposable
 		string name = K.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated() + 7;
 		EnemyAi ai = EnemySpawner.enemies[name];
 		Assert.Equal(new Vector3(3f, 0.01f, 4f), ai.transform.position);
-		Assert.Equal(7, ai.GetComponent<EnemySlot>().id);
+		Assert.Equal(7, (int)ai.GetComponent<EnemySlot>().id);
+		// Its sync part (NpcNetworkSync) applied the server's state to its body and keeps its state with its object.
+		Assert.Equal(60f, ai.CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated.health);
+		Assert.Same(ai.gameObject, CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_489efeb974de3193978a7bd87181a39e49860ee8_Corpsefuscated[7].CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated);
 		Assert.Equal(7, (int)EnemySpawner.enemyAIs[name].oid);
 		Assert.Equal("Enemy1", EnemySpawner.enemyTypes[name]);
 		// The spawner's registries are the world's enemy registries the AI, the music and the hits read.

@@ -95,7 +95,7 @@ public class FireTests : IDisposable
 	static Enemy EnemyAhead(Weapons w)
 	{
 		Transform eye = w.CF_84dd65f0e69e84c27cc9e13448b670b53fc0278d_Corpsefuscated.transform;
-		GameObject go = new GameObject("Enemy1", typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(EnemyAi), typeof(CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated), typeof(Blood));
+		GameObject go = new GameObject("Enemy1", typeof(Animator), typeof(NavMeshAgent), typeof(MeshCollider), typeof(AudioSource), typeof(EnemyAi), typeof(NpcNetworkSync), typeof(Blood));
 		go.tag = TagNames.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated();
 		go.transform.position = eye.position + eye.forward * 5f;
 		Enemy enemy = go.AddComponent<Enemy>();

@@ -10,6 +10,7 @@ using NpcSyncManager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscate
 using CharacterManagerProxy = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using DetectStatsManipulation = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using NpcState = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
+using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
 using Sync = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using SyncStrings = CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated;
 using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
@@ -264,33 +265,26 @@ public class MultiplayerSyncTests : IDisposable
 	public void NpcSyncComponent()
 	{
 		InGame();
-		GameObject npc = new GameObject("npc 9");
-		npc.AddComponent<UnityEngine.AI.NavMeshAgent>();
-		AICharacter body = npc.AddComponent<AICharacter>();
-		body.guard1 = 10f;
-		body.limbHealth[1] = 5f;
-		npc.AddComponent<AICombat>();
-		NpcNetworkSync sync = npc.AddComponent<NpcNetworkSync>();
+		Enemy body = EnemyDamageTests.RoomEnemy();
+		NpcNetworkSync sync = body.GetComponent<NpcNetworkSync>();
 		sync.id = 9;
 
 		EngineHost.Frame();
-		NpcData data = NpcSyncManager.current.npcData[9];
-		Assert.Equal(100f, data.health);
-		Assert.Equal(10f, data.guard1);
+		NpcState data = NpcSyncManager.current.npcData[9];
+		Assert.Same(body.gameObject, data.CF_5e41145d210ab17fc052751311a27e06877a6ac8_Corpsefuscated);
 
-		// A state received from a player ordered before the local one, who has the NPC in range: guard and limb broken, hurt, far off.
+		// A state received from a player ordered before the local one, who has the NPC in range: two guards broken, hurt, far off.
 		Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated = 5;
 		RemoteUser("Ann", 30);
-		data.guard1 = 0f;
-		data.limbHealth[1] = 0f;
+		data.CF_a64f5e351826fdb40ab157bdc919f3629432cca6_Corpsefuscated = data.CF_a84bdfa2329380f3b761d99080f03d974279212d_Corpsefuscated = 0f;
 		data.health = 40f;
 		data.positionX = 20f;
 		sync.ApplyData();
 
-		Assert.Equal(1, body.staggers);
-		Assert.True(body.brokenLimbs[1]);
+		// The broken guards run the body's damage morph.
+		Assert.True(body.CF_d1e07c08709cde238525e8df8cdfadb97168c165_Corpsefuscated);
 		Assert.Equal(40f, body.health);
 		// Not its authority: it drifts toward the received position by its correction speed, without a warp.
-		Assert.InRange(npc.transform.position.x, 0.01f, 1f);
+		Assert.InRange(body.transform.position.x, 0.01f, 1f);
 	}
 }
