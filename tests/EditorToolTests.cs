@@ -16,6 +16,8 @@ public class EditorToolTests
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
 		EngineHost.Reset();
 		DF2Debug.forceLogging = true;
+		// A boot of an earlier test without forced logging turns the logger off (GameBoot).
+		Debug.logger.logEnabled = true;
 	}
 
 	static GameObject Part(string name, GameObject parent, float height)
