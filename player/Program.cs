@@ -208,8 +208,9 @@ public static class Program
 
 	/// <summary>
 	/// The inventory's layers on the canvas: the drag layer (CF_9797b9ea: the image that follows the cursor with the
-	/// dragged item), the prompt of an armed item action (CF_cfc4e404, hidden until an action is armed) and the item
-	/// context menu (RightClickMenu, which hides itself on Awake) with its button template.
+	/// dragged item), the prompt of an armed item action (CF_cfc4e404, hidden until an action is armed), the item
+	/// context menu (RightClickMenu, which hides itself on Awake) with its button template and the item tooltip (Tooltip,
+	/// which hides itself on Awake) with its text and two compare panels with theirs.
 	/// </summary>
 	static void BuildInventoryUi(Transform canvas)
 	{
@@ -234,6 +235,18 @@ public static class Program
 		rightClickMenu.buttonTemplate.rectTransform = (RectTransform)rightClickMenu.buttonTemplate.transform;
 		rightClickMenu.buttonTemplate.gameObject.SetActive(false);
 		menu.SetActive(true);
+		GameObject box = new GameObject("Tooltip", typeof(RectTransform));
+		box.SetActive(false);
+		box.transform.SetParent(canvas);
+		Tooltip tooltip = box.AddComponent<Tooltip>();
+		tooltip.rectTransform = (RectTransform)box.transform;
+		tooltip.parentCanvas = drag.parentCanvas;
+		tooltip.text = Ui<Text>(box.transform, "Text");
+		tooltip.comparePanel1 = Ui<Image>(box.transform, "ComparePanel1").gameObject;
+		tooltip.compareText1 = Ui<Text>(tooltip.comparePanel1.transform, "Text");
+		tooltip.comparePanel2 = Ui<Image>(box.transform, "ComparePanel2").gameObject;
+		tooltip.compareText2 = Ui<Text>(tooltip.comparePanel2.transform, "Text");
+		box.SetActive(true);
 		BuildInventoryPanel(canvas);
 	}
 

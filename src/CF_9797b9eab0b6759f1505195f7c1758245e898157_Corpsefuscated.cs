@@ -870,6 +870,12 @@ public class CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated : MonoBe
 		get { return CF_418cd01c9fcfa026612142bcc8c7804a464e42d5_Corpsefuscated; }
 	}
 
+	/// <summary>The item being dragged, as the tooltip checks it (as DragState): the dragged source slot.</summary>
+	public static CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated draggedItem
+	{
+		get { return CF_4fe814c15b8a4955e2e76de0ab2c0bf14073d378_Corpsefuscated; }
+	}
+
 	public static string[] validActionList
 	{
 		get { return CF_cd91fe4c104ed0f665492f662272d13cc9f039f1_Corpsefuscated; }

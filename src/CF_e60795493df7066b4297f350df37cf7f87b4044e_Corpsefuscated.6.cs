@@ -33,6 +33,12 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 		return CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated(text, color);
 	}
 
+	/// <summary>The item tooltip's compare header in its style (as TextHelper): the colour markup of CF_ccff0f6e.</summary>
+	public static string Style(string text, string style)
+	{
+		return CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated(text, style);
+	}
+
 	/// <summary>RoomDoor's marker texts in their colour (the colour markup of CF_ccff0f6e).</summary>
 	public static string Colorize(string text, string color)
 	{

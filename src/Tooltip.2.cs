@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class Tooltip : MonoBehaviour
+public partial class Tooltip : MonoBehaviour
 {
     public Text text;
     public Text compareText1;

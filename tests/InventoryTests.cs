@@ -8,7 +8,6 @@ using K = CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated;
 using Slot = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated;
 using Panel = Inventory;
 using Drag = CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated;
-using ItemTooltip = CF_cc8ca49078b3b1df762f851683f4b9797205fc8f_Corpsefuscated;
 
 /// <summary>Issue 13: inventory panels, slots, drag and drop, the item context menu, the page selector, the skill tree and pickups.</summary>
 public class InventoryTests : IDisposable
@@ -88,14 +87,16 @@ public class InventoryTests : IDisposable
 		Assert.False(slot.CF_32886cbae0dc28211c1d5b274895f5a93f7b5091_Corpsefuscated);
 
 		slot.OnPointerEnter(null);
-		Assert.True(ItemTooltip.shown);
-		Assert.Equal("tip1042", ItemTooltip.shownItem);
+		Assert.True(Tooltip.IsShowing);
+		Assert.Equal("tip1042", Tooltip.Instance.text.text);
+		Assert.True(Tooltip.Instance.gameObject.activeSelf);
 		Press(KeyCode.Mouse0, true);
+		Assert.False(Tooltip.Instance.gameObject.activeSelf);
 		Assert.True((bool)Drag.CF_c753df6cbf874e1c3d8e9d4a536e6302357caa6f_Corpsefuscated);
 		Assert.Same(slot, Drag.CF_4fe814c15b8a4955e2e76de0ab2c0bf14073d378_Corpsefuscated);
 		Press(KeyCode.Mouse0, false);
 		slot.OnPointerExit(null);
-		Assert.False(ItemTooltip.shown);
+		Assert.False(Tooltip.IsShowing);
 	}
 
 	[Fact]

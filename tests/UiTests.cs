@@ -8,7 +8,8 @@ using Xunit;
 
 /// <summary>
 /// The UI of issue 4 that no scene holds, built as the elements carrying it would be: the screen saver (15), tooltips
-/// (16) and the small UI helpers (18). The name labels (17) run on the main scene, in DialogAndMarkerTests.
+/// (16) and the small UI helpers (18). The name labels (17) run on the main scene, in DialogAndMarkerTests, and so does
+/// the item tooltip here.
 /// </summary>
 public class UiTests : System.IDisposable
 {
@@ -155,26 +156,29 @@ public class UiTests : System.IDisposable
 	}
 
 	[Fact]
-	public void TooltipBoxFollowsTheMouseInsideTheScreen()
+	public void ItemTooltipBoxShowsHidesAndStaysInsideTheScreen()
 	{
-		Tooltip box = Inactive<Tooltip>("Tooltip", typeof(RectTransform));
-		box.text = box.gameObject.AddComponent<Text>();
-		box.text.text = "old";
-		box.rectTransform = (RectTransform)box.transform;
-		box.rectTransform.sizeDelta = new Vector2(200f, 50f);
-		box.gameObject.SetActive(true);
-		Assert.Same(box, Tooltip.instance);
-		Assert.Equal(string.Empty, box.text.text);
-		Assert.False(box.gameObject.activeSelf);
+		using (new MainSceneTests())
+		{
+			MainSceneTests.StartMainScene();
+			Tooltip box = Tooltip.Instance;
+			Assert.False(box.gameObject.activeSelf);
+			box.rectTransform.sizeDelta = new Vector2(200f, 50f);
+			Input.mousePosition = new Vector3(Screen.width - 20f, 5f, 0f);
+			Tooltip.Show("sword", "axe");
+			Assert.True(box.gameObject.activeSelf);
+			Assert.Equal("sword", box.text.text);
+			Assert.EndsWith("axe", box.compareText1.text);
+			Assert.True(box.comparePanel1.activeSelf);
+			Assert.False(box.comparePanel2.activeSelf);
+			Assert.Equal(new Vector3(Screen.width - 210f, 60f, 0f), box.transform.position);
 
-		box.gameObject.SetActive(true);
-		Input.mousePosition = new Vector3(300f, 400f, 0f);
-		EngineHost.Frame();
-		Assert.Equal(new Vector3(300f, 410f, 0f), box.transform.position);
-
-		Input.mousePosition = new Vector3(Screen.width - 20f, 5f, 0f);
-		EngineHost.Frame();
-		Assert.Equal(new Vector3(Screen.width - 200f, 50f, 0f), box.transform.position);
+			Tooltip.Hide("bow");
+			EngineHost.Frame();
+			Assert.True(box.gameObject.activeSelf);
+			Tooltip.Hide("sword");
+			Assert.False(box.gameObject.activeSelf);
+		}
 	}
 
 	[Fact]
