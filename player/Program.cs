@@ -436,7 +436,6 @@ public static class Program
 		weapons.CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
 		// The noise range of its shots and swings (an inspector value; ours: the range of the control's own noise).
 		weapons.CF_091d6df7c4595303f2a42ee119a8a4be7c1388a5_Corpsefuscated = 50f;
-		go.AddComponent<GameObjectPlus>();
 		go.AddComponent<PlayerPlus_FallDamageWeapons>();
 		go.AddComponent<ModeControllerPlus>();
 		go.AddComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>();

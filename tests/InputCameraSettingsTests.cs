@@ -208,7 +208,7 @@ public class InputCameraSettingsTests : IDisposable
 	/// </summary>
 	static CameraController Rig(Vector3 position)
 	{
-		GameObject player = new GameObject("Player", typeof(CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated), typeof(GameObjectPlus), typeof(PlayerPlus_FallDamageWeapons), typeof(ModeControllerPlus));
+		GameObject player = new GameObject("Player", typeof(CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated), typeof(CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated), typeof(PlayerPlus_FallDamageWeapons), typeof(ModeControllerPlus));
 		player.GetComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>().enabled = false;
 		player.transform.position = position;
 		CameraController rig = MainLoop.instance.cameraRig;
@@ -249,7 +249,7 @@ public class InputCameraSettingsTests : IDisposable
 		// Aiming with a gun in hand shows the crosshair in place of the interaction dot.
 		GameObject gun = new GameObject("Rifle");
 		gun.SetActive(false);
-		Player().GetComponent<GameObjectPlus>().currentWeapon = gun.AddComponent<CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated>();
+		Player().GetComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>().currentItem = gun.AddComponent<CF_e93b998bbfa4e71265e7a7802a1a4e3e4c89f61c_Corpsefuscated>();
 		Assert.False(main.uiMain.crosshair.gameObject.activeSelf);
 		Input.SetKey(KeyCode.Mouse1, true);
 		EngineHost.Frame();
@@ -316,7 +316,7 @@ public class InputCameraSettingsTests : IDisposable
 		Assert.Equal(4.8f, Player().GetComponent<PlayerPlus_FallDamageWeapons>().pitchAngle, 3);
 
 		// A busy player does not aim, and without input taken nothing turns.
-		Player().GetComponent<GameObjectPlus>().isBusy = true;
+		Player().GetComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>().isBusy = true;
 		Input.SetKey(KeyCode.Mouse1, true);
 		EngineHost.Run(10);
 		Assert.False(rig.cameraCollision.aiming);

@@ -536,7 +536,7 @@ public class MainSceneTests : IDisposable
 		Assert.False(rig.rainEffect.activeSelf || rig.snowEffect.activeSelf || rig.rainScreenEffect.enabled);
 
 		// A spawned player (the match start's, which needs a login) and the rig switched on, as the spawn does.
-		GameObject player = new GameObject("Player", typeof(CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated), typeof(GameObjectPlus), typeof(PlayerPlus_FallDamageWeapons), typeof(ModeControllerPlus));
+		GameObject player = new GameObject("Player", typeof(CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated), typeof(CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated), typeof(PlayerPlus_FallDamageWeapons), typeof(ModeControllerPlus));
 		player.GetComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>().enabled = false;
 		player.transform.position = new Vector3(10f, 0f, 0f);
 		rig.gameObject.SetActive(true);
