@@ -2,13 +2,18 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The local player's object, set when the player spawns; the players known by id; the range name labels show in.
+/// The local player's object, set when the player spawns; the players known by id (the character manager's); the
+/// range name labels show in.
 /// </summary>
 public static class PlayerManager
 {
 	public static GameObject localPlayer;
 
-	public static Dictionary<string, PlayerInfo> players = new Dictionary<string, PlayerInfo>();
+	/// <summary>The players the character manager keeps by id (CF_511d1a8f's 78e5226f).</summary>
+	public static Dictionary<int, PlayerInfo> players
+	{
+		get { return CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated; }
+	}
 
 	/// <summary>
 	/// Name labels left at range -1 take this one.

@@ -352,8 +352,8 @@ public class DialogAndMarkerTests : System.IDisposable
 		label.nameRange = 9999f;
 		NameLabelManager.labels["bo"] = label;
 		NameLabelManager.labelTargets["bo"] = target;
-		PlayerInfo player = new PlayerInfo { nameText = label };
-		PlayerManager.players["7"] = player;
+		CharacterSyncData player = new CharacterSyncData { nameText = label };
+		CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[7] = player;
 		EngineHost.Frame();
 		Assert.True(label.gameObject.activeSelf);
 
@@ -364,6 +364,7 @@ public class DialogAndMarkerTests : System.IDisposable
 		Assert.Empty(NameLabelManager.labels);
 		Assert.Empty(NameLabelManager.labelTargets);
 		Assert.Null(player.nameText);
+		CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.Remove(7);
 	}
 
 	[Fact]
