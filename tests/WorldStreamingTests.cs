@@ -5,6 +5,7 @@ using Xunit;
 using LootSpot = LootBox;
 using Town = CF_f855a9a6d81063c4b02330e09bf309522190f05a_Corpsefuscated;
 using MapKey = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 
 /// <summary>Issue 14: the open world's tiles, terrain and maps, as the scene or an inspector button would start them.</summary>
 public class WorldStreamingTests
@@ -78,7 +79,8 @@ public class WorldStreamingTests
 	[Fact]
 	public void WorldObjectSwitches()
 	{
-		WorldGrid.cellData["1_2"] = new Dictionary<MapKey, object> { { (MapKey)"door", 3 } };
+		// The toggle reads the cell table the world state keeps (the one the server's item replies write into).
+		WorldState.CF_89c25188467420d353a3406ce26d81cda9ffa0f2_Corpsefuscated = new Dictionary<MapKey, object> { { (MapKey)"1_2", new Dictionary<MapKey, object> { { (MapKey)"door", 3 } } } };
 		GameObject hidden = new GameObject("Open");
 		GameObject shown = new GameObject("Barred");
 		shown.SetActive(false);
@@ -92,7 +94,7 @@ public class WorldStreamingTests
 		EngineHost.Run(1);
 		Assert.False(hidden.activeSelf);
 		Assert.True(shown.activeSelf);
-		WorldGrid.cellData.Clear();
+		WorldState.CF_89c25188467420d353a3406ce26d81cda9ffa0f2_Corpsefuscated = null;
 	}
 
 	/// <summary>Job 4: Generate spawns the ground, buildings, links and loot ids and lists the randomisers; Awake shows the tile's hidden objects outward from the player.</summary>
