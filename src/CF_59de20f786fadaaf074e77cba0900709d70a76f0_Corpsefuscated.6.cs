@@ -14,6 +14,7 @@ public partial class CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated 
 		CF_55d77ab0aac91f557060f09ad0b3c252527a4097_Corpsefuscated = GetComponent<Animator>();
 		CF_d7c94eec9dba93dfcfbae49a82e379cba663e6de_Corpsefuscated = GetComponent<NavMeshAgent>();
 		audioSrc = GetComponent<AudioSource>();
+		CF_1d226806add71b2395d74e01f42318428efdc18a_Corpsefuscated = GetComponent<CF_b6e6dd29a3e6cce846e20c1ac1289f2e55d6bced_Corpsefuscated>();
 	}
 
 	void Start()

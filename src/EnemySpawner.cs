@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
-public static class EnemySpawner
+public static partial class EnemySpawner
 {
 	public static CF_b2e45fc9ccda4f8a9b29c2a557a884671ad95e36_Galrator prefabLibrary;
 	static void EnsurePrefabLibrary()

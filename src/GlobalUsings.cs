@@ -386,3 +386,4 @@ global using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefusc
 global using CF_cc8ca49078b3b1df762f851683f4b9797205fc8f_Corpsefuscated = Tooltip;
 global using TextHelper = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated;
 global using DragState = CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated;
+global using CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated = EnemySpawner;

@@ -18,7 +18,7 @@ public class AudioVisualTests : IDisposable
 	public void Dispose()
 	{
 		WorldState.CF_7e2c7c4aeee96ee93b7a018485d52f91c8dcf9c4_Corpsefuscated = string.Empty;
-		CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated.CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated.Clear();
+		EnemySpawner.CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated.Clear();
 		scene.Dispose();
 	}
 

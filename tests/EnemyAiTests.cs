@@ -13,7 +13,7 @@ using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscat
 using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
-using Enemies = CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated;
+using Enemies = EnemySpawner;
 using Projectile = CF_0b5ca1c8bf8ffc629893bbf5d7b0886058f69adc_Corpsefuscated;
 using PlayerHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
 using AnimKeys = CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated;
@@ -148,7 +148,7 @@ public class EnemyAiTests : IDisposable
 		EngineHost.Run(60);
 		// The ground slam, started by its animation's event: the cry, then 30 damage to the player within 5 m.
 		ai.CF_418e676da3bd9e76fc2802cf41830ecdbb42239f_Corpsefuscated = 30f;
-		ai.CF_9af9fc741505c102a33e23dab5686b0d08f04776_Corpsefuscated = 5f;
+		ai.CF_e93b54b7337171ed96e772699a62c2e6fccd153e_Corpsefuscated = 5f;
 		ai.CF_caf502e3992fb4438a2dc0f55453cc6a55a2a609_Corpsefuscated = 0.2f;
 		ai.CF_78381f82a27869192dfd3525674e7acba99cf271_Corpsefuscated = 0.4f;
 		ai.CF_2678ecf298bbd88690801dc9421626eab5fe8ee9_Corpsefuscated = voice;

@@ -9,7 +9,7 @@ using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using K = CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
 using EnemySlot = NpcNetworkSync;
-using Enemies = CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated;
+using Enemies = EnemySpawner;
 using NetEnemy = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
 using Characters = CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated;
 using Health = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
@@ -98,6 +98,12 @@ public class EnemySpawnerTests : IDisposable
 		// It fades in (the spawn's fade, speed 2): half in a quarter second after the spawn.
 		ObjectFader fader = EnemySpawner.enemies.Values.First(enemy => enemy != ai).GetComponent<ObjectFader>();
 		Assert.InRange(fader.alpha, 0.3f, 0.7f);
+		// Taken as the spawner's boss (a boss spawn's mark; no boss id comes from the server), the AI's teardown lets it go
+		// and sets the boss timer to 10 s.
+		EnemySpawner.currentBoss = fader.gameObject;
+		fader.GetComponent<EnemyAi>().CF_847632552a1d00af2089357821b725876d40af23_Corpsefuscated(false);
+		Assert.Null(EnemySpawner.currentBoss);
+		Assert.Equal(10f, CF_c3bea6a85894e7b99f7240f4d142be086478a8c9_Corpsefuscated.CF_a2b4f95efdf0bd12b94ae8454d1cf403d3686517_Corpsefuscated);
 		EnemySpawner.ClearEnemies();
 		EngineHost.Frame();
 		Assert.False(ai.gameObject.activeSelf);

@@ -100,7 +100,7 @@ public class FireTests : IDisposable
 		go.transform.position = eye.position + eye.forward * 5f;
 		Enemy enemy = go.AddComponent<Enemy>();
 		go.GetComponent<EnemyAi>().CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated = enemy;
-		CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated.CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated[go.name] = enemy;
+		EnemySpawner.CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated[go.name] = enemy;
 		return enemy;
 	}
 
