@@ -121,7 +121,10 @@ public static class Program
 		narration.GetComponent<AudioSource>().clip = new AudioClip();
 		narration.transform.SetParent(voices.transform);
 		voices.AddComponent<VoiceOverPlayer>();
-		new GameObject("Sounds").AddComponent<CF_caee0e58ea5d3f5e6222978e6728108f5e02a55a_Corpsefuscated>();
+		GameObject stings = new GameObject("Stings", typeof(AudioSource));
+		stings.SetActive(false);
+		stings.AddComponent<StingPlayer>().stingTypes = new BattleSting[0];
+		stings.SetActive(true);
 		BuildMusic();
 		CORPSEDATA corpseData = new GameObject("CorpseData").AddComponent<CORPSEDATA>();
 		corpseData.deadBodyAPrefab = BuildDeadBody("DeadBodyA");

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class StingPlayer : MonoBehaviour
+public partial class StingPlayer : MonoBehaviour
 {
     public StingType[] stingTypes;
     AudioSource audioSrc;

@@ -48,16 +48,17 @@ public class AudioVisualTests : IDisposable
 	{
 		MainSceneTests.StartMainScene();
 		AudioClip clip = new AudioClip { length = 1f };
-		GameObject go = new GameObject("Stings", typeof(AudioSource));
-		go.SetActive(false);
-		StingPlayer stings = go.AddComponent<StingPlayer>();
+		// The main scene's sting player, with a sting type as its prefab holds it (handed its source as its Awake does);
+		// a reply's sting name reaches it through the world state (CF_25e9eae1).
+		StingPlayer stings = StingPlayer.instance;
 		stings.stingTypes = new[] { new BattleSting { name = "hit", clips = new[] { clip }, volumeRange = Vector2.one, repeatTimesRange = new Vector2(2f, 2f), repeatDelayRange = Vector2.one, autoPlayEverySecondsRange = new Vector2(60f, 60f), onlyOnBuildingMusicTypes = new string[0] } };
-		go.SetActive(true);
-		AudioSource source = go.GetComponent<AudioSource>();
-		stings.PlaySting("miss");
+		stings.Awake();
+		AudioSource source = stings.GetComponent<AudioSource>();
+		WorldState.CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();
+		WorldState.CF_25e9eae1c98c198be3c9bab256051d93cb955d36_Corpsefuscated("miss");
 		EngineHost.Frame();
 		Assert.Null(source.lastOneShot);
-		stings.PlaySting("hit");
+		WorldState.CF_25e9eae1c98c198be3c9bab256051d93cb955d36_Corpsefuscated("hit");
 		EngineHost.Frame();
 		Assert.Same(clip, source.lastOneShot);
 		Assert.True(stings.stingTypes[0].stingTime > 50f);
