@@ -388,3 +388,4 @@ global using TextHelper = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefusc
 global using DragState = CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated;
 global using CF_f545df8996404a399b09d297be5803e238d3df93_Corpsefuscated = EnemySpawner;
 global using CF_caee0e58ea5d3f5e6222978e6728108f5e02a55a_Corpsefuscated = StingPlayer;
+global using CF_fdbac236235c1fe7985bf901a8008e75074a313b_Corpsefuscated = UIMouseOverTracker;

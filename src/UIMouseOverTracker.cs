@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Marks a UI element so game code can tell whether the pointer is over or pressing any element.
 /// Needs an EventSystem and a raycaster for the pointer callbacks to arrive.
 /// </summary>
-public class UIMouseOverTracker: MonoBehaviour, IPointerEnterHandler, IPointerExitHandler{
+public partial class UIMouseOverTracker: MonoBehaviour, IPointerEnterHandler, IPointerExitHandler{
 	/// <summary>
 	/// Static, so it is shared across scenes; entries leave only through OnDestroy.
 	/// </summary>

@@ -150,6 +150,22 @@ public class InventoryTests : IDisposable
 		Dictionary<string, object> used = Assert.Single(sent);
 		Assert.Equal("42", used[CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_a2cf2bf450a6ade5e8f377bf78cef5bede30d716_Corpsefuscated()].ToString());
 		Assert.Equal("43", used[CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_e03af1d58c522bcf05e1053d40d83ac13277eda8_Corpsefuscated()].ToString());
+
+		// Armed again: after the arming click's own release, a click released over a tracked UI element keeps it, one
+		// elsewhere cancels it.
+		target.OnPointerExit(null);
+		Drag.CF_14fd00493ff67c45c6aaf41b2902e144ecf0b422_Corpsefuscated("use", SecurityUtils.ToObscured(source.item), "armed");
+		Press(KeyCode.Mouse0, true);
+		Press(KeyCode.Mouse0, false);
+		UIMouseOverTracker tracker = new GameObject("Hud", typeof(RectTransform)).AddComponent<UIMouseOverTracker>();
+		tracker.OnPointerEnter(new UnityEngine.EventSystems.PointerEventData());
+		Press(KeyCode.Mouse0, true);
+		Press(KeyCode.Mouse0, false);
+		Assert.Equal("use", (string)Drag.CF_369c857fc8eb3dbcea2efed7c248e42d90d3ee68_Corpsefuscated);
+		tracker.OnPointerExit(new UnityEngine.EventSystems.PointerEventData());
+		Press(KeyCode.Mouse0, true);
+		Press(KeyCode.Mouse0, false);
+		Assert.Equal(string.Empty, (string)Drag.CF_369c857fc8eb3dbcea2efed7c248e42d90d3ee68_Corpsefuscated);
 	}
 
 	[Fact]
