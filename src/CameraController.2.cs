@@ -80,7 +80,7 @@ public partial class CameraController
 		}
 	}
 
-	/// <summary>The weather particles start hidden; InitializeSnow and InitializeRain show theirs.</summary>
+	/// <summary>The weather particles start hidden; InitializeSnow and InitializeRain start theirs (StartSnow, StartRain).</summary>
 	public void InitializeParticles()
 	{
 		if (rainEffect)
@@ -95,21 +95,11 @@ public partial class CameraController
 
 	public void InitializeSnow()
 	{
-		if (snowEffect)
-		{
-			snowEffect.SetActive(true);
-		}
+		StartSnow();
 	}
 
 	public void InitializeRain()
 	{
-		if (rainEffect)
-		{
-			rainEffect.SetActive(true);
-		}
-		if (rainScreenEffect)
-		{
-			rainScreenEffect.enabled = true;
-		}
+		StartRain();
 	}
 }
