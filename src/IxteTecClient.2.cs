@@ -56,8 +56,6 @@ public partial class IxteTecClient
 		CallFORCE_SYNC_UserVars();
 	}
 
-	public string lastQuestProgress = string.Empty;
-
 	public void CF_4e02de8e58b626bf4d0c0f96f07a1def9a6144ee_Corpsefuscated(List<UserVariable> variables, bool force)
 	{
 		SendCallSetUserVariables(variables, force);
@@ -73,10 +71,10 @@ public partial class IxteTecClient
 		CallFORCE_SYNC_UserVars();
 	}
 
-	/// <summary>The local quest step (act, quest and the hash of the place): the client has no send of its own for it, so it is kept.</summary>
+	/// <summary>The local quest step (act, quest and the hash of the place), sent as the user's position.</summary>
 	public void CF_e3ee6724d610ec46dc213340ad3605812a98d509_Corpsefuscated(int actQuestID, int questID, int place)
 	{
-		lastQuestProgress = actQuestID + "_" + questID + "_" + place;
+		CallSetPlayerPosition(actQuestID, questID, place);
 	}
 
 	public void CF_a756c19a7019571290295bec2b098d6bebc1ff0f_Corpsefuscated(string message, string color)

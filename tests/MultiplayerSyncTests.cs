@@ -216,10 +216,9 @@ public class MultiplayerSyncTests : IDisposable
 		CharacterManagerProxy.SendQuestProgress();
 		WorldState.CF_906591897ea05cd159cfa7aed0eef9695a727cbb_Corpsefuscated = false;
 		EngineHost.Run(2);
-		Assert.Equal((int)CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c23943c06b51b75db7210d4860346d43b5662bbb_Corpsefuscated + "_" + (int)CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c370b198a46223199e67eb4e56a91caaf7d5b56f_Corpsefuscated + "_0", client.lastQuestProgress);
-
-		// Another client reads the user's variables into its copy of the character.
+		// Another client reads the user's variables into its copy of the character; the server holds the quest step as its position.
 		User me = client.GetAllUsers().Find(user => user.IsItMe);
+		Assert.Equal((int)CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c370b198a46223199e67eb4e56a91caaf7d5b56f_Corpsefuscated, me.AOIEntryPoint.Y);
 		Character seen = new Character();
 		seen.BeginInit(CharacterManagerProxy.VariablesToDictionary(me.GetVariables()), me);
 		Assert.Equal(42, seen.characterID);

@@ -52,6 +52,8 @@ namespace Sfs2X.Entities
 
 		public bool IsItMe { get; internal set; }
 
+		public Sfs2X.Entities.Data.Vec3D AOIEntryPoint { get; internal set; }
+
 		public bool ContainsVariable(string name)
 		{
 			return variables.ContainsKey(name);

@@ -2,7 +2,8 @@
 // instead of a socket, one per address. It answers what the client sends with the events the real one raises,
 // computed from what was sent: connect, login, room groups (a group's lobby room, named after the group, is there
 // as a zone's configuration holds it), rooms created and joined (a game room goes when its last user leaves),
-// public messages to the room and user variables to those who share a room. It lives as long as the engine's run.
+// public messages to the room, user variables to those who share a room and a user's position (its entry point). It
+// lives as long as the engine's run.
 using System.Collections.Generic;
 using Sfs2X.Core;
 using Sfs2X.Entities;
@@ -153,6 +154,7 @@ namespace Sfs2X
 			else if (request is SetUserPositionRequest position)
 			{
 				user.position = position.Position;
+				UserView(client, user);
 			}
 		}
 
@@ -346,6 +348,7 @@ namespace Sfs2X
 				client.users[user.id] = view = new User(user.id, user.name);
 			}
 			view.IsItMe = user.client == client;
+			view.AOIEntryPoint = user.position;
 			view.variables.Clear();
 			foreach (KeyValuePair<string, UserVariable> variable in user.variables)
 			{
