@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// The part of the synced player character (CharacterSyncData, CF_6d523e86 under its hidden name) its file does not
 /// hold: its object and parts, the input flags and values it last reported, the targets it has seen (by id) and the
-/// hits it has to report.
+/// hits it has to report; and the hidden names of its combat timer and its reset (KillerInit).
 /// </summary>
 public partial class CharacterSyncData
 {
@@ -25,7 +25,6 @@ public partial class CharacterSyncData
 	}
 	public int CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated;
 	public int CF_a17e043f258bd9937ca46840f91927af3c9601d6_Corpsefuscated;
-	public float CF_a156bb06d1cbf263540116b1bc24317974a6e30e_Corpsefuscated;
 	public float CF_7e74ddbf50a038c2a3db797897e446f4a7358ebb_Corpsefuscated;
 	public float CF_1381d28bf6e9f95e5315b9c55c1de7a7dfca943b_Corpsefuscated;
 	public float CF_500cd8f67e3ae5b7f1980d5b11cfe49ab06e419a_Corpsefuscated;
@@ -75,11 +74,17 @@ public partial class CharacterSyncData
 		DrawName();
 	}
 
-	/// <summary>Starts a new report window: the hits not yet reported are dropped and the time is taken.</summary>
+	/// <summary>The combat timer the replay's window runs from (lastCombatTime under its hidden name).</summary>
+	public float CF_a156bb06d1cbf263540116b1bc24317974a6e30e_Corpsefuscated
+	{
+		get { return lastCombatTime; }
+		set { lastCombatTime = value; }
+	}
+
+	/// <summary>Once the window has passed, the recorded killer is cleared and the timer restarts (KillerInit under its hidden name).</summary>
 	public void CF_ddeac078ad22fa8671f23149816af91661e7c33c_Corpsefuscated()
 	{
-		CF_a156bb06d1cbf263540116b1bc24317974a6e30e_Corpsefuscated = Time.realtimeSinceStartup;
-		CF_1e585b1c073e8c6d6bb835c30be37867a5974b2c_Corpsefuscated.Clear();
+		KillerInit();
 	}
 
 	/// <summary>Brings the body in line with the synced state: placed at its position and turned to its heading.</summary>

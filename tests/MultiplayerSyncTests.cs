@@ -174,6 +174,10 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.Equal(7, hits[0].id);
 		Assert.Equal(2, hits[0].location);
 		Assert.True(hits[0].wasEye);
+		// The replay's reset once the combat window has passed clears the killer and restarts the timer: the hits stay.
+		EngineHost.Run(1);
+		Sync.CF_936d8b66dc50d618dcb03435d45c5838af9aad1e_Corpsefuscated(Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated);
+		Assert.Single(hits);
 	}
 
 	[Fact]
