@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
-using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using K = CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
 using EnemySlot = NpcNetworkSync;
@@ -31,27 +30,6 @@ public class EnemySpawnerTests : IDisposable
 	{
 		EnemySpawner.ClearEnemies();
 		scene.Dispose();
-	}
-
-	static Dictionary<Key, object> Map(params object[] pairs)
-	{
-		Dictionary<Key, object> map = new Dictionary<Key, object>();
-		for (int i = 0; i < pairs.Length; i += 2)
-		{
-			map[(Key)(string)pairs[i]] = pairs[i + 1];
-		}
-		return map;
-	}
-
-	/// <summary>The game data the spawner starts from: spawn settings, one level's rates, the room's static enemy 7 and no types or defaults.</summary>
-	internal static Dictionary<Key, object> Data()
-	{
-		Dictionary<Key, object> settings = Map(K.CF_864070bfe5cdf72949509f922a825fd56c72957f_Corpsefuscated(), 4, K.CF_425301f32e9056955f22443b7d75b80c8e3d269d_Corpsefuscated(), 1000, K.CF_51638a73b85251c3942958f9e37da588a510da3f_Corpsefuscated(), 1, K.CF_39752812db73cbf26be487517328e68da804e2e3_Corpsefuscated(), 5, K.CF_dffeac60c4b28a6a88324d022528c0c34acae2e7_Corpsefuscated(), 60, K.CF_d7167dbf1fd69e62d693bcd936c18a74da4d1e5b_Corpsefuscated(), 20, K.CF_19f184e69a9a5fafed85389f75922956b3bb4197_Corpsefuscated(), 20, K.CF_ce6133c34821e720452c0748d184b39ed7e3a00d_Corpsefuscated(), 3, K.CF_2957ef830d96db2b280434e42c5d624eaba08616_Corpsefuscated(), 100,
-			K.CF_bef19279b68df5ee6bdc8126ce07743a78b9d89c_Corpsefuscated(), Map("0", Map(K.CF_8a980808192cd94ed98e42163ed1764509df0c82_Corpsefuscated(), 2.5, K.CF_18e8a839b74fad35f217122c4cedd40ff7e8cd5e_Corpsefuscated(), 3,
-				K.CF_f29da753e01edf7d0d2ab15c1b58f6a30aa673fc_Corpsefuscated(), 1.5, K.CF_9d7f47baf9f8cc292c1499d94e00425820e787e0_Corpsefuscated(), 2)));
-		Dictionary<Key, object> room = Map(K.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated(), 1, K.CF_184c51dfdc2d3d85b250630a63e8f439261075d1_Corpsefuscated(), Map("7", Map(K.CF_3cb6068372d52b417341bc1847a8038bd992913d_Corpsefuscated(), "wolf", K.CF_2696e3c2a80cbf2436047b1e14ef1724bcf4a88d_Corpsefuscated(), "Enemy1")));
-		return Map(K.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated(), Map(), K.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated(), settings, K.CF_b34f3c1f00c681c4aa17b56c6746e18b0160c798_Corpsefuscated(), room,
-			K.CF_bd90865629144bb0158a1c05e4cce65fc42a29c5_Corpsefuscated(), Map(), K.CF_0f79a603fc876ffb4fe827c795e802cd552033af_Corpsefuscated(), null);
 	}
 
 	/// <summary>The spawner started by a room's join after the login and the return to the game, from the synced data: the stand-in server's settings and enemy tables and the login's room.</summary>

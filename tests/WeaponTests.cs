@@ -87,9 +87,9 @@ public class WeaponTests : IDisposable
 		Assert.Null(source.lastOneShot);
 		weapons.NoiseK();
 		Assert.NotNull(source.lastOneShot);
-		// An enemy the spawner placed lies down (phase 0); after 5 s NoiseM counts the swing's shot and its noise, of the
+		// An enemy the spawner placed from the login's saved data (the server's settings and room) lies down (phase 0); after 5 s NoiseM counts the swing's shot and its noise, of the
 		// range the avatar prefab gives the weapons, gets it up and on the player.
-		Dictionary<ProtectedString, object> data = EnemySpawnerTests.Data();
+		Dictionary<ProtectedString, object> data = SavedData.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
 		Vector3 at = weapons.transform.position + new Vector3(0f, 0f, 10f);
 		EnemySpawner.Initialize(data, new List<CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated>());
 		EnemySpawner.SpawnFromServer(new Dictionary<int, NetEnemy> { [7] = new NetEnemy { id = 7, oid = 7, positionX = at.x, positionY = at.y, positionZ = at.z } }, false, data);
