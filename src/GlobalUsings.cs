@@ -316,6 +316,7 @@ global using StringUtils = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefus
 global using CoroutineManager = ComputedFields;
 global using NetworkOut = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 global using CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated = CharacterSyncData;
+global using CF_445c88a40f3c91d066b5cf0aba508b3de88d0e0a_Corpsefuscated = MastermindPieceData;
 global using PlayerInfo = CharacterSyncData;
 global using NameTag = FloatingNameLabel;
 global using Global = UIHelper;

@@ -169,11 +169,14 @@ public class MultiplayerSyncTests : IDisposable
 		Sync.CF_16c2d41326dc76c2e23502b5391705fadb25f5b4_Corpsefuscated(7, CF_84df46c90e15a6efa17a7908cd7b6a90bcee3fb3_Corpsefuscated.CF_53f69ca2840187e61e471b288ab187d325ab61cb_Corpsefuscated, CF_22ae29039b0f5aeb4689b202ee9c8c2f1e765a2a_Corpsefuscated.CF_8c088b3689632fa5ba6ac148de5ae7e5b8f05d69_Corpsefuscated, true);
 		Sync.CF_16c2d41326dc76c2e23502b5391705fadb25f5b4_Corpsefuscated(8, CF_84df46c90e15a6efa17a7908cd7b6a90bcee3fb3_Corpsefuscated.CF_e5139736b9ddecd1ce435239a0d1d7fc83e1f924_Corpsefuscated, CF_22ae29039b0f5aeb4689b202ee9c8c2f1e765a2a_Corpsefuscated.CF_8c088b3689632fa5ba6ac148de5ae7e5b8f05d69_Corpsefuscated);
 
-		List<CF_445c88a40f3c91d066b5cf0aba508b3de88d0e0a_Corpsefuscated> hits = Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_1e585b1c073e8c6d6bb835c30be37867a5974b2c_Corpsefuscated;
+		// A listed hit is the hit record (MastermindPieceData) and travels in its wire form.
+		List<MastermindPieceData> hits = Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.CF_1e585b1c073e8c6d6bb835c30be37867a5974b2c_Corpsefuscated;
 		Assert.Single(hits);
-		Assert.Equal(7, hits[0].id);
-		Assert.Equal(2, hits[0].location);
-		Assert.True(hits[0].wasEye);
+		MastermindPieceData sent = new MastermindPieceData();
+		sent.ReadSFSObject(hits[0].GetSFSObject());
+		Assert.Equal(7, (int)sent.id);
+		Assert.Equal(2, (int)sent.location);
+		Assert.True((bool)sent.wasEye);
 		// The replay's reset once the combat window has passed clears the killer and restarts the timer: the hits stay.
 		EngineHost.Run(1);
 		Sync.CF_936d8b66dc50d618dcb03435d45c5838af9aad1e_Corpsefuscated(Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated);
