@@ -20,9 +20,18 @@ public static class PlayerManager
 	/// </summary>
 	public static SecureFloat nameRange = 20f;
 
-	public static int tileX;
+	/// <summary>The player's open-world tile: the player's stored cell (CF_46905f90's c23943c0 and c370b198), as the world state reads it.</summary>
+	public static int tileX
+	{
+		get { return (int)CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c23943c06b51b75db7210d4860346d43b5662bbb_Corpsefuscated; }
+		set { CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c23943c06b51b75db7210d4860346d43b5662bbb_Corpsefuscated = value; }
+	}
 
-	public static int tileY;
+	public static int tileY
+	{
+		get { return (int)CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c370b198a46223199e67eb4e56a91caaf7d5b56f_Corpsefuscated; }
+		set { CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c370b198a46223199e67eb4e56a91caaf7d5b56f_Corpsefuscated = value; }
+	}
 
 	public static int tileStateRefreshes;
 

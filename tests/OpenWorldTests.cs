@@ -8,7 +8,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using Xunit;
 using LootSpot = LootBox;
-using WorldManager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using WorldManager = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
 /// <summary>Issue 14: open-world streaming, location and room loading, the map GUIs and the building switches.</summary>
@@ -21,7 +21,7 @@ public class OpenWorldTests : IDisposable
 		scene.Dispose();
 		BuildingManager.buildings.Clear();
 		EntranceRegistry.currentEntrance = new Dictionary<Key, object>();
-		WorldManager.mapTiles = new Dictionary<Key, object>();
+		WorldManager.mapTiles = null;
 	}
 
 	/// <summary>Job 14: RefreshAll hides and shows a switcher's objects when the nearest building's id holds its text.</summary>
