@@ -130,6 +130,12 @@ public static class Program
 		corpseData.deadBodyAPrefab = BuildDeadBody("DeadBodyA");
 		corpseData.deadBodyWallAPrefab = BuildDeadBody("DeadBodyWallA");
 		BuildEnemyPools();
+		// Far scenery, listed for the distance culling whatever the mode (fully deactivated).
+		GameObject scenery = new GameObject("Scenery");
+		scenery.SetActive(false);
+		scenery.transform.position = new Vector3(0f, 0f, 500f);
+		scenery.AddComponent<CullingObject>().fullyDeactivate = true;
+		scenery.SetActive(true);
 	}
 
 	/// <summary>

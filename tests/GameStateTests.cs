@@ -16,6 +16,12 @@ public class GameStateTests : IDisposable
 	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.
 	readonly MainSceneTests scene = new MainSceneTests();
 
+	public GameStateTests()
+	{
+		// The culling mode an earlier test's spawn left (a process start has none).
+		WorldState.CF_ce0077cc9090f3bd659fd614376e5b62a7599c89_Corpsefuscated = string.Empty;
+	}
+
 	public void Dispose()
 	{
 		WorldState.CF_ce0077cc9090f3bd659fd614376e5b62a7599c89_Corpsefuscated = string.Empty;
@@ -53,20 +59,15 @@ public class GameStateTests : IDisposable
 	public void DistanceCullingAndWrappers()
 	{
 		MainLoop main = MainSceneTests.StartMainScene();
-		GameObject near = new GameObject("Near");
-		near.transform.position = main.playerCamera.transform.position + new Vector3(0f, 0f, 8f);
-		GameObject far = new GameObject("Far");
-		far.transform.position = main.playerCamera.transform.position + new Vector3(0f, 0f, 12f);
-		// The culling mode and the second list's radius, which no script sets; the second list as its objects are listed.
-		WorldState.CF_ce0077cc9090f3bd659fd614376e5b62a7599c89_Corpsefuscated = "object";
-		WorldState.CF_d13f0e0263a5459e275b13b60a09b3293caeca89_Corpsefuscated = 10f;
-		WorldState.CF_7085ccd0aa052eba270106d9a8c6cb433a0e4d8f_Corpsefuscated.Add(near);
-		WorldState.CF_7085ccd0aa052eba270106d9a8c6cb433a0e4d8f_Corpsefuscated.Add(far);
-
-		// The main loop's tick each second runs both passes.
+		// The main scene's far scenery, a CullingObject: shown until a spawn applies the camera settings, whose culling
+		// mode (by object) lets the main loop's tick each second run the culling passes over the lists it is on.
+		GameObject scenery = UnityEngine.Object.FindObjectOfType<CullingObject>().gameObject;
 		MainSceneTests.RunSeconds(1.5f);
-		Assert.True(near.activeSelf);
-		Assert.False(far.activeSelf);
+		Assert.True(scenery.activeSelf);
+		MainSceneTests.LogIn(main, "Rex");
+		UIHelper.ReturnToGame();
+		MainSceneTests.RunSeconds(2f);
+		Assert.False(scenery.activeSelf);
 
 		// The voice wrappers reach the scene's voice player once the managers are cached (as a room join caches them).
 		WorldState.CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();

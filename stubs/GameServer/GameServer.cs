@@ -159,7 +159,8 @@ public class GameServer : IDisposable
 	/// empty prefix, which every entry's name starts with, the default group key (the one the merge falls back to), a
 	/// list of inversely counted stats naming only the empty name (the game reads the list as texts, so it has one) and
 	/// no requirement; and the camera rig's settings, which a spawn applies (CameraController, by the names of
-	/// CameraSettingVariable): the rig's own starting values, and no layer culling (any value but the one that turns it on);
+	/// CameraSettingVariable): the rig's own starting values, and culling by object (the mode the world state's distance
+	/// culling pass runs in; the layer mode would need the two layers' cull distances);
 	/// and the voice-overs (VoiceOverPlayer's table): one, the narration, whose clip is the main scene's voice source of
 	/// that name, its next captions at 1 s and 2 s; and the enemy spawner's (EnemySpawner.LoadSpawnSettings): at most 4
 	/// enemies, specials rare (1 in 1000) and one at most, 5 m between enemies, 20 m from players, 3 s before a spawn,
@@ -213,7 +214,7 @@ public class GameServer : IDisposable
 		settings[nameof(CameraSettingVariable.PositionLerp)] = 0.35f;
 		settings[nameof(CameraSettingVariable.RotationSpeed)] = 25f;
 		settings[nameof(CameraSettingVariable.DrawDistance)] = 250f;
-		settings[nameof(CameraSettingVariable.LayerCulling)] = string.Empty;
+		settings[nameof(CameraSettingVariable.LayerCulling)] = "object";
 		Dictionary<string, object> narration = new Dictionary<string, object>();
 		narration[StringTable.ClipKey()] = "Narration";
 		narration[StringTable.TimingsKey()] = new[] { 1, 2 };
