@@ -153,6 +153,11 @@ public static class Program
 		{
 			enemy.AddComponent(part);
 		}
+		// Its blood part's lists (no splash or wound prefab, one blood sound).
+		CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated blood = enemy.GetComponent<CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated>();
+		blood.bloodPrefabs = new GameObject[0];
+		blood.bloodWoundPrefabs = new GameObject[0];
+		blood.bloodSounds = new[] { new AudioClip() };
 		pool.enemyTypesLink = new[] { enemy };
 		pool.ragdolls = new[] { Resources.Load<GameObject>("Ragdoll1") };
 		pool.ragdolls[0].AddComponent<CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated>();
@@ -445,6 +450,10 @@ public static class Program
 		weapons.CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
 		// The noise range of its shots and swings (an inspector value; ours: the range of the control's own noise).
 		weapons.CF_091d6df7c4595303f2a42ee119a8a4be7c1388a5_Corpsefuscated = 50f;
+		// A swing's and a kick's most targets (inspector values; ours: three), with a slot for each in the hit list.
+		weapons.CF_61b6e8ec74e9de481edfb06e153d79ab23f20d57_Corpsefuscated = 3;
+		weapons.CF_115e8f8a577af759f50284bd3532a77fb149fd52_Corpsefuscated = 3;
+		weapons.CF_eb1a0ade2aa40ecb8e40f07e6168b45fc6544306_Corpsefuscated = new CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[3];
 		go.AddComponent<PlayerPlus_FallDamageWeapons>();
 		go.AddComponent<ModeControllerPlus>();
 		go.AddComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>();
@@ -468,6 +477,14 @@ public static class Program
 			child.transform.SetParent(go.transform);
 			links.gameObjectLinks.Add(new NamedGameObject { name = part, obj = child });
 		}
+		// The kick's sphere (the weapons' sphere-collider group, swept by StartK/EndK): at the foot, ahead, out of the
+		// physics queries (off, as a marker).
+		SphereCollider foot = new GameObject("Foot").AddComponent<SphereCollider>();
+		foot.transform.SetParent(go.transform);
+		foot.transform.localPosition = new Vector3(0f, 0.5f, 0.6f);
+		foot.radius = 0.2f;
+		foot.enabled = false;
+		links.sphereCollidersLinks.Add(new NamedColliderGroup { name = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_94327864d5c2ecc323c6d5abfee942f675b762d2_Corpsefuscated(), colliders = new[] { foot } });
 		// As a room's character (CF_97da8ec7 makes them from these prefabs): its marker and the body part its name
 		// tag follows, the first of its health's body parts.
 		go.AddComponent<CF_3525e223e8435df0d40fcd6a1847c4ec945df9a0_Corpsefuscated>();

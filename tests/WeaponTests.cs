@@ -77,11 +77,6 @@ public class WeaponTests : IDisposable
 	public void MeleeAndNoiseEvents()
 	{
 		Weapons weapons = Spawn();
-		// The swing's events, as the animator sends them: StartM arms it, EndM sweeps (the stand-in's physics finds nothing) and disarms it.
-		weapons.StartM();
-		Assert.True(weapons.CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated);
-		weapons.EndM();
-		Assert.False(weapons.CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated);
 		// NoiseK plays one of the weapons' noise sounds on the player's source.
 		AudioSource source = weapons.GetComponent<AudioSource>();
 		Assert.Null(source.lastOneShot);
@@ -101,6 +96,18 @@ public class WeaponTests : IDisposable
 		EngineHost.Run(Mathf.RoundToInt(1.5f / EngineHost.frameTime));
 		Assert.Equal(SecureInt.CF_88309558ef044b29d53cde3dd0437f7f8aa49b32_Corpsefuscated, (int)enemy.CF_4fb498614fd862ced7c27ad2dd5a1e4c1c82f719_Corpsefuscated.CF_6eaf74e86b133429f4a9ced389d88abaa165fc38_Corpsefuscated);
 		Assert.Same(weapons.gameObject, enemy.target);
+		// The player steps up to it and kicks, as the animator's events run the kick: StartK arms it, the sweep of the
+		// avatar's kick sphere hits the enemy, a second sweep of the same kick does not hit it again, EndK disarms it.
+		weapons.transform.position = at + new Vector3(0f, 0f, -1f);
+		weapons.StartK();
+		Assert.True(weapons.CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated);
+		weapons.CF_49e797a3832064185a3a4dec7a2b28bb44ee65f4_Corpsefuscated();
+		weapons.EndK();
+		Assert.False(weapons.CF_6d1c48d7b6a953f86e0102bfabad273b8df309e0_Corpsefuscated);
+		Assert.Equal(1, (int)weapons.CF_1083a5eb535d679a6837b3e88022d1920ae1498d_Corpsefuscated);
+		Assert.Equal(enemy.name, weapons.CF_eb1a0ade2aa40ecb8e40f07e6168b45fc6544306_Corpsefuscated[0].ToString());
+		// The hit pushed its body: the body's blood sound.
+		Assert.NotNull(enemy.GetComponent<CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated>().audioSrc.lastOneShot);
 		Assert.Empty(Exceptions());
 	}
 
