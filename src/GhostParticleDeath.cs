@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class GhostParticleDeath : MonoBehaviour {
 
-    public Transform[] excludeTransforms;
+    public Transform[] excludeTransforms = new Transform[0];
 
     public Transform[] transforms;
     public Renderer[] renderers;

@@ -17,6 +17,10 @@ using Enemies = EnemySpawner;
 using Projectile = CF_0b5ca1c8bf8ffc629893bbf5d7b0886058f69adc_Corpsefuscated;
 using PlayerHealth = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
 using AnimKeys = CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated;
+using NetEnemy = CF_6a05d5e1c8f84213afb84cae3a3f08c89527d3fe_Corpsefuscated;
+using SpawnPoint = CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated;
+using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
+using Weapons = CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated;
 
 /// <summary>The enemy AI (CF_59de20f7): reactions, special attacks, targeting, and its projectile.</summary>
 public class EnemyAiTests : IDisposable
@@ -28,6 +32,7 @@ public class EnemyAiTests : IDisposable
 	{
 		scene.Dispose();
 		Enemies.CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated.Clear();
+		Enemies.ClearEnemies();
 	}
 
 	string[] Exceptions()
@@ -90,6 +95,40 @@ public class EnemyAiTests : IDisposable
 		EngineHost.Run(2);
 		Assert.Same(other, ai.target);
 		Assert.Equal(point, agent.destination);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
+	public void EnemySensesChaseAndAttack()
+	{
+		GameObject player = Player();
+		Weapons weapons = player.GetComponent<Weapons>();
+		// The room's enemy 7 of the login's saved data, placed by the spawner from the server's list 10 m ahead of the
+		// player and facing it (the scene's enemy prefab): it lies idle until woken.
+		Dictionary<ProtectedString, object> data = SavedData.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
+		Vector3 at = player.transform.position + new Vector3(0f, 0f, 10f);
+		Enemies.Initialize(data, new List<SpawnPoint>());
+		Enemies.SpawnFromServer(new Dictionary<int, NetEnemy> { [7] = new NetEnemy { id = 7, oid = 7, positionX = at.x, positionY = at.y, positionZ = at.z, rotationY = 180f } }, false, data);
+		EnemyAi ai = Enemies.enemies.Values.Single();
+		NavMeshAgent agent = ai.GetComponent<NavMeshAgent>();
+		MainSceneTests.RunSeconds(5.5f);
+		Assert.Null(ai.target);
+		// The player's noise (a swing's) wakes it and turns it on the player; its eyes see the player, so the weapons'
+		// noise with sight keeps it there.
+		weapons.NoiseM();
+		MainSceneTests.RunSeconds(1.5f);
+		Assert.Same(player, ai.target);
+		Assert.True(ai.CF_677a1f23399febbef297d28c68cc5106f727448e_Corpsefuscated(player));
+		weapons.CF_e5143bdf637b19eb4f94a56a8dc733a238499e75_Corpsefuscated(20f);
+		Assert.Same(player, ai.target);
+		// It chases at its walking speed, to stop where its far attack begins.
+		Assert.Equal(player.transform.position, agent.destination);
+		Assert.Equal(3f, agent.speed);
+		Assert.Equal(2f, agent.stoppingDistance);
+		// The player comes within its reach: its (far) attack on the player starts.
+		player.transform.position = at + new Vector3(0f, 0f, -0.9f);
+		EngineHost.Run(2);
+		Assert.True(ai.GetComponent<Animator>().GetBool(AnimKeys.CF_a9e41af1983f4d373fde0d08ce98a82dae250f32_Corpsefuscated()));
 		Assert.Empty(Exceptions());
 	}
 

@@ -118,6 +118,7 @@ public class EnemySpawnTests : IDisposable
 		Assert.Equal("Ragdoll", body.tag);
 		Assert.Equal(10f, body.GetComponent<CorpseDetectReference>().detectRange);
 		Assert.False(enemy.activeSelf);
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
@@ -159,5 +160,6 @@ public class EnemySpawnTests : IDisposable
 		EngineHost.Run(1);
 		Assert.Equal(0f, body.transform.eulerAngles.x, 3);
 		Assert.Equal(0f, pose.agent.baseOffset);
+		Assert.Empty(scene.Exceptions());
 	}
 }
