@@ -130,11 +130,18 @@ public static class Program
 		corpseData.deadBodyAPrefab = BuildDeadBody("DeadBodyA");
 		corpseData.deadBodyWallAPrefab = BuildDeadBody("DeadBodyWallA");
 		BuildEnemyPools();
+		// Far scenery, listed for the distance culling whatever the mode (fully deactivated).
+		GameObject scenery = new GameObject("Scenery");
+		scenery.SetActive(false);
+		scenery.transform.position = new Vector3(0f, 0f, 500f);
+		scenery.AddComponent<CullingObject>().fullyDeactivate = true;
+		scenery.SetActive(true);
 	}
 
 	/// <summary>
 	/// The enemy pools (CF_b2e45fc9), which CF_de08d812 caches from the scene: an enemy prefab (an asset, kept off:
-	/// animator, agent, collider, voice, AI, spawn slot, ragdoll part, damage model and fader), a ragdoll and a blood effect.
+	/// animator, agent, collider, voice, AI, spawn slot, ragdoll part, damage model and fader, with its AI's eyes,
+	/// ranges and speeds), a ragdoll and a blood effect.
 	/// </summary>
 	static void BuildEnemyPools()
 	{
@@ -147,6 +154,32 @@ public static class Program
 		{
 			enemy.AddComponent(part);
 		}
+		// Its inspector's: the enemy tag the hits look for; its eyes (the cone's holder and the sight ray's origin, at
+		// 1.6 m) with a 120 degree view on all layers; attack ranges of 2 and 4 m, begun at half, in a 90 degree cone;
+		// its walking speed (3 m/s) and turn rate.
+		enemy.tag = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated();
+		CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated ai = enemy.GetComponent<CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated>();
+		foreach (string eye in new[] { "Head", "Eye" })
+		{
+			GameObject part = new GameObject(eye);
+			part.transform.SetParent(enemy.transform, false);
+			part.transform.localPosition = new Vector3(0f, 1.6f, 0f);
+		}
+		ai.CF_ec13d13b10db1b40d496ab429ca7ecd0200b27a6_Corpsefuscated = enemy.transform.Find("Head").gameObject;
+		ai.CF_ae5cfda4c42de544c006d28dc8e4d9ba42c4dcec_Corpsefuscated = enemy.transform.Find("Eye").gameObject;
+		ai.CF_2756a814071a7e99a725e9705998b67ee3fb556c_Corpsefuscated = 120f;
+		ai.CF_1771d2031bad3ad444feea0d8bad9048a176cbdf_Corpsefuscated = -1;
+		ai.CF_f091e543ff2966af59adfc3bc3993d8911653908_Corpsefuscated = 2f;
+		ai.CF_38f09c2ce76125aa7e1fd96a01bd9eb55891ed8e_Corpsefuscated = 4f;
+		ai.attackRangeBeginRatio = 0.5f;
+		ai.CF_7aa8cdbaba974d6bed3f78639db80576078eca07_Corpsefuscated = 90f;
+		ai.CF_2db34fa6d715beeec022c101e0ad74682559220d_Corpsefuscated = 3f;
+		ai.angularSpeed = 120f;
+		// Its blood part's lists (no splash or wound prefab, one blood sound).
+		CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated blood = enemy.GetComponent<CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated>();
+		blood.bloodPrefabs = new GameObject[0];
+		blood.bloodWoundPrefabs = new GameObject[0];
+		blood.bloodSounds = new[] { new AudioClip() };
 		pool.enemyTypesLink = new[] { enemy };
 		pool.ragdolls = new[] { Resources.Load<GameObject>("Ragdoll1") };
 		pool.ragdolls[0].AddComponent<CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated>();
@@ -439,6 +472,10 @@ public static class Program
 		weapons.CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
 		// The noise range of its shots and swings (an inspector value; ours: the range of the control's own noise).
 		weapons.CF_091d6df7c4595303f2a42ee119a8a4be7c1388a5_Corpsefuscated = 50f;
+		// A swing's and a kick's most targets (inspector values; ours: three), with a slot for each in the hit list.
+		weapons.CF_61b6e8ec74e9de481edfb06e153d79ab23f20d57_Corpsefuscated = 3;
+		weapons.CF_115e8f8a577af759f50284bd3532a77fb149fd52_Corpsefuscated = 3;
+		weapons.CF_eb1a0ade2aa40ecb8e40f07e6168b45fc6544306_Corpsefuscated = new CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated[3];
 		go.AddComponent<PlayerPlus_FallDamageWeapons>();
 		go.AddComponent<ModeControllerPlus>();
 		go.AddComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>();
@@ -462,6 +499,14 @@ public static class Program
 			child.transform.SetParent(go.transform);
 			links.gameObjectLinks.Add(new NamedGameObject { name = part, obj = child });
 		}
+		// The kick's sphere (the weapons' sphere-collider group, swept by StartK/EndK): at the foot, ahead, out of the
+		// physics queries (off, as a marker).
+		SphereCollider foot = new GameObject("Foot").AddComponent<SphereCollider>();
+		foot.transform.SetParent(go.transform);
+		foot.transform.localPosition = new Vector3(0f, 0.5f, 0.6f);
+		foot.radius = 0.2f;
+		foot.enabled = false;
+		links.sphereCollidersLinks.Add(new NamedColliderGroup { name = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_94327864d5c2ecc323c6d5abfee942f675b762d2_Corpsefuscated(), colliders = new[] { foot } });
 		// As a room's character (CF_97da8ec7 makes them from these prefabs): its marker and the body part its name
 		// tag follows, the first of its health's body parts.
 		go.AddComponent<CF_3525e223e8435df0d40fcd6a1847c4ec945df9a0_Corpsefuscated>();
