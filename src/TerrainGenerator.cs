@@ -318,7 +318,7 @@ public class TerrainGenerator : MonoBehaviour
         var ratio = Convert.ToSingle(alphaWidth) / Convert.ToSingle(detailWidth);
         if (treesEnabled)
         {
-            for (var layerIndex = 0; layerIndex < terrainData.detailPrototypes.Length; layerIndex++)
+            for (var layerIndex = 0; layerIndex < treeLayers.Length; layerIndex++)
             {
                 var detailLayer = new int[detailWidth, detailHeight];
                 treeLayers[layerIndex].Generate(preview, detailWidth, detailHeight);

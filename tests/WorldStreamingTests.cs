@@ -15,7 +15,7 @@ public class WorldStreamingTests
 		EngineHost.Reset();
 	}
 
-	/// <summary>Job 8: the terrain's inspector Generate fills heights, a normalised splatmap, grass and tree layers; the town re-rolls it and lays road pieces.</summary>
+	/// <summary>Job 8: the terrain's inspector Generate fills heights, a normalised splatmap, each grass layer and the tree layers (fewer than the grass prototypes); the town re-rolls it and lays road pieces.</summary>
 	[Fact]
 	public void TerrainAndRoads()
 	{
@@ -23,11 +23,11 @@ public class WorldStreamingTests
 		Terrain terrain = go.AddComponent<Terrain>();
 		terrain.terrainData.detailWidth = 32;
 		terrain.terrainData.detailHeight = 16;
-		terrain.terrainData.detailPrototypes = new DetailPrototype[] { new DetailPrototype() };
+		terrain.terrainData.detailPrototypes = new DetailPrototype[] { new DetailPrototype(), new DetailPrototype() };
 		TerrainGenerator generator = go.AddComponent<TerrainGenerator>();
 		generator.heightmapLayers = new CorpseTerrainLayer[] { new CorpseTerrainLayer() };
 		generator.splatmapLayers = new LimitOption[] { new LimitOption(), new LimitOption { heightFrom = 0.5f, heightMaxAt = 1f, heightTo = 2f } };
-		generator.grassLayers = new CorpseTerrainLayer[] { new CorpseTerrainLayer { baseHeight = 1f } };
+		generator.grassLayers = new CorpseTerrainLayer[] { new CorpseTerrainLayer { baseHeight = 1f }, new CorpseTerrainLayer { baseHeight = 1f } };
 		generator.treeLayers = new CorpseTerrainLayer[] { new CorpseTerrainLayer { baseHeight = 1f } };
 		generator.Generate();
 		float[,] heights = terrain.terrainData.heights;
@@ -36,7 +36,7 @@ public class WorldStreamingTests
 		float[,,] splat = terrain.terrainData.alphamaps;
 		Assert.InRange(splat[5, 5, 0] + splat[5, 5, 1], 0.99f, 1.01f);
 		Assert.Equal(new[] { 32, 16 }, new[] { generator.treeLayers[0].layermap.GetLength(0), generator.treeLayers[0].layermap.GetLength(1) });
-		Assert.Equal(16, terrain.terrainData.GetDetailLayer(0, 0, 32, 16, 0).GetLength(1));
+		Assert.Equal(16, terrain.terrainData.GetDetailLayer(0, 0, 32, 16, 1).GetLength(1));
 		Town town = new GameObject("Town").AddComponent<Town>();
 		town.townTerrainScript = generator;
 		town.townSize = new Vector2(5f, 5f);
