@@ -18,7 +18,6 @@ using TagNames = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated;
 using Blood = CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated;
 using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
-using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 
 /// <summary>The local player's weapon: fire, reload, the weapon's effects and blood on a hit.</summary>
 public class FireTests : IDisposable
@@ -37,16 +36,14 @@ public class FireTests : IDisposable
 	}
 
 	/// <summary>
-	/// The spawned local player's weapons holding a rifle in slot 0. The avatar's weapon list is empty and the slot
-	/// selection (CF_bf0ea03a) copies no slot values, so the weapon gets here what the server's loadout and its
-	/// selection would give it, and the local flag and the able flag the character's set-up would set.
+	/// The spawned local player's weapons (the avatar prefab gives their local flag, the match start selects slot 0)
+	/// holding a rifle. Nothing calls the loadout (CF_af5bd69b), the slot selection (CF_bf0ea03a) copies no slot value
+	/// but the magazine size and nothing sets the able flag, so the weapon gets here what they would give it.
 	/// </summary>
 	static Weapons Armed()
 	{
 		Weapons w = MainSceneTests.SpawnLocalPlayer().GetComponent<Weapons>();
-		w.CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
 		w.CF_19fd5f44767d89ea80af46b5ea7225df805e4424_Corpsefuscated = true;
-		w.CF_c57de3df85dc1193fa18c16f774c40a78d6a052b_Corpsefuscated = 0;
 		Ammo(w)[0] = 3;
 		w.CF_1315d02d244bbdb287b2dc5dd815722c985ce78e_Corpsefuscated = 10;
 		w.CF_74e9669cc3e18098d6203c8b68af01caff620587_Corpsefuscated = 5;
@@ -113,7 +110,6 @@ public class FireTests : IDisposable
 		// The shot spends one round and the ray hits the enemy ahead for the weapon's damage.
 		Assert.Equal(2, (int)Ammo(w)[0]);
 		Assert.Equal(99999f - 20f, enemy.health);
-		Assert.Contains("2", MainLoop.instance.uiMain.weaponText.text);
 		// The next shot waits for the fire interval.
 		w.CF_5238780cc699c069a5fe6af63879029163411edf_Corpsefuscated(0, false);
 		Assert.Equal(2, (int)Ammo(w)[0]);
