@@ -15,6 +15,11 @@ public static class Program
 	public static GameObject Boot()
 	{
 		EngineHost.Reset();
+		// The project's user layers, named as the game's code asks for them (its tag manager's part): the layers the
+		// interactables put themselves on and the one their children keep.
+		EngineHost.DefineLayer(8, GameStrings.InteractableLayer());
+		EngineHost.DefineLayer(9, GameStrings.AltInteractableLayer());
+		EngineHost.DefineLayer(10, GameStrings.ExcludedLayer());
 		EngineHost.RegisterScene(CF_b1b51ee21f00b221c1761919274add44bd7010f1_Corpsefuscated.CF_da6b1d794d76344ce817df83411e4b087a231d6c_Corpsefuscated(), BuildMainScene);
 		EngineHost.RegisterScene("SecurityFail", BuildSecurityFailScene);
 		NameEventParams();

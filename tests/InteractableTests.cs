@@ -51,9 +51,9 @@ public class InteractableTests : IDisposable
 		GameObject go = new GameObject();
 		Interactable item = Place<InteractiveObject>(go);
 		Assert.Contains(item, Interactable.ALL_INTERACTABLES);
-		// The layer is set by the hidden name invoked a second after waking.
+		// The layer is set by the hidden name invoked a second after waking: the project's interactable layer.
 		EngineHost.Run(70);
-		Assert.Equal(LayerMask.NameToLayer(GameStrings.InteractableLayer()), go.layer);
+		Assert.Equal(8, go.layer);
 		item.interactionSounds = new[] { new AudioClip() };
 		item.Interact();
 		Assert.Same(item.interactionSounds[0], go.GetComponent<AudioSource>().lastOneShot);

@@ -49,6 +49,13 @@ namespace UnityEngine
 			Input.Reset();
 			SceneManagement.SceneManager.Reset();
 			PlayerPrefs.Reset();
+			LayerMask.userLayers.Clear();
+		}
+
+		/// <summary>Names a user layer (8 to 31), as the project's tag manager does.</summary>
+		public static void DefineLayer(int layer, string name)
+		{
+			LayerMask.userLayers[layer] = name;
 		}
 
 		/// <summary>Registers what the host builds when the game loads the scene of that name.</summary>

@@ -16,10 +16,24 @@ namespace UnityEngine
 
 		static readonly string[] builtinLayers = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
 
-		/// <summary>The layer of that name among Unity's built-in layers; -1 for any other name.</summary>
+		/// <summary>The project's user layers (8 to 31) by number, as the host names them (the tag manager's part).</summary>
+		internal static readonly System.Collections.Generic.Dictionary<int, string> userLayers = new System.Collections.Generic.Dictionary<int, string>();
+
+		/// <summary>The layer of that name among Unity's built-in layers and the project's user layers; -1 for any other name.</summary>
 		public static int NameToLayer(string layerName)
 		{
-			return string.IsNullOrEmpty(layerName) ? -1 : System.Array.IndexOf(builtinLayers, layerName);
+			if (string.IsNullOrEmpty(layerName))
+			{
+				return -1;
+			}
+			foreach (System.Collections.Generic.KeyValuePair<int, string> layer in userLayers)
+			{
+				if (layer.Value == layerName)
+				{
+					return layer.Key;
+				}
+			}
+			return System.Array.IndexOf(builtinLayers, layerName);
 		}
 
 		public static implicit operator LayerMask(int intVal)
