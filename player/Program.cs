@@ -19,10 +19,27 @@ public static class Program
 		EngineHost.RegisterScene("SecurityFail", BuildSecurityFailScene);
 		NameEventParams();
 		SceneManager.sceneLoaded += (scene, mode) => Console.WriteLine("[player] scene loaded: " + scene.name + " (" + mode + ")");
+		SceneManager.sceneLoaded += KeepMainScene;
 		GameObject boot = new GameObject("GameBoot");
 		boot.AddComponent<GameBoot>();
 		Console.WriteLine("[player] first scene built: GameBoot; settings applied: " + SettingsManager.settings.Count + " values, target frame rate " + Application.targetFrameRate + ", screen " + Screen.width + "x" + Screen.height + (Screen.fullScreen ? " full screen" : " windowed"));
 		return boot;
+	}
+
+	/// <summary>
+	/// The main scene's objects stay through the game's later single-mode loads (the death scene): the game runs on from
+	/// them (the match start, UIHelper, the room's characters reach them through the instances their Awake set, which no
+	/// later scene sets again), so they are kept, as the real scene keeps them.
+	/// </summary>
+	static void KeepMainScene(Scene scene, LoadSceneMode mode)
+	{
+		if (scene.name == CF_b1b51ee21f00b221c1761919274add44bd7010f1_Corpsefuscated.CF_da6b1d794d76344ce817df83411e4b087a231d6c_Corpsefuscated())
+		{
+			foreach (GameObject root in scene.GetRootGameObjects())
+			{
+				UnityEngine.Object.DontDestroyOnLoad(root);
+			}
+		}
 	}
 
 	/// <summary>

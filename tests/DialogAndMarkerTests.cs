@@ -232,11 +232,12 @@ public class DialogAndMarkerTests : System.IDisposable
 	public void ConfirmationServerChangeLeavesTheMenusForTheSceneItNames()
 	{
 		MainSceneTests.PickLanguage(main);
+		XmlLayout menu = main.xmlMenus.GetCurrentLayout();
 		Confirmation confirmation = ConfirmationPanel(StringPool.ServerChangeAction(), new Dictionary<string, object> { { "other", 1 }, { StringPool.PowerKey(), "Harbour" } }, other: true);
 
 		confirmation.OnClick();
 		Assert.Equal("Harbour", SceneManager.GetActiveScene().name);
-		Assert.True(main.uiMain == null);
+		Assert.True(menu.isHidden);
 	}
 
 [Fact]

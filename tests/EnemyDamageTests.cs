@@ -206,4 +206,29 @@ public class EnemyDamageTests : IDisposable
 		Assert.NotNull(body.GetComponent<CF_3525e223e8435df0d40fcd6a1847c4ec945df9a0_Corpsefuscated>().nameText);
 		Assert.Empty(Exceptions());
 	}
+
+	/// <summary>
+	/// A room's end and the next: the death's scene load in a room, then the room's clear (CF_e9c28c62, which hides the
+	/// character preview), a return to the game (a new body from the avatar prefab) and a second room run on.
+	/// </summary>
+	[Fact]
+	public void RoomClearAndSecondRoom()
+	{
+		Player();
+		PlayerController.EnterRoom(string.Empty, 3, 0f);
+		MainSceneTests.RunSeconds(1f);
+		LocalPlayerState.Die(0f);
+		MainSceneTests.RunSeconds(3f);
+		Assert.Equal(Keys.DeathScene(), UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+		Assert.True(UIHelper.uiMain.characterCamera != null);
+		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_e9c28c62cc3eb3ab12db332920e811c5b67b999e_Corpsefuscated();
+		UIHelper.ReturnToGame();
+		MainSceneTests.RunSeconds(2f);
+		new GameObject("SpawnPoint", typeof(SpawnPoint));
+		PlayerController.EnterRoom(string.Empty, 4, 0f);
+		MainSceneTests.RunSeconds(1f);
+		Assert.Equal(4, CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.joinedRoomID);
+		Assert.True(LocalPlayerState.player != null);
+		Assert.Empty(Exceptions());
+	}
 }
