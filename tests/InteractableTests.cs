@@ -77,6 +77,13 @@ public class InteractableTests : IDisposable
 		Place<ActionPromptInteractable>(hint);
 		EngineHost.Run(2);
 		Assert.True(hint == null);
+		// With hints on, it shows its hint over itself, in its colour from the startup's colour table.
+		State.CF_1340466dc423510be30688241e39d07e4ee34678_Corpsefuscated = true;
+		hint = new GameObject();
+		Place<ActionPromptInteractable>(hint);
+		EngineHost.Run(2);
+		Assert.Single(UIHelper.uiMain.GetComponentsInChildren<FloatingNameLabel>(true), label => label.target == hint);
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]

@@ -144,7 +144,11 @@ public class GameServer : IDisposable
 			CF_bfc2e3ca109c0d13b6b56981f89cdb82ddffd124_Corpsefuscated.CF_fe39383e2f2354628cddb7b43b015dbf335a4f89_Corpsefuscated(),
 			CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated.CF_cd3c539ba3aad4cc150bbee9c675b15b34b489d1_Corpsefuscated(),
 			StringTable.RewardStyle(),
-			Strings.CompareHeaderStyle()
+			Strings.CompareHeaderStyle(),
+			TextKeys.HintSuffix(),
+			Strings.MarkerColor(),
+			Strings.ExitColor(),
+			Keys.QuestMarkerColor()
 		})
 		{
 			colours[key] = "#FFFFFF";
