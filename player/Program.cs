@@ -123,7 +123,8 @@ public static class Program
 		voices.AddComponent<VoiceOverPlayer>();
 		GameObject stings = new GameObject("Stings", typeof(AudioSource));
 		stings.SetActive(false);
-		stings.AddComponent<StingPlayer>().stingTypes = new BattleSting[0];
+		// Its list: the sting the code names (the achievement's event, DetectStatsManipulation), with a blank clip as missing art is.
+		stings.AddComponent<StingPlayer>().stingTypes = new[] { new BattleSting { name = CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated(), clips = new[] { new AudioClip { length = 2f } }, volumeRange = Vector2.one, repeatTimesRange = Vector2.one, onlyOnBuildingMusicTypes = new string[0] } };
 		stings.SetActive(true);
 		BuildMusic();
 		CORPSEDATA corpseData = new GameObject("CorpseData").AddComponent<CORPSEDATA>();

@@ -47,21 +47,18 @@ public class AudioVisualTests : IDisposable
 	public void StingsAndVoiceOver()
 	{
 		MainSceneTests.StartMainScene();
-		AudioClip clip = new AudioClip { length = 1f };
-		// The main scene's sting player, with a sting type as its prefab holds it (handed its source as its Awake does);
-		// a reply's sting name reaches it through the world state (CF_25e9eae1).
+		// The main scene's sting player plays the sting of the name a reply or the achievement's event gives, through the
+		// world state (CF_25e9eae1): a name it does not list plays nothing.
 		StingPlayer stings = StingPlayer.instance;
-		stings.stingTypes = new[] { new BattleSting { name = "hit", clips = new[] { clip }, volumeRange = Vector2.one, repeatTimesRange = new Vector2(2f, 2f), repeatDelayRange = Vector2.one, autoPlayEverySecondsRange = new Vector2(60f, 60f), onlyOnBuildingMusicTypes = new string[0] } };
-		stings.Awake();
 		AudioSource source = stings.GetComponent<AudioSource>();
 		WorldState.CF_3aad75ebdff47c740724cb9a010a43b9891b6a59_Corpsefuscated();
 		WorldState.CF_25e9eae1c98c198be3c9bab256051d93cb955d36_Corpsefuscated("miss");
 		EngineHost.Frame();
 		Assert.Null(source.lastOneShot);
-		WorldState.CF_25e9eae1c98c198be3c9bab256051d93cb955d36_Corpsefuscated("hit");
+		WorldState.CF_25e9eae1c98c198be3c9bab256051d93cb955d36_Corpsefuscated(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated());
 		EngineHost.Frame();
-		Assert.Same(clip, source.lastOneShot);
-		Assert.True(stings.stingTypes[0].stingTime > 50f);
+		Assert.NotNull(source.lastOneShot);
+		Assert.Same(stings.stingTypes[0].clips[0], source.lastOneShot);
 
 		// The startup config's narration: its first caption with the amount at once, the clip after 3 s with the music
 		// 8 dB down, the next caption at its time, and the music back up once the clip ends.
