@@ -251,17 +251,19 @@ public static class Program
 		tooltip.comparePanel2 = Ui<Image>(box.transform, "ComparePanel2").gameObject;
 		tooltip.compareText2 = Ui<Text>(tooltip.comparePanel2.transform, "Text");
 		box.SetActive(true);
-		BuildInventoryPanel(canvas);
+		BuildInventoryPanel(canvas, Strings.MainInventoryName());
+		BuildInventoryPanel(canvas, "InventoryPanel");
 	}
 
 	/// <summary>
-	/// The main inventory panel (Inventory, registered under its object's name, which hides itself on Awake): its
-	/// title and count texts, the list content with its grid, the slot template (CF_cc3c0ba1 of this panel: icon, grade,
-	/// colour and gradient images and quantity text) and the page selector (PageDropdown), whose dropdown's change calls it.
+	/// An inventory panel (Inventory, registered under its object's name, which hides itself on Awake), the main one and
+	/// the one the items menu opens by name: its title and count texts, the list content with its grid, the slot template
+	/// (CF_cc3c0ba1 of this panel: icon, grade, colour and gradient images and quantity text) and the page selector
+	/// (PageDropdown), whose dropdown's change calls it.
 	/// </summary>
-	static void BuildInventoryPanel(Transform canvas)
+	static void BuildInventoryPanel(Transform canvas, string name)
 	{
-		GameObject go = new GameObject(Strings.MainInventoryName(), typeof(RectTransform));
+		GameObject go = new GameObject(name, typeof(RectTransform));
 		go.SetActive(false);
 		go.transform.SetParent(canvas);
 		Inventory inventory = go.AddComponent<Inventory>();

@@ -6,9 +6,9 @@ using System.Collections.Generic;
 /// inventoryMode, the level limit of equipment is inventoryLevel, the actions the panel offers are allowedActions and
 /// the slot the pointer is over is GetHoveredSlot's. Nothing in Inventory shows what the client data kept or restored
 /// (7db677b5, 60ef381e) is, nor where the drag layer's configured number (03efed66) is read: they do nothing and keep it.
-/// The menus' panel fill (f9007c1d) has Open's call shape, but Open's Show reads the character, stats, inventory and
-/// settings under Inventory's own keys (opaque tokens), which the saved data the menus pass never holds: handing on to
-/// it would throw at every layout rebuild, so it does nothing until those keys are joined to the saved data's.
+/// The menus' panel fill (f9007c1d) is Open, for a panel the scene holds once the saved data the menus pass holds the
+/// login's profile: every layout rebuild fills the secondary inventory menu's panels (the forms controller's
+/// LayoutRebuilt), before the login too, and its first panel is none the scene holds.
 /// </summary>
 public partial class Inventory
 {
@@ -32,6 +32,10 @@ public partial class Inventory
 
 	public static void CF_f9007c1dddd2228af49c15c22a81a2457e7515c5_Corpsefuscated(string inventoryName, string type, Dictionary<ObscuredString, object> data)
 	{
+		if (inventories.ContainsKey(inventoryName) && data.ContainsKey(Strings.KeyCharacter()))
+		{
+			Open(inventoryName, type, data);
+		}
 	}
 
 	public static void CF_4e0970df82a114fdc38d68053e9cc4b518830b10_Corpsefuscated()

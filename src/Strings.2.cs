@@ -3,7 +3,12 @@
 /// name as an opaque token (shared/DESIGN.md). The inventory's keys (InputInventory, InputCancel) are InputManager's
 /// Inventory and Cancel actions, the keys Inventory reads through InputManager. Its item id key (KeyId) and slot
 /// position prefix (SlotKeyPrefix) are the drag layer's (CF_3ad91c10's 832a6d01 and 9518898e): both write and read
-/// one slot position under prefix + character + "_" + mode + "_" + item id.
+/// one slot position under prefix + character + "_" + mode + "_" + item id. The player data Inventory shows is the
+/// saved data: its character (KeyCharacter) is the login's profile, whose items (KeyInventory) the request runner hands
+/// to Inventory's compare tooltips (CF_2140470d) with the saved data; its character number (KeyCharacterId) is the
+/// profile's, as UserData reads it, and its level (KeyLevel) is under the drag layer's level key, which the drag layer
+/// compares with the panel's level limit; its settings (KeySettings) are the startup's. The inventory panel's kind
+/// (InventoryMode) is the type the items menu opens it with and the drag layer compares panel kinds with (6e871269).
 /// </summary>
 public static partial class Strings
 {
@@ -458,7 +463,7 @@ public static partial class Strings
 
 	public static string InventoryMode()
 	{
-		return nameof(InventoryMode);
+		return CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_6e871269dccf4e645041e98b1b1b72b94e2d7135_Corpsefuscated();
 	}
 
 	public static string InvokedMethodName()
@@ -488,7 +493,7 @@ public static partial class Strings
 
 	public static string KeyCharacter()
 	{
-		return nameof(KeyCharacter);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string KeyCharacterCapacity()
@@ -503,7 +508,7 @@ public static partial class Strings
 
 	public static string KeyCharacterId()
 	{
-		return nameof(KeyCharacterId);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_076d9afd865f7966fceb2ab84565b8bb632d35ea_Corpsefuscated();
 	}
 
 	public static string KeyCity()
@@ -563,7 +568,7 @@ public static partial class Strings
 
 	public static string KeyInventory()
 	{
-		return nameof(KeyInventory);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_483994c5e0f17f3193044e632acb6c583d1369d0_Corpsefuscated();
 	}
 
 	public static string KeyLatitude()
@@ -573,7 +578,7 @@ public static partial class Strings
 
 	public static string KeyLevel()
 	{
-		return nameof(KeyLevel);
+		return CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated();
 	}
 
 	public static string KeyLocation()
@@ -653,7 +658,7 @@ public static partial class Strings
 
 	public static string KeySettings()
 	{
-		return nameof(KeySettings);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated();
 	}
 
 	public static string KeyShopCapacity()

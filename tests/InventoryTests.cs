@@ -249,6 +249,22 @@ public class InventoryTests : IDisposable
 	}
 
 	[Fact]
+	public void ItemsMenuAfterLogin()
+	{
+		MainSceneTests.SpawnLocalPlayer();
+		// In play, the inventory key opens the items menu, whose fill opens its inventory panel on the login's profile:
+		// the new account's capacity, and no item.
+		Press(KeyCode.Tab, true);
+		Press(KeyCode.Tab, false);
+		Inventory inventory = Inventory.inventories["InventoryPanel"];
+		Assert.True(inventory.gameObject.activeSelf);
+		Assert.Equal(10, inventory.slots.Count);
+		Assert.All(inventory.slots, slot => Assert.True(slot.isEmpty));
+		Assert.Equal("0" + Strings.CountSeparator() + "10", inventory.countText.text);
+		Assert.Empty(scene.Exceptions());
+	}
+
+	[Fact]
 	public void PageSelector()
 	{
 		MainSceneTests.StartMainScene();

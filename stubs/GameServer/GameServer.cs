@@ -237,6 +237,9 @@ public class GameServer : IDisposable
 		rates[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_f29da753e01edf7d0d2ab15c1b58f6a30aa673fc_Corpsefuscated()] = 1.5;
 		rates[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_9d7f47baf9f8cc292c1499d94e00425820e787e0_Corpsefuscated()] = 2;
 		settings[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_bef19279b68df5ee6bdc8126ce07743a78b9d89c_Corpsefuscated()] = new Dictionary<string, object> { { "0", rates } };
+		// The inventory's item categories in their sort order (Inventory.Show): only the empty name, as the new account has
+		// no items (the list is read as texts, which an empty list does not read as).
+		settings[Strings.KeyCategoryList()] = new[] { string.Empty };
 		return settings;
 	}
 
@@ -286,6 +289,8 @@ public class GameServer : IDisposable
 		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_483994c5e0f17f3193044e632acb6c583d1369d0_Corpsefuscated()] = new Dictionary<string, object>();
 		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_47dc7c9cd8688918a66d3895ae3e1d94851aa3ac_Corpsefuscated()] = 0;
 		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated()] = 1;
+		// Its stats as its inventory reads them: its capacity (the inventory panel's own default, 10 slots), none used.
+		profile[Strings.KeyStats()] = new Dictionary<string, object> { { Strings.KeyCapacity(), 10 }, { Strings.KeyCapacityUsed(), 0 } };
 		return profile;
 	}
 
