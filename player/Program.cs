@@ -145,7 +145,8 @@ public static class Program
 		voices.AddComponent<VoiceOverPlayer>();
 		GameObject stings = new GameObject("Stings", typeof(AudioSource));
 		stings.SetActive(false);
-		stings.AddComponent<StingPlayer>().stingTypes = new BattleSting[0];
+		// Its list: the sting the code names (the achievement's event, DetectStatsManipulation), with a blank clip as missing art is.
+		stings.AddComponent<StingPlayer>().stingTypes = new[] { new BattleSting { name = CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated(), clips = new[] { new AudioClip { length = 2f } }, volumeRange = Vector2.one, repeatTimesRange = Vector2.one, onlyOnBuildingMusicTypes = new string[0] } };
 		stings.SetActive(true);
 		BuildMusic();
 		CORPSEDATA corpseData = new GameObject("CorpseData").AddComponent<CORPSEDATA>();
@@ -305,17 +306,19 @@ public static class Program
 		tooltip.comparePanel2 = Ui<Image>(box.transform, "ComparePanel2").gameObject;
 		tooltip.compareText2 = Ui<Text>(tooltip.comparePanel2.transform, "Text");
 		box.SetActive(true);
-		BuildInventoryPanel(canvas);
+		BuildInventoryPanel(canvas, Strings.MainInventoryName());
+		BuildInventoryPanel(canvas, "InventoryPanel");
 	}
 
 	/// <summary>
-	/// The main inventory panel (Inventory, registered under its object's name, which hides itself on Awake): its
-	/// title and count texts, the list content with its grid, the slot template (CF_cc3c0ba1 of this panel: icon, grade,
-	/// colour and gradient images and quantity text) and the page selector (PageDropdown), whose dropdown's change calls it.
+	/// An inventory panel (Inventory, registered under its object's name, which hides itself on Awake), the main one and
+	/// the one the items menu opens by name: its title and count texts, the list content with its grid, the slot template
+	/// (CF_cc3c0ba1 of this panel: icon, grade, colour and gradient images and quantity text) and the page selector
+	/// (PageDropdown), whose dropdown's change calls it.
 	/// </summary>
-	static void BuildInventoryPanel(Transform canvas)
+	static void BuildInventoryPanel(Transform canvas, string name)
 	{
-		GameObject go = new GameObject(Strings.MainInventoryName(), typeof(RectTransform));
+		GameObject go = new GameObject(name, typeof(RectTransform));
 		go.SetActive(false);
 		go.transform.SetParent(canvas);
 		Inventory inventory = go.AddComponent<Inventory>();
