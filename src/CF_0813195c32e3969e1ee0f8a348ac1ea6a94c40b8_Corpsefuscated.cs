@@ -16,7 +16,7 @@ public static class CF_0813195c32e3969e1ee0f8a348ac1ea6a94c40b8_Corpsefuscated
 
 	public static string CF_378c9b6d20a676e62e9cc322f21c7569c0a0d5fa_Corpsefuscated()
 	{
-		return nameof(CF_378c9b6d20a676e62e9cc322f21c7569c0a0d5fa_Corpsefuscated);
+		return CF_060baf068e914cf6d8a98d1e22d84e6ba96884e3_Corpsefuscated.CF_378c9b6d20a676e62e9cc322f21c7569c0a0d5fa_Corpsefuscated();
 	}
 
 	public static string CF_3962891c0c468ec5c0c118715b631e7b9a5918c4_Corpsefuscated()

@@ -21,7 +21,7 @@ public static partial class CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefu
 
 	public static string CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated()
 	{
-		return nameof(CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated);
+		return CF_46d1a2df90880ea348a42c6eb4311d8a8732fd10_Corpsefuscated.CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated();
 	}
 
 	public static string CF_6ffde879ba9f05287f6e2adc7ca62cbeaf16ea14_Corpsefuscated()

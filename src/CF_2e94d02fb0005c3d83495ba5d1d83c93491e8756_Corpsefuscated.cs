@@ -26,7 +26,7 @@ public static class CF_2e94d02fb0005c3d83495ba5d1d83c93491e8756_Corpsefuscated
 
 	public static string CF_4f24ce802b71cc9f097078a0caa3f4e29f755a2c_Corpsefuscated()
 	{
-		return nameof(CF_4f24ce802b71cc9f097078a0caa3f4e29f755a2c_Corpsefuscated);
+		return CF_04653d9d3e50558c05f386bc9bdcc55d7a0f4cce_Corpsefuscated.CF_4f24ce802b71cc9f097078a0caa3f4e29f755a2c_Corpsefuscated();
 	}
 
 	public static string CF_40d6c45a6e38db06521cfb8ea384ec61fad64c0e_Corpsefuscated()

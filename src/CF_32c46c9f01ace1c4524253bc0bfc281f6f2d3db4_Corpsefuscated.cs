@@ -113,12 +113,12 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated()
 	{
-		return nameof(CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated);
+		return CF_dcea99b7af8475a2fdc646c3ac007ec9f9bbf69e_Corpsefuscated.CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated();
 	}
 
 	public static string CF_42df6268f435a9d3b15f3e3785256ba49e703e23_Corpsefuscated()
 	{
-		return nameof(CF_42df6268f435a9d3b15f3e3785256ba49e703e23_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_42df6268f435a9d3b15f3e3785256ba49e703e23_Corpsefuscated();
 	}
 
 	public static string CF_4307e31e2a8addb27d52ff8b277b9e1049bae988_Corpsefuscated()
@@ -138,7 +138,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_469506f241ad95643b140de43ae900c62f9d3114_Corpsefuscated()
 	{
-		return nameof(CF_469506f241ad95643b140de43ae900c62f9d3114_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_469506f241ad95643b140de43ae900c62f9d3114_Corpsefuscated();
 	}
 
 	public static string CF_476e0b42582b3712678e8432c1771a8b2d1b4bcf_Corpsefuscated()
@@ -233,7 +233,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_7679e94426a3ded9e87a61d8a649cf10353fa628_Corpsefuscated()
 	{
-		return nameof(CF_7679e94426a3ded9e87a61d8a649cf10353fa628_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_7679e94426a3ded9e87a61d8a649cf10353fa628_Corpsefuscated();
 	}
 
 	public static string CF_7b74ff1a213812b07a4101f5d28332dcbf2327df_Corpsefuscated()
@@ -253,7 +253,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_816360c19ab85164e38bf5f271e3b008bf2a7b73_Corpsefuscated()
 	{
-		return nameof(CF_816360c19ab85164e38bf5f271e3b008bf2a7b73_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_816360c19ab85164e38bf5f271e3b008bf2a7b73_Corpsefuscated();
 	}
 
 	public static string CF_832a6d01ca7acb46de994c656aa9a33804405680_Corpsefuscated()
@@ -318,7 +318,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()
 	{
-		return nameof(CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string CF_a2835e886d6d93c65c3f0d8ce3db5cdd91227e6f_Corpsefuscated()
@@ -343,7 +343,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_a4ccaf5eba991f1334a4660ad0c2f60d816b90e1_Corpsefuscated()
 	{
-		return nameof(CF_a4ccaf5eba991f1334a4660ad0c2f60d816b90e1_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_a4ccaf5eba991f1334a4660ad0c2f60d816b90e1_Corpsefuscated();
 	}
 
 	public static string CF_a631c818cce982b3a0d4aca655021161b6cb49dc_Corpsefuscated()
@@ -458,7 +458,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated()
 	{
-		return nameof(CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated);
+		return CF_dcea99b7af8475a2fdc646c3ac007ec9f9bbf69e_Corpsefuscated.CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated();
 	}
 
 	public static string CF_d9f6a5618ed9db6b0f3658cdcd63e88cf4da8d44_Corpsefuscated()
@@ -538,7 +538,7 @@ public static class CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated
 
 	public static string CF_fc3894657fdd974ef829296ba03fe49903e97ed8_Corpsefuscated()
 	{
-		return nameof(CF_fc3894657fdd974ef829296ba03fe49903e97ed8_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_fc3894657fdd974ef829296ba03fe49903e97ed8_Corpsefuscated();
 	}
 
 	public static string CF_fde624cefa9afd7de2d040f463f8cc77c6c88b61_Corpsefuscated()

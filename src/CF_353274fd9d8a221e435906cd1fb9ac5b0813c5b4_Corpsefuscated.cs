@@ -11,7 +11,7 @@ public static class CF_353274fd9d8a221e435906cd1fb9ac5b0813c5b4_Corpsefuscated
 
 	public static string CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated()
 	{
-		return nameof(CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated);
+		return CF_dcea99b7af8475a2fdc646c3ac007ec9f9bbf69e_Corpsefuscated.CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated();
 	}
 
 	public static string CF_568bede6fe83f90edbc37cdc6deab6b95dd59202_Corpsefuscated()

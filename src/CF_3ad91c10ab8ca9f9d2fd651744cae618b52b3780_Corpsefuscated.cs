@@ -61,7 +61,7 @@ public static class CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated
 
 	public static string CF_440161b8813f060fdbf91db26db092ee452504f4_Corpsefuscated()
 	{
-		return nameof(CF_440161b8813f060fdbf91db26db092ee452504f4_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_440161b8813f060fdbf91db26db092ee452504f4_Corpsefuscated();
 	}
 
 	public static string CF_462d417f8ce671bb5a11bb8bf3b17b05da1c4373_Corpsefuscated()
@@ -156,7 +156,7 @@ public static class CF_3ad91c10ab8ca9f9d2fd651744cae618b52b3780_Corpsefuscated
 
 	public static string CF_b0129da3e9fa07247ecf2ea7fd1c85f494380ba1_Corpsefuscated()
 	{
-		return nameof(CF_b0129da3e9fa07247ecf2ea7fd1c85f494380ba1_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_b0129da3e9fa07247ecf2ea7fd1c85f494380ba1_Corpsefuscated();
 	}
 
 	public static string CF_bc84361a81a5df0fe756ae0f9bef3b7678ef1471_Corpsefuscated()

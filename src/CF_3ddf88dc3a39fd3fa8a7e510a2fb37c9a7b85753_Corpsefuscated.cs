@@ -67,7 +67,7 @@ public static class CF_3ddf88dc3a39fd3fa8a7e510a2fb37c9a7b85753_Corpsefuscated
 
 	public static string CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated()
 	{
-		return nameof(CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated);
+		return CF_46d1a2df90880ea348a42c6eb4311d8a8732fd10_Corpsefuscated.CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated();
 	}
 
 	public static string CF_668fa7f112a3071c30dae399ec3897e2b8c94b87_Corpsefuscated()

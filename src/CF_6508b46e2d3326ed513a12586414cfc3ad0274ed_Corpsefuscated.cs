@@ -16,7 +16,7 @@ public static class CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated
 
 	public static string CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()
 	{
-		return nameof(CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated();
 	}
 
 	public static string CF_2492f0d6061982a565728ad3ad53d165bc7fad27_Corpsefuscated()
@@ -171,6 +171,6 @@ public static class CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated
 
 	public static string CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()
 	{
-		return nameof(CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated();
 	}
 }

@@ -226,7 +226,7 @@ public static class CF_6e1d9d1641c263008491b34e43cb3d05fefecf5d_Corpsefuscated
 
 	public static string CF_b5982bd2f9ce48d515f3c5379c62e81f69c591f8_Corpsefuscated()
 	{
-		return nameof(CF_b5982bd2f9ce48d515f3c5379c62e81f69c591f8_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_b5982bd2f9ce48d515f3c5379c62e81f69c591f8_Corpsefuscated();
 	}
 
 	public static string CF_b7e96e9bbed6b3b43a0c59e069950985aad6117d_Corpsefuscated()

@@ -25,7 +25,7 @@ public static class CF_7e5f8573aba6d901f4f95c457c9968f4b73f0f95_Galrator
 
 	public static string CF_47821a164dca69512637a80eebacd8ba804af4fe_Galrator()
 	{
-		return nameof(CF_47821a164dca69512637a80eebacd8ba804af4fe_Galrator);
+		return CF_279d57ca5fc97170a6250da206d66f57592b78c2_Corpsefuscated.CF_47821a164dca69512637a80eebacd8ba804af4fe_Corpsefuscated();
 	}
 
 	public static string CF_5e0bf4a34d1d3c9bf2fad2d2a85f551651354d62_Galrator()

@@ -162,7 +162,7 @@ public static class CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated
 
 	public static string CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated()
 	{
-		return nameof(CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated);
+		return CF_dcea99b7af8475a2fdc646c3ac007ec9f9bbf69e_Corpsefuscated.CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated();
 	}
 
 	public static string CF_421e1314b641d96d065b3c69a9c8b637d2bc2c9b_Corpsefuscated()
@@ -247,7 +247,7 @@ public static class CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated
 
 	public static string CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated()
 	{
-		return nameof(CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated);
+		return CF_46d1a2df90880ea348a42c6eb4311d8a8732fd10_Corpsefuscated.CF_60ec2cc5bac4fbca3c6c36d0a3574831b9a533da_Corpsefuscated();
 	}
 
 	public static string CF_60f391b6807f092d8a3537be263e071bd41bdcbb_Corpsefuscated()

@@ -157,7 +157,7 @@ public static class CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated
 
 	public static string CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()
 	{
-		return nameof(CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string CF_994919c32bb52d604073da2954bf81d3d7389864_Corpsefuscated()

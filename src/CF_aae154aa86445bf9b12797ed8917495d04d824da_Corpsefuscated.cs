@@ -6,7 +6,7 @@ public static class CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated
 {
 	public static string CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated()
 	{
-		return nameof(CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated);
+		return CF_46d1a2df90880ea348a42c6eb4311d8a8732fd10_Corpsefuscated.CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated();
 	}
 
 	public static string CF_0fa49e6262462fb862ee55bea36d2c025739dd54_Corpsefuscated()
@@ -71,7 +71,7 @@ public static class CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated
 
 	public static string CF_440161b8813f060fdbf91db26db092ee452504f4_Corpsefuscated()
 	{
-		return nameof(CF_440161b8813f060fdbf91db26db092ee452504f4_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_440161b8813f060fdbf91db26db092ee452504f4_Corpsefuscated();
 	}
 
 	public static string CF_476e0b42582b3712678e8432c1771a8b2d1b4bcf_Corpsefuscated()
@@ -141,7 +141,7 @@ public static class CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated
 
 	public static string CF_b0129da3e9fa07247ecf2ea7fd1c85f494380ba1_Corpsefuscated()
 	{
-		return nameof(CF_b0129da3e9fa07247ecf2ea7fd1c85f494380ba1_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_b0129da3e9fa07247ecf2ea7fd1c85f494380ba1_Corpsefuscated();
 	}
 
 	public static string CF_c0d047e586f09539538d152a1797acd2bdb632b4_Corpsefuscated()
@@ -156,7 +156,7 @@ public static class CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated
 
 	public static string CF_c85d535cdfeac21ad183c5c3d13e621b73eb21ef_Corpsefuscated()
 	{
-		return nameof(CF_c85d535cdfeac21ad183c5c3d13e621b73eb21ef_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_c85d535cdfeac21ad183c5c3d13e621b73eb21ef_Corpsefuscated();
 	}
 
 	public static string CF_c9fb0eb61f06687e3389c496f6eeedb6efb69f89_Corpsefuscated()
@@ -186,7 +186,7 @@ public static class CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated
 
 	public static string CF_f3d99afe267caf10bf80200b88c66a20d7238ec1_Corpsefuscated()
 	{
-		return nameof(CF_f3d99afe267caf10bf80200b88c66a20d7238ec1_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f3d99afe267caf10bf80200b88c66a20d7238ec1_Corpsefuscated();
 	}
 
 	public static string CF_f67a874769a480cd78712f21540b57f979121002_Corpsefuscated()

@@ -7,7 +7,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 {
 	public static string CF_00673577ad0e6c87bcf97617010c92351f1eafac_Galrator()
 	{
-		return nameof(CF_00673577ad0e6c87bcf97617010c92351f1eafac_Galrator);
+		return CF_46d1a2df90880ea348a42c6eb4311d8a8732fd10_Corpsefuscated.CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated();
 	}
 
 	public static string CF_0096804844efa43d4e494d2da36b0f3f7a15d336_Galrator()
@@ -37,7 +37,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
 	public static string CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated()
 	{
-		return nameof(CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated);
+		return CF_fd1cd75ea32b2bae39ede7cb1595e5ac7c3d321b_Corpsefuscated.CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated();
 	}
 
 	public static string CF_076d9afd865f7966fceb2ab84565b8bb632d35ea_Galrator()
@@ -157,7 +157,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
 	public static string CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Galrator()
 	{
-		return nameof(CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Galrator);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated();
 	}
 
 	public static string CF_215c59e88d1c292f71e5cd8f17363388ce59ff72_Corpsefuscated()
@@ -172,7 +172,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
 	public static string CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()
 	{
-		return nameof(CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated();
 	}
 
 	public static string CF_2314402fd0008d48922e41f8470779823350239d_Galrator()
@@ -717,7 +717,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
 	public static string CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()
 	{
-		return nameof(CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Galrator()
@@ -762,7 +762,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
 	public static string CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Galrator()
 	{
-		return nameof(CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Galrator);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Corpsefuscated();
 	}
 
 	public static string CF_a5a34ea50a05912392674d987c7cee518085f5e3_Corpsefuscated()
@@ -1177,7 +1177,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
 	public static string CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()
 	{
-		return nameof(CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated();
 	}
 
 	public static string CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Galrator()
@@ -1217,7 +1217,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
 	public static string CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated()
 	{
-		return nameof(CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated();
 	}
 
 	public static string CF_2314402fd0008d48922e41f8470779823350239d_Corpsefuscated()
@@ -1362,7 +1362,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
 	public static string CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Corpsefuscated()
 	{
-		return nameof(CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Corpsefuscated();
 	}
 
 	public static string CF_a66a4b76d87dc0cbd441adfcf8e059630fae0621_Corpsefuscated()
@@ -1462,7 +1462,7 @@ public static partial class CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefu
 
 	public static string CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated()
 	{
-		return nameof(CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated);
+		return CF_46d1a2df90880ea348a42c6eb4311d8a8732fd10_Corpsefuscated.CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated();
 	}
 
 	public static string CF_0096804844efa43d4e494d2da36b0f3f7a15d336_Corpsefuscated()

@@ -11,7 +11,7 @@ public static class CF_bfc2e3ca109c0d13b6b56981f89cdb82ddffd124_Corpsefuscated
 
 	public static string CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated()
 	{
-		return nameof(CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated);
+		return CF_dcea99b7af8475a2fdc646c3ac007ec9f9bbf69e_Corpsefuscated.CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated();
 	}
 
 	public static string CF_55b8ddd6f1ae72df6de7f3b6d9211cd4065487a1_Corpsefuscated()
@@ -71,6 +71,6 @@ public static class CF_bfc2e3ca109c0d13b6b56981f89cdb82ddffd124_Corpsefuscated
 
 	public static string CF_fe39383e2f2354628cddb7b43b015dbf335a4f89_Corpsefuscated()
 	{
-		return nameof(CF_fe39383e2f2354628cddb7b43b015dbf335a4f89_Corpsefuscated);
+		return CF_46d1a2df90880ea348a42c6eb4311d8a8732fd10_Corpsefuscated.CF_fe39383e2f2354628cddb7b43b015dbf335a4f89_Corpsefuscated();
 	}
 }

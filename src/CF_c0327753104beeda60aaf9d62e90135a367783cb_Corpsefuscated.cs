@@ -10,7 +10,7 @@ public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 {
 	public static string CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated()
 	{
-		return nameof(CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated);
+		return CF_fd1cd75ea32b2bae39ede7cb1595e5ac7c3d321b_Corpsefuscated.CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated();
 	}
 
 	public static string CF_056db8c863a6f9a95080a35d9ff206d03b002965_Corpsefuscated()
@@ -165,7 +165,7 @@ public static class CF_c0327753104beeda60aaf9d62e90135a367783cb_Corpsefuscated
 
 	public static string CF_ee773a9f7103f34abf92f1f1a1e8739c142b89f6_Corpsefuscated()
 	{
-		return nameof(CF_ee773a9f7103f34abf92f1f1a1e8739c142b89f6_Corpsefuscated);
+		return CF_fbefdee79ec32186605b62446cd5027db026cc6f_Corpsefuscated.CF_ee773a9f7103f34abf92f1f1a1e8739c142b89f6_Corpsefuscated();
 	}
 
 	public static string CF_efffd638d4b6f92649bf6104d0b3e46629269c07_Corpsefuscated()

@@ -16,6 +16,6 @@ public static class CF_c39cc24aa9993b9b8c5eed44dfa77de27945d049_Corpsefuscated
 
 	public static string CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated()
 	{
-		return nameof(CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated);
+		return CF_dcea99b7af8475a2fdc646c3ac007ec9f9bbf69e_Corpsefuscated.CF_41b327cb73ff840469df50938d41b20f1ae925cc_Corpsefuscated();
 	}
 }

@@ -102,7 +102,7 @@ public static partial class CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefu
 
 	public static string CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Galrator()
 	{
-		return nameof(CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Galrator);
+		return CF_dcea99b7af8475a2fdc646c3ac007ec9f9bbf69e_Corpsefuscated.CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated();
 	}
 
 	public static string CF_2be09335460231b67cb51dca19e6b72c85cb791a_Corpsefuscated()
@@ -112,7 +112,7 @@ public static partial class CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefu
 
 	public static string CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated()
 	{
-		return nameof(CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated);
+		return CF_dcea99b7af8475a2fdc646c3ac007ec9f9bbf69e_Corpsefuscated.CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated();
 	}
 
 	public static string CF_0840f50c9177b16b6cc481daef5d5ec936a0589a_Corpsefuscated()
@@ -127,7 +127,7 @@ public static partial class CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefu
 
 	public static string CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated()
 	{
-		return nameof(CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated();
 	}
 
 	public static string CF_310dde8189a90831f5239e0d3bdacf0abfab95f5_Corpsefuscated()

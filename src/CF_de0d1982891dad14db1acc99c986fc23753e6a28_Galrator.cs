@@ -35,7 +35,7 @@ public static class CF_de0d1982891dad14db1acc99c986fc23753e6a28_Galrator
 
 	public static string CF_54af92f55b5ca141066cddc06ae8992a5e58ca60_Galrator()
 	{
-		return nameof(CF_54af92f55b5ca141066cddc06ae8992a5e58ca60_Galrator);
+		return CF_6145b2df25b5630a941275e454a7b90a447089e6_Corpsefuscated.CF_54af92f55b5ca141066cddc06ae8992a5e58ca60_Corpsefuscated();
 	}
 
 	public static string CF_56fa52bccef0b6162b6744743574c97f3d734ff9_Galrator()
@@ -65,7 +65,7 @@ public static class CF_de0d1982891dad14db1acc99c986fc23753e6a28_Galrator
 
 	public static string CF_d599b7ec5c758f09267bc19222b6d33fd6d13b74_Galrator()
 	{
-		return nameof(CF_d599b7ec5c758f09267bc19222b6d33fd6d13b74_Galrator);
+		return CF_6145b2df25b5630a941275e454a7b90a447089e6_Corpsefuscated.CF_d599b7ec5c758f09267bc19222b6d33fd6d13b74_Corpsefuscated();
 	}
 
 	public static string CF_db20dc01660df1f3b8d717d9acc7400082a8a7d7_Galrator()

@@ -52,7 +52,7 @@ public static class CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated
 
 	public static string CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()
 	{
-		return nameof(CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated();
 	}
 
 	public static string CF_2ad1960fc748fc3d55f5707cb588d21bb384899b_Corpsefuscated()
@@ -132,7 +132,7 @@ public static class CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated
 
 	public static string CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()
 	{
-		return nameof(CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string CF_9e98cbdc8244cdccad9194b157366cbc5b96f303_Corpsefuscated()
@@ -242,7 +242,7 @@ public static class CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated
 
 	public static string CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()
 	{
-		return nameof(CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated();
 	}
 
 	public static string CF_fefe1e980454018a26775f79e59b9bd59cd0363f_Corpsefuscated()

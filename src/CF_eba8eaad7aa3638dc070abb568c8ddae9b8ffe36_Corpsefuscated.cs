@@ -6,7 +6,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 {
 	public static string CF_019a78c076591ad3af490e1ef8cc00b96606d6ef_Corpsefuscated()
 	{
-		return nameof(CF_019a78c076591ad3af490e1ef8cc00b96606d6ef_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_019a78c076591ad3af490e1ef8cc00b96606d6ef_Corpsefuscated();
 	}
 
 	public static string CF_0228cb6cad71786576d3570211fc8bf1574f4113_Corpsefuscated()
@@ -16,7 +16,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated()
 	{
-		return nameof(CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated);
+		return CF_fd1cd75ea32b2bae39ede7cb1595e5ac7c3d321b_Corpsefuscated.CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated();
 	}
 
 	public static string CF_0f8e652ac499db02a19ae8903aa393a611b38d29_Corpsefuscated()
@@ -61,7 +61,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated()
 	{
-		return nameof(CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated();
 	}
 
 	public static string CF_1f9b6ef9493725079c424474cb2bc22449450ad6_Corpsefuscated()
@@ -71,7 +71,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()
 	{
-		return nameof(CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated();
 	}
 
 	public static string CF_257bfde731e17b1062ab2b8bd8c1ba7eca271ad6_Corpsefuscated()
@@ -196,7 +196,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated()
 	{
-		return nameof(CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated();
 	}
 
 	public static string CF_5d7be83daa19471ff8b929acf472102dc6d05c24_Corpsefuscated()
@@ -241,7 +241,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_6bc6e898b8847e5d72d36f356777f8265fb9b579_Corpsefuscated()
 	{
-		return nameof(CF_6bc6e898b8847e5d72d36f356777f8265fb9b579_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_6bc6e898b8847e5d72d36f356777f8265fb9b579_Corpsefuscated();
 	}
 
 	public static string CF_6e27d57fcda0b7893f53eeb6c445337f1a1a2fe8_Corpsefuscated()
@@ -306,7 +306,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated()
 	{
-		return nameof(CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated);
+		return CF_9ffac2755c1626cc0b805450dbb0b02c72bad12f_Corpsefuscated.CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated();
 	}
 
 	public static string CF_8902267bb068d42ac02156c03844820d4353f88f_Corpsefuscated()
@@ -341,7 +341,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_959645ce6bd01f266df133d5d141ec6fa438be0a_Corpsefuscated()
 	{
-		return nameof(CF_959645ce6bd01f266df133d5d141ec6fa438be0a_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_959645ce6bd01f266df133d5d141ec6fa438be0a_Corpsefuscated();
 	}
 
 	public static string CF_96e53fa30d47da1540b46a020917db2825853607_Corpsefuscated()
@@ -351,7 +351,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()
 	{
-		return nameof(CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string CF_987b983a67675fdaeb5dea77edafc892049934ee_Corpsefuscated()
@@ -391,7 +391,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Corpsefuscated()
 	{
-		return nameof(CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_a49d422ee98bb18b0439279a219f5db292bd60fe_Corpsefuscated();
 	}
 
 	public static string CF_a5ff23675c594e11b732750ace7483853131d657_Corpsefuscated()
@@ -426,7 +426,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_b0129da3e9fa07247ecf2ea7fd1c85f494380ba1_Corpsefuscated()
 	{
-		return nameof(CF_b0129da3e9fa07247ecf2ea7fd1c85f494380ba1_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_b0129da3e9fa07247ecf2ea7fd1c85f494380ba1_Corpsefuscated();
 	}
 
 	public static string CF_b44c1dc219eb5c29e2414a7818766a6d796d94c3_Corpsefuscated()
@@ -436,7 +436,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_b5982bd2f9ce48d515f3c5379c62e81f69c591f8_Corpsefuscated()
 	{
-		return nameof(CF_b5982bd2f9ce48d515f3c5379c62e81f69c591f8_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_b5982bd2f9ce48d515f3c5379c62e81f69c591f8_Corpsefuscated();
 	}
 
 	public static string CF_bab121c0e7bb48432f98bf6d6785a36d4faa7788_Corpsefuscated()
@@ -461,7 +461,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_bfd6e5a0102c277f1dce38d6536fa65d320a63f2_Corpsefuscated()
 	{
-		return nameof(CF_bfd6e5a0102c277f1dce38d6536fa65d320a63f2_Corpsefuscated);
+		return CF_46d1a2df90880ea348a42c6eb4311d8a8732fd10_Corpsefuscated.CF_bfd6e5a0102c277f1dce38d6536fa65d320a63f2_Corpsefuscated();
 	}
 
 	public static string CF_c0c8847849d68e4433d7a8848831ab985959e164_Corpsefuscated()
@@ -501,7 +501,7 @@ public static class CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated
 
 	public static string CF_c69c2b9f3c173e0d07069de0f80a4d698ff40a6f_Corpsefuscated()
 	{
-		return nameof(CF_c69c2b9f3c173e0d07069de0f80a4d698ff40a6f_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_c69c2b9f3c173e0d07069de0f80a4d698ff40a6f_Corpsefuscated();
 	}
 
 	public static string CF_c78af6e929de8a4a533dedb0fc52019e15100d00_Corpsefuscated()

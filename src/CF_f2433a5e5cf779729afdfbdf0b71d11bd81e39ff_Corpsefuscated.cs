@@ -6,7 +6,7 @@ public static class CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
 {
 	public static string CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated()
 	{
-		return nameof(CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated);
+		return CF_46d1a2df90880ea348a42c6eb4311d8a8732fd10_Corpsefuscated.CF_00673577ad0e6c87bcf97617010c92351f1eafac_Corpsefuscated();
 	}
 
 	public static string CF_073740469ba6459e92fbde1355bf79f7f2d76446_Corpsefuscated()
@@ -71,7 +71,7 @@ public static class CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
 
 	public static string CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()
 	{
-		return nameof(CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated();
 	}
 
 	public static string CF_25fdc9feedf35008a2ee56031567ec3388cbdd3f_Corpsefuscated()
@@ -101,7 +101,7 @@ public static class CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
 
 	public static string CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated()
 	{
-		return nameof(CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_2fce9c9bae1d8ca561c0bc9242536286bc74cdb8_Corpsefuscated();
 	}
 
 	public static string CF_338a115be2fe466575c28a638b1e5d6531ebfbf3_Corpsefuscated()
@@ -196,7 +196,7 @@ public static class CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
 
 	public static string CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated()
 	{
-		return nameof(CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated();
 	}
 
 	public static string CF_5daac21abdb37a5ff71dc35ce4e87d68b42da216_Corpsefuscated()
@@ -241,7 +241,7 @@ public static class CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
 
 	public static string CF_87fa0cd3c24bd4a727bc691068c4fcc14de67859_Corpsefuscated()
 	{
-		return nameof(CF_87fa0cd3c24bd4a727bc691068c4fcc14de67859_Corpsefuscated);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_87fa0cd3c24bd4a727bc691068c4fcc14de67859_Corpsefuscated();
 	}
 
 	public static string CF_88e62f355d224267e048cd40655c1bf917f19b6d_Corpsefuscated()
@@ -256,7 +256,7 @@ public static class CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
 
 	public static string CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()
 	{
-		return nameof(CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string CF_9c9f39a8284a91eb40ebe1ab8f29d4e001a63335_Corpsefuscated()
@@ -271,7 +271,7 @@ public static class CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
 
 	public static string CF_a4ccaf5eba991f1334a4660ad0c2f60d816b90e1_Corpsefuscated()
 	{
-		return nameof(CF_a4ccaf5eba991f1334a4660ad0c2f60d816b90e1_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_a4ccaf5eba991f1334a4660ad0c2f60d816b90e1_Corpsefuscated();
 	}
 
 	public static string CF_ae8c3bafd71ec9c682a9b7387e0c6ca9f04a1064_Corpsefuscated()

@@ -78,7 +78,7 @@ public static partial class EncodedStrings
 
 	public static string CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated()
 	{
-		return nameof(CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5cd6bc64e95e20e98bcba58ad9f08ea68d2423cc_Corpsefuscated();
 	}
 
 	public static string CF_5daac21abdb37a5ff71dc35ce4e87d68b42da216_Corpsefuscated()
@@ -118,7 +118,7 @@ public static partial class EncodedStrings
 
 	public static string CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()
 	{
-		return nameof(CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string CF_9e53cc33b45a6f8b1840f07c4db235dc724f2d73_Corpsefuscated()

@@ -26,7 +26,7 @@ public static class GameString
 
 	public static string CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()
 	{
-		return nameof(CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string CF_d40cd171e4a8256427fe9107398b68b4c27663df_Corpsefuscated()
@@ -36,6 +36,6 @@ public static class GameString
 
 	public static string CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()
 	{
-		return nameof(CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated);
+		return CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated();
 	}
 }

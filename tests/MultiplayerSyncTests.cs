@@ -207,9 +207,7 @@ public class MultiplayerSyncTests : IDisposable
 	public void PlayerVariablesAndQuestSync()
 	{
 		IxteTecClient client = InGame();
-		// The local character's id as the profile gives it (its read from the saved profile is left out: see the README).
 		Character mine = Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated;
-		mine.characterID = 42;
 		mine.characterLevel = 3;
 		mine.positionX = 1.25f;
 
@@ -228,7 +226,9 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.Equal((int)CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c370b198a46223199e67eb4e56a91caaf7d5b56f_Corpsefuscated, me.AOIEntryPoint.Y);
 		Character seen = new Character();
 		seen.BeginInit(CharacterManagerProxy.VariablesToDictionary(me.GetVariables()), me);
-		Assert.Equal(42, seen.characterID);
+		// The local character's id is read from the profile the login kept.
+		var profile = (Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>)CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated()[SyncStrings.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()];
+		Assert.Equal(profile[SyncStrings.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()].ToString(), seen.characterID.ToString());
 		Assert.Equal(3, seen.characterLevel);
 		Assert.Equal(1.25f, seen.positionX);
 		Assert.Equal(1, me.GetVariable(Strings.ForceSyncVarName()).GetIntValue());

@@ -255,7 +255,8 @@ public class GameServer : IDisposable
 	}
 
 	/// <summary>
-	/// A new account's profile: its number (the account's and its character's, as the request runner sends them on),
+	/// A new account's profile: its number (the account's and its character's, as the request runner sends them on, and
+	/// as text its character's key, which the character data request sends with the character's id),
 	/// the login name sent (also as the name of its owner, which the game compares items' owners with), its loadout as
 	/// far as the merge of a profile reads it (no bonuses, the two picks naming the one entry, empty, of its lookup, and
 	/// no item slot filled; the room's loot lasting for good, as a loot box's default), its room group, the first (the
@@ -274,6 +275,7 @@ public class GameServer : IDisposable
 		Dictionary<string, object> profile = new Dictionary<string, object>();
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()] = account;
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_076d9afd865f7966fceb2ab84565b8bb632d35ea_Corpsefuscated()] = account;
+		profile[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_5da18a3e65a5e6c513a65477a245a94c0b913780_Corpsefuscated()] = account.ToString();
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()] = name;
 		profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()] = loadout;
 		profile[CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_074b99d896fa198d4fcddce35f3e393a53e7c630_Corpsefuscated()] = 0;
