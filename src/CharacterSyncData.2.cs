@@ -25,7 +25,11 @@ public partial class CharacterSyncData
 	}
 	public int CF_f69b0a6d8c6e51ef0bbe684a5f9a65aceb6f84d0_Corpsefuscated;
 	public int CF_a17e043f258bd9937ca46840f91927af3c9601d6_Corpsefuscated;
-	public float CF_7e74ddbf50a038c2a3db797897e446f4a7358ebb_Corpsefuscated;
+	/// <summary>The time of the last sync, under the name the stale sweep reads it by.</summary>
+	public float CF_7e74ddbf50a038c2a3db797897e446f4a7358ebb_Corpsefuscated
+	{
+		get { return lastSyncTime; }
+	}
 	public float CF_1381d28bf6e9f95e5315b9c55c1de7a7dfca943b_Corpsefuscated;
 	public float CF_500cd8f67e3ae5b7f1980d5b11cfe49ab06e419a_Corpsefuscated;
 	public int CF_966983f798262fc1ac7d1779757a93ed7c441038_Corpsefuscated = -1;

@@ -127,6 +127,24 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.Empty(scene.Exceptions());
 	}
 
+	[Fact]
+	public void StaleCharacterSweep()
+	{
+		InGame();
+		IxteTecClient annClient = RemoteClient("Ann");
+		RemoteUser("Ann", 30, annClient);
+		RemoteUser("Bo", 80);
+		MainSceneTests.RunSeconds(1f);
+
+		// Ann's client syncs again; Bo's stays silent.
+		annClient.SendCallSetUserVariables(new List<UserVariable> { new SFSUserVariable(SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), 30) });
+		EngineHost.Run(1);
+		Sync.CF_287c0eef68c87abcf563ac8a8f4a87e5ffd7bbf9_Corpsefuscated();
+		Assert.True(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(30));
+		Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(80));
+		Assert.Empty(scene.Exceptions());
+	}
+
 	/// <summary>An NPC as a player reports it: its id, health, version pair and position.</summary>
 	static NpcState Seen(int id, float health, int version, float x)
 	{
