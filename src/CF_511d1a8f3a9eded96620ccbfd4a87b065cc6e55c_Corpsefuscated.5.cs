@@ -120,13 +120,13 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 		ClearTargetData();
 	}
 
-	/// <summary>The world area the local player is in: the connection's location.</summary>
+	/// <summary>The game the local player has entered (its room's name, as AddPlayer gives it): the connection's current game.</summary>
 	public static void CF_9a9adb885e4e09024d99a04cee10eb3cbccdfc04_Corpsefuscated(string name)
 	{
 		EnsureInstances();
 		if (CF_be2fc0a6c55fe5ac5fc5e12d199f1df744a5093c_Corpsefuscated)
 		{
-			CF_be2fc0a6c55fe5ac5fc5e12d199f1df744a5093c_Corpsefuscated.location = name;
+			CF_be2fc0a6c55fe5ac5fc5e12d199f1df744a5093c_Corpsefuscated.currentGame = name;
 		}
 	}
 

@@ -97,6 +97,25 @@ public class MultiplayerClientTests : IDisposable
 	}
 
 	[Fact]
+	public void LobbyGroup()
+	{
+		UI.Xml.XmlLayout start = MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		IxteTecClient client = Connect();
+		Manager.JxUMChwSGktBOQ("My game", string.Empty, false, 0, 0);
+		EngineHost.Run(10);
+
+		// A game created from inside the first one goes to the lobby's group: listed there once this client is back.
+		Manager.JxUMChwSGktBOQ("Second game", string.Empty, false, 0, 0);
+		EngineHost.Run(10);
+		OtherPlayer(client.currentGame);
+		client.Disconnect();
+		Connect();
+		UI.Xml.XmlLayoutToggleGroup games = start.GetElementById<UI.Xml.XmlLayoutToggleGroup>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_a631c818cce982b3a0d4aca655021161b6cb49dc_Corpsefuscated());
+		Assert.Contains(games.m_toggleElements, row => row.GetComponent<UI.Xml.XmlLayoutButton>().TextComponent.text.Contains("Second game"));
+		Assert.Empty(scene.Exceptions());
+	}
+
+	[Fact]
 	public void JoinLinkLobbyCodeAndScaling()
 	{
 		UI.Xml.XmlLayout start = MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
