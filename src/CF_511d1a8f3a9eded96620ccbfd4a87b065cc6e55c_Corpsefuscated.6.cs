@@ -53,15 +53,22 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 
 	public static GameObject carryingItemObject;
 
-	/// <summary>A remote actor walks to its synced position unless it is farther than its warp distance: no file gives another reason to warp.</summary>
+	/// <summary>A synced body warps to its position when the move is out of the local player's sight (NetworkSession.IsOutOfSight, the same from and to).</summary>
 	public static bool NeedsWarp(Vector3 position, Vector3 target)
 	{
-		return false;
+		return NetworkSession.IsOutOfSight(position, target);
 	}
 
-	/// <summary>An actor's synced item is equipped when its shared data holds it.</summary>
+	/// <summary>An actor's synced item is equipped when its shared data holds it (the actor whose synced state it is).</summary>
 	public static bool IsItemEquipped(ActorState state)
 	{
+		foreach (RemoteActorNavigation actor in Object.FindObjectsOfType<RemoteActorNavigation>())
+		{
+			if (actor.actorState == state)
+			{
+				return actor.GetComponent<SharedActorData>().equippedItem == state.equippedItemIndex;
+			}
+		}
 		return false;
 	}
 

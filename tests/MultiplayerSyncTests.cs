@@ -253,18 +253,25 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.Empty(scene.Exceptions());
 	}
 
-	[Fact]
-	public void RemoteActorMovement()
+	/// <summary>A remote actor's body with the parts its navigation reads, driven by that synced state.</summary>
+	static GameObject RemoteActor(ActorState state)
 	{
 		GameObject body = new GameObject("remote actor");
 		body.AddComponent<UnityEngine.AI.NavMeshAgent>();
 		body.AddComponent<Animator>();
 		body.AddComponent<ActorAnimator>();
 		body.AddComponent<SharedActorData>().context = new GameObject("carried");
-		Actor2D actions = body.AddComponent<Actor2D>();
-		RemoteActorNavigation navigation = body.AddComponent<RemoteActorNavigation>();
+		body.AddComponent<Actor2D>();
+		body.AddComponent<RemoteActorNavigation>().actorState = state;
+		return body;
+	}
+
+	[Fact]
+	public void RemoteActorMovement()
+	{
 		ActorState state = new ActorState { characterID = 42, positionX = 2f, inputGuardStart = true, activeInventoryItem = 2 };
-		navigation.actorState = state;
+		GameObject body = RemoteActor(state);
+		Actor2D actions = body.GetComponent<Actor2D>();
 
 		EngineHost.Frame();
 		Assert.Equal(new Vector3(2f, 0f, 0f), body.GetComponent<UnityEngine.AI.NavMeshAgent>().destination);
@@ -283,6 +290,30 @@ public class MultiplayerSyncTests : IDisposable
 		EngineHost.Frame();
 		Assert.Equal(new Vector3(2f, 0f, 0f), body.transform.position);
 		Assert.Equal(new Vector3(3f, 0f, 0f), body.GetComponent<UnityEngine.AI.NavMeshAgent>().destination);
+
+		// The synced item is equipped; the actor's shared data then holds it.
+		state.equippedItemIndex = 3;
+		EngineHost.Frame();
+		Assert.Equal(3, body.GetComponent<SharedActorData>().equippedItem);
+		Assert.True(WorldState.IsItemEquipped(state));
+		state.equippedItemIndex = 4;
+		Assert.False(WorldState.IsItemEquipped(state));
+	}
+
+	[Fact]
+	public void RemoteActorWarpOutOfSight()
+	{
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
+		Vector3 start = player.transform.position + new Vector3(0f, 0f, 100f);
+		Vector3 target = start + new Vector3(2f, 0f, 0f);
+		ActorState state = new ActorState { characterID = 42, positionX = target.x, positionY = target.y, positionZ = target.z };
+		GameObject body = RemoteActor(state);
+		body.transform.position = start;
+
+		// A move within the actor's warp distance, out of the local player's sight: the actor is placed there at once.
+		EngineHost.Frame();
+		Assert.Equal(target, body.transform.position);
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
