@@ -339,7 +339,7 @@ public class MultiplayerSyncTests : IDisposable
 		// The broken guards run the body's damage morph.
 		Assert.True(body.CF_d1e07c08709cde238525e8df8cdfadb97168c165_Corpsefuscated);
 		Assert.Equal(40f, body.health);
-		// Not its authority: it drifts toward the received position by its correction speed, without a warp.
+		// Not its authority: it drifts toward the received position by its correction speed, without a warp (no local player, so the move is not out of sight).
 		Assert.InRange(body.transform.position.x, 0.01f, 1f);
 	}
 }
