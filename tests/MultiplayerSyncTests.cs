@@ -127,6 +127,24 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.Empty(scene.Exceptions());
 	}
 
+	[Fact]
+	public void StaleCharacterSweep()
+	{
+		InGame();
+		IxteTecClient annClient = RemoteClient("Ann");
+		RemoteUser("Ann", 30, annClient);
+		RemoteUser("Bo", 80);
+		MainSceneTests.RunSeconds(1f);
+
+		// Ann's client syncs again; Bo's stays silent.
+		annClient.SendCallSetUserVariables(new List<UserVariable> { new SFSUserVariable(SyncStrings.CF_3c818995504e9d068be6ee1b9633b9e3f11ccaf1_Corpsefuscated(), 30) });
+		EngineHost.Run(1);
+		Sync.CF_287c0eef68c87abcf563ac8a8f4a87e5ffd7bbf9_Corpsefuscated();
+		Assert.True(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(30));
+		Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(80));
+		Assert.Empty(scene.Exceptions());
+	}
+
 	/// <summary>An NPC as a player reports it: its id, health, version pair and position.</summary>
 	static NpcState Seen(int id, float health, int version, float x)
 	{
@@ -207,9 +225,7 @@ public class MultiplayerSyncTests : IDisposable
 	public void PlayerVariablesAndQuestSync()
 	{
 		IxteTecClient client = InGame();
-		// The local character's id as the profile gives it (its read from the saved profile is left out: see the README).
 		Character mine = Sync.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated;
-		mine.characterID = 42;
 		mine.characterLevel = 3;
 		mine.positionX = 1.25f;
 
@@ -228,25 +244,34 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.Equal((int)CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_c370b198a46223199e67eb4e56a91caaf7d5b56f_Corpsefuscated, me.AOIEntryPoint.Y);
 		Character seen = new Character();
 		seen.BeginInit(CharacterManagerProxy.VariablesToDictionary(me.GetVariables()), me);
-		Assert.Equal(42, seen.characterID);
+		// The local character's id is read from the profile the login kept.
+		var profile = (Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>)CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated()[SyncStrings.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()];
+		Assert.Equal(profile[SyncStrings.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()].ToString(), seen.characterID.ToString());
 		Assert.Equal(3, seen.characterLevel);
 		Assert.Equal(1.25f, seen.positionX);
 		Assert.Equal(1, me.GetVariable(Strings.ForceSyncVarName()).GetIntValue());
 		Assert.Empty(scene.Exceptions());
 	}
 
-	[Fact]
-	public void RemoteActorMovement()
+	/// <summary>A remote actor's body with the parts its navigation reads, driven by that synced state.</summary>
+	static GameObject RemoteActor(ActorState state)
 	{
 		GameObject body = new GameObject("remote actor");
 		body.AddComponent<UnityEngine.AI.NavMeshAgent>();
 		body.AddComponent<Animator>();
 		body.AddComponent<ActorAnimator>();
 		body.AddComponent<SharedActorData>().context = new GameObject("carried");
-		Actor2D actions = body.AddComponent<Actor2D>();
-		RemoteActorNavigation navigation = body.AddComponent<RemoteActorNavigation>();
+		body.AddComponent<Actor2D>();
+		body.AddComponent<RemoteActorNavigation>().actorState = state;
+		return body;
+	}
+
+	[Fact]
+	public void RemoteActorMovement()
+	{
 		ActorState state = new ActorState { characterID = 42, positionX = 2f, inputGuardStart = true, activeInventoryItem = 2 };
-		navigation.actorState = state;
+		GameObject body = RemoteActor(state);
+		Actor2D actions = body.GetComponent<Actor2D>();
 
 		EngineHost.Frame();
 		Assert.Equal(new Vector3(2f, 0f, 0f), body.GetComponent<UnityEngine.AI.NavMeshAgent>().destination);
@@ -265,6 +290,30 @@ public class MultiplayerSyncTests : IDisposable
 		EngineHost.Frame();
 		Assert.Equal(new Vector3(2f, 0f, 0f), body.transform.position);
 		Assert.Equal(new Vector3(3f, 0f, 0f), body.GetComponent<UnityEngine.AI.NavMeshAgent>().destination);
+
+		// The synced item is equipped; the actor's shared data then holds it.
+		state.equippedItemIndex = 3;
+		EngineHost.Frame();
+		Assert.Equal(3, body.GetComponent<SharedActorData>().equippedItem);
+		Assert.True(WorldState.IsItemEquipped(state));
+		state.equippedItemIndex = 4;
+		Assert.False(WorldState.IsItemEquipped(state));
+	}
+
+	[Fact]
+	public void RemoteActorWarpOutOfSight()
+	{
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
+		Vector3 start = player.transform.position + new Vector3(0f, 0f, 100f);
+		Vector3 target = start + new Vector3(2f, 0f, 0f);
+		ActorState state = new ActorState { characterID = 42, positionX = target.x, positionY = target.y, positionZ = target.z };
+		GameObject body = RemoteActor(state);
+		body.transform.position = start;
+
+		// A move within the actor's warp distance, out of the local player's sight: the actor is placed there at once.
+		EngineHost.Frame();
+		Assert.Equal(target, body.transform.position);
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]
@@ -290,7 +339,7 @@ public class MultiplayerSyncTests : IDisposable
 		// The broken guards run the body's damage morph.
 		Assert.True(body.CF_d1e07c08709cde238525e8df8cdfadb97168c165_Corpsefuscated);
 		Assert.Equal(40f, body.health);
-		// Not its authority: it drifts toward the received position by its correction speed, without a warp.
+		// Not its authority: it drifts toward the received position by its correction speed, without a warp (no local player, so the move is not out of sight).
 		Assert.InRange(body.transform.position.x, 0.01f, 1f);
 	}
 }
