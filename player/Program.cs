@@ -416,7 +416,7 @@ public static class Program
 	/// <summary>
 	/// A human avatar prefab (kept off, as an asset is) with what the interface's start takes from the avatars it
 	/// makes for its notifications: the body loader and the view; and what the spawn and the camera rig take from the
-	/// local player's: its control, motor, interaction, weapons (the local player's, their flag set), its audio source,
+	/// local player's: its control, motor, interaction, weapons (their local flag is set by the spawn), its audio source,
 	/// action state, look and mode, and the links
 	/// (ObjectLinks) the interaction and the weapons find their parts by: the object the interaction hides, the
 	/// weapon list (empty: no weapon), the weapons' noise sounds (one clip) and the six rig parts the weapons move.
@@ -436,7 +436,6 @@ public static class Program
 		go.layer = LayerMask.NameToLayer("Ignore Raycast");
 		go.tag = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_6ffde879ba9f05287f6e2adc7ca62cbeaf16ea14_Corpsefuscated();
 		CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated weapons = go.AddComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>();
-		weapons.CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
 		// The noise range of its shots and swings (an inspector value; ours: the range of the control's own noise).
 		weapons.CF_091d6df7c4595303f2a42ee119a8a4be7c1388a5_Corpsefuscated = 50f;
 		go.AddComponent<PlayerPlus_FallDamageWeapons>();

@@ -47,7 +47,6 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
 	public static Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated = new Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object>();
 	public static List<string> CF_1d5a41489c0ca1ba140eaf3dd5d01a37f50a8311_Corpsefuscated = new List<string>();
 	public static List<string> CF_82dc7b7051f59530117adb6cdd8cc84be1c75285_Corpsefuscated = new List<string>();
-	public static int statsDisplayUpdates;
 
 	public static void CF_b3683df1908ae8f24849ccefec39b7ec2cde9cc6_Corpsefuscated()
 	{
@@ -80,10 +79,12 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
 		UpdateStatsDisplay();
 	}
 
-	/// <summary>Counts a refresh of the stats the HUD shows (health and armour are read from the profile).</summary>
+	/// <summary>Shows the stats on the HUD: the health bar at the share of the full health left, its text the health and armour left.</summary>
 	public static void UpdateStatsDisplay()
 	{
-		statsDisplayUpdates++;
+		GameManager.uiMain.UpdateHealthBar((float)CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[Keys.Health()] / (float)CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[Keys.MaxHealth()]);
+		GameManager.uiMain.ShowHealthBarText(Mathf.CeilToInt((float)CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[Keys.Health()]) + " " + Mathf.CeilToInt((float)CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[Keys.ArmourDurability()]));
+		GameManager.uiMain.ShowHealthBarNow();
 	}
 
 	/// <summary>The player's health ran out: the death routine starts, at once or after a second.</summary>
@@ -99,13 +100,12 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
 	}
 
 	/// <summary>
-	/// The follow-up of a match start or a server result: the profile's apply, whose readable twin is
-	/// PlayerProfile.ApplyProfile (the same three parameters, no reply meaning the one kept). That twin reads its reply
-	/// under the readable key family (Keys), which no reply or saved data holds, so it is not joined here: a frame passes.
+	/// The follow-up of a match start or a server result: the profile's apply, PlayerProfile.ApplyProfile (the same
+	/// three parameters, no reply meaning the one kept).
 	/// </summary>
 	public static IEnumerator CF_a1f8573945d4c22511aee43418e35ab20594bc13_Corpsefuscated(bool firstOption, bool secondOption, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> parameters)
 	{
-		yield return null;
+		return PlayerProfile.ApplyProfile(firstOption, secondOption, parameters);
 	}
 
 	/// <summary>The name callers give TakeDamage (the attacker by index).</summary>

@@ -63,6 +63,12 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
         CF_dedfac9dee72293615e3f23dbe4112cb31357ef1_Corpsefuscated = CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated.GetComponent<CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated>();
         CF_11c0a27dcdc26cfb44f5950d89531eff1f85ff83_Corpsefuscated = CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated.GetComponent<CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated>();
         CF_36551164f563703179ca2dc2e91e3bbcb3729bc0_Corpsefuscated = CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated.GetComponent<CF_45138c229389882a512a4c50c4b0b4c281df6f0b_Corpsefuscated>();
+        // Only the spawned local player's health and weapons take the local branches, and the world state and the
+        // music follow its control, not one that woke before (the notification avatars carry one).
+        CF_9c1cc9ac7922f3e7691f1679d49a4083bd3cd93b_Corpsefuscated.CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
+        CF_dedfac9dee72293615e3f23dbe4112cb31357ef1_Corpsefuscated.CF_3008485e56251664f9086ee6fcdbdbf192e975d6_Corpsefuscated = true;
+        CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated = CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated;
+        CF_fe2af85f319e9aae6dbec71790c36fc34d1ba69f_Corpsefuscated.instance.player = CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated;
         // Links the component to the rig's camera object, so this must follow the rig lookup
         // above.
         CF_9c1cc9ac7922f3e7691f1679d49a4083bd3cd93b_Corpsefuscated.CF_84dd65f0e69e84c27cc9e13448b670b53fc0278d_Corpsefuscated = CF_21adc8c843cef13b5263d7eae057d36e29c68eb4_Corpsefuscated.cameraObj;

@@ -9,7 +9,7 @@ public class CF_fe2af85f319e9aae6dbec71790c36fc34d1ba69f_Corpsefuscated : MonoBe
 
     CF_e3c18af798baebe04e0df740385e110f62bd996a_Corpsefuscated currentGroup;
     public string currentMusicType = string.Empty;
-    CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated player;
+    public CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated player;
 
     public float fadeSpeed = 1f;
     public float tensionFadeSpeed = 1f;

@@ -4,9 +4,14 @@
 /// </summary>
 public static class Keys
 {
+	/// <summary>
+	/// The account's and the player's sections of a reply are the one profile the request runner keeps (its
+	/// 97bd31f0, which carries the account's number and its character's, and whose entries the inventory merge takes
+	/// as the player's): both hand on to it.
+	/// </summary>
 	public static string Account()
 	{
-		return nameof(Account);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string Accuracy()
@@ -211,7 +216,7 @@ public static class Keys
 
 	public static string Player()
 	{
-		return nameof(Player);
+		return CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated();
 	}
 
 	public static string Playtime()

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// The members ApplyProfile uses and no part of PlayerProfile declares: the profile's level, login count, loading
 /// flag, currencies, experience and stat values, and what it calls: the health set to a value, the match state, the
-/// refresh of the stats (counted) and the inventory, which is the merge of the player's entries with the reply's
+/// refresh of the stats derived from them and the inventory, which is the merge of the player's entries with the reply's
 /// templates (the request runner's 8a34c59c, the third argument its "include all").
 /// </summary>
 public static partial class PlayerProfile
@@ -16,7 +16,6 @@ public static partial class PlayerProfile
 	public static SecureFloat Experience = 0f;
 	public static SecureInt SecureLevel = 0;
 	public static int MatchState;
-	public static int statRefreshes;
 	/// <summary>The player's stat values: the local player's stats table, which TakeDamage reads under the same keys.</summary>
 	public static Dictionary<DataKey, object> Values
 	{
@@ -33,9 +32,12 @@ public static partial class PlayerProfile
 		MatchState = state;
 	}
 
+	/// <summary>The stats derived from the values: armour absorbs its value in percent of a hit until as much is spent, and no status effect is held.</summary>
 	static void RefreshStats()
 	{
-		statRefreshes++;
+		Values[Keys.ArmourAbsorption()] = Values[Keys.Armor()];
+		Values[Keys.ArmourDurability()] = Values[Keys.Armor()];
+		Values[Keys.StatusEffects()] = string.Empty;
 	}
 
 	static void ApplyInventory(Dictionary<DataKey, object> player, bool delayed, bool includeAll, Dictionary<DataKey, object> response)

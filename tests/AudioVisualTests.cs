@@ -18,24 +18,32 @@ public class AudioVisualTests : IDisposable
 	public void Dispose()
 	{
 		WorldState.CF_7e2c7c4aeee96ee93b7a018485d52f91c8dcf9c4_Corpsefuscated = string.Empty;
-		EnemySpawner.CF_fefca3df3f55ceb237d80c5a3f192de0e1602ee6_Corpsefuscated.Clear();
+		EnemySpawner.ClearEnemies();
 		scene.Dispose();
 	}
 
 	[Fact]
 	public void MusicAndTension()
 	{
-		MainSceneTests.SpawnLocalPlayer();
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
 		MusicManager group = Music.instance.musicGroups[0];
 		// The start picks the group by its name: its base track has faded in.
 		Assert.True(group.mainTrack.src.isPlaying);
 		Assert.Equal(1f, group.mainTrack.src.volume);
-		// With a music type kept (as the server's reply keeps one) the scan runs each second; no enemy is near, so
-		// the tension and danger layers stay silent.
-		WorldState.CF_655742974745302bf00da6b69f27883f5ce5d2f1_Corpsefuscated(group.gameObject.name, true);
-		MainSceneTests.RunSeconds(1.5f);
-		Assert.False(group.dangerTrack.src.isPlaying);
+		// A room's join (a door's), with the room's spawn point; two of the room's enemies spawn 6 m from the player.
+		// Idle, they leave the tension and danger layers silent.
+		new GameObject("SpawnPoint", typeof(CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated));
+		WorldState.JoinRoom(1);
+		MainSceneTests.RunSeconds(1f);
+		EnemySpawner.SpawnEnemyAt(player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, false, "Enemy1");
+		EnemySpawner.SpawnEnemyAt(player.transform.position + new Vector3(0f, 0f, 6f), Quaternion.identity, false, "Enemy1");
+		MainSceneTests.RunSeconds(6f);
 		Assert.False(group.tensionATrack.src.isPlaying);
+		// The player's noise (a swing's) wakes them: the scan counts two near the player and the tension layer fades in.
+		player.GetComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>().NoiseM();
+		MainSceneTests.RunSeconds(3f);
+		Assert.True(group.tensionATrack.src.isPlaying);
+		Assert.False(group.dangerTrack.src.isPlaying);
 		// Another type (as the game state's music call hands on) fades the group out and stops it once silent.
 		Music.instance.CF_d619f6f48cc204b17473ef1c6d1525b60c20e2fe_Corpsefuscated("other");
 		MainSceneTests.RunSeconds(1.5f);

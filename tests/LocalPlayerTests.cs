@@ -56,8 +56,10 @@ public class LocalPlayerTests : IDisposable
 	{
 		MainLoop main = Spawn();
 		GameObject player = LocalPlayerState.player;
-		// The spawn caches the player's parts and hands the rig's camera to its weapons.
+		// The spawn caches the player's parts (its control in the world state's cache too, not a notification avatar's)
+		// and hands the rig's camera to its weapons.
 		Assert.Same(player.GetComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>(), LocalPlayerState.CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated);
+		Assert.Same(LocalPlayerState.CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated, CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated);
 		Assert.Same(player.GetComponent<CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated>(), LocalPlayerState.CF_11c0a27dcdc26cfb44f5950d89531eff1f85ff83_Corpsefuscated);
 		Assert.Same(main.cameraRig, LocalPlayerState.CF_21adc8c843cef13b5263d7eae057d36e29c68eb4_Corpsefuscated);
 		Assert.Same(main.cameraRig.cameraObj, player.GetComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>().CF_84dd65f0e69e84c27cc9e13448b670b53fc0278d_Corpsefuscated);
@@ -143,10 +145,20 @@ public class LocalPlayerTests : IDisposable
 	[Fact]
 	public void DamageDeathTeleport()
 	{
-		Spawn();
-		// Death: two seconds after the player's actions stop, the death scene is loaded.
-		LocalPlayerState.Die(0f);
+		MainLoop main = Spawn();
+		CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated health = LocalPlayerState.player.GetComponent<CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated>();
+		GameObject enemy = new GameObject("Enemy1");
+		// An enemy's hit of 40 on the new account (full health, armour 25): the armour takes a quarter, the HUD's health bar
+		// heads for the health left and its text shows the health and armour left.
+		health.CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated(40f, string.Empty, 0f, 0f, 0f, null, enemy, 0f, false, false);
 		MainSceneTests.RunSeconds(1f);
+		Assert.Equal(70f, (float)health.health);
+		Assert.Equal("70 15", main.uiMain.healthBarText.text);
+		Assert.InRange(main.uiMain.healthBar.fillAmount, 0.7f, 0.999f);
+		// A lethal hit: the death runs; two seconds after the player's actions stop, the death scene is loaded.
+		health.CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated(100f, string.Empty, 0f, 0f, 0f, null, enemy, 0f, false, false);
+		MainSceneTests.RunSeconds(1f);
+		Assert.True(health.isDead);
 		Assert.True(LocalPlayerState.CF_7e9ed7e7da2b66d529b9eac5a98c50aeab5b30b4_Corpsefuscated);
 		Assert.NotEqual(Keys.DeathScene(), UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
 		MainSceneTests.RunSeconds(1.5f);

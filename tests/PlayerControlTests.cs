@@ -90,16 +90,18 @@ public class PlayerControlTests : IDisposable
 		Animator animator = player.GetComponent<Animator>();
 		GameObject attacker = new GameObject("Attacker");
 		AudioSource voice = player.GetComponent<AudioSource>();
-		// A hit, as an attacker's call gives it: the hurt voice, the damage lowers the health and the stagger time is capped.
+		// A hit, as an attacker's call gives it: the hurt voice, the damage the armour (25) leaves lowers the health and the
+		// stagger time is capped.
 		health.CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated(30f, string.Empty, 0f, 0f, 0f, null, attacker, 2f);
 		Assert.Same(health.CF_207242c4770f19b30a84ee364a6514cf471ded76_Corpsefuscated[0], voice.lastOneShot);
-		Assert.Equal(70f, (float)health.health);
+		Assert.Equal(77.5f, (float)health.health);
 		Assert.Equal(1.5f, (float)health.CF_500cd8f67e3ae5b7f1980d5b11cfe49ab06e419a_Corpsefuscated);
 		// The stagger runs down each frame, at the character's time scale.
 		EngineHost.Run(60);
 		Assert.InRange((float)health.CF_500cd8f67e3ae5b7f1980d5b11cfe49ab06e419a_Corpsefuscated, 0.4f, 0.6f);
-		// Death: the flag, the animator's death state and the body's tag; the dead take no hit; the revive undoes them.
-		health.CF_73ce050a71e41df7e3d0b446077c96d368e0983d_Corpsefuscated();
+		// A lethal hit runs the death: the flag, the animator's death state and the body's tag; the dead take no hit; the
+		// revive undoes them.
+		health.CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated(200f, string.Empty, 0f, 0f, 0f, null, attacker, 0f);
 		Assert.True(health.isDead);
 		Assert.Same(health.CF_c3a3fffde83f6be44a176f5980f8b56fdbf811f1_Corpsefuscated[0], voice.lastOneShot);
 		Assert.True(animator.GetBool(CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_ab6117e883758f3e8abdd53a40d60f8bfe08488e_Corpsefuscated()));

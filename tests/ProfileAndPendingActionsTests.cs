@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using UnityEngine;
 using Xunit;
@@ -46,31 +47,24 @@ public class ProfileAndPendingActionsTests : IDisposable
 	[Fact]
 	public void ProfileApply()
 	{
-		// A reply as ApplyProfile reads it: the account, the player with its stats and its (empty) inventory entries,
-		// and the item templates the inventory merge reads.
-		Dictionary<ProtectedString, object> stats = Map(Keys.Kills(), 12, Keys.Deaths(), 3, Keys.Wins(), 5, Keys.RawAccuracy(), 0.5f, Keys.RawArmor(), 4f, Keys.RawSpeed(), 6f, Keys.RawDamage(), 7f, Keys.Headshots(), 2f, Keys.Playtime(), 90f, Keys.RawRating(), 1.5f, Keys.IsVeteran(), true);
-		Dictionary<ProtectedString, object> player = Map(Keys.Stats(), stats, Keys.Level(), 7, Keys.Health(), 80f, Keys.Coins(), 250, Keys.Gems(), 9, Keys.Rank(), 4, Keys.Score(), 1000, Keys.Trophies(), 2, Keys.Energy(), 30f, Keys.Stamina(), 40f, Keys.Nickname(), "Rex", RunnerStrings.CF_483994c5e0f17f3193044e632acb6c583d1369d0_Corpsefuscated(), Map());
-		Dictionary<ProtectedString, object> account = Map(Keys.Experience(), 345.5f, Keys.VipLevel(), 1, Keys.FriendCount(), 6, Keys.DaysPlayed(), 20);
-		Dictionary<ProtectedString, object> reply = Map(Keys.Account(), account, Keys.Player(), player, RunnerStrings.CF_85923866a3673c56e331f4c7490f079ee6f00a0c_Corpsefuscated(), Map());
-		IEnumerator apply = PlayerProfile.ApplyProfile(false, false, reply);
-		while (apply.MoveNext())
-		{
-		}
-
-		Assert.Equal(7, PlayerProfile.CurrentLevel);
-		Assert.Equal(7, (int)PlayerProfile.SecureLevel);
-		Assert.Equal(250, (int)PlayerProfile.Coins);
-		Assert.Equal(9, (int)PlayerProfile.Gems);
-		Assert.Equal(345.5f, (float)PlayerProfile.Experience);
-		Assert.Equal(12, PlayerProfile.Values[Keys.Kills()]);
-		Assert.Equal(80f, PlayerProfile.Values[Keys.MaxHealth()]);
-		Assert.Equal(80f, CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[Keys.Health()]);
-		Assert.Equal(1000, PlayerProfile.Values[Keys.StartScore()]);
+		// A new account's login and the return to the game: the match start's follow-up applies the profile the login's
+		// reply brought (kept in the saved data), and derives the armour's share from it.
+		DF2Debug.forceLogging = true;
+		int logStart = UnityEngine.Debug.lines.Count;
+		MainSceneTests.SpawnLocalPlayer();
+		Dictionary<ProtectedString, object> profile = (Dictionary<ProtectedString, object>)SavedData.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated()[RunnerStrings.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()];
+		Assert.Same(profile, ProfileView.player);
+		Assert.Same(profile, ProfileView.account);
+		Assert.Equal(1, PlayerProfile.CurrentLevel);
+		Assert.Equal(1, (int)PlayerProfile.SecureLevel);
+		Assert.Equal(0, (int)PlayerProfile.Coins);
+		Assert.Equal(100f, PlayerProfile.Values[Keys.MaxHealth()]);
 		Assert.Equal("Rex", PlayerProfile.Values[Keys.Nickname()]);
-		Assert.Equal(true, PlayerProfile.Values[Keys.IsVeteran()]);
+		Assert.Equal(25f, PlayerProfile.Values[Keys.ArmourAbsorption()]);
+		Assert.Equal(25f, PlayerProfile.Values[Keys.ArmourDurability()]);
+		Assert.Equal(string.Empty, PlayerProfile.Values[Keys.StatusEffects()]);
 		Assert.Empty(InventoryData.Items);
-		Assert.Same(player, ProfileView.player);
-		Assert.Same(account, ProfileView.account);
+		Assert.DoesNotContain(UnityEngine.Debug.lines.Skip(logStart), line => line.StartsWith("Exception"));
 	}
 
 	[Fact]

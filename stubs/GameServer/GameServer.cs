@@ -95,6 +95,11 @@ public class GameServer : IDisposable
 			{
 				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()] = Profile(Interlocked.Increment(ref accounts), name);
 				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_b34f3c1f00c681c4aa17b56c6746e18b0160c798_Corpsefuscated()] = Room();
+				// The item templates the profile's items are merged with (none), and the room's music, the group the start
+				// picks, kept (the flag after it false) as the music's tension scan needs.
+				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_85923866a3673c56e331f4c7490f079ee6f00a0c_Corpsefuscated()] = new Dictionary<string, object>();
+				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_37c1bf7bbd54273589c2d1835e4f9f616b82c381_Corpsefuscated()] = CF_06e25bcc6386db3b16ccd916e976304fbddb7ba2_Corpsefuscated.CF_cc15293e6930692982dc7bc4c35f0a0697cf1e30_Corpsefuscated();
+				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ba78705aa6b48ce4a8d275a13d6d9251cffed400_Corpsefuscated()] = false;
 			}
 		});
 		Task.Run(Serve);
@@ -238,8 +243,8 @@ public class GameServer : IDisposable
 
 	/// <summary>
 	/// The room a new account's login puts it in (the merge of a profile keeps the room the reply brings): no loot
-	/// shown (a limit of 0), the first level, one enemy of the room's own, number 7, and one that may spawn in it, number 8,
-	/// both of the one enemy type.
+	/// shown (a limit of 0), the first level, one enemy of the room's own, number 7, and two that may spawn in it, numbers 8
+	/// and 9, all of the one enemy type.
 	/// </summary>
 	static Dictionary<string, object> Room()
 	{
@@ -250,7 +255,7 @@ public class GameServer : IDisposable
 		room[CF_e653832852a73411abf7c1da95edab56fda616ef_Corpsefuscated.CF_baaa0f2a4126fdc3d12f439dc81e4c2e099016d5_Corpsefuscated()] = 0;
 		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated()] = 1;
 		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_184c51dfdc2d3d85b250630a63e8f439261075d1_Corpsefuscated()] = new Dictionary<string, object> { { "7", enemy } };
-		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_f755e72660bfbe8529b65dd8ba0131c95eab1c28_Corpsefuscated()] = new Dictionary<string, object> { { "8", enemy } };
+		room[CF_8cc11e6cb7bfe746b9ecc01107bfd93032ba6152_Corpsefuscated.CF_f755e72660bfbe8529b65dd8ba0131c95eab1c28_Corpsefuscated()] = new Dictionary<string, object> { { "8", enemy }, { "9", enemy } };
 		return room;
 	}
 
@@ -282,6 +287,26 @@ public class GameServer : IDisposable
 		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_483994c5e0f17f3193044e632acb6c583d1369d0_Corpsefuscated()] = new Dictionary<string, object>();
 		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_47dc7c9cd8688918a66d3895ae3e1d94851aa3ac_Corpsefuscated()] = 0;
 		profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated()] = 1;
+		// What the profile's apply reads of it (PlayerProfile.ApplyProfile, under Keys; the account's and the player's
+		// sections are this profile): the first level, full health, energy and stamina, its name, zero counts and no
+		// bonuses, and its starting armour, 25 (the absorption TakeDamage's comment takes as its example).
+		Dictionary<string, object> stats = new Dictionary<string, object>();
+		foreach (string key in new[] { Keys.Kills(), Keys.Deaths(), Keys.Wins(), Keys.RawAccuracy(), Keys.RawSpeed(), Keys.RawDamage(), Keys.Headshots(), Keys.Playtime(), Keys.RawRating() })
+		{
+			stats[key] = 0;
+		}
+		stats[Keys.RawArmor()] = 25;
+		stats[Keys.IsVeteran()] = false;
+		profile[Keys.Stats()] = stats;
+		foreach (string key in new[] { Keys.Coins(), Keys.Gems(), Keys.Rank(), Keys.Score(), Keys.Trophies(), Keys.Experience(), Keys.VipLevel(), Keys.FriendCount(), Keys.DaysPlayed() })
+		{
+			profile[key] = 0;
+		}
+		profile[Keys.Level()] = 1;
+		profile[Keys.Health()] = 100;
+		profile[Keys.Energy()] = 100;
+		profile[Keys.Stamina()] = 100;
+		profile[Keys.Nickname()] = name;
 		return profile;
 	}
 
