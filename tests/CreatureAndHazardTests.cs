@@ -39,7 +39,8 @@ public class CreatureAndHazardTests : IDisposable
 		PlayerHealth health = player.GetComponent<PlayerHealth>();
 		float before = (float)health.health;
 
-		// A particle hazard hurts the player after its delay, then waits out its interval.
+		// A particle hazard hurts the player after its delay, then waits out its interval (the new account's armour, 25,
+		// takes a quarter of each hit).
 		DamageZone hazard = new GameObject("Hazard", typeof(DamageZone)).GetComponent<DamageZone>();
 		hazard.particleCollisions = true;
 		for (int i = 0; i < 60; i++)
@@ -47,7 +48,7 @@ public class CreatureAndHazardTests : IDisposable
 			hazard.OnParticleCollision(player);
 			EngineHost.Frame();
 		}
-		Assert.Equal(before - 1f, (float)health.health);
+		Assert.Equal(before - 0.75f, (float)health.health);
 		Assert.True((float)hazard.contactTimers[player.name] < 0f);
 
 		// A relayed box: the player's collider touching the relay's part hurts it through the box after its delay.
@@ -59,7 +60,7 @@ public class CreatureAndHazardTests : IDisposable
 			relay.OnTriggerStay(player.GetComponent<CharacterController>());
 			EngineHost.Frame();
 		}
-		Assert.Equal(before - 2f, (float)health.health);
+		Assert.Equal(before - 1.5f, (float)health.health);
 
 		// In a joined room, a sight hazard on an enemy (AI off; its eyes on its body, a 120 degree view, all layers) 5 m
 		// before the player's camera and facing it: seen for its charge time, it hurts the player.
@@ -74,7 +75,7 @@ public class CreatureAndHazardTests : IDisposable
 		watcher.CF_1771d2031bad3ad444feea0d8bad9048a176cbdf_Corpsefuscated = -1;
 		new GameObject("Gaze", typeof(SightHazard)).transform.SetParent(watcher.transform, false);
 		MainSceneTests.RunSeconds(3f);
-		Assert.Equal(before - 7f, (float)health.health);
+		Assert.Equal(before - 5.25f, (float)health.health);
 
 		// The trigger's damage event: an explosion, the mesh and collider off, a sound.
 		GameObject mine = new GameObject("Mine", typeof(SphereCollider), typeof(AudioSource), typeof(BlendShapeAndDamageTrigger));

@@ -146,7 +146,8 @@ public class EnemyAiTests : IDisposable
 		Assert.All(shots, p => Assert.Equal(15f, (float)p.CF_d518c432ee5ad618220b8b29d41341d9f502113d_Corpsefuscated));
 		Assert.Equal(20f, Mathf.Abs(Mathf.DeltaAngle(shots[0].transform.eulerAngles.y, shots[1].transform.eulerAngles.y)), 3);
 		EngineHost.Run(60);
-		// The ground slam, started by its animation's event: the cry, then 30 damage to the player within 5 m.
+		// The ground slam, started by its animation's event: the cry, then 30 damage to the player within 5 m (its armour
+		// takes a quarter).
 		ai.CF_418e676da3bd9e76fc2802cf41830ecdbb42239f_Corpsefuscated = 30f;
 		ai.CF_e93b54b7337171ed96e772699a62c2e6fccd153e_Corpsefuscated = 5f;
 		ai.CF_caf502e3992fb4438a2dc0f55453cc6a55a2a609_Corpsefuscated = 0.2f;
@@ -158,7 +159,7 @@ public class EnemyAiTests : IDisposable
 		ai.StartCoroutine("CF_267839f6166de35e5b50541ce3131e23dc7888ea_Corpsefuscated");
 		EngineHost.Run(30);
 		Assert.Same(slamCry, voice.lastOneShot);
-		Assert.Equal(before - 30f, (float)health.health);
+		Assert.Equal(before - 22.5f, (float)health.health);
 		Assert.Empty(Exceptions());
 	}
 
@@ -230,10 +231,10 @@ public class EnemyAiTests : IDisposable
 		EngineHost.Run(30);
 		Assert.Equal(player.transform.position.z + 0f, go.transform.position.z, 1);
 		// The physics engine reports its collision with the player: the player takes its damage, the splash is left
-		// where it hit, and the shot goes back to its pool two seconds later.
+		// where it hit, and the shot goes back to its pool two seconds later (the armour takes a quarter of the damage).
 		int splashes = UnityEngine.Object.FindObjectsOfType<Transform>().Count(t => t.name.StartsWith("Splash"));
 		shot.OnCollisionEnter(new Collision(player.GetComponent<Collider>()));
-		Assert.Equal(before - 15f, (float)health.health);
+		Assert.Equal(before - 11.25f, (float)health.health);
 		Assert.Equal(splashes + 1, UnityEngine.Object.FindObjectsOfType<Transform>().Count(t => t.name.StartsWith("Splash")));
 		EngineHost.Run(150);
 		Assert.False(go.activeSelf);

@@ -65,9 +65,10 @@ public class EnemySpawnTests : IDisposable
 		attack.hitEffects.hitPrefab = new GameObject("blood");
 		attack.swingEffect = point.AddComponent<SwingEffect>();
 		attack.postAttackAnimEndResetTimer = 0.5f;
-		// The swing's animation event: the player's health takes the hit, the hit sound plays and the effect is left.
+		// The swing's animation event: the player's health takes the hit (less the armour's quarter), the hit sound plays
+		// and the effect is left.
 		attack.ASingle(0);
-		Assert.Equal(70f, (float)playerHealth.health);
+		Assert.Equal(77.5f, (float)playerHealth.health);
 		Assert.Same(attack.hitSounds[0], attack.audioSrc.lastOneShot);
 		Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<GameObject>().Count(o => o.name.StartsWith("blood")));
 		// The attack starts: the animator's attack flag and the attack voice; the cooldown holds back a second hit.
@@ -75,7 +76,7 @@ public class EnemySpawnTests : IDisposable
 		Assert.True(attack.mainAnimator.GetBool(Fields.Attacking()));
 		Assert.Same(attack.attackSounds[0], attack.audioSrc.lastOneShot);
 		EngineHost.Run(2);
-		Assert.Equal(70f, (float)playerHealth.health);
+		Assert.Equal(77.5f, (float)playerHealth.health);
 		// The attack's end: the swing fades and, after the reset time, the attack flags clear.
 		enemy.SendMessage("AttackAnimEnd");
 		Assert.True(attack.swingEffect.isFading);
