@@ -91,11 +91,11 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 		return GetLobbyCode();
 	}
 
-	/// <summary>The multiplayer start in the startup sequence: the connection is looked up.</summary>
+	/// <summary>The multiplayer start in the startup sequence: the connection is looked up and the game server the settings name by default is picked (the session's server choice).</summary>
 	public static IEnumerator CF_808692d1d28abbdf052f712bb6c6972514d542b8_Corpsefuscated()
 	{
 		EnsureInstances();
-		yield break;
+		yield return NetworkSession.SelectDefaultServer();
 	}
 
 	/// <summary>Leaves the multiplayer game: the other characters are dropped and the game counts as left.</summary>

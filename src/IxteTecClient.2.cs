@@ -45,8 +45,13 @@ public partial class IxteTecClient
 		SendPublicMessage(message);
 	}
 
+	/// <summary>The lobby's refresh: the room list; with no connection yet, the session connects first (the client lists the rooms as it enters the lobby).</summary>
 	public void CF_9fc63c9b3c517d041599f13cbe7a1298f286782d_Corpsefuscated()
 	{
+		if (!IsSfsConnected)
+		{
+			NetworkSession.Connect();
+		}
 		RefreshRoomList();
 	}
 

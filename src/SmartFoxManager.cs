@@ -22,8 +22,10 @@ public static class SmartFoxManager
 		get { return IxteTecClient.instance.IsSfsConnected; }
 	}
 
+	/// <summary>The client connects there, subscribed to its lobby (its flush to the lobby), so that it handles what the server answers.</summary>
 	public static void Connect(string host, int port, string zone, string server)
 	{
+		IxteTecClient.instance.FlushGame();
 		IxteTecClient.instance.SmartFoxConnect(host, port, zone, server);
 	}
 
@@ -44,12 +46,15 @@ public static class SmartFoxManager
 	}
 }
 
-/// <summary>The server's configuration as NetworkSession reads it: the game server's data the game keeps (CF_8552da33's).</summary>
+/// <summary>
+/// The server's configuration as NetworkSession reads it: the game's settings as the game server's reply gave them, in
+/// the data the game keeps (CF_8552da33's).
+/// </summary>
 public static class ConfigLoader
 {
 	public static Dictionary<ProtectedString, object> GetConfig()
 	{
-		return CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
+		return (Dictionary<ProtectedString, object>)CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated()[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()];
 	}
 
 	public static object GetSection(string key, object fallback)

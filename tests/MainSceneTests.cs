@@ -198,6 +198,26 @@ public class MainSceneTests : IDisposable
 	}
 
 	[Fact]
+	public void EmptyLoginNameGetsTheFormsMessage()
+	{
+		UI.Xml.XmlLayout start = PickLanguage(StartMainScene());
+		int requests = 0;
+		server.On(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_0314df10d2c3c47129fbbab00e488d85d11d7270_Corpsefuscated(), (sent, reply) => Interlocked.Increment(ref requests));
+		start.GetElementById<UnityEngine.UI.InputField>(FormNames.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()).text = string.Empty;
+		Click(start, "Login");
+		for (int i = 0; i < 300; i++)
+		{
+			EngineHost.Frame();
+			Thread.Sleep(1);
+		}
+
+		Dictionary<ProtectedString, object> box = (Dictionary<ProtectedString, object>)Saved(CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_d9f6a5618ed9db6b0f3658cdcd63e88cf4da8d44_Corpsefuscated());
+		Assert.Equal(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_156df110006246b2f05f7b0e388b7e47ac4fc81a_Corpsefuscated(), box[CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated.CF_875e71a9065adc924f1de666b81848fb3a8290f8_Corpsefuscated()].ToString());
+		Assert.Equal(0, requests);
+		Assert.Empty(Exceptions());
+	}
+
+	[Fact]
 	public void FailedRequestIsSentAgainOnRetry()
 	{
 		// The startup's request finds no server: the screen of a failed request comes up; once the server is there,

@@ -8,6 +8,7 @@ using Xunit;
 using Debug = UnityEngine.Debug;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 using Manager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
+using Lobby = CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
 /// <summary>Issue 12: the SmartFox client, the session wrapper, the lobby's join and link, the login data, the wire records and the string cipher.</summary>
@@ -20,16 +21,21 @@ public class MultiplayerClientTests : IDisposable
 		scene.Dispose();
 	}
 
-	/// <summary>The client connected as the lobby would have it (subscribed): connection, login, the location's room.</summary>
+	/// <summary>The client connected from the lobby, as the player has it after the login: the lobby's Refresh, then the connection, login and the location's room.</summary>
 	internal static IxteTecClient Connect()
 	{
 		IxteTecClient client = IxteTecClient.instance;
-		client.FlushGame();
-		// A reconnection waits out the client's 2 s retry interval.
-		EngineHost.Run(150);
+		MainSceneTests.Click(MainLoop.instance.xmlMenus.GetCurrentLayout(), "Refresh");
+		EngineHost.Run(10);
 		Assert.True(client.isLoggedIn && client.isInLobby);
 		Assert.Equal(client.location, client.subscribedRoom.Name);
 		return client;
+	}
+
+	/// <summary>The client's connection (its server, the address it connected to).</summary>
+	internal static Sfs2X.SmartFox Sfs(IxteTecClient client)
+	{
+		return (Sfs2X.SmartFox)typeof(IxteTecClient).GetField("sfs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(client);
 	}
 
 	[Fact]
@@ -57,13 +63,16 @@ public class MultiplayerClientTests : IDisposable
 		Assert.Empty(scene.Exceptions());
 	}
 
-	/// <summary>Another player's client (its game runs elsewhere): logged in at the game's server and joined to a room.</summary>
+	/// <summary>Another player's client (its game runs elsewhere): logged in at the game's server, where this client is, and joined to a room.</summary>
 	internal static Sfs2X.SmartFox OtherPlayer(string room, string name = "Ann", string password = null)
 	{
 		Sfs2X.SmartFox other = new Sfs2X.SmartFox();
-		other.Connect(Strings.DefaultHost(), 9933);
+		other.Connect(Sfs(IxteTecClient.instance).Config);
 		other.Send(new Sfs2X.Requests.LoginRequest(name));
-		other.Send(new Sfs2X.Requests.JoinRoomRequest(room, password));
+		if (room != null)
+		{
+			other.Send(new Sfs2X.Requests.JoinRoomRequest(room, password));
+		}
 		return other;
 	}
 
@@ -71,21 +80,24 @@ public class MultiplayerClientTests : IDisposable
 	public void LobbyJoin()
 	{
 		MainLoop main = MainSceneTests.StartMainScene();
-		UI.Xml.XmlLayout start = MainSceneTests.LogIn(main, "Rex");
+		MainSceneTests.LogIn(main, "Rex");
 		IxteTecClient client = Connect();
-		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_441dac06ea04987c4f0d0f12f1d539571cf2ee57_Corpsefuscated()).text = "My game";
-		MainSceneTests.Click(start, "Create");
-		EngineHost.Run(10);
-		string game = client.currentGame;
-		Assert.True(client.isInGame);
+		Assert.Equal("127.0.0.1", Sfs(client).Config.Host);
 
-		// Another player joins the game; this client goes back to the lobby, where the game is listed.
-		OtherPlayer(game);
-		client.Disconnect();
-		Connect();
-		UI.Xml.XmlLayoutToggleGroup games = start.GetElementById<UI.Xml.XmlLayoutToggleGroup>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_a631c818cce982b3a0d4aca655021161b6cb49dc_Corpsefuscated());
+		// Another player creates a game on the server (its room named with the game's data, as the game's create names it) and is in it.
+		Dictionary<string, object> data = new Dictionary<string, object> { { Strings.KeyName(), "Ann's game" }, { Strings.KeyRoomLevel(), 0 } };
+		data[Lobby.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()] = "Ann's game";
+		data[Lobby.CF_469506f241ad95643b140de43ae900c62f9d3114_Corpsefuscated()] = false;
+		data[Lobby.CF_11c0592aa0be87030c8b0c13125571ec6d6c12c4_Corpsefuscated()] = -1;
+		data[Lobby.CF_a4ccaf5eba991f1334a4660ad0c2f60d816b90e1_Corpsefuscated()] = 0;
+		string game = JsonFx.Json.JsonWriter.Serialize(data);
+		OtherPlayer(null).Send(new Sfs2X.Requests.CreateRoomRequest(new Sfs2X.Requests.RoomSettings(game) { GroupId = client.location, IsGame = true, MaxUsers = 8 }, true));
+		UI.Xml.XmlLayout start = main.xmlMenus.GetCurrentLayout();
+		MainSceneTests.Click(start, "Refresh");
+		EngineHost.Run(2);
+		UI.Xml.XmlLayoutToggleGroup games = start.GetElementById<UI.Xml.XmlLayoutToggleGroup>(Lobby.CF_a631c818cce982b3a0d4aca655021161b6cb49dc_Corpsefuscated());
 		UnityEngine.UI.Toggle row = games.m_toggleElements.Last();
-		Assert.Contains("My game", row.GetComponent<UI.Xml.XmlLayoutButton>().TextComponent.text);
+		Assert.Contains("Ann's game", row.GetComponent<UI.Xml.XmlLayoutButton>().TextComponent.text);
 
 		row.GetComponent<UI.Xml.XmlElement>().OnPointerClick(null);
 		UIHelper.ConfirmYes();
@@ -99,8 +111,10 @@ public class MultiplayerClientTests : IDisposable
 	[Fact]
 	public void JoinLinkLobbyCodeAndScaling()
 	{
-		UI.Xml.XmlLayout start = MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		MainLoop main = MainSceneTests.StartMainScene();
+		MainSceneTests.LogIn(main, "Rex");
 		Connect();
+		UI.Xml.XmlLayout start = main.xmlMenus.GetCurrentLayout();
 		Assert.Equal(CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_1f64ae36bbc88dc13540769a0a4882d11c236803_Corpsefuscated(), Manager.GetJoinLink());
 		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_441dac06ea04987c4f0d0f12f1d539571cf2ee57_Corpsefuscated()).text = "My game";
 		start.GetElementById<UnityEngine.UI.InputField>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_7b74ff1a213812b07a4101f5d28332dcbf2327df_Corpsefuscated()).text = "pw";
@@ -124,21 +138,13 @@ public class MultiplayerClientTests : IDisposable
 		MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
 		UIHelper.ReturnToGame();
 		EngineHost.Run(120);
-		// The game server's configuration (input): the server list, its order and default, the server mode.
-		Dictionary<ProtectedString, object> config = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
-		Dictionary<ProtectedString, object> eu = new Dictionary<ProtectedString, object> { { StringTable.ZoneKey(), "Zone" }, { StringTable.HostKey(), "127.0.0.1" }, { StringTable.PortKey(), 9933 } };
-		config[StringTable.ServerSectionKey()] = new Dictionary<ProtectedString, object> { { StringTable.ServerListKey(), new Dictionary<ProtectedString, object> { { "eu", eu } } }, { StringTable.ServerOrderKey(), new ProtectedString[] { "us", "eu" } }, { StringTable.DefaultServerKey(), "eu" } };
-		config[StringTable.OptionSectionKey()] = new Dictionary<ProtectedString, object> { { StringTable.ServerModeKey(), StringTable.SpecialSuffix() } };
-		System.Collections.IEnumerator select = NetworkSession.SelectDefaultServer();
-		while (select.MoveNext())
-		{
-		}
-
+		// The server the game server's settings name by default (picked at the start), its zone with the special suffix.
 		NetworkSession.Connect();
 		NetworkSession.Login("Rex", string.Empty, true, 50, 10);
-		Assert.Equal("eu", IxteTecClient.instance.server);
-		Sfs2X.SmartFox sfs = (Sfs2X.SmartFox)typeof(IxteTecClient).GetField("sfs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(IxteTecClient.instance);
-		Assert.Equal("Zone" + StringTable.SpecialSuffix(), sfs.Config.Zone);
+		Dictionary<ProtectedString, object> servers = (Dictionary<ProtectedString, object>)ConfigLoader.GetSection(StringTable.ServerSectionKey(), null);
+		Assert.Equal(servers[StringTable.DefaultServerKey()].ToString(), IxteTecClient.instance.server);
+		Sfs2X.SmartFox sfs = Sfs(IxteTecClient.instance);
+		Assert.Equal(Strings.DefaultZone() + StringTable.SpecialSuffix(), sfs.Config.Zone);
 		NetworkSession.ApplyUserName(sfs.MySelf.Name);
 		Assert.True(NetworkSession.restricted);
 		Assert.Equal(new[] { 50, 10 }, new[] { (int)NetworkSession.upperLimit, (int)NetworkSession.lowerLimit });

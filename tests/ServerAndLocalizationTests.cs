@@ -110,27 +110,11 @@ public class ServerAndLocalizationTests : IDisposable
 	}
 
 	[Fact]
-	public void FormBreakingALimitShowsItsMessageAndSendsNothing()
-	{
-		Saved()[K.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()] = Limits();
-		PlayerPrefs.SetString(K.CF_c9dc4060baab8ccdb73f8a894df39b8b47fb9738_Corpsefuscated(), "Old");
-		Dictionary<Obscured, object> form = new Dictionary<Obscured, object>();
-		form[K.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()] = "Rexanderthegreat";
-
-		Run(Game.CF_4b0a98c9972eaf550063b328a660ca243c35877d_Corpsefuscated(LoginAction, form));
-
-		Assert.True(UIHelper.isPopupOpen);
-		Assert.Equal(K.CF_156df110006246b2f05f7b0e388b7e47ac4fc81a_Corpsefuscated(), MessageBoxText());
-		Assert.Equal("Old", PlayerPrefs.GetString(K.CF_c9dc4060baab8ccdb73f8a894df39b8b47fb9738_Corpsefuscated()));
-		Assert.Empty(received);
-	}
-
-	[Fact]
 	public void FormNumberOutsideItsBoundsAndMismatchedConfirmationAreRefused()
 	{
-		Saved()[K.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()] = Limits();
+		// The startup's limits: the number 0 to 9999.
 		Dictionary<Obscured, object> form = new Dictionary<Obscured, object>();
-		form[K.CF_32eef289d3266c2fb4657d9f252661977f2ac780_Corpsefuscated()] = "100";
+		form[K.CF_32eef289d3266c2fb4657d9f252661977f2ac780_Corpsefuscated()] = "10000";
 		Assert.False(Game.CF_e8f52acfb0d90528a11647ad4e0ae74142b6d52a_Corpsefuscated(LoginAction, form, null));
 		Assert.Equal(K.CF_1c5d431010776ce7b135c4204dc4a4473a9d5b2a_Corpsefuscated(), MessageBoxText());
 
@@ -201,7 +185,6 @@ public class ServerAndLocalizationTests : IDisposable
 	[Fact]
 	public void ServerRequestWithAnErrorMergesNothingAndKeepsTheSavedValues()
 	{
-		Saved()[K.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()] = Limits();
 		PlayerPrefs.SetString(K.CF_feabaad75ba68786be85c222cfe54b26048b8645_Corpsefuscated(), "pending");
 		CacheTemplate();
 		server.On(K.CF_0314df10d2c3c47129fbbab00e488d85d11d7270_Corpsefuscated(), (sent, reply) =>
@@ -279,24 +262,6 @@ public class ServerAndLocalizationTests : IDisposable
 	/// The limits a server's settings give the form check: names of 3 to 12 characters, a number from 1 to 99, and
 	/// 4 to 20 characters for every other field.
 	/// </summary>
-	static Dictionary<Obscured, object> Limits()
-	{
-		Dictionary<Obscured, object> limits = new Dictionary<Obscured, object>();
-		foreach (string key in new[] { K.CF_c5f958a52e74a757e5e14fee173f31e39041a9e6_Corpsefuscated(), K.CF_e6747c2966670fa7365bf2aabb4fb4ca53a45443_Corpsefuscated(), K.CF_01be90f0efc609fda5b73de19a49d22ec9a23a7e_Corpsefuscated(), K.CF_61d41b18ffc9c1d0477deca4358c1e381c98864c_Corpsefuscated(), K.CF_215c59e88d1c292f71e5cd8f17363388ce59ff72_Corpsefuscated(), K.CF_1731a72a2bae40f5ff5d251716048fc983bfbeb9_Corpsefuscated(), K.CF_d650e1926b55042b79d670fa19e01cafaae623c4_Corpsefuscated() })
-		{
-			limits[key] = 4;
-		}
-		foreach (string key in new[] { K.CF_47567ec3c6495db8ac2c6b59d0d846a048484f5e_Corpsefuscated(), K.CF_a5a34ea50a05912392674d987c7cee518085f5e3_Corpsefuscated(), K.CF_31c425c1912f10133bcb858de4d49420cee5fce6_Corpsefuscated(), K.CF_1a6ef04367f65c3fc9949b478c4990e983fefeee_Corpsefuscated(), K.CF_ccaffaa40daabadf9c96256e82a00e7a9cb99694_Corpsefuscated(), K.CF_9e6266e2a9c5154551ad7b38816e1600699d505b_Corpsefuscated() })
-		{
-			limits[key] = 20;
-		}
-		limits[K.CF_aadd2b497e0377ea5a5f7da799b32b6b542491fb_Corpsefuscated()] = 3;
-		limits[K.CF_8d9b9c8b82c034274f5854218750e7a61095734c_Corpsefuscated()] = 12;
-		limits[K.CF_e0d36c787607994170539855d07aef8670c45bcb_Corpsefuscated()] = 1;
-		limits[K.CF_8fc4a0f60a57f741da2076c5e030892e7ef9f531_Corpsefuscated()] = 99;
-		return limits;
-	}
-
 	/// <summary>The login action's request template, as the saved data holds it.</summary>
 	static void CacheTemplate()
 	{

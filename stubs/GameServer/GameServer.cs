@@ -78,7 +78,7 @@ public class GameServer : IDisposable
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_5f3b09d533897e3897d0ec349336b923d6227594_Corpsefuscated()] = tables;
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_08a23a1cbff1f02c23e6d9b794280d848390d1c0_Corpsefuscated()] = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_41f13ade635245cf06c0518c9c4c4d86f7d76856_Corpsefuscated();
 			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_7e28d5ee1a0aa785462e49750fba3eb4f040e223_Corpsefuscated()] = Colours();
-			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()] = Settings();
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()] = Settings(new Uri(Url).Host);
 			// The enemy tables the spawner reads (EnemySpawner): the types (one, the main scene's enemy prefab), the
 			// defaults of an enemy's entry and the extra enemies of every room (none).
 			Dictionary<string, object> type = new Dictionary<string, object>();
@@ -154,8 +154,11 @@ public class GameServer : IDisposable
 
 	/// <summary>
 	/// The game's settings, as far as the game's start and a login read them: the form limits (CF_e6079549's form
-	/// check) and the new game's name limits (the start menu's Create, CF_9a6fa9ca), which bind nothing, as this
-	/// server takes any form (the one length a field must have exactly is that of an empty field); the request timeout the game starts with (9999 s); and what the merge of a profile reads: one
+	/// check) and the new game's name limits (the start menu's Create, CF_9a6fa9ca): a name, a login name, a game's
+	/// name or a password, has 1 to 20 characters (a game's password only its maximum), the one length a field must
+	/// have exactly is 6 and the one number 0 to 9999; the game servers the multiplayer session connects to
+	/// (NetworkSession): one, this machine's, at the address this server is at (the SmartFox stand-in needs no
+	/// socket), on the client's own port and zone, and no special server mode; the request timeout the game starts with (9999 s); and what the merge of a profile reads: one
 	/// empty prefix, which every entry's name starts with, the default group key (the one the merge falls back to), a
 	/// list of inversely counted stats naming only the empty name (the game reads the list as texts, so it has one) and
 	/// no requirement; and the camera rig's settings, which a spawn applies (CameraController, by the names of
@@ -165,7 +168,7 @@ public class GameServer : IDisposable
 	/// enemies, specials rare (1 in 1000) and one at most, 5 m between enemies, 20 m from players, 3 s before a spawn,
 	/// 100 s before a room's listed enemies come back, and one level band's spawn rates and caps.
 	/// </summary>
-	static Dictionary<string, object> Settings()
+	static Dictionary<string, object> Settings(string host)
 	{
 		Dictionary<string, object> settings = new Dictionary<string, object>();
 		foreach (string key in new[]
@@ -175,14 +178,12 @@ public class GameServer : IDisposable
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_01be90f0efc609fda5b73de19a49d22ec9a23a7e_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_aadd2b497e0377ea5a5f7da799b32b6b542491fb_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_61d41b18ffc9c1d0477deca4358c1e381c98864c_Corpsefuscated(),
-			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_215c59e88d1c292f71e5cd8f17363388ce59ff72_Corpsefuscated(),
-			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_e0d36c787607994170539855d07aef8670c45bcb_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1731a72a2bae40f5ff5d251716048fc983bfbeb9_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_d650e1926b55042b79d670fa19e01cafaae623c4_Corpsefuscated(),
 			CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_4f6bbebe649e54443892f021c487aeb8892cb020_Corpsefuscated()
 		})
 		{
-			settings[key] = 0;
+			settings[key] = 1;
 		}
 		foreach (string key in new[]
 		{
@@ -191,15 +192,27 @@ public class GameServer : IDisposable
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_31c425c1912f10133bcb858de4d49420cee5fce6_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8d9b9c8b82c034274f5854218750e7a61095734c_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1a6ef04367f65c3fc9949b478c4990e983fefeee_Corpsefuscated(),
-			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8fc4a0f60a57f741da2076c5e030892e7ef9f531_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ccaffaa40daabadf9c96256e82a00e7a9cb99694_Corpsefuscated(),
 			CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_9e6266e2a9c5154551ad7b38816e1600699d505b_Corpsefuscated(),
 			CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_91904620b2dc2591b08543dac3dae6a3e47bc4f6_Corpsefuscated()
 		})
 		{
-			settings[key] = int.MaxValue;
+			settings[key] = 20;
 		}
+		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_215c59e88d1c292f71e5cd8f17363388ce59ff72_Corpsefuscated()] = 6;
+		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_e0d36c787607994170539855d07aef8670c45bcb_Corpsefuscated()] = 0;
+		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8fc4a0f60a57f741da2076c5e030892e7ef9f531_Corpsefuscated()] = 9999;
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_3431c4d3a622a60d3642a363b00a20ea322d393e_Corpsefuscated()] = 9999;
+		Dictionary<string, object> server = new Dictionary<string, object>();
+		server[StringTable.ZoneKey()] = Strings.DefaultZone();
+		server[StringTable.HostKey()] = host;
+		server[StringTable.PortKey()] = 9933;
+		Dictionary<string, object> servers = new Dictionary<string, object>();
+		servers[StringTable.ServerListKey()] = new Dictionary<string, object> { { "Local", server } };
+		servers[StringTable.ServerOrderKey()] = new[] { "Local" };
+		servers[StringTable.DefaultServerKey()] = "Local";
+		settings[StringTable.ServerSectionKey()] = servers;
+		settings[StringTable.OptionSectionKey()] = new Dictionary<string, object> { { StringTable.ServerModeKey(), string.Empty } };
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8fccadb1bfc87d4dac6250a8e4d80b91efa087c1_Corpsefuscated()] = new[] { string.Empty };
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1747958a348a3cf01bc53c34f52417446b424dbd_Corpsefuscated()] = new[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f38173edb7cc7052334c9be64421d30875dae8ab_Corpsefuscated() };
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4ff7163b22b892bea57eec584805bcc0947a535b_Corpsefuscated()] = new[] { string.Empty };
