@@ -11,7 +11,6 @@ using Names = CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated;
 using FormNames = CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated;
 using MenuNames = CF_6e1d9d1641c263008491b34e43cb3d05fefecf5d_Corpsefuscated;
 using Texts = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated;
-using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 using Session = CF_d56c93dadc92f73eacde67ffba2927da8eacce76_Corpsefuscated;
 using Network = IxteTecClient;
 using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
@@ -254,6 +253,8 @@ public class MenuTests : IDisposable
 	public void MenuKeysPressTheSubmitOfThePopup()
 	{
 		XmlLayout start = MainSceneTests.PickLanguage(main);
+		// The start menu under the popup takes the key too: its login has a name, so it sends no message of its own.
+		Field(start, FormNames.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()).text = "Rex";
 		UIHelper.MessageBox("Hi");
 		XmlLayout box = menus.GetCurrentLayout();
 		EngineHost.Run(30);
@@ -271,15 +272,12 @@ public class MenuTests : IDisposable
 	public void CreateGameChecksNameAndPassword()
 	{
 		XmlLayout start = MainSceneTests.LogIn(main, "Rex");
-		// The server's limits bind nothing: the test sets the two it checks, the password's longest and the name's shortest.
-		Dictionary<Key, object> limits = (Dictionary<Key, object>)SavedData.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated()[FormNames.CF_d3aecc7e84296e9a2f3dff49b47412d8e986f25a_Corpsefuscated()];
-		limits[FormNames.CF_1a6ef04367f65c3fc9949b478c4990e983fefeee_Corpsefuscated()] = 8;
-		limits[FormNames.CF_4f6bbebe649e54443892f021c487aeb8892cb020_Corpsefuscated()] = 3;
+		// The server's limits: a game's password of at most 20 characters, its name of 1 to 20 (angle brackets left out).
 		InputField name = Field(start, FormNames.CF_441dac06ea04987c4f0d0f12f1d539571cf2ee57_Corpsefuscated());
 		InputField password = Field(start, FormNames.CF_7b74ff1a213812b07a4101f5d28332dcbf2327df_Corpsefuscated());
 
-		name.text = "<My>";
-		password.text = "123456789";
+		name.text = "<>";
+		password.text = "123456789012345678901";
 		MainSceneTests.Click(start, "Create");
 		Assert.Equal(FormNames.CF_c7e3d77a1ea2b6b3c56679c75bde9d1aebfbac97_Corpsefuscated(), MessageText(menus.GetCurrentLayout()).text);
 		UIHelper.PQIaKAQePkE();
