@@ -51,6 +51,7 @@ public partial class IxteTecClient
 		if (!IsSfsConnected)
 		{
 			NetworkSession.Connect();
+			return;
 		}
 		RefreshRoomList();
 	}
