@@ -154,9 +154,9 @@ public class GameServer : IDisposable
 
 	/// <summary>
 	/// The game's settings, as far as the game's start and a login read them: the form limits (CF_e6079549's form
-	/// check) and the new game's name limits (the start menu's Create, CF_9a6fa9ca): a name, a login name, a game's
-	/// name or a password, has 1 to 20 characters (a game's password only its maximum), the one length a field must
-	/// have exactly is 6 and the one number 0 to 9999; the game servers the multiplayer session connects to
+	/// check) and the new game's name limits (the start menu's Create, CF_9a6fa9ca): a name (a login name, a game's
+	/// name) or a password has 1 to 20 characters (a game's password only its maximum), the one length a field must
+	/// have exactly is 6 and the one number is 0 to 9999; the game servers the multiplayer session connects to
 	/// (NetworkSession): one, this machine's, at the address this server is at (the SmartFox stand-in needs no
 	/// socket), on the client's own port and zone, and no special server mode; the request timeout the game starts with (9999 s); and what the merge of a profile reads: one
 	/// empty prefix, which every entry's name starts with, the default group key (the one the merge falls back to), a
