@@ -111,7 +111,7 @@ public class MultiplayerClientTests : IDisposable
 	[Fact]
 	public void LobbyGroup()
 	{
-		UI.Xml.XmlLayout start = MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
+		MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
 		IxteTecClient client = Connect();
 		Manager.JxUMChwSGktBOQ("My game", string.Empty, false, 0, 0);
 		EngineHost.Run(10);
@@ -122,7 +122,8 @@ public class MultiplayerClientTests : IDisposable
 		OtherPlayer(client.currentGame);
 		client.Disconnect();
 		Connect();
-		UI.Xml.XmlLayoutToggleGroup games = start.GetElementById<UI.Xml.XmlLayoutToggleGroup>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_a631c818cce982b3a0d4aca655021161b6cb49dc_Corpsefuscated());
+		// The connect reloads the start menu: its game list is the current layout's.
+		UI.Xml.XmlLayoutToggleGroup games = MainLoop.instance.xmlMenus.GetCurrentLayout().GetElementById<UI.Xml.XmlLayoutToggleGroup>(CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated.CF_a631c818cce982b3a0d4aca655021161b6cb49dc_Corpsefuscated());
 		Assert.Contains(games.m_toggleElements, row => row.GetComponent<UI.Xml.XmlLayoutButton>().TextComponent.text.Contains("Second game"));
 		Assert.Empty(scene.Exceptions());
 	}
