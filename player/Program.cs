@@ -164,7 +164,7 @@ public static class Program
 	/// <summary>
 	/// The enemy pools (CF_b2e45fc9), which CF_de08d812 caches from the scene: an enemy prefab (an asset, kept off:
 	/// animator, agent, collider, voice, AI, spawn slot, ragdoll part, damage model and fader, with its AI's eyes,
-	/// ranges and speeds), a ragdoll and a blood effect.
+	/// ranges, speeds and slam), a ragdoll and a blood effect.
 	/// </summary>
 	static void BuildEnemyPools()
 	{
@@ -198,6 +198,16 @@ public static class Program
 		ai.CF_7aa8cdbaba974d6bed3f78639db80576078eca07_Corpsefuscated = 90f;
 		ai.CF_2db34fa6d715beeec022c101e0ad74682559220d_Corpsefuscated = 3f;
 		ai.angularSpeed = 120f;
+		// Its ground slam (its hit): a 0.5 s wind-up, its cry from its voice, then half its 1 s later 20 damage of no
+		// type (an empty text) within 2.5 m; one each 3 s.
+		ai.CF_caf502e3992fb4438a2dc0f55453cc6a55a2a609_Corpsefuscated = 0.5f;
+		ai.CF_2678ecf298bbd88690801dc9421626eab5fe8ee9_Corpsefuscated = enemy.GetComponent<AudioSource>();
+		ai.CF_cba6fb23c7a6be75eb2291e8387a33abe127b577_Corpsefuscated = new[] { new AudioClip() };
+		ai.CF_78381f82a27869192dfd3525674e7acba99cf271_Corpsefuscated = 1f;
+		ai.CF_418e676da3bd9e76fc2802cf41830ecdbb42239f_Corpsefuscated = 20f;
+		ai.CF_a8d7ec5fed6a886847d35c48eaf6d750d18a006d_Corpsefuscated = string.Empty;
+		ai.CF_e93b54b7337171ed96e772699a62c2e6fccd153e_Corpsefuscated = 2.5f;
+		ai.CF_772264b94f88c4ec387d44b3afbf44f1eab284a2_Corpsefuscated = 3f;
 		// Its blood part's lists (no splash or wound prefab, one blood sound).
 		CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated blood = enemy.GetComponent<CF_cb2d4d9db62fdcb1ba5785884b22741dc98a7c49_Corpsefuscated>();
 		blood.bloodPrefabs = new GameObject[0];

@@ -4,7 +4,8 @@ using UnityEngine.AI;
 
 /// <summary>
 /// The enemy AI's missing part: its Awake takes its parts from its object, as its body (CF_7f073865) does, and its
-/// Update runs its timers and per-frame checks; idle voice, wander and retarget run once a second.
+/// Update runs its timers and per-frame checks (the slam, its hit, starts while an attack flag is set; its own guards
+/// keep it to one a cooldown); idle voice, wander and retarget run once a second.
 /// </summary>
 public partial class CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated : MonoBehaviour
 {
@@ -31,6 +32,10 @@ public partial class CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated 
 		CF_3475064eca86c931fcec06da9ac1b97b5daa5a85_Corpsefuscated();
 		CF_2cbe5f43de7352ca036e49900719698fe30ff3fa_Corpsefuscated();
 		CF_ec1710d037ae31f6c7559f48b73ab1c0aa512086_Corpsefuscated();
+		if (CF_ec324824ab8b9f1d3081e5533507cc2110f365a4_Corpsefuscated || CF_16230ec56639001d91dca8731b12d9c9c6ff28f6_Corpsefuscated)
+		{
+			StartCoroutine(CF_267839f6166de35e5b50541ce3131e23dc7888ea_Corpsefuscated());
+		}
 		CF_b443629e4e893d8a48fa3fc78ab8e687858f200e_Corpsefuscated();
 		CF_dc0d10712cffd81577165806e24da2e33d5ebf7f_Corpsefuscated();
 	}

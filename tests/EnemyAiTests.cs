@@ -9,6 +9,7 @@ using UnityEngine.AI;
 using Xunit;
 using Debug = UnityEngine.Debug;
 using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
+using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
@@ -125,10 +126,17 @@ public class EnemyAiTests : IDisposable
 		Assert.Equal(player.transform.position, agent.destination);
 		Assert.Equal(3f, agent.speed);
 		Assert.Equal(2f, agent.stoppingDistance);
-		// The player comes within its reach: its (far) attack on the player starts.
+		// The player comes within its reach: its (far) attack on the player starts, and with it its ground slam: after its
+		// wind-up its cry, then its 20 damage on the player (full health, armour 25), whose armour takes a quarter; the
+		// HUD's health bar heads for the health left and its text shows the health and armour left.
 		player.transform.position = at + new Vector3(0f, 0f, -0.9f);
-		EngineHost.Run(2);
+		EngineHost.Run(1);
 		Assert.True(ai.GetComponent<Animator>().GetBool(AnimKeys.CF_a9e41af1983f4d373fde0d08ce98a82dae250f32_Corpsefuscated()));
+		MainSceneTests.RunSeconds(2f);
+		Assert.Same(ai.CF_cba6fb23c7a6be75eb2291e8387a33abe127b577_Corpsefuscated[0], ai.GetComponent<AudioSource>().lastOneShot);
+		Assert.Equal(85f, (float)player.GetComponent<PlayerHealth>().health);
+		Assert.Equal("85 20", MainLoop.instance.uiMain.healthBarText.text);
+		Assert.InRange(MainLoop.instance.uiMain.healthBar.fillAmount, 0.85f, 0.999f);
 		Assert.Empty(Exceptions());
 	}
 
@@ -140,7 +148,7 @@ public class EnemyAiTests : IDisposable
 		ai.transform.rotation = Quaternion.LookRotation(new Vector3(0f, 0f, -1f));
 		NavMeshAgent agent = ai.GetComponent<NavMeshAgent>();
 		AudioSource voice = ai.GetComponent<AudioSource>();
-		AudioClip chargeCry = new AudioClip(), volleyCry = new AudioClip(), slamCry = new AudioClip();
+		AudioClip chargeCry = new AudioClip(), volleyCry = new AudioClip();
 		// The charge as the prefab sets it: 3 to 10 m away, every time, after 0.5 s, a 1 s dash at 12 m/s of 2 s.
 		ai.CF_435d4f66225a455f3e2ac5ee9e762120e2995861_Corpsefuscated = 3f;
 		ai.CF_36c29ee268eac52517d27f7c9e177ef6b0c0b819_Corpsefuscated = 10f;
@@ -184,21 +192,6 @@ public class EnemyAiTests : IDisposable
 		Assert.Equal(2, shots.Length);
 		Assert.All(shots, p => Assert.Equal(15f, (float)p.CF_d518c432ee5ad618220b8b29d41341d9f502113d_Corpsefuscated));
 		Assert.Equal(20f, Mathf.Abs(Mathf.DeltaAngle(shots[0].transform.eulerAngles.y, shots[1].transform.eulerAngles.y)), 3);
-		EngineHost.Run(60);
-		// The ground slam, started by its animation's event: the cry, then 30 damage to the player within 5 m (its armour
-		// takes a quarter).
-		ai.CF_418e676da3bd9e76fc2802cf41830ecdbb42239f_Corpsefuscated = 30f;
-		ai.CF_e93b54b7337171ed96e772699a62c2e6fccd153e_Corpsefuscated = 5f;
-		ai.CF_caf502e3992fb4438a2dc0f55453cc6a55a2a609_Corpsefuscated = 0.2f;
-		ai.CF_78381f82a27869192dfd3525674e7acba99cf271_Corpsefuscated = 0.4f;
-		ai.CF_2678ecf298bbd88690801dc9421626eab5fe8ee9_Corpsefuscated = voice;
-		ai.CF_cba6fb23c7a6be75eb2291e8387a33abe127b577_Corpsefuscated = new[] { slamCry };
-		PlayerHealth health = player.GetComponent<PlayerHealth>();
-		float before = health.health;
-		ai.StartCoroutine("CF_267839f6166de35e5b50541ce3131e23dc7888ea_Corpsefuscated");
-		EngineHost.Run(30);
-		Assert.Same(slamCry, voice.lastOneShot);
-		Assert.Equal(before - 22.5f, (float)health.health);
 		Assert.Empty(Exceptions());
 	}
 
