@@ -18,7 +18,6 @@ public class AudioVisualTests : IDisposable
 	public void Dispose()
 	{
 		WorldState.CF_7e2c7c4aeee96ee93b7a018485d52f91c8dcf9c4_Corpsefuscated = string.Empty;
-		EnemySpawner.ClearEnemies();
 		scene.Dispose();
 	}
 

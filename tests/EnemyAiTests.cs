@@ -33,7 +33,6 @@ public class EnemyAiTests : IDisposable
 	{
 		scene.Dispose();
 		Enemies.CF_c2386eacea8aa4f239f336133cb7549a56295997_Corpsefuscated.Clear();
-		Enemies.ClearEnemies();
 	}
 
 	string[] Exceptions()

@@ -20,15 +20,8 @@ public class EnemySpawnerTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();
 
-	public EnemySpawnerTests()
-	{
-		// The enemy tables last until they are cleared: an earlier test's room join may have built them.
-		EnemySpawner.ClearEnemies();
-	}
-
 	public void Dispose()
 	{
-		EnemySpawner.ClearEnemies();
 		scene.Dispose();
 	}
 

@@ -50,6 +50,8 @@ public class MainSceneTests : IDisposable
 
 	public void Dispose()
 	{
+		// The enemy tables a room's join built from its room's settings stay cached until the enemies' clear.
+		EnemySpawner.ClearEnemies();
 		server.Dispose();
 		// A request still under way when the test ends would hold back the next test's requests.
 		EngineHost.Reset();

@@ -24,7 +24,6 @@ public class WeaponTests : IDisposable
 
 	public void Dispose()
 	{
-		EnemySpawner.ClearEnemies();
 		scene.Dispose();
 	}
 
