@@ -161,6 +161,21 @@ public static class Program
 		scenery.SetActive(true);
 	}
 
+	/// <summary>An enemy's eyes as the prefab holds them: the cone's holder and the sight ray's origin at 1.6 m, a 120 degree view on all layers.</summary>
+	public static void GiveEyes(CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated ai)
+	{
+		foreach (string eye in new[] { "Head", "Eye" })
+		{
+			GameObject part = new GameObject(eye);
+			part.transform.SetParent(ai.transform, false);
+			part.transform.localPosition = new Vector3(0f, 1.6f, 0f);
+		}
+		ai.CF_ec13d13b10db1b40d496ab429ca7ecd0200b27a6_Corpsefuscated = ai.transform.Find("Head").gameObject;
+		ai.CF_ae5cfda4c42de544c006d28dc8e4d9ba42c4dcec_Corpsefuscated = ai.transform.Find("Eye").gameObject;
+		ai.CF_2756a814071a7e99a725e9705998b67ee3fb556c_Corpsefuscated = 120f;
+		ai.CF_1771d2031bad3ad444feea0d8bad9048a176cbdf_Corpsefuscated = -1;
+	}
+
 	/// <summary>
 	/// The enemy pools (CF_b2e45fc9), which CF_de08d812 caches from the scene: an enemy prefab (an asset, kept off:
 	/// animator, agent, collider, voice, AI, spawn slot, ragdoll part, damage model and fader, with its AI's eyes,
@@ -177,21 +192,11 @@ public static class Program
 		{
 			enemy.AddComponent(part);
 		}
-		// Its inspector's: the enemy tag the hits look for; its eyes (the cone's holder and the sight ray's origin, at
-		// 1.6 m) with a 120 degree view on all layers; attack ranges of 2 and 4 m, begun at half, in a 90 degree cone;
-		// its walking speed (3 m/s) and turn rate.
+		// Its inspector's: the enemy tag the hits look for; its eyes; attack ranges of 2 and 4 m, begun at half, in a 90
+		// degree cone; its walking speed (3 m/s) and turn rate.
 		enemy.tag = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_5ce4e541b2bcaddaf2ed727e4cf31536a31ceb27_Corpsefuscated();
 		CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated ai = enemy.GetComponent<CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated>();
-		foreach (string eye in new[] { "Head", "Eye" })
-		{
-			GameObject part = new GameObject(eye);
-			part.transform.SetParent(enemy.transform, false);
-			part.transform.localPosition = new Vector3(0f, 1.6f, 0f);
-		}
-		ai.CF_ec13d13b10db1b40d496ab429ca7ecd0200b27a6_Corpsefuscated = enemy.transform.Find("Head").gameObject;
-		ai.CF_ae5cfda4c42de544c006d28dc8e4d9ba42c4dcec_Corpsefuscated = enemy.transform.Find("Eye").gameObject;
-		ai.CF_2756a814071a7e99a725e9705998b67ee3fb556c_Corpsefuscated = 120f;
-		ai.CF_1771d2031bad3ad444feea0d8bad9048a176cbdf_Corpsefuscated = -1;
+		GiveEyes(ai);
 		ai.CF_f091e543ff2966af59adfc3bc3993d8911653908_Corpsefuscated = 2f;
 		ai.CF_38f09c2ce76125aa7e1fd96a01bd9eb55891ed8e_Corpsefuscated = 4f;
 		ai.attackRangeBeginRatio = 0.5f;

@@ -200,17 +200,8 @@ public class EnemyAiTests : IDisposable
 		Player();
 		EnemyAi ai = RoomEnemy("Enemy1", new Vector3(100f, 0f, 100f));
 		Animator animator = ai.GetComponent<Animator>();
-		// Its eyes as the prefab holds them: the cone's holder and the ray's origin at 1.6 m, a 120 degree view, all layers.
-		foreach (string eye in new[] { "Head", "Eye" })
-		{
-			GameObject part = new GameObject(eye);
-			part.transform.SetParent(ai.transform, false);
-			part.transform.localPosition = new Vector3(0f, 1.6f, 0f);
-		}
-		ai.CF_ec13d13b10db1b40d496ab429ca7ecd0200b27a6_Corpsefuscated = ai.transform.Find("Head").gameObject;
-		ai.CF_ae5cfda4c42de544c006d28dc8e4d9ba42c4dcec_Corpsefuscated = ai.transform.Find("Eye").gameObject;
-		ai.CF_2756a814071a7e99a725e9705998b67ee3fb556c_Corpsefuscated = 120f;
-		ai.CF_1771d2031bad3ad444feea0d8bad9048a176cbdf_Corpsefuscated = -1;
+		// Its eyes as the prefab holds them.
+		Program.GiveEyes(ai);
 		// A survivor 10 m ahead, behind a wall: the sight ray hits the wall; without it, the survivor.
 		GameObject survivor = new GameObject("Survivor");
 		survivor.transform.position = ai.transform.position + new Vector3(0f, 0f, 10f);
