@@ -20,6 +20,9 @@ public static class Program
 		EngineHost.DefineLayer(8, GameStrings.InteractableLayer());
 		EngineHost.DefineLayer(9, GameStrings.AltInteractableLayer());
 		EngineHost.DefineLayer(10, GameStrings.ExcludedLayer());
+		// The player's layer, which the stairs' trigger takes a player by, and the stairs' own.
+		EngineHost.DefineLayer(11, StringTable.PlayerLayer());
+		EngineHost.DefineLayer(12, "StairExit");
 		EngineHost.RegisterScene(CF_b1b51ee21f00b221c1761919274add44bd7010f1_Corpsefuscated.CF_da6b1d794d76344ce817df83411e4b087a231d6c_Corpsefuscated(), BuildMainScene);
 		EngineHost.RegisterScene("SecurityFail", BuildSecurityFailScene);
 		NameEventParams();
@@ -506,7 +509,7 @@ public static class Program
 		go.AddComponent<CF_d5195e74ae48f0046037cd0b2c6373e21cd8a0b6_Corpsefuscated>();
 		go.AddComponent<CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated>();
 		go.AddComponent<CharacterController>().center = new Vector3(0f, 1f, 0f);
-		go.layer = LayerMask.NameToLayer("Ignore Raycast");
+		go.layer = LayerMask.NameToLayer(StringTable.PlayerLayer());
 		go.tag = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_6ffde879ba9f05287f6e2adc7ca62cbeaf16ea14_Corpsefuscated();
 		CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated weapons = go.AddComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>();
 		// The noise range of its shots and swings (an inspector value; ours: the range of the control's own noise).
@@ -519,6 +522,19 @@ public static class Program
 		go.AddComponent<ModeControllerPlus>();
 		go.AddComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>();
 		ObjectLinks links = go.AddComponent<ObjectLinks>();
+		// The weapons' rays: every layer but Ignore Raycast and the player's own, so they leave the player out.
+		foreach (string mask in new[]
+		{
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_5a83f819f0c591a66ab434483ce1d2485cb6b9ff_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_56e1a8e4efc9f07bd3bef3212b9c9acefa2fc3cb_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_58f1c6ddba086ac11ba1f914e76e1ebc48e7fbc8_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_642ab4f8aab4232d79782d8da20a9c479427cb88_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_023908cc8f7b285ae8c034a1bce2b3244f460177_Corpsefuscated(),
+			CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_0718e948acd3c196d3923a79a7ea7ea38d7876da_Corpsefuscated()
+		})
+		{
+			links.maskLinks.Add(new NamedLayerMask { name = mask, mask = ~(1 << 2 | 1 << go.layer) });
+		}
 		links.entriesLinks.Add(new NamedEntryGroup { name = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_4be9c76fef861decd21af42541c00b43e4e078c3_Corpsefuscated(), entries = new WeaponEntry[0] });
 		links.audioClipsLinks.Add(new NamedClipGroup { name = CF_847baddccc2d2863f7c5af0d2a80a3a95ade6953_Corpsefuscated.CF_1412f5a13919640e646e790c5b9faf0a46569ea7_Corpsefuscated(), clips = new[] { new AudioClip() } });
 		links.audioClipsLinks.Add(new NamedClipGroup { name = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_7acf2e9d47732ed6d36476e4b55ac7361b2a5e2a_Corpsefuscated(), clips = new[] { new AudioClip() } });

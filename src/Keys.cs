@@ -134,9 +134,10 @@ public static class Keys
 		return nameof(Headshots);
 	}
 
+	/// <summary>The player's health and its maximum in the stats table: the auto-heal's names for them (CF_f2433a5e).</summary>
 	public static string Health()
 	{
-		return nameof(Health);
+		return CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_4bcdddc8284b549948e34031fa2af8513c7cefdc_Corpsefuscated();
 	}
 
 	public static string health()
@@ -191,7 +192,7 @@ public static class Keys
 
 	public static string MaxHealth()
 	{
-		return nameof(MaxHealth);
+		return CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_357b034fe0630587d4df6e6a057a559d43f30374_Corpsefuscated();
 	}
 
 	public static string MenuButton()

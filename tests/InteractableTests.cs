@@ -202,15 +202,15 @@ public class InteractableTests : IDisposable
 	[Fact]
 	public void Stairs()
 	{
-		MainSceneTests.StartMainScene();
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
 		GameObject go = new GameObject();
 		StairExit stairs = go.AddComponent<StairExit>();
 		stairs.stairSounds = new[] { new AudioClip { length = 1.5f } };
 		Assert.Contains(stairs, stairs.manager.stairs);
+		Assert.InRange(go.layer, 8, 31);
 		stairs.SetDestinationData(4, "north");
-		GameObject body = new GameObject();
-		body.layer = LayerMask.NameToLayer(StringTable.PlayerLayer());
-		stairs.OnTriggerEnter(body.AddComponent<SphereCollider>());
+		// The spawned player walks into the stairs' trigger.
+		stairs.OnTriggerEnter(player.GetComponent<CharacterController>());
 		Assert.Equal(4, State.joinedRoomID);
 		Assert.Equal(1.5f, stairs.manager.stairTime);
 	}

@@ -155,6 +155,8 @@ public class LocalPlayerTests : IDisposable
 		Assert.Equal(70f, (float)health.health);
 		Assert.Equal("70 15", main.uiMain.healthBarText.text);
 		Assert.InRange(main.uiMain.healthBar.fillAmount, 0.7f, 0.999f);
+		// The auto-heal's pick (the control's, while its button is held) reads the health and its maximum from the stats table.
+		LocalPlayerState.CF_f97ae1803c15ebd71bc8f510507ac5f1c487436d_Corpsefuscated();
 		// A lethal hit: the death runs; two seconds after the player's actions stop, the death scene is loaded.
 		health.CF_f178e658d8d9b7ed989ea5e746d2f6e224499a8e_Corpsefuscated(100f, string.Empty, 0f, 0f, 0f, null, enemy, 0f, false, false);
 		MainSceneTests.RunSeconds(1f);

@@ -141,7 +141,7 @@ namespace UnityEngine
 
 		/// <summary>
 		/// The nearest enabled collider of an active object on the mask whose box the ray enters within maxDistance
-		/// (a ray starting inside a box hits it at its start); hitInfo is left empty on a miss.
+		/// (a box the ray starts inside is not hit, as in Unity); hitInfo is left empty on a miss.
 		/// </summary>
 		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
 		{
@@ -156,7 +156,7 @@ namespace UnityEngine
 			{
 				float distance;
 				Vector3 normal;
-				if (Enter(collider.bounds, origin, dir, out distance, out normal) && distance <= maxDistance && (!found || distance < hitInfo.distance))
+				if (!collider.bounds.Contains(origin) && Enter(collider.bounds, origin, dir, out distance, out normal) && distance <= maxDistance && (!found || distance < hitInfo.distance))
 				{
 					found = true;
 					hitInfo = new RaycastHit { collider = collider, distance = distance, normal = normal, point = origin + dir * distance, rigidbody = collider.GetComponentInParent<Rigidbody>(), transform = collider.transform };
