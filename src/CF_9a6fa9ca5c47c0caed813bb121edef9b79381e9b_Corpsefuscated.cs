@@ -1081,6 +1081,11 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 	{		
 		CF_b6c5068affaebf91afd05951540efa92503d50ba_Corpsefuscated.PQIaKAQePkE();
 	}
+
+	public void ConfirmYes ()
+	{
+		CF_b6c5068affaebf91afd05951540efa92503d50ba_Corpsefuscated.ConfirmYes();
+	}
 	
 	public void CF_8f9b559bed9aac7d3ac9d44e5471c63e5c8700c6_Corpsefuscated() {		
 		CF_b6c5068affaebf91afd05951540efa92503d50ba_Corpsefuscated.CF_8f9b559bed9aac7d3ac9d44e5471c63e5c8700c6_Corpsefuscated();

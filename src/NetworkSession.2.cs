@@ -37,9 +37,10 @@ public partial class NetworkSession
 		lowerLimit = 0;
 	}
 
-	/// <summary>The client's room user limit for the connection to come.</summary>
+	/// <summary>The client's room user limit and the sight distances (from the configuration Connect reads) for the connection to come.</summary>
 	static void PrepareConnection()
 	{
 		UpdateRoomUserLimit();
+		LoadDistanceSettings(ConfigLoader.GetConfig());
 	}
 }

@@ -99,8 +99,9 @@ public class MultiplayerClientTests : IDisposable
 		UnityEngine.UI.Toggle row = games.m_toggleElements.Last();
 		Assert.Contains("Ann's game", row.GetComponent<UI.Xml.XmlLayoutButton>().TextComponent.text);
 
+		// The row asks first: the confirm box's yes joins.
 		row.GetComponent<UI.Xml.XmlElement>().OnPointerClick(null);
-		UIHelper.ConfirmYes();
+		MainSceneTests.Click(main.xmlMenus.GetCurrentLayout(), "Yes");
 		EngineHost.Run(10);
 		Assert.True(client.isInGame);
 		Assert.Equal(game, client.currentGame);
@@ -169,8 +170,8 @@ public class MultiplayerClientTests : IDisposable
 		Assert.True(NetworkSession.restricted);
 		Assert.Equal(new[] { 50, 10 }, new[] { (int)NetworkSession.upperLimit, (int)NetworkSession.lowerLimit });
 
-		// The spawned local player's sight (the distances are input too): near points are in sight, points past the far distance are not.
-		NetworkSession.LoadDistanceSettings(new Dictionary<ProtectedString, object> { { StringTable.MinDistanceKey(), "2" }, { StringTable.FarDistanceKey(), "40" }, { StringTable.VisibilityRangeKey(), "30" } });
+		// The spawned local player's sight (its distances from the settings the connection read): near points are in sight,
+		// points past the far distance are not.
 		Vector3 at = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.player.transform.position;
 		Assert.False(NetworkSession.IsOutOfSight(at + Vector3.right * 5f, at + Vector3.right * 6f));
 		Assert.True(NetworkSession.IsOutOfSight(at + Vector3.right * 50f, at + Vector3.right * 60f));

@@ -167,7 +167,8 @@ public class GameServer : IDisposable
 	/// name) or a password has 1 to 20 characters (a game's password only its maximum), the one length a field must
 	/// have exactly is 6 and the one number is 0 to 9999; the game servers the multiplayer session connects to
 	/// (NetworkSession): one, this machine's, at the address this server is at (the SmartFox stand-in needs no
-	/// socket), on the client's own port and zone, and no special server mode; the request timeout the game starts with (9999 s); and what the merge of a profile reads: one
+	/// socket), on the client's own port and zone, and no special server mode, and the sight distances of other players'
+	/// moves (NetworkSession: 2 m near, 40 m far, 30 m seen); the request timeout the game starts with (9999 s); and what the merge of a profile reads: one
 	/// empty prefix, which every entry's name starts with, the default group key (the one the merge falls back to), a
 	/// list of inversely counted stats naming only the empty name (the game reads the list as texts, so it has one) and
 	/// no requirement; and the camera rig's settings, which a spawn applies (CameraController, by the names of
@@ -223,6 +224,9 @@ public class GameServer : IDisposable
 		servers[StringTable.DefaultServerKey()] = "Local";
 		settings[StringTable.ServerSectionKey()] = servers;
 		settings[StringTable.OptionSectionKey()] = new Dictionary<string, object> { { StringTable.ServerModeKey(), string.Empty } };
+		settings[StringTable.MinDistanceKey()] = 2;
+		settings[StringTable.FarDistanceKey()] = 40;
+		settings[StringTable.VisibilityRangeKey()] = 30;
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_8fccadb1bfc87d4dac6250a8e4d80b91efa087c1_Corpsefuscated()] = new[] { string.Empty };
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_1747958a348a3cf01bc53c34f52417446b424dbd_Corpsefuscated()] = new[] { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f38173edb7cc7052334c9be64421d30875dae8ab_Corpsefuscated() };
 		settings[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_4ff7163b22b892bea57eec584805bcc0947a535b_Corpsefuscated()] = new[] { string.Empty };
