@@ -565,6 +565,9 @@ public static class Program
 		// As a room's character (CF_97da8ec7 makes them from these prefabs): its marker and the body part its name
 		// tag follows, the first of its health's body parts.
 		go.AddComponent<CF_3525e223e8435df0d40fcd6a1847c4ec945df9a0_Corpsefuscated>();
+		// As another player's body (CF_511d1a8f makes it from this prefab): its sync component and the fader it comes in by.
+		go.AddComponent<CF_5089a58b0fe14274052b33970e7cae457c5e51d3_Corpsefuscated>();
+		go.AddComponent<ObjectFader>();
 		GameObject head = new GameObject("Head");
 		head.transform.SetParent(go.transform);
 		links.gameObjectsLinks.Add(new NamedObjectGroup { name = CF_6508b46e2d3326ed513a12586414cfc3ad0274ed_Corpsefuscated.CF_78834cbe38b7397cb929d2e11b86bd22c1bfd222_Corpsefuscated(), objects = new[] { head } });

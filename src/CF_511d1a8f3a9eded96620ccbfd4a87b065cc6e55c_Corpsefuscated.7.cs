@@ -80,11 +80,16 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
 		return null;
 	}
 
-	/// <summary>The client has entered a game's room: the game counts as joined (the lobby's leave before the join cleared it).</summary>
+	/// <summary>
+	/// The client has entered a game's room: the game counts as joined (the lobby's leave before the join cleared it), and
+	/// the characters already in it load, once for this join (later arrivals load on their own updates once it is done).
+	/// </summary>
 	public static void AddPlayer(string roomName, int maxUsers)
 	{
 		CF_de11d22bf8f35ece5fc9bfb2dc4500ed41583575_Corpsefuscated = true;
 		CF_4e3b65e9e55a10c25f9b96b26234c8f7874ded72_Corpsefuscated(roomName, maxUsers);
+		CF_b4765725971c4f0fd243472802037b478aaee8ac_Corpsefuscated = false;
+		CoroutineManager.StartCoroutineStatic(LoadOtherCharacters());
 	}
 
 	public static void RemPlayer(User user)

@@ -12,12 +12,15 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 		}
 	}
 
-	/// <summary>Loads one character's data: the server's answer reaches the character through CF_511d1a8f.CF_b4889cda.</summary>
+	/// <summary>
+	/// Loads one character's data: the id and key go into the action's request template (the request sends the
+	/// template, as the form's data does), and the server's answer reaches the character through CF_511d1a8f.CF_b4889cda.
+	/// </summary>
 	public static IEnumerator CF_794c2165a2bf42389c096a8b22e33e3875ee77cc_Corpsefuscated(string characterID, string characterKey)
 	{
-		Hashtable vars = new Hashtable();
-		vars[nameof(characterID)] = characterID;
-		vars[nameof(characterKey)] = characterKey;
-		return CF_561b34d5987992e10a8db067bab9717deef3a745_Corpsefuscated(nameof(CF_794c2165a2bf42389c096a8b22e33e3875ee77cc_Corpsefuscated), vars);
+		Dictionary<string, object> template = RequestTemplate(nameof(CF_794c2165a2bf42389c096a8b22e33e3875ee77cc_Corpsefuscated));
+		template[nameof(characterID)] = characterID;
+		template[nameof(characterKey)] = characterKey;
+		return CF_561b34d5987992e10a8db067bab9717deef3a745_Corpsefuscated(nameof(CF_794c2165a2bf42389c096a8b22e33e3875ee77cc_Corpsefuscated), null);
 	}
 }

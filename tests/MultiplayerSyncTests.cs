@@ -14,6 +14,7 @@ using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
 using Sync = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using SyncStrings = CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated;
 using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
+using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
 /// <summary>Issue 12, sync and checks: remote characters, hits, NPC authority, player variables, labels, NPC and actor sync, the stats check, telemetry.</summary>
 public class MultiplayerSyncTests : IDisposable
@@ -109,21 +110,26 @@ public class MultiplayerSyncTests : IDisposable
 	public void RemoteCharacters()
 	{
 		InGame();
-		User ann = RemoteUser("Ann", 42);
+		UIHelper.ReturnToGame();
+		MainSceneTests.RunSeconds(2f);
+		// Ann logs in at the game server from her own game (the game's other request sender), then joins with her character.
+		ServerRequest login = new ServerRequest();
+		ComputedFields.StartCoroutineStatic(login.Go(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_3c18fd258d725de929b712871f02bc27a72a8f5e_Corpsefuscated(), new Dictionary<ProtectedString, object> { { CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated(), "Ann" } }));
+		ServerRequestTests.RunUntil(() => login.results != null);
+		int id = (int)DataUtil.ToLong(((Dictionary<ProtectedString, object>)login.results[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()])[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]);
+		User ann = RemoteUser("Ann", id);
 
-		System.Collections.IEnumerator load = CharacterManagerProxy.LoadOtherCharacters();
-		while (load.MoveNext())
-		{
-		}
-
-		Character ann42 = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[42];
-		Assert.Equal(42, ann42.characterID);
-		Assert.Equal("Ann", ann42.name);
-		Assert.True(ann42.CF_4acc0074b690cc302391211d4717e496620608d0_Corpsefuscated);
-		Assert.True(Sync.CF_b4765725971c4f0fd243472802037b478aaee8ac_Corpsefuscated);
+		// The join loaded the game's characters (none yet); Ann's arrival asks the server for her character's data.
+		Character character = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[id];
+		ServerRequestTests.RunUntil(() => character.isLoaded);
+		Assert.Equal("Ann", character.name);
+		Assert.False(character.CF_f2f9a1dcab02a109a1c8b73c156caba289779329_Corpsefuscated);
+		Assert.False(character.CF_4acc0074b690cc302391211d4717e496620608d0_Corpsefuscated);
+		// Her body is made from the human prefab, its sync component pointing back at her character.
+		Assert.Same(character, character.CF_4329ffefa4c735b862465f9cc8d4771a319c8bde_Corpsefuscated.GetComponent<CF_5089a58b0fe14274052b33970e7cae457c5e51d3_Corpsefuscated>().CF_429cb9cb5e9affbd8eabcaec66ed5b50895ff0b6_Corpsefuscated);
 
 		Sync.CF_797668d7412663ff08a468353e5a160796d6f2ce_Corpsefuscated(ann);
-		Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(42));
+		Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(id));
 		Assert.Empty(scene.Exceptions());
 	}
 

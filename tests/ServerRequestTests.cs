@@ -124,7 +124,7 @@ public class ServerRequestTests : IDisposable
 	}
 
 	/// <summary>Runs frames until the condition holds, for at most ten seconds of real time.</summary>
-	static void RunUntil(Func<bool> condition)
+	internal static void RunUntil(Func<bool> condition)
 	{
 		Stopwatch watch = Stopwatch.StartNew();
 		while (!condition() && watch.Elapsed < TimeSpan.FromSeconds(10))

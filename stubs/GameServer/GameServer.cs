@@ -28,6 +28,7 @@ public class GameServer : IDisposable
 {
 	readonly HttpListener listener;
 	readonly Dictionary<string, Action<Dictionary<string, object>, Dictionary<string, object>>> actions = new Dictionary<string, Action<Dictionary<string, object>, Dictionary<string, object>>>();
+	readonly Dictionary<long, Dictionary<string, object>> profiles = new Dictionary<long, Dictionary<string, object>>();
 	int answered;
 	int refused;
 	long accounts;
@@ -93,7 +94,13 @@ public class GameServer : IDisposable
 			object name;
 			if (request.TryGetValue(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated(), out name))
 			{
-				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()] = Profile(Interlocked.Increment(ref accounts), name);
+				long account = Interlocked.Increment(ref accounts);
+				Dictionary<string, object> profile = Profile(account, name);
+				lock (profiles)
+				{
+					profiles[account] = profile;
+				}
+				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated()] = profile;
 				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_b34f3c1f00c681c4aa17b56c6746e18b0160c798_Corpsefuscated()] = Room();
 				// The item templates the profile's items are merged with (none), and the room's music, the group the start
 				// picks, kept (the flag after it false) as the music's tension scan needs.
@@ -101,6 +108,29 @@ public class GameServer : IDisposable
 				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_37c1bf7bbd54273589c2d1835e4f9f616b82c381_Corpsefuscated()] = CF_06e25bcc6386db3b16ccd916e976304fbddb7ba2_Corpsefuscated.CF_cc15293e6930692982dc7bc4c35f0a0697cf1e30_Corpsefuscated();
 				reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_ba78705aa6b48ce4a8d275a13d6d9251cffed400_Corpsefuscated()] = false;
 			}
+		});
+		// Another player's character data (the request runner's CF_794c2165, with the character's id in its template): the
+		// character of an account this server made, as the arrival's set-up reads it (CF_511d1a8f.CF_b4889cda): its id, its
+		// name and the colour it is shown in, its sex and, in its loadout, its level; in the updates section, under its id.
+		On(nameof(CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_794c2165a2bf42389c096a8b22e33e3875ee77cc_Corpsefuscated), (request, reply) =>
+		{
+			long id;
+			Dictionary<string, object> profile;
+			object sentId;
+			lock (profiles)
+			{
+				if (!request.TryGetValue("characterID", out sentId) || !long.TryParse(sentId.ToString(), out id) || !profiles.TryGetValue(id, out profile))
+				{
+					return;
+				}
+			}
+			Dictionary<string, object> character = new Dictionary<string, object>();
+			character[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()] = id;
+			character[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()] = profile[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_f635cdeeb393a35bc6f497983953cf5e29588b79_Corpsefuscated()];
+			character[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_60607fed7d81b0bb2cf1a33e0271584b74f9f6eb_Corpsefuscated()] = "#FFFFFF";
+			character[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_6e27d57fcda0b7893f53eeb6c445337f1a1a2fe8_Corpsefuscated()] = profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_6e27d57fcda0b7893f53eeb6c445337f1a1a2fe8_Corpsefuscated()];
+			character[CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_22bc410a49f77274f9d57fc010a7de606f33d334_Corpsefuscated()] = new Dictionary<string, object> { { CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_bece638818b1048a86caa41ade01b06c168e93cd_Corpsefuscated(), profile[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_e9d768c81d5efc256d4d338700783f9c4b7a0687_Corpsefuscated()] } };
+			reply[CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_2be09335460231b67cb51dca19e6b72c85cb791a_Corpsefuscated()] = new Dictionary<string, object> { { id.ToString(), character } };
 		});
 		Task.Run(Serve);
 	}
