@@ -71,10 +71,10 @@ public static partial class CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefu
 		CF_96c8d1f01869241edd13c97dd96bf5eb9c6a2fcf_Corpsefuscated.StartCoroutineStatic(CF_4b0a98c9972eaf550063b328a660ca243c35877d_Corpsefuscated(action, data, null));
 	}
 
-	/// <summary>Drops the cached request templates; the next request reads them again from the saved data.</summary>
+	/// <summary>Reloads the cached request templates from the saved data; a call in flight keeps a cache to read.</summary>
 	public static void CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated()
 	{
-		CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = null;
+		CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated();
 	}
 
 	/// <summary>The main menu was opened (counted).</summary>

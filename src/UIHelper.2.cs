@@ -217,7 +217,7 @@ public static partial class UIHelper
 
 	public static void JwsGGA06OERZ()
 	{
-		ReturnToGame();
+		ClosePopup();
 	}
 
 	public static void CF_648fc09eb88cf01695cf346770047b8efbbb6718_Corpsefuscated()

@@ -34,7 +34,7 @@ public class DialogAndMarkerTests : System.IDisposable
 		DF2Debug.forceLogging = true;
 		logStart = Debug.lines.Count;
 		MainSceneTests.ReleaseRequests();
-		Texts.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		Texts.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = null;
 		ChampionPanel.instances.Clear();
 		NameLabelManager.labels.Clear();
 		NameLabelManager.labelTargets.Clear();
@@ -50,7 +50,7 @@ public class DialogAndMarkerTests : System.IDisposable
 		server.Dispose();
 		EngineHost.Reset();
 		MainSceneTests.ReleaseRequests();
-		Texts.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		Texts.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = null;
 		CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<Key, object>());
 		Texts.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
 		State.CF_1340466dc423510be30688241e39d07e4ee34678_Corpsefuscated = false;

@@ -6,6 +6,7 @@ using UnityEngine.AI;
 using Xunit;
 using Entrance = CF_ea62ef6bc5d510ed2a85433e29beb081263b8e4e_Corpsefuscated;
 using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
+using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 using MenuPrompt = CF_32b6c6511a02f6534845fbafa407f39efeae6359_Corpsefuscated;
 using MenuPromptTexts = CF_c39cc24aa9993b9b8c5eed44dfa77de27945d049_Corpsefuscated;
 using NamedPrompt = CF_c990ba4301a100273a6d7cd3ec08d8aacbd8dc0b_Corpsefuscated;
@@ -166,7 +167,7 @@ public class InteractableTests : IDisposable
 	[Fact]
 	public void LootBox()
 	{
-		MainSceneTests.StartMainScene();
+		GameObject player = MainSceneTests.SpawnLocalPlayer();
 		GameObject go = new GameObject("Crate", typeof(MeshRenderer));
 		Renderer crate = go.GetComponent<Renderer>();
 		crate.bounds = new Bounds(Vector3.zero, Vector3.one);
@@ -192,11 +193,19 @@ public class InteractableTests : IDisposable
 			System.Threading.Thread.Sleep(1);
 		}
 		Assert.Equal("4", Assert.Single(sent)[CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_59807c43488666b6932d57bfa4b53b5ec61d3a8e_Corpsefuscated()].ToString());
+		// The request opened the loading popup; its answer closes it and leaves the player in play as it was.
+		UI.Xml.XmlLayout loading = MainLoop.instance.xmlMenus.GetCurrentLayout();
+		Assert.Equal(CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated.CF_b5982bd2f9ce48d515f3c5379c62e81f69c591f8_Corpsefuscated(), CurrentMenu());
+		MainSceneTests.RunSeconds(1.5f);
+		Assert.True(loading.isHidden);
+		Assert.Same(player, CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.player);
+		Assert.Single(UnityEngine.Object.FindObjectsOfType<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>());
 		// Its lifetime over, it shuts with its glow gone.
 		EngineHost.Run(180);
 		Assert.False(box.CanInteract());
 		Assert.Single(crate.materials);
 		MonsterManager.spawned.Remove(9001);
+		Assert.Empty(scene.Exceptions());
 	}
 
 	[Fact]

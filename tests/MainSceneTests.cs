@@ -33,7 +33,7 @@ public class MainSceneTests : IDisposable
 		// Requests another test left queued or under way would hold back the startup's first request; request templates
 		// it left cached would not be the saved data the startup loads.
 		ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = null;
 		server = StartServer();
 	}
 
@@ -56,7 +56,7 @@ public class MainSceneTests : IDisposable
 		// A request still under way when the test ends would hold back the next test's requests.
 		EngineHost.Reset();
 		ReleaseRequests();
-		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = null;
 		// The saved data is held in memory across tests: leave it empty for the next.
 		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(new Dictionary<ProtectedString, object>());
 		// So are the menu views the startup's reply brought: later tests' menus start with none.
@@ -329,8 +329,8 @@ public class MainSceneTests : IDisposable
 		Assert.False(LocalPlayerState.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated);
 		Assert.False(WorldState.CF_bc650852c59a54dc72e0e3b8a45080411629e520_Corpsefuscated);
 		Assert.False(main.uiMain.iconPanel.activeSelf);
-		// With no menu named, the main menu comes up, which drops the cached request templates.
-		Assert.Null(CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated);
+		// With no menu named, the main menu comes up, which reloads the cached request templates from the saved data.
+		Assert.Same(SavedData.CF_03b4e891a4472afc14acbae4f258e648d95ac3e0_Corpsefuscated(), CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated);
 		Assert.Empty(Exceptions());
 	}
 

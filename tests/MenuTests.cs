@@ -115,6 +115,25 @@ public class MenuTests : IDisposable
 	}
 
 	[Fact]
+	public void TheStartMenuOpenedWhileARequestIsUnderWayKeepsTheQueueGoing()
+	{
+		MainSceneTests.PickLanguage(main);
+		string action = FormNames.CF_bedc55de46b1489672b264548f3d46c36afae2e2_Corpsefuscated();
+		int received = 0;
+		System.Threading.ManualResetEventSlim answer = new System.Threading.ManualResetEventSlim();
+		scene.Server.On(action, (sent, reply) => { System.Threading.Interlocked.Increment(ref received); answer.Wait(5000); });
+		Texts.CF_0d6beca7a839c52f0c107c371fb73d96e8667109_Corpsefuscated(action, new Dictionary<Key, object>());
+		ServerRequestTests.RunUntil(() => received == 1);
+
+		// The start menu's load reloads the request templates while the answer is awaited; the request still ends and the next is sent.
+		UIHelper.KxcMBSUSM18(Start, false, false);
+		answer.Set();
+		MainSceneTests.RunSeconds(1f);
+		Texts.CF_0d6beca7a839c52f0c107c371fb73d96e8667109_Corpsefuscated(action, new Dictionary<Key, object>());
+		ServerRequestTests.RunUntil(() => received == 2);
+	}
+
+	[Fact]
 	public void FullMenusGoBackRoundTheRingAndLeaveByGoBack()
 	{
 		// The language menu took the second of the three slots, the start menu the third: the items menu goes round to the first.

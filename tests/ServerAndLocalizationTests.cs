@@ -34,7 +34,7 @@ public class ServerAndLocalizationTests : IDisposable
 	{
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
 		SavedData.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
-		Game.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		Game.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = null;
 		// Requests another test left queued or under way would hold back these tests' requests.
 		MainSceneTests.ReleaseRequests();
 		Game.languageData.Clear();
@@ -67,7 +67,7 @@ public class ServerAndLocalizationTests : IDisposable
 		EngineHost.Reset();
 		MainSceneTests.ReleaseRequests();
 		SavedData.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
-		Game.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		Game.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = null;
 		Game.CF_44daf4a06f695acd61623fcb91935858a55349f9_Corpsefuscated.Clear();
 	}
 
@@ -137,7 +137,7 @@ public class ServerAndLocalizationTests : IDisposable
 		Assert.True(Game.CF_e8f52acfb0d90528a11647ad4e0ae74142b6d52a_Corpsefuscated(LoginAction, form, null));
 		SavedData.CF_5264b70062c5608fbab28b8adcc8d9027e3b7c61_Corpsefuscated(Saved());
 		SavedData.CF_d6d33cd666cd7381f8c5537e47f5dd3015475690_Corpsefuscated();
-		Game.CF_67306a79f2acb0e41b07042a7de7c815cc597a2a_Corpsefuscated();
+		Game.CF_9083c1ed1b7105a4d187d0d041aefaf4242ea5a6_Corpsefuscated = null;
 
 		Run(Game.CF_4945ce42cb9d5977a98aec48993672aef5a8bfe7_Corpsefuscated(LoginAction));
 
