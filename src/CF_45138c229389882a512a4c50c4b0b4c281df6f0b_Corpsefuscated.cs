@@ -21,6 +21,13 @@ public class CF_45138c229389882a512a4c50c4b0b4c281df6f0b_Corpsefuscated : MonoBe
 		this.isMale = isMale;
 		this.id = id;
 		gameObject.name = type == CF_7ff0adba998cfcdd8b9e98fae6e12e46d620e49b_Corpsefuscated.CF_53f69ca2840187e61e471b288ab187d325ab61cb_Corpsefuscated ? CF_458e954a1d3a697b9704f215b399153b1ee788d6_Corpsefuscated.CF_5daac21abdb37a5ff71dc35ce4e87d68b42da216_Corpsefuscated() : CF_458e954a1d3a697b9704f215b399153b1ee788d6_Corpsefuscated.CF_ca3a2aa76b7974550d13dc2a9d571d2704f77072_Corpsefuscated() + id;
+		// Any other kind loses the local player's control, as UnsetPlayer removes the local player's parts; it woke on the
+		// spawner's activation, so the kept instance goes back to the local player's.
+		if (type != CF_7ff0adba998cfcdd8b9e98fae6e12e46d620e49b_Corpsefuscated.CF_53f69ca2840187e61e471b288ab187d325ab61cb_Corpsefuscated)
+		{
+			Destroy(GetComponent<CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated>());
+			CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated.instance = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated;
+		}
 		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_339cf0e22e9d8539f5bd9eebe03a90d2b6e945ae_Corpsefuscated[gameObject.name] = GetComponent<CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated>();
 		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_b4e6e12c22b9d506296b40f0d18a2c9f9b656d58_Corpsefuscated[gameObject.name] = GetComponent<CF_5089a58b0fe14274052b33970e7cae457c5e51d3_Corpsefuscated>();
 		CF_97da8ec701578c228e9c19046094767353e7df38_Corpsefuscated.CF_20f839f092e89c64395d17de64f40cee590f2887_Corpsefuscated[gameObject.name] = GetComponent<CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated>();

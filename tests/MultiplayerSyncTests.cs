@@ -14,6 +14,9 @@ using Enemy = CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated;
 using Sync = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using SyncStrings = CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated;
 using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
+using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
+using Control = CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated;
+using Names = CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
 /// <summary>Issue 12, sync and checks: remote characters, hits, NPC authority, player variables, labels, NPC and actor sync, the stats check, telemetry.</summary>
@@ -127,6 +130,19 @@ public class MultiplayerSyncTests : IDisposable
 		Assert.False(character.CF_4acc0074b690cc302391211d4717e496620608d0_Corpsefuscated);
 		// Her body is made from the human prefab, its sync component pointing back at her character.
 		Assert.Same(character, character.CF_4329ffefa4c735b862465f9cc8d4771a319c8bde_Corpsefuscated.GetComponent<CF_5089a58b0fe14274052b33970e7cae457c5e51d3_Corpsefuscated>().CF_429cb9cb5e9affbd8eabcaec66ed5b50895ff0b6_Corpsefuscated);
+		// Her body takes no local control: the local keys move the local player alone, and the start menu and the return to the game log nothing.
+		GameObject body = character.CF_4329ffefa4c735b862465f9cc8d4771a319c8bde_Corpsefuscated;
+		Assert.DoesNotContain(body.GetComponents<Control>(), control => control.enabled);
+		Assert.Same(LocalPlayerState.CF_f282788b344ca31a44e515385d03566477ef31df_Corpsefuscated, Control.instance);
+		Vector3 mine = LocalPlayerState.player.transform.position, hers = body.transform.position;
+		Input.SetKey(KeyCode.W, true);
+		EngineHost.Run(45);
+		Input.SetKey(KeyCode.W, false);
+		Assert.True(Vector3.Distance(mine, LocalPlayerState.player.transform.position) > 0.1f);
+		Assert.Equal(hers, body.transform.position);
+		UIHelper.KxcMBSUSM18(Names.CF_430eda8f43718c5d3dfcdc2a965315fec4e968d0_Corpsefuscated(), false, false);
+		UIHelper.ReturnToGame();
+		MainSceneTests.RunSeconds(2f);
 
 		Sync.CF_797668d7412663ff08a468353e5a160796d6f2ce_Corpsefuscated(ann);
 		Assert.False(Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated.ContainsKey(id));
