@@ -56,7 +56,7 @@ public class AutoMapGenerator : MonoBehaviour
 
             // Accepts clicks up to half a tile outside the outermost tile centers, so the edge
             // tiles are clickable across their full width.
-            if (coords.x >= -0.5f && coords.y >= -0.5f && coords.x <= max.x + 0.5f && coords.y <= max.y + 0.5f) {
+            if (coords.x >= offset.x - 0.5f && coords.y >= offset.y - 0.5f && coords.x <= max.x + 0.5f && coords.y <= max.y + 0.5f) {
                 SFSLink.TeleportToGridSquare(SFSLink.CoordinateToGridSquare(coords));
             }
 
