@@ -97,7 +97,12 @@ public class BlendShapeAndDamageTrigger : MonoBehaviour
         
 		}
 
-        collider.enabled = false;
+        if (collider)
+        {
+
+            collider.enabled = false;
+
+        }
 
 
 		SoundUtil.CF_329fcde2911c7f36fda161e9a8fe3861c607d2cc_Corpsefuscated(audioSrc, explosionSounds, volume, -1, 0.05f, 1f);
