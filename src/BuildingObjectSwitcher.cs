@@ -26,7 +26,7 @@ public class BuildingObjectSwitcher : MonoBehaviour
 
     public static void RefreshAll()
     {
-        foreach (BuildingObjectSwitcher switcher in instances)
+        foreach (BuildingObjectSwitcher switcher in instances.ToArray())
         {
             // The Unity bool check skips switchers that are destroyed but still listed.
             if ((bool)switcher)

@@ -42,6 +42,8 @@ public class OpenWorldTests : IDisposable
 		switcher.objectsToHide = new[] { new GameObject("Sign") };
 		switcher.objectsToShow = new[] { new GameObject("Lit") };
 		switcher.objectsToShow[0].SetActive(false);
+		// The shown object holds a switcher of its own, which wakes when it is shown.
+		switcher.objectsToShow[0].AddComponent<BuildingObjectSwitcher>();
 		BuildingObjectSwitcher.RefreshAll();
 		Assert.False(switcher.objectsToHide[0].activeSelf);
 		Assert.True(switcher.objectsToShow[0].activeSelf);
