@@ -57,7 +57,10 @@ public struct CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated {
     }
 
     public override bool Equals(object obj) {
-        // Casting throws for null or for an object of another type.
+        // Null or an object of another type is never equal.
+        if (!(obj is CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)) {
+            return false;
+        }
         return value == ((CF_1087a76cfc105a66bc918adc167738a226ccf9b0_Corpsefuscated)obj).value;
     }
 

@@ -55,8 +55,8 @@ public struct CF_5ddd16954826cd650c688d2ab227280d53f2a771_Corpsefuscated {
     }
 
     public override bool Equals(object obj) {
-        // The cast throws for null or for an object of another type.
-        return value == ((CF_5ddd16954826cd650c688d2ab227280d53f2a771_Corpsefuscated)obj).value;
+        // Null or an object of another type is never equal.
+        return obj is CF_5ddd16954826cd650c688d2ab227280d53f2a771_Corpsefuscated && value == ((CF_5ddd16954826cd650c688d2ab227280d53f2a771_Corpsefuscated)obj).value;
     }
 
     public override int GetHashCode() {

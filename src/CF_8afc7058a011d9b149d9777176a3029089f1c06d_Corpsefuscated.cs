@@ -22,7 +22,7 @@ public struct CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated {
     }
 
     public override bool Equals(object obj) {
-        return value == ((CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)obj).value;
+        return obj is CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated && value == ((CF_8afc7058a011d9b149d9777176a3029089f1c06d_Corpsefuscated)obj).value;
     }
 
     public override int GetHashCode() {

@@ -69,9 +69,8 @@ public struct CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated {
     }
 
     public override bool Equals(object obj) {
-		// The cast throws InvalidCastException for other types and NullReferenceException for
-		// null.
-		return value == ((CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)obj).value;
+		// Null or an object of another type is never equal.
+		return obj is CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated && value == ((CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)obj).value;
     }
 
     public override int GetHashCode() {

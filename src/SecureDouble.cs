@@ -62,8 +62,8 @@ public struct SecureDouble
 
     public override bool Equals(object o)
     {
-      // Throws if o is not a boxed SecureDouble. NaN compares unequal to itself here.
-      return this.value == ((SecureDouble) o).value;
+      // False if o is not a boxed SecureDouble. NaN compares unequal to itself here.
+      return o is SecureDouble && this.value == ((SecureDouble) o).value;
     }
 
     public override int GetHashCode()

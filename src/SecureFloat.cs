@@ -68,9 +68,9 @@ public struct SecureFloat
 
     public override bool Equals(object o)
     {
-      // The argument must be a boxed SecureFloat, or the cast throws. Comparing with == means NaN
+      // The argument must be a boxed SecureFloat, or this is false. Comparing with == means NaN
       // never equals itself.
-      return this.value == ((SecureFloat) o).value;
+      return o is SecureFloat && this.value == ((SecureFloat) o).value;
     }
 
     public override int GetHashCode()

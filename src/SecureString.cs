@@ -70,9 +70,9 @@ public struct SecureString
 
     public override bool Equals(object o)
     {
-      // Throws if o is not a boxed SecureString. This compares decoded text by value, so two
+      // False if o is not a boxed SecureString. This compares decoded text by value, so two
       // differently keyed instances holding the same text are equal.
-      return this.value == ((SecureString) o).value;
+      return o is SecureString && this.value == ((SecureString) o).value;
     }
 
     public override int GetHashCode()
