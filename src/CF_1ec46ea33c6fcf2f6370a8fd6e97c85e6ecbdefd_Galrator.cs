@@ -48,9 +48,9 @@ public class CF_1ec46ea33c6fcf2f6370a8fd6e97c85e6ecbdefd_Galrator : MonoBehaviou
             targetLinked = Object.Instantiate(base.gameObject, base.transform.position, base.transform.rotation);
             targetLinked.name = target.name + CF_7e5f8573aba6d901f4f95c457c9968f4b73f0f95_Galrator.CF_b313896fd7ad67d1727cc65d88112abebd74250d_Galrator();
             CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_521536ea91e84e85a119704fa2f72fed33a3ed97_Galrator(srcLinked.transform, targetLinked.transform);
-            // srcLinked is instantiated from the template's link. Any copy of this helper
+            // targetLinked is duplicated from this object. The copy of this helper
             // component on that instance is removed so the helper does not appear on it.
-            Object.DestroyImmediate(srcLinked.GetComponent<CF_1ec46ea33c6fcf2f6370a8fd6e97c85e6ecbdefd_Galrator>());
+            Object.DestroyImmediate(targetLinked.GetComponent<CF_1ec46ea33c6fcf2f6370a8fd6e97c85e6ecbdefd_Galrator>());
         }
         CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Galrator.CF_521536ea91e84e85a119704fa2f72fed33a3ed97_Galrator(src.transform, target.transform);
         // The copy from src onto this object may replace the Animator avatar. This line restores
