@@ -213,7 +213,7 @@ public partial class CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated 
 	{
 		
 		// An empty name returns before anything is recorded, so the slot keeps its old name.
-		if(xmlName.Length == 0) 
+		if(string.IsNullOrEmpty(xmlName)) 
 		{
 			return;	
 		}
@@ -498,8 +498,9 @@ public partial class CF_28c8cda7650edea394f8e8487c91926e3e51432b_Corpsefuscated 
 		}
 		else if(parts[0] == CF_6e1d9d1641c263008491b34e43cb3d05fefecf5d_Corpsefuscated.CF_6d82515d7b209bf34f3a4a9045219d2718db8609_Corpsefuscated())
 		{
-				// Unlike the two branches below, this indexes the dictionary without a ContainsKey
-				// check.
+				// Like the two branches below, an unknown key gives an empty string.
+				if(!CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated.ContainsKey(parts[1]))
+					return string.Empty;
 				return CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[parts[1]].ToString();
 			
 		}

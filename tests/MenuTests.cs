@@ -157,6 +157,14 @@ public class MenuTests : IDisposable
 	}
 
 	[Fact]
+	public void GoingBackFromTheFirstMenuToASlotNeverFilledLogsNothing()
+	{
+		// The language menu is the first shown, in the second slot; leaving it goes back to the first slot, which has no name yet.
+		UIHelper.CF_8f9b559bed9aac7d3ac9d44e5471c63e5c8700c6_Corpsefuscated();
+		Assert.True(menus.CF_91ea4e529ba5afec584080da4a8e21b61abaf5c5_Corpsefuscated());
+	}
+
+	[Fact]
 	public void MenuWithoutAViewLeavesNothingShown()
 	{
 		XmlLayout start = MainSceneTests.PickLanguage(main);
