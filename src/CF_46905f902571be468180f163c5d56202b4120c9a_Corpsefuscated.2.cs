@@ -48,8 +48,8 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
     }
 
     /// <summary>
-    /// Coroutine that waits, then shows the placement and any reward messages. It stops after the
-    /// first delay if the flag cleared by the teardown routine is false, so messages never appear
+    /// Coroutine that waits, then shows the placement and any reward messages. It stops after each
+    /// wait if the flag cleared by the teardown routine is false, so messages never appear
     /// once the match has been torn down.
     /// </summary>
     private static IEnumerator ShowMatchEndMessages(Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> parameters, float delay = 1.0f)
@@ -75,10 +75,14 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
             if (ranking > 1) rankingTextKey = CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated.CF_338a115be2fe466575c28a638b1e5d6531ebfbf3_Corpsefuscated();
 
             // Polls once per second until the readiness flag is set. There is no timeout, so this
-            // loop waits as long as the flag stays false.
-            while (!CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated)
+            // loop waits as long as the flag stays false and the match is not torn down.
+            while (!CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated && CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated)
             {
                 yield return new WaitForSeconds(1.0f);
+            }
+            if (!CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated)
+            {
+                yield break;
             }
 
             // The message is built as localized prefix, a space, the ranking number, a space, then
@@ -98,9 +102,13 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
             if (resultValue == valueList[i])
             {
                 yield return new WaitForSeconds(CF_7b71ba6440ce0fba49568ed7ae19208b8e1f813d_Corpsefuscated.CF_0f5c968b52dfaa0c4bc12f30940d247fa2850d57_Corpsefuscated(delayList[i]));
-                while (!CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated)
+                while (!CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated && CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated)
                 {
                     yield return new WaitForSeconds(1.0f);
+                }
+                if (!CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated)
+                {
+                    yield break;
                 }
                 // The text key is the base key followed by the matching index, e.g. index 2
                 // appends "2".
