@@ -15,24 +15,24 @@ public static partial class CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefu
                 (float) CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[
                     (string) CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
                         .CF_5b457edf7965165b822cb6b90a961eba3f6f37db_Corpsefuscated()]);
-        // This static running total grows across calls. Both counters below are rebuilt from a
-        // stored base entry plus this total, not from this call's amount alone.
+        // This static running total grows across calls. Both counters below add only this call's
+        // amount to their current values.
         CF_e5c1735d8eea56f404e375d14ebc1c62e722e3c0_Corpsefuscated += amount;
         CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[
                 (string) CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
                     .CF_12853af90fd8d5a5e72d37d52bc003352daf4c09_Corpsefuscated()] = (object) ((int)
             CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[
                 CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
-                    .CF_25fdc9feedf35008a2ee56031567ec3388cbdd3f_Corpsefuscated()] +
-            CF_e5c1735d8eea56f404e375d14ebc1c62e722e3c0_Corpsefuscated);
-        // Same rebuild for the second counter, from its own base entry.
+                    .CF_12853af90fd8d5a5e72d37d52bc003352daf4c09_Corpsefuscated()] +
+            amount);
+        // Same for the second counter, on its own current value.
         CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[
                 (string) CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
                     .CF_4f93a9c8b30162e1f1c21a3450f82e914dc56754_Corpsefuscated()] = (object) ((int)
             CF_a1723b48b6fc042e1b9fe065be0c5a28d5f00f14_Corpsefuscated[
                 CF_f2433a5e5cf779729afdfbdf0b71d11bd81e39ff_Corpsefuscated
-                    .CF_d0f4ee2df08f05f0241445170a42995a3d15312f_Corpsefuscated()] +
-            CF_e5c1735d8eea56f404e375d14ebc1c62e722e3c0_Corpsefuscated);
+                    .CF_4f93a9c8b30162e1f1c21a3450f82e914dc56754_Corpsefuscated()] +
+            amount);
         bool changed = false;
         // Rolls the first counter over its threshold again and again. The 100-pass cap bounds the
         // loop even when a stored threshold is zero or negative and the subtraction never drops
