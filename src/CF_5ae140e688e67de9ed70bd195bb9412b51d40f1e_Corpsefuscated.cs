@@ -137,6 +137,7 @@ public partial class CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated 
 			yield break;
 		}
 		// Cleared before the wait, so a second call arriving during the fade sees the new state.
+		CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_2013acea3518a51e7f61a61b187b4eb09e7f2a92_Corpsefuscated = false;
 		CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated.CF_57d64248575cc5cf6821ee124207325945876251_Corpsefuscated = false;
 		yield return new WaitForSeconds(uiMain.CF_3e935b7988b0ec8f1d21e9b4e3960e66030a322b_Corpsefuscated(1f));
 		uiMain.CF_bddeeb4bd3dca57c398c9889f6019dcd4e62790c_Corpsefuscated();
