@@ -139,9 +139,9 @@ public partial class CF_7f0738654a09e9adb1203ed2f8cca0aef6028823_Corpsefuscated 
 		}
 		for (int i=0; i<limit; i++) {
 			if (!parts[i].activeSelf) {
-				// An already inactive part ends the whole pass, not just this slot, so later parts
-				// in the array stay attached on this call.
-				return;
+				// An already inactive part is skipped, and later parts in the array are still
+				// processed on this call.
+				continue;
 			}
 			// partBodies is paired with parts by index and must be at least as long as the
 			// processed range.
