@@ -5,7 +5,7 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 {
 	public void CF_5238780cc699c069a5fe6af63879029163411edf_Corpsefuscated(int animationIndex = -1, bool alternateAttack = false)
 	{
-		if (!alternateAttack && !CF_19fd5f44767d89ea80af46b5ea7225df805e4424_Corpsefuscated)
+		if ((!alternateAttack || !CF_42652cc935ea49030f0a9c88a7aaead5e4a2655b_Corpsefuscated) && !CF_19fd5f44767d89ea80af46b5ea7225df805e4424_Corpsefuscated)
 		{
 			return;
 		}
