@@ -49,10 +49,10 @@ public partial class CF_941784331f95a7bc814cc61212b2b96d34f28cd5_Corpsefuscated 
 			LayerMask mask2 = CF_cdfb0bea78f84922e0b8fe6a0915821da137bbad_Corpsefuscated;
 			if (CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated.CF_42f21088d41d36a743960be13635eb053cbbaf51_Corpsefuscated)
 			{
-				mask = CF_7f5ebe4c5b2b738f2ea15cabf3a42ef64153b22a_Corpsefuscated;
+				mask2 = CF_7f5ebe4c5b2b738f2ea15cabf3a42ef64153b22a_Corpsefuscated;
 			}
-			// This cast uses mask2, which is set before the branch and never changed, so the
-			// assignment to mask inside the branch above affects only the later camera cast.
+			// This cast uses mask2, which the branch above switches to its alternate value, so
+			// mask is left as set for the later camera cast.
 			if (CF_f90f86f9bd52f147529a48ab0068630a8fef87e8_Corpsefuscated.CF_2f22f2ea4d31e14f64626e6632e8b24c13e8d783_Corpsefuscated(origin, value, out hitInfo, 1.5f, (int)mask2))
 			{
 				gameObject = hitInfo.transform.root.gameObject;
