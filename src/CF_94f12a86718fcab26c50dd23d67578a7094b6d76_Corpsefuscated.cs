@@ -38,6 +38,7 @@ public class CF_94f12a86718fcab26c50dd23d67578a7094b6d76_Corpsefuscated : MonoBe
 		if (src == null)
 		{
 			AudioSource source = GetComponent<AudioSource>();
+			src = source;
 			if (source != null && source.outputAudioMixerGroup != null)
 			{
 				string groupName = source.outputAudioMixerGroup.name;
