@@ -39,9 +39,9 @@ public class CF_a5331ac7a4be07d472147391233ed0f2818bb4c0_Corpsefuscated : MonoBe
 			label = CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated(CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(CF_fd1cd75ea32b2bae39ede7cb1595e5ac7c3d321b_Corpsefuscated.CF_809820954666f30f7680d6c537838337a87fb181_Corpsefuscated(), string.Empty) + " " + CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_f7c3f3e2a6b7081b6a98b7ae16f26b8ab20afe89_Corpsefuscated(title, string.Empty), CF_fd1cd75ea32b2bae39ede7cb1595e5ac7c3d321b_Corpsefuscated.CF_053179482e71baa7104c67b29054aa929d3c6dc7_Corpsefuscated());
 		}
 		// Slots 0 to 3 form the near row and every higher slot goes to the far side; slotInRow
-		// repeats 0 to 3 for each group of four.
+		// counts from 0 within each side.
 		bool isFarSide = slotIndex > 3;
-		int slotInRow = slotIndex % 4;
+		int slotInRow = isFarSide ? slotIndex - 4 : slotIndex;
 		if (vehicles[slotIndex] == null)
 		{
 			int column = slotInRow % 2;

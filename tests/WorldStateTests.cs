@@ -197,6 +197,7 @@ public class WorldStateTests : IDisposable
 		Assert.All(lineUp.vehicles, garage => Assert.NotNull(garage));
 		Assert.Equal(new Vector3(-6.5f, 0f, -66f), lineUp.vehicles[1].transform.position);
 		Assert.Equal(59f, lineUp.vehicles[4].transform.position.z, 3);
+		Assert.Equal(71f, lineUp.vehicles[8].transform.position.z, 3);
 		Assert.Equal("TankIcon", lineUp.vehicles[0].vehicleConfig);
 		Assert.True(lineUp.vehicles[0].entrance.activeSelf);
 		Assert.False(lineUp.vehicles[1].entrance.activeSelf);
