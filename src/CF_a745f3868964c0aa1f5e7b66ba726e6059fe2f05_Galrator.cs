@@ -651,8 +651,8 @@ public class CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator : MonoBehaviou
 					// prefab and higher levels use the upper wall prefab.
 					for ( int tempHeight = 0 ; tempHeight < roomGrid.GetTile( tempX, tempZ ).height ; tempHeight++ ) {
 						if ( currentSkin.skinGroup.uniformWindowVariation ) {
-							upperWallPrefab = currentSkin.skinGroup.upperWallPrefabs[(roomGrid.GetTile( tempX, tempZ ).variationID + windowVariationOffset) % (currentSkin.skinGroup.upperWallPrefabs.Length - 1)];
-							windowPrefab = currentSkin.skinGroup.windowPrefabs[(roomGrid.GetTile( tempX, tempZ ).variationID + windowVariationOffset) % (currentSkin.skinGroup.windowPrefabs.Length - 1)];
+							upperWallPrefab = currentSkin.skinGroup.upperWallPrefabs[(roomGrid.GetTile( tempX, tempZ ).variationID + windowVariationOffset) % currentSkin.skinGroup.upperWallPrefabs.Length];
+							windowPrefab = currentSkin.skinGroup.windowPrefabs[(roomGrid.GetTile( tempX, tempZ ).variationID + windowVariationOffset) % currentSkin.skinGroup.windowPrefabs.Length];
 						}
 						if ( buildBackfaces ) {
 							PlaceWallTile( tempX, tempHeight, tempZ, 0f );
@@ -963,7 +963,11 @@ public class CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator : MonoBehaviou
 		if ( previousPrefab.name.Contains( CF_de0d1982891dad14db1acc99c986fc23753e6a28_Galrator.CF_56fa52bccef0b6162b6744743574c97f3d734ff9_Galrator() ) ) {
 			wallObjects.Add( tempSpawnedTile );
 		}
-		Destroy( previousPrefab );
+		if ( Application.isPlaying ) {
+			Destroy( previousPrefab );
+		} else {
+			DestroyImmediate( previousPrefab );
+		}
 		return tempSpawnedTile;
 	}
 

@@ -90,6 +90,8 @@ public class LevelGenerationTests
 		skin.floorPrefabs = new[] { Prefab("Floor") };
 		skin.ceilingPrefabs = new[] { Prefab("Ceiling") };
 		skin.windowPrefabs = new[] { Prefab("Window") };
+		// Walls and windows that vary alike, each from its one prefab.
+		skin.uniformWindowVariation = true;
 		skin.doorPrefabs = new[] { new GameObject("Door") };
 		skin.doorPrefabs[0].AddComponent<CF_043338f43a798723d7179ff6d9acefaacc607ccd_Corpsefuscated>();
 		skin.cutoutPrefabs = new GameObject[0];
