@@ -457,8 +457,9 @@ public class CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated : MonoBe
         }
         else
         {
-            // In the empty branch item is not cleared. A later resize or refresh can still see the
+            // In the empty branch item is cleared, so a later resize or refresh does not see the
             // old item.
+            item = null;
             CF_32886cbae0dc28211c1d5b274895f5a93f7b5091_Corpsefuscated = true;
             CF_c4623776c55bcb8fe4a661d7d175ac9d0934729c_Corpsefuscated = "";
             CF_20d4d1773de9087173a49b3ff16dc287ed0cb4c9_Corpsefuscated = 0;
@@ -493,11 +494,11 @@ public class CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated : MonoBe
             }
         }
 
-        // The resize reads the stored item, which is not cleared for an empty new item. The wide
+        // The resize reads the stored item, which is cleared for an empty new item. The wide
         // 260x80 size is used only when no item is stored or the key equals the listed value.
         if (resizeToItem == true)
         {
-            if (item != null && item[CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_2eb916a64c0ae4659fb46ce001a70d35cd364cee_Corpsefuscated()].ToString() != CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_20b1df9db8fcd21aa4e38cc3be9f2fd9ca415dd5_Corpsefuscated())
+            if (item != null && (item.ContainsKey(CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_2eb916a64c0ae4659fb46ce001a70d35cd364cee_Corpsefuscated()) == false || item[CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_2eb916a64c0ae4659fb46ce001a70d35cd364cee_Corpsefuscated()].ToString() != CF_aae154aa86445bf9b12797ed8917495d04d824da_Corpsefuscated.CF_20b1df9db8fcd21aa4e38cc3be9f2fd9ca415dd5_Corpsefuscated()))
             {
                 rectTransform.sizeDelta = new Vector2(80, 80);
             }
@@ -535,7 +536,7 @@ public class CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated : MonoBe
 
     /// <summary>
     /// Clears the slot without the setter. The tooltip is hidden first, while the key is still set,
-    /// and item is nulled here, unlike in the setter's empty branch. The tooltip key and the text
+    /// and item is nulled here, as in the setter's empty branch. The tooltip key and the text
     /// colours are left as they are.
     /// </summary>
     public void CF_0887d8c3b2bf264ea8731d4cc96b7a04c310eea8_Corpsefuscated()
