@@ -51,9 +51,11 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 		if (actor.isLoaded && actor.side > 0 && PhysicsGameController.CF_e10fbc6d2c00a4a35be5a013832fbd9deb217874_Corpsefuscated(actor)) {
 		  string pref = GameString.CF_d40cd171e4a8256427fe9107398b68b4c27663df_Corpsefuscated() + actor.characterID;
 
-		  // The result is indexed without a null check, so a loaded actor with no entry in the
-		  // data throws here.
+		  // A loaded actor with no entry in the data is skipped, so its slot stays blank.
 		  Dictionary<string, object>  wairToSkipRepeatSoldier = (Dictionary<string, object> )CF_96c8d1f01869241edd13c97dd96bf5eb9c6a2fcf_Corpsefuscated.CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(data, pref, true);
+		  if (wairToSkipRepeatSoldier == null) {
+			continue;
+		  }
 
 		  CF_2e84c18521247840401e47ce3cf1a46c1e235fbc_Corpsefuscated.CF_d152a4cd80ca250f1a54a84ec2a83f64040b66d6_Corpsefuscated(
 			GetWeaponIconName(pref, data),
