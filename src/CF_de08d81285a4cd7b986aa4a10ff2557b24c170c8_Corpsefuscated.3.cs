@@ -104,9 +104,9 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
             yield return new WaitForSeconds(CF_f1f26fb1f89a20dff5b1f6bdedfcc8d0f2f573fb_Corpsefuscated.FadeToBlack(1f));
             CF_539454408bb03ecc584de74f9cfbabd1761922ee_Corpsefuscated = false;
         } else {
-            // Without a fade of its own, this waits for a fade already in progress to pass full
+            // Without a fade of its own, this waits for a fade already in progress to reach full
             // black before the old scene is torn down.
-            while (CF_f1f26fb1f89a20dff5b1f6bdedfcc8d0f2f573fb_Corpsefuscated.blackOutImageAlpha <= 1f) {
+            while (CF_f1f26fb1f89a20dff5b1f6bdedfcc8d0f2f573fb_Corpsefuscated.blackOutImageAlpha < 1f) {
                 yield return false;
             }
         }
