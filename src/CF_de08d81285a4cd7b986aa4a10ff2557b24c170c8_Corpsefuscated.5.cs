@@ -89,12 +89,11 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 				if ((bool)loot && loot.lootID == 0)
 				{
 					bodySpot = loot.gameObject.GetComponent<CF_beb877a8c0efd8e467cf7cee7f260e2bf78d0245_Corpsefuscated>();
-					if (bodySpot == null)
+					if (bodySpot == null && CF_27b79551390ff688586ce49b4c3b74cdce7b968b_Corpsefuscated.Count > 0)
 					{
 						// When the id-0 item has no body-spot component of its own, the first spot
-						// in the shared list is used instead. This indexes position 0 without
-						// first checking the list's size, unlike the later fallback, so an empty
-						// list fails at this point.
+						// in the shared list is used instead. Like the later fallback, this is only
+						// done when the list is not empty.
 						bodySpot = CF_27b79551390ff688586ce49b4c3b74cdce7b968b_Corpsefuscated[0];
 					}
 					if ((bool)bodySpot)
