@@ -55,7 +55,6 @@ public class CharacterManager : MonoBehaviour {
             } else {
                 animator.SetFloat(Keys.health(), 0.5f);
             }
-            animator.SetFloat(Keys.health(), 0.25f);  
             animator.SetFloat(Keys.isMoving(), 0f);  
         }
         ragDollScript ragDoll = GetComponent<ragDollScript>();

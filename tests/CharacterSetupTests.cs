@@ -87,7 +87,7 @@ public class CharacterSetupTests : IDisposable
 		remoteManager.Die();
 		EngineHost.Frame();
 		Assert.True(remote.GetComponent<CharacterStats>() == null && remote.GetComponent<NetworkCharacter>() == null);
-		Assert.Equal(0.25f, remote.GetComponent<Animator>().GetFloat(Keys.health()));
+		Assert.Equal(0.5f, remote.GetComponent<Animator>().GetFloat(Keys.health()));
 
 		PlayerCharacterController controller = go.AddComponent<PlayerCharacterController>();
 		controller.animator = animator;
