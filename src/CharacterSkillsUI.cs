@@ -113,8 +113,8 @@ public class CharacterSkillsUI : MonoBehaviour
             SkillPanelUI currentSkillPanel = newSkillPanelGO.GetComponent<SkillPanelUI>();
 
             // SetParent keeps the world position, so the position is set again to the holder's.
-            newSkillPanelGO.transform.SetParent(characterSkillMenuHolder.transform);
-            newSkillPanelGO.transform.position = characterSkillMenuHolder.transform.position;
+            newSkillPanelGO.transform.SetParent(characterSkillMenuHolderRect);
+            newSkillPanelGO.transform.position = characterSkillMenuHolderRect.position;
 
             currentSkillPanel.skillPanelBanner.color = skillCategoryList[i].skillCategoryBannerColor;
             currentSkillPanel.skillPanelTitleText.text = skillCategoryList[i].skillCategoryName;
