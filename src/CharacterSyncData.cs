@@ -673,7 +673,8 @@ public partial class CharacterSyncData
 			getEquippedItemsData.AddSFSObject((ISFSObject)item.GetSFSObject());
 		}
 		
-		variables.Add(new SFSUserVariable(StringKeys.EquippedItems(), getEquippedItemsData));
+		if (equippedItems.Count > 0)
+			variables.Add(new SFSUserVariable(StringKeys.EquippedItems(), getEquippedItemsData));
 		
 		// The equipped items are cleared once they have been packed, so they are sent only in the
 		// call that follows a change to the list.
