@@ -22,6 +22,7 @@ public class CollideWithLayer : MonoBehaviour
 			// collider.
 			childObject.transform.localPosition = new Vector3(0.0f, 0.0f, 0.0f);
 			childObject.transform.localEulerAngles = new Vector3(0.0f, 0.0f, 0.0f);
+			childObject.transform.localScale = Vector3.one;
 			
 			// An empty name keeps the child on the default layer; an unknown name makes
 			// NameToLayer return -1.
