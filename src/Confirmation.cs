@@ -118,8 +118,9 @@ public class Confirmation : MonoBehaviour
                         }
                     }
                     // The right monster's entry for this power is deleted even when no left slot
-                    // was found, and this needs champ_select_right to be set.
-                    PreviewLabs.PlayerPrefs.DeleteKey(StringPool.SlotPrefix() + champ_select_right.characterID.ToString() + "_" + champ_select_right.characterName + "_" + skill);
+                    // was found, provided champ_select_right is set.
+                    if (champ_select_right != null)
+                        PreviewLabs.PlayerPrefs.DeleteKey(StringPool.SlotPrefix() + champ_select_right.characterID.ToString() + "_" + champ_select_right.characterName + "_" + skill);
                 }
             }
         }

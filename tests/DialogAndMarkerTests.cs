@@ -206,6 +206,17 @@ public class DialogAndMarkerTests : System.IDisposable
 	}
 
 	[Fact]
+	public void ConfirmationSwapsPowersWithNoPanelForTheRightMonster()
+	{
+		Champion("left", "Pika", 7, false, true, true);
+		Confirmation confirmation = ConfirmationPanel(StringPool.SwapPowersAction(), new Dictionary<string, object> { { StringPool.LeftMonsterKey(), "Pika" }, { StringPool.PowerKey(), "old" }, { StringPool.PowerListKey(), "zap" } }, new Dictionary<string, object> { { StringPool.RightMonsterKey(), "Mew" } });
+
+		confirmation.GetComponent<Button>().onClick.Invoke();
+		Assert.Equal(2, PlayerPrefs.GetInt(StringPool.SlotPrefix() + "7_Pika_zap"));
+		Assert.True(Texts.CF_ad571281abfb3d5ed1e75730500d20fec09788c4_Corpsefuscated);
+	}
+
+	[Fact]
 	public void ConfirmationQuickPlayLoadsTheMatchAndClosesItsPanel()
 	{
 		List<string> loaded = new List<string>();
