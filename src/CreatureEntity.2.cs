@@ -142,7 +142,7 @@ public static class GameConst
 /// <summary>Moves the objects of a hierarchy that are on one layer to another.</summary>
 public static class LayerHelper
 {
-	public static void SwapLayer(GameObject go, int toLayer, int fromLayer)
+	public static void SwapLayer(GameObject go, int fromLayer, int toLayer)
 	{
 		foreach (Transform child in go.GetComponentsInChildren<Transform>(true))
 		{

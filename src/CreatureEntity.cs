@@ -213,7 +213,7 @@ public partial class CreatureEntity : MonoBehaviour
         // body and entity layers.
         if (!_ragdoll)
         {
-            LayerHelper.SwapLayer( gameObject, LayerMask.NameToLayer( GameConst.BodyLayer() ), LayerMask.NameToLayer( "Ragdoll" ) );
+            LayerHelper.SwapLayer( gameObject, LayerMask.NameToLayer( "Ragdoll" ), LayerMask.NameToLayer( GameConst.BodyLayer() ) );
             LayerHelper.SwapLayer( gameObject, LayerMask.NameToLayer( GameConst.CorpseLayer() ), LayerMask.NameToLayer( GameConst.EntityLayer() ) );
         }
     }
