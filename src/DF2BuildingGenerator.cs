@@ -87,7 +87,7 @@ public class DF2BuildingGenerator : MonoBehaviour
     /// </summary>
     public void GenerateObjects()
     {
-        int f = 0;
+        for (int f = 0; f < generatedGrid.GetLength(0); f++)
         for (int x = 0; x < generatedGrid.GetLength(1); x++)
         {
             for (int z = 0; z < generatedGrid.GetLength(2); z++)
@@ -129,13 +129,13 @@ public class DF2BuildingGenerator : MonoBehaviour
             {
                 for (int z = (int)block.posFrom.y; z <= (int)block.posTo.y; z++)
                 {
-                    if (generatedGrid[0, x, z].roomType == RoomTypeIds.BlockFree())
+                    if (generatedGrid[block.floor, x, z].roomType == RoomTypeIds.BlockFree())
                     {
                         // Tries up to 100 random rooms anchored at this cell. A failure leaves the
                         // grid unchanged.
                         for (int i = 0; i < 100; i++)
                         {
-                            RoomType roomType = roomTypes[Random.Range(0, roomTypes.Length - 1)];
+                            RoomType roomType = roomTypes[Random.Range(0, roomTypes.Length)];
                             // Float Random.Range is inclusive at both ends. The offset added to
                             // the anchor is truncated by TryPlaceRoom's loops.
                             if (TryPlaceRoom(block.floor, new Vector2(x, z), new Vector2(x + Random.Range(roomType.minSize.x, roomType.maxSize.x), z + Random.Range(roomType.minSize.y, roomType.maxSize.y)), roomType.name))
