@@ -87,9 +87,9 @@ public partial class EnemyAttack : MonoBehaviour
 		// use.
 		if (((bool)usesAttackEvents && attackIndex != 2) || (bool)usesComboAttacks)
 		{
-			// Damage is dealt only while attackPower exceeds baseAttackPower, which the enraged
-			// doubling above guarantees when baseAttackPower is positive; e.g. base 10 gives 20.
-			if (health.stunTime <= 0f && !health.IsDead() && attackPower > baseAttackPower && target != null)
+			// Damage is dealt only while attackPower is at least baseAttackPower, which the enraged
+			// doubling above keeps when baseAttackPower is non-negative; e.g. base 10 gives 20.
+			if (health.stunTime <= 0f && !health.IsDead() && attackPower >= baseAttackPower && target != null)
 			{
 				if (playAttackSound)
 				{

@@ -84,6 +84,11 @@ public class EnemySpawnTests : IDisposable
 		Assert.True(attack.swingEffect.isStopped);
 		Assert.False(attack.isAttacking);
 		Assert.False(attack.mainAnimator.GetBool(Fields.Attacking()));
+		// An enemy that is not enraged, its attack power at its base, hits as well.
+		attack.attackTimer = 0f;
+		attack.attackPower = attack.baseAttackPower;
+		attack.ASingle(0);
+		Assert.Equal(55f, (float)playerHealth.health);
 		Assert.Empty(scene.Exceptions());
 	}
 
