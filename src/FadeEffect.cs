@@ -43,7 +43,7 @@ public class FadeEffect : MonoBehaviour
 			{
 				// Accessing .material instantiates a per-renderer copy, so fading never touches
 				// the shared asset.
-				if(renderers[i].material.HasProperty(ColorUtils.PropertyColor()))
+				if(renderers[i].material != null && renderers[i].material.HasProperty(ColorUtils.PropertyColor()))
 				{
 				   alphaValues[i] = renderers[i].material.GetColor(ColorUtils.PropertyColor()).a;
 	            }else{ //If the material does not have a color property, the fade should assume a virtual 1 instead of breaking
@@ -62,10 +62,26 @@ public class FadeEffect : MonoBehaviour
 		fadeRenderers();
 		fadeColliders();
 		
-		// Gathering runs after restoring, so a newly gathered renderer list is not matched by
-		// alphaValues, which only Awake sizes.
+		// Gathering runs after restoring, and a newly gathered renderer list has its alphaValues
+		// sampled again.
 		if (renderers == null || renderers.Length == 0)
+		{
 			gatherRenderers();
+			storeAlphaValues();
+		}
+	}
+	
+	private void storeAlphaValues()
+	{
+		alphaValues = new float[renderers.Length];
+		for (int i = 0; i < renderers.Length; i++)
+		{
+			if (renderers[i])
+			{
+				Material m = renderers[i].material;
+				alphaValues[i] = m != null && m.HasProperty(ColorUtils.PropertyColor()) ? m.GetColor(ColorUtils.PropertyColor()).a : 1f;
+			}
+		}
 	}
 	
 	
@@ -208,7 +224,7 @@ public class FadeEffect : MonoBehaviour
 				{
 					foreach (Material element in renderers[i].materials) //Make calls to a public set of materials
 					{
-						if (element.HasProperty(ColorUtils.PropertyColor()))
+						if (element != null && element.HasProperty(ColorUtils.PropertyColor()))
 						{
 							Color c = element.GetColor(ColorUtils.PropertyColor());
 							// Alpha scales the original, e.g. stored 0.8 times alpha 0.5 gives

@@ -189,6 +189,8 @@ public class AudioVisualTests : IDisposable
 
 		GameObject ghost = new GameObject("Ghost", typeof(MeshRenderer));
 		ghost.GetComponent<MeshRenderer>().material.SetColor(ColorUtils.PropertyColor(), Color.white);
+		// Its second material slot is empty.
+		ghost.GetComponent<MeshRenderer>().materials = new[] { ghost.GetComponent<MeshRenderer>().material, null };
 		FadeEffect effect = ghost.AddComponent<FadeEffect>();
 		effect.minAlpha = 0.2f;
 		effect.maxAlpha = 0.4f;
