@@ -1045,14 +1045,15 @@ public partial class Inventory : MonoBehaviour
                         if (i >= 0 && i < slots.Count && slots[i] != null && slots[i].isEmpty)
                         {
                             // An empty lock list accepts any item. Items need category and
-                            // subcategory keys here. The loop does not stop after a match, so one
-                            // item is set into every empty slot that accepts it.
+                            // subcategory keys here. The loop stops after the first empty slot
+                            // that accepts the item.
                             if ((slots[i].lockToCategory.Length == 0 || UtilityMods.IndexOf(item[Strings.KeyCategory()].ToString(), slots[i].lockToCategory) > -1)
                             && (slots[i].lockToSubcategory.Length == 0 || UtilityMods.IndexOf(item[Strings.KeySubcategory()].ToString(), slots[i].lockToSubcategory) > -1))
 
                             {
                                 placed = true;
                                 slots[i].SetItem(item, data);
+                                break;
                             }
                         }
                     }
