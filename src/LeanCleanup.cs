@@ -25,6 +25,7 @@ public class LeanCleanup : MonoBehaviour {
 	private float aliveTimer = 10.0f;
 	private float fade = 1.0f;
 	private float originalAlpha = 1.0f;
+	private bool counted = false;
 	public static int onScreen = 0;
 	public static int MaxOnScreen = 200;
 
@@ -101,6 +102,7 @@ public class LeanCleanup : MonoBehaviour {
 		fade = fadeTime;
 		// onScreen is static, so it is shared by every instance.
 		onScreen ++;
+		counted = true;
 
 		if (renderer) {
 			if (renderer.material.HasProperty ("_Color")) {
@@ -126,6 +128,14 @@ public class LeanCleanup : MonoBehaviour {
 
 	}
 	
+	void OnDisable()
+	{
+		if (counted) {
+			counted = false;
+			onScreen --;
+		}
+	}
+
 	/*-------------------------------------------------------------------------
        Update()
 	 * Description: This function is used to destroy the object after a period of time.
@@ -172,9 +182,10 @@ public class LeanCleanup : MonoBehaviour {
 
 			//Once the fade timer is complete, destroy the object.
 			if (fade <= 0.0f) {
-				// Only objects that finish fading decrement onScreen; each one counted in OnEnable
-				// must reach this point to keep the shared count accurate.
+				// Objects that finish fading decrement onScreen here; those disabled or destroyed
+				// earlier decrement it in OnDisable.
 				onScreen --;
+				counted = false;
 				Destroy(this.gameObject);
 			}
 		}
