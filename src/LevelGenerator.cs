@@ -1156,7 +1156,7 @@ public class LevelGenerator : MonoBehaviour {
 									pos = Vector3.zero;
 								}
 
-								Vector3 floorPos = floorObject.transform.localPosition;
+								Vector3 floorPos = floorObject.transform.localPosition + pos;
 								if (pInfo.type == FDRandom.ObjectType.Ceiling) {
 									floorPos += new Vector3 (0, -0.1f - FDRandom.Range (0, 0.025f), 0);
 								} else {
