@@ -203,7 +203,7 @@ public partial class LootBox : Interactable
         }
         // Either condition alone enables the box; if both flags are set, whichever is met first
         // wins.
-        if (requireLootAllowed && curGame.lootAllowed)
+        if (requireLootAllowed && curGame.lootAllowed && !isEnabled)
         {
             Enable();
         }
