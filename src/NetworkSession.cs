@@ -32,7 +32,7 @@ public partial class NetworkSession
 
         ClearState();
 
-        GameUI.uiMain.Reset();
+        if (GameUI.uiMain) GameUI.uiMain.Reset();
 
         isLoggedIn = false;
 
@@ -145,8 +145,11 @@ public partial class NetworkSession
 
         string zone = serverConfig[(ProtectedString)StringTable.ZoneKey()].ToString();
 
-        // The special suffix is always appended to the zone, whatever the server mode is.
-        zone += StringTable.SpecialSuffix();
+        // The special suffix is appended to the zone only when the server mode is the special mode.
+        if (isSpecialServer) 
+        {
+            zone += StringTable.SpecialSuffix();
+        }
 
         SmartFoxManager.Connect(serverConfig[(ProtectedString)StringTable.HostKey()].ToString(), Utils.ParseInt(serverConfig[(ProtectedString)StringTable.PortKey()]), zone, server);
     }

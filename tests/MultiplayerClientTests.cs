@@ -159,13 +159,13 @@ public class MultiplayerClientTests : IDisposable
 		MainSceneTests.LogIn(MainSceneTests.StartMainScene(), "Rex");
 		UIHelper.ReturnToGame();
 		EngineHost.Run(120);
-		// The server the game server's settings name by default (picked at the start), its zone with the special suffix.
+		// The server the game server's settings name by default (picked at the start), its zone without the special suffix, as the server's mode is not the special one.
 		NetworkSession.Connect();
 		NetworkSession.Login("Rex", string.Empty, true, 50, 10);
 		Dictionary<ProtectedString, object> servers = (Dictionary<ProtectedString, object>)ConfigLoader.GetSection(StringTable.ServerSectionKey(), null);
 		Assert.Equal(servers[StringTable.DefaultServerKey()].ToString(), IxteTecClient.instance.server);
 		Sfs2X.SmartFox sfs = Sfs(IxteTecClient.instance);
-		Assert.Equal(Strings.DefaultZone() + StringTable.SpecialSuffix(), sfs.Config.Zone);
+		Assert.Equal(Strings.DefaultZone(), sfs.Config.Zone);
 		NetworkSession.ApplyUserName(sfs.MySelf.Name);
 		Assert.True(NetworkSession.restricted);
 		Assert.Equal(new[] { 50, 10 }, new[] { (int)NetworkSession.upperLimit, (int)NetworkSession.lowerLimit });
