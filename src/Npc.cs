@@ -31,6 +31,12 @@ public class Npc : Interactable
         npcs.Remove(this);
     }
 
+    private void OnDestroy()
+    {
+        RemoveFromList();
+        ALL_INTERACTABLES.Remove(this);
+    }
+
     private void Start()
     {
         // Randomised start time keeps several characters from playing idle sounds in step.
