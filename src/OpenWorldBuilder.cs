@@ -466,9 +466,9 @@ public class OpenWorldBuilder : MonoBehaviour
 					continue;
 				}
 				// A door counts as unlinked only with no room ID (-1) and an empty location name.
-				// Linked doors are skipped unless relinking.
+				// Linked doors are skipped, but for cleared ones when relinking.
 				bool isUnlinked = doorExit.linkToRoomID == (ObscuredInt)(-1) && doorExit.linkToLocation == (ObscuredString)string.Empty;
-				if (!isUnlinked && !relinkOnly)
+				if (!isUnlinked && !(relinkOnly && doorExit.linkToLocation == (ObscuredString)string.Empty))
 				{
 					continue;
 				}
@@ -600,6 +600,7 @@ public class OpenWorldBuilder : MonoBehaviour
 		isTileLoading[tile] = true;
 		Vector3 tilePosition = new Vector3(tile.x * gridSize + mapXOffset, 0f, tile.y * gridSize + mapZOffset);
 		GameObject tileObject = null;
+		Scene tileScene = lastSceneLoaded;
 		if (tilePrefab != null)
 		{
 			tileObject = Instantiate(tilePrefab, tilePosition, Quaternion.identity);
@@ -628,15 +629,23 @@ public class OpenWorldBuilder : MonoBehaviour
 			{
 				yield return false;
 			}
-			// lastSceneLoaded is set by OnSceneIsLoaded, which fires before isDone is seen here.
-			// If several tiles finish in the same frame, each may read whichever scene was
-			// reported last.
-			foreach (GameObject rootObject in lastSceneLoaded.GetRootGameObjects())
+			// Several tiles may finish in the same frame, so each takes a loaded scene of its name
+			// that no other tile has claimed in gridScene.
+			for (int i = 0; i < SceneManager.sceneCount && tileObject == null; i++)
 			{
-				if (rootObject.name == GameStrings.TileRootName())
+				Scene loadedScene = SceneManager.GetSceneAt(i);
+				if (!loadedScene.isLoaded || loadedScene.name != tileSceneName || gridScene.ContainsValue(loadedScene))
 				{
-					tileObject = rootObject;
-					break;
+					continue;
+				}
+				foreach (GameObject rootObject in loadedScene.GetRootGameObjects())
+				{
+					if (rootObject.name == GameStrings.TileRootName())
+					{
+						tileObject = rootObject;
+						tileScene = loadedScene;
+						break;
+					}
 				}
 			}
 		}
@@ -651,7 +660,7 @@ public class OpenWorldBuilder : MonoBehaviour
 		grid[tile] = tileObject.GetComponent<Generator>();
 		// In preload and prefab modes this stores whatever scene was last loaded, which may not be
 		// one this tile owns; only the unload-scene style reads this entry.
-		gridScene[tile] = lastSceneLoaded;
+		gridScene[tile] = tileScene;
 		// The world-wide lists are rebuilt from every loaded tile, so they must be refreshed after
 		// grid gains the new tile and before SetupTile links doors.
 		CollectTileObjects();
@@ -673,11 +682,12 @@ public class OpenWorldBuilder : MonoBehaviour
 		Dictionary<ObscuredString, object> tileData = (Dictionary<ObscuredString, object>)WorldManager.mapTiles[(int)tile.x + "_" + (int)tile.y];
 		Generator location = grid[tile];
 		SpawnTileGroups(tile);
-		// A reactivated tile keeps its earlier door objects. Its links are cleared instead of
+		// A reactivated tile keeps its earlier door objects. Its links are cleared and then
 		// relinked, and loot spots are not set up again.
 		if (reactivated)
 		{
 			ClearDoorLinks(location.builtDoorExits);
+			LinkDoorExits(tileData, location.builtDoorExits, worldSettings, true);
 		}
 		else
 		{

@@ -62,6 +62,11 @@ namespace UnityEngine.SceneManagement
 
 		public static int sceneCount { get { return loaded.Count; } }
 
+		public static Scene GetSceneAt(int index)
+		{
+			return new Scene { sceneName = loaded[index], index = index };
+		}
+
 		public static Scene GetActiveScene()
 		{
 			return active;
