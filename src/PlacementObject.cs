@@ -35,11 +35,11 @@ public class PlacementObject {
 			prefabInstance.transform.position = new Vector3 (prefabInstance.transform.position.x, position.y, prefabInstance.transform.position.z);
 		}
 
-		// keepSize reads the parent before it is assigned at the end, so the instance is still
-		// unparented at that point.
+		// keepSize reads the scale of the given parent, since the instance is only parented
+		// at the end.
 		if (keepSize) {
 			Vector3 originalScale = prefabInstance.transform.localScale;
-			Vector3 parentScale = prefabInstance.transform.parent.localScale;
+			Vector3 parentScale = parent.localScale;
 			Vector3 newLocalScale = new Vector3(	originalScale.x / parentScale.x, 	originalScale.y / parentScale.y, originalScale.z / parentScale.z);
 
 			prefabInstance.transform.localScale = newLocalScale;
