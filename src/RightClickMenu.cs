@@ -85,7 +85,7 @@ public class RightClickMenu : MonoBehaviour, IPointerEnterHandler, IPointerExitH
                         // back to the single item.
                         if (myitem.item == item) ownsItemSelected = true;
 
-                        if (item.ContainsKey(RequestKeys.REQUEST_KEY_ItemActionList))
+                        if (myitem.item.ContainsKey(RequestKeys.REQUEST_KEY_ItemActionList))
                         {
                             string[] otherItemMenu = LIST_Utility.StringToArray(myitem.item[RequestKeys.REQUEST_KEY_ItemActionList]);
                             foreach (string myaction in otherItemMenu)
