@@ -194,8 +194,7 @@ public static partial class RoomLoader
             for (int exitIndex = 0; exitIndex < mapGenerator.generatedRoomList[roomID].exits.Count; exitIndex++)
             {
                     // The scene may hold fewer exits than the generated room. Extra generated
-                    // exits are skipped here. The portal loop below still indexes exitGameObjects
-                    // by the full generated count.
+                    // exits are skipped here and in the portal loop below.
                     if (exitIndex < roomSystem.exits.Count)
                 {
                     roomSystem.exits[exitIndex].linkToRoomID = mapGenerator.generatedRoomList[roomID].exits[exitIndex].linkToRoomID;
@@ -253,6 +252,10 @@ public static partial class RoomLoader
             for (int exitIndex = 0; exitIndex < mapGenerator.generatedRoomList[roomID].exits.Count; exitIndex++)
             {
             	var exit = mapGenerator.generatedRoomList[roomID].exits[exitIndex];
+                if (exitIndex >= roomSystem.exits.Count || exitIndex >= roomSystem.exitGameObjects.Count())
+                {
+                    continue;
+                }
                 var exitObject = roomSystem.exitGameObjects[exitIndex];
                 foreach(var portal in exitObject.GetComponentsInChildren<ExitPortal>()) {
                     int linkedRoomID = roomSystem.exits[exitIndex].linkToRoomID;

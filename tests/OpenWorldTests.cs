@@ -188,6 +188,8 @@ public class OpenWorldTests : IDisposable
 			"Hall", data(new object[] { SFSSynchronizer.KeyLevel(), 1, SFSSynchronizer.KeyLockInput(), true }) }) });
 		List<string> loaded = new List<string>();
 		SceneManager.sceneLoaded += (loadedScene, mode) => loaded.Add(loadedScene.name);
+		// The room's scene holds fewer exits than the generated room: none.
+		EngineHost.RegisterScene("Crypt", () => new GameObject("Room").AddComponent<DF2RoomSystem>());
 		CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated.StartCoroutineStatic(RoomLoader.LoadRoom(1, "Crypts"));
 		EngineHost.Run(20);
 		Assert.Equal(3, generator.generatedRoomList.Count);
@@ -195,6 +197,7 @@ public class OpenWorldTests : IDisposable
 		Assert.Equal(new[] { 1, 4 }, new[] { RoomLoader.currentRoomID, RoomLoader.roomLevel });
 		Assert.True(!RoomLoader.allowPvp && RoomLoader.disableMinimap && RoomLoader.playerState.inputLocked);
 		Assert.Contains("1", CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.GetVisitedRooms());
+		Assert.Empty(scene.Exceptions());
 	}
 
 	/// <summary>Job 12: CreateMap draws the open world's tiles with their pictures and the zones' labels, and a left click on a tile teleports the player onto it.</summary>
