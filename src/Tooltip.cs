@@ -30,7 +30,6 @@ public class Tooltip : MonoBehaviour
 
 	private void Start()
 	{
-		base.enabled = false;
 	}
 
 	private void OnEnable()
