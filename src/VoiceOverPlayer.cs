@@ -147,6 +147,7 @@ public partial class VoiceOverPlayer : MonoBehaviour {
         {
             isPlaying = true;
             sources[currentClip].Play();
+            soundStarted = true;
             ShowSubtitle();
         }
     }
