@@ -168,8 +168,8 @@ public partial class WeaponController : MonoBehaviour
 			{
 				setAnimationType(1);
 			}
-			// This assumes a model was found for a non-empty model name.
-			if (activeWeaponModel.overrideAnimationType > -1)
+			// The model's override applies only when a model was found for the name.
+			if (activeWeaponModel != null && activeWeaponModel.overrideAnimationType > -1)
 			{
 				setAnimationType(activeWeaponModel.overrideAnimationType);
 			}

@@ -165,6 +165,11 @@ public class WeaponTests : IDisposable
 		Assert.True(weapons.pistolPose);
 		Assert.False(weapons.weaponModelEntries[0].weapon.gameObject.activeSelf);
 		Assert.True(weapons.weaponModelEntries[1].weapon.gameObject.activeSelf);
+		// A weapon whose model name has no model is drawn without one.
+		weapons.weaponListModelName[0] = "sniperModel";
+		Assert.True(weapons.switchToOtherWeapon());
+		Assert.Equal(0, weapons.weaponState);
+		Assert.False(weapons.hasWeaponModel);
 		Assert.Empty(Exceptions());
 	}
 
