@@ -421,6 +421,7 @@ public partial class WolfAI : MonoBehaviour
 		// The breath chance is reset to 0, so a table with no breath entry leaves the breath
 		// attack unused.
 		breathChance = 0f;
+		breathType = -1f;
 		if (monsterConfig.ContainsKey(ConfigKeys.BreathRatio()))
 		{
 			breathRatio = ConfigUtil.ToFloat(monsterConfig[ConfigKeys.BreathRatio()]);
