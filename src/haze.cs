@@ -245,6 +245,17 @@ public class haze : MonoBehaviour {
                 }
             }
 
+            // If no free neighbour was found, the walk starts again from the cell next to goal1.
+            if(dirX == 0 && dirY == 0) {
+                checkGrid = new bool[(int)gridX, (int)gridY];
+                cx = flip ? 0 : goal1.x;
+                cy = flip ? goal1.y : 0;
+                px = flip ? 1 : 0;
+                py = flip ? 0 : 1;
+                checkGrid[cx, cy] = true;
+                continue;
+            }
+
             // The sprite and rotation chosen here join the entry direction (px, py) to the exit
             // direction (dirX, dirY), which is the solved orientation of this path cell.
             if(dirX == 0 && Mathf.Abs(dirY) == 1 && px == 0 && Mathf.Abs(py) == 1) {
