@@ -10,7 +10,7 @@ using Music = CF_fe2af85f319e9aae6dbec71790c36fc34d1ba69f_Corpsefuscated;
 using ReverbZones = CF_054ee2c6d8aea1dab855a43d54e2f4532b00125b_Corpsefuscated;
 using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 
-/// <summary>Audio, lights and fades of area L (issue 17, jobs 1 to 5), through the engine stand-in's callbacks.</summary>
+/// <summary>Audio, lights and fades through the engine stand-in's callbacks.</summary>
 public class AudioVisualTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();

@@ -16,7 +16,7 @@ using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 using EnemyAi = CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated;
 using SightHazard = CF_d1067991447ef155563d71a7f1253f1cf3cfa906_Corpsefuscated;
 
-/// <summary>Issue 11 jobs 13 and 14: creature setup and reset, hazards and damage zones.</summary>
+/// <summary>Creature setup and reset, hazards and damage zones.</summary>
 public class CreatureAndHazardTests : IDisposable
 {
 	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.

@@ -8,7 +8,7 @@ using Look = CF_e30bc839bedc34fac577e3a773bc6c59efdeb7c5_Corpsefuscated;
 using RoomManager = CF_c69e8f2f49c39be5014ef98e647ea5e96fb214f3_Corpsefuscated;
 using FloorPlanBuilder = CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator;
 
-/// <summary>Editor tools (issue 19), started as the inspector's buttons would (nothing in the game calls them).</summary>
+/// <summary>Editor tools, started as the inspector's buttons would (nothing in the game calls them).</summary>
 public class EditorToolTests
 {
 	public EditorToolTests()

@@ -15,7 +15,7 @@ using Health = CF_dcb97ec229d86380d2fd167f1c9922ed7cf2a0f4_Corpsefuscated;
 using SpawnPoint = CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated;
 using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 
-/// <summary>The enemy spawner (issue 11, job 8) and the characters' registry its area damage and the enemies' targeting read.</summary>
+/// <summary>The enemy spawner and the characters' registry its area damage and the enemies' targeting read.</summary>
 public class EnemySpawnerTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();

@@ -10,7 +10,7 @@ using SessionState = CF_c3bea6a85894e7b99f7240f4d142be086478a8c9_Corpsefuscated;
 using Voices = VoiceOverPlayer;
 using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 
-/// <summary>The game's state hubs (CF_de08d812) and state records on the player's main scene (issue 9).</summary>
+/// <summary>The game's state hubs (CF_de08d812) and state records on the player's main scene.</summary>
 public class GameStateTests : IDisposable
 {
 	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.

@@ -204,7 +204,7 @@ public class InputCameraSettingsTests : IDisposable
 
 	/// <summary>
 	/// The main scene's camera rig, switched on with a player to follow at that place, as the spawn would do
-	/// (CF_46905f90.CF_715745ee, another issue's job).
+	/// (CF_46905f90.CF_715745ee).
 	/// </summary>
 	static CameraController Rig(Vector3 position)
 	{

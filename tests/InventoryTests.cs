@@ -9,7 +9,7 @@ using Slot = CF_cc3c0ba1b43510a06e4d842e824469bfbaa05b1f_Corpsefuscated;
 using Panel = Inventory;
 using Drag = CF_9797b9eab0b6759f1505195f7c1758245e898157_Corpsefuscated;
 
-/// <summary>Issue 13: inventory panels, slots, drag and drop, the item context menu, the page selector, the skill tree and pickups.</summary>
+/// <summary>Inventory panels, slots, drag and drop, the item context menu, the page selector, the skill tree and pickups.</summary>
 public class InventoryTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();

@@ -7,7 +7,7 @@ using FDRandom = CF_39f6ac736db6e6185dbecd0c7d0adeb2ef065bf6_Corpsefuscated;
 using FloorPlanBuilder = CF_a745f3868964c0aa1f5e7b66ba726e6059fe2f05_Galrator;
 using SkinGroup = CF_ede90e42e43864e1318b769b012ec64883e6365c_Corpsefuscated;
 
-/// <summary>World and level generation (issue 14): the generators, placement and decoration, grids and room data,
+/// <summary>World and level generation: the generators, placement and decoration, grids and room data,
 /// started as the inspector's buttons would (nothing in the game calls them).</summary>
 public class LevelGenerationTests
 {

@@ -6,7 +6,7 @@ using Debug = UnityEngine.Debug;
 using LocalPlayerState = CF_46905f902571be468180f163c5d56202b4120c9a_Corpsefuscated;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 
-/// <summary>Issue 10, jobs 11, 12 and 14: a character's locomotion, the player's interaction and footsteps.</summary>
+/// <summary>A character's locomotion, the player's interaction and footsteps.</summary>
 public class LocomotionTests : IDisposable
 {
 	// The main scene's start and clean-up (saved data, requests, the stand-in server), as MainSceneTests has them.

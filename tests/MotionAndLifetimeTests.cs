@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using MainLoop = CF_5ae140e688e67de9ed70bd195bb9412b51d40f1e_Corpsefuscated;
 
-/// <summary>Issue 17's small behaviours: random looks, motion, lifetime and clean-up, decals, relays and trackers.</summary>
+/// <summary>Small behaviours: random looks, motion, lifetime and clean-up, decals, relays and trackers.</summary>
 public class MotionAndLifetimeTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();

@@ -11,7 +11,7 @@ using Manager = CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated;
 using Lobby = CF_32c46c9f01ace1c4524253bc0bfc281f6f2d3db4_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
-/// <summary>Issue 12: the SmartFox client, the session wrapper, the lobby's join and link, the login data, the wire records and the string cipher.</summary>
+/// <summary>The SmartFox client, the session wrapper, the lobby's join and link, the login data, the wire records and the string cipher.</summary>
 public class MultiplayerClientTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();

@@ -19,7 +19,7 @@ using Control = CF_3dd11e835059779b083817e634dcbaa1fdad0222_Corpsefuscated;
 using Names = CF_eba8eaad7aa3638dc070abb568c8ddae9b8ffe36_Corpsefuscated;
 using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
-/// <summary>Issue 12, sync and checks: remote characters, hits, NPC authority, player variables, labels, NPC and actor sync, the stats check, telemetry.</summary>
+/// <summary>Multiplayer sync and checks: remote characters, hits, NPC authority, player variables, labels, NPC and actor sync, the stats check, telemetry.</summary>
 public class MultiplayerSyncTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();

@@ -11,7 +11,7 @@ using LootSpot = LootBox;
 using WorldManager = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 using Key = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 
-/// <summary>Issue 14: open-world streaming, location and room loading, the map GUIs and the building switches.</summary>
+/// <summary>Open-world streaming, location and room loading, the map GUIs and the building switches.</summary>
 public class OpenWorldTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();
@@ -24,7 +24,7 @@ public class OpenWorldTests : IDisposable
 		WorldManager.mapTiles = null;
 	}
 
-	/// <summary>Job 14: RefreshAll hides and shows a switcher's objects when the nearest building's id holds its text.</summary>
+	/// <summary>RefreshAll hides and shows a switcher's objects when the nearest building's id holds its text.</summary>
 	[Fact]
 	public void BuildingObjectSwitches()
 	{
@@ -49,7 +49,7 @@ public class OpenWorldTests : IDisposable
 		Assert.True(switcher.objectsToShow[0].activeSelf);
 	}
 
-	/// <summary>Job 13 (marker): a marker on the opened world map sits at its target's map position and hides with it.</summary>
+	/// <summary>A marker on the opened world map sits at its target's map position and hides with it.</summary>
 	[Fact]
 	public void WorldMapMarkerPosition()
 	{
@@ -83,7 +83,7 @@ public class OpenWorldTests : IDisposable
 		return data;
 	}
 
-	/// <summary>Job 6: LoadLocation reads the entrance's spawn and location, loads the location's scene and sets its exit flags.</summary>
+	/// <summary>LoadLocation reads the entrance's spawn and location, loads the location's scene and sets its exit flags.</summary>
 	[Fact]
 	public void LocationLoading()
 	{
@@ -101,7 +101,7 @@ public class OpenWorldTests : IDisposable
 		Assert.True((bool)LocationTransitionTrigger.exitEnabled && (bool)LocationTransitionTrigger.autoExit);
 	}
 
-	/// <summary>Job 5: the builder loads the player's tile and its neighbour from the map, links a door to the tile's location, and swaps tiles as the player walks on.</summary>
+	/// <summary>The builder loads the player's tile and its neighbour from the map, links a door to the tile's location, and swaps tiles as the player walks on.</summary>
 	[Fact]
 	public void OpenWorldStreaming()
 	{
@@ -151,7 +151,7 @@ public class OpenWorldTests : IDisposable
 		Assert.Empty(scene.Exceptions());
 	}
 
-	/// <summary>Job 13 (dungeon map): the HUD's auto map draws the player's floor of the generated map with its stairs and steps to the next floor, wrapping round.</summary>
+	/// <summary>The HUD's auto map draws the player's floor of the generated map with its stairs and steps to the next floor, wrapping round.</summary>
 	[Fact]
 	public void DungeonMapFloors()
 	{
@@ -173,7 +173,7 @@ public class OpenWorldTests : IDisposable
 		Assert.Equal(1, tiles(map.stairsUpTile));
 	}
 
-	/// <summary>Job 6, rooms: LoadRoom generates the map from the room's data, loads the room's scene, sets the room's level, flags and input lock, and marks it visited.</summary>
+	/// <summary>LoadRoom generates the map from the room's data, loads the room's scene, sets the room's level, flags and input lock, and marks it visited.</summary>
 	[Fact]
 	public void RoomLoading()
 	{
@@ -200,7 +200,7 @@ public class OpenWorldTests : IDisposable
 		Assert.Empty(scene.Exceptions());
 	}
 
-	/// <summary>Job 12: CreateMap draws the open world's tiles with their pictures and the zones' labels, and a left click on a tile teleports the player onto it.</summary>
+	/// <summary>CreateMap draws the open world's tiles with their pictures and the zones' labels, and a left click on a tile teleports the player onto it.</summary>
 	[Fact]
 	public void AutoMap()
 	{

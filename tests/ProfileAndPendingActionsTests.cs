@@ -10,7 +10,7 @@ using ProtectedString = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscat
 using SavedData = CF_8552da33d6391faa13625f54ee5fa02e333a27b7_Corpsefuscated;
 using RunnerStrings = CF_b727a5b09476f1cae78ed40f8a20f02cb1fe02aa_Corpsefuscated;
 
-/// <summary>The profile applied from a server reply, and a pending action stored and sent (issue 9, jobs 16 and 17).</summary>
+/// <summary>The profile applied from a server reply, and a pending action stored and sent.</summary>
 public class ProfileAndPendingActionsTests : IDisposable
 {
 	readonly GameServer server;

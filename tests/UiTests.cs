@@ -7,8 +7,8 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// The UI of issue 4 that no scene holds, built as the elements carrying it would be: the screen saver (15), tooltips
-/// (16) and the small UI helpers (18). The name labels (17) run on the main scene, in DialogAndMarkerTests, and so does
+/// The UI that no scene holds, built as the elements carrying it would be: the screen saver, tooltips
+/// and the small UI helpers. The name labels run on the main scene, in DialogAndMarkerTests, and so does
 /// the item tooltip here.
 /// </summary>
 public class UiTests : System.IDisposable

@@ -9,7 +9,7 @@ using MainLoopStrings = CF_ba3eabc4842a69a2b93d279c5a96eb6d25124dba_Corpsefuscat
 using WeatherManager = CF_3dd788b02bd47dde0965c3105e59acabf0d6aa25_Corpsefuscated;
 using WeatherObjectToggle = CF_9b6653b8c9dbb353225fb4b23b994894c842a242_Corpsefuscated;
 
-/// <summary>Issue 18: the environment switch, the weather and its materials, objects and audio, lightning, fog, registries.</summary>
+/// <summary>The environment switch, the weather and its materials, objects and audio, lightning, fog, registries.</summary>
 public class WeatherTests : IDisposable
 {
 	readonly MainSceneTests scene = new MainSceneTests();

@@ -7,7 +7,7 @@ using Town = CF_f855a9a6d81063c4b02330e09bf309522190f05a_Corpsefuscated;
 using MapKey = CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated;
 using WorldState = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated;
 
-/// <summary>Issue 14: the open world's tiles, terrain and maps, as the scene or an inspector button would start them.</summary>
+/// <summary>The open world's tiles, terrain and maps, as the scene or an inspector button would start them.</summary>
 public class WorldStreamingTests
 {
 	public WorldStreamingTests()
@@ -15,7 +15,7 @@ public class WorldStreamingTests
 		EngineHost.Reset();
 	}
 
-	/// <summary>Job 8: the terrain's inspector Generate fills heights, a normalised splatmap, each grass layer and the tree layers (fewer than the grass prototypes); the town re-rolls it and lays road pieces.</summary>
+	/// <summary>The terrain's inspector Generate fills heights, a normalised splatmap, each grass layer and the tree layers (fewer than the grass prototypes); the town re-rolls it and lays road pieces.</summary>
 	[Fact]
 	public void TerrainAndRoads()
 	{
@@ -53,7 +53,7 @@ public class WorldStreamingTests
 		Assert.NotEqual(Vector2.zero, generator.heightmapOffset);
 	}
 
-	/// <summary>Job 7: SpawnMap lays roads and a building in every slot on both sides, numbers the buildings' randomisers and the loot spots.</summary>
+	/// <summary>SpawnMap lays roads and a building in every slot on both sides, numbers the buildings' randomisers and the loot spots.</summary>
 	[Fact]
 	public void MapSpawner()
 	{
@@ -75,7 +75,7 @@ public class WorldStreamingTests
 		Assert.True(map.hardBounds.activeSelf);
 	}
 
-	/// <summary>Job 14: a cell's saved value equal to dataEquals hides and shows the toggle's objects at Start.</summary>
+	/// <summary>A cell's saved value equal to dataEquals hides and shows the toggle's objects at Start.</summary>
 	[Fact]
 	public void WorldObjectSwitches()
 	{
@@ -97,7 +97,7 @@ public class WorldStreamingTests
 		WorldState.CF_89c25188467420d353a3406ce26d81cda9ffa0f2_Corpsefuscated = null;
 	}
 
-	/// <summary>Job 4: Generate spawns the ground, buildings, links and loot ids and lists the randomisers; Awake shows the tile's hidden objects outward from the player.</summary>
+	/// <summary>Generate spawns the ground, buildings, links and loot ids and lists the randomisers; Awake shows the tile's hidden objects outward from the player.</summary>
 	[Fact]
 	public void TileGeneration()
 	{
