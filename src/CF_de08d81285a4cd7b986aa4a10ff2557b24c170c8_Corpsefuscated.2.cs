@@ -26,10 +26,10 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 	  CF_2e84c18521247840401e47ce3cf1a46c1e235fbc_Corpsefuscated.CF_d152a4cd80ca250f1a54a84ec2a83f64040b66d6_Corpsefuscated(string.Empty, i, string.Empty, -1, string.Empty, false);
 	}
 
-	Dictionary<string, object>  wairToSkipRepeat = (Dictionary<string, object> )CF_96c8d1f01869241edd13c97dd96bf5eb9c6a2fcf_Corpsefuscated.CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(data, GameString.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated(), false);
+	Dictionary<string, object>  playerEntry = (Dictionary<string, object> )CF_96c8d1f01869241edd13c97dd96bf5eb9c6a2fcf_Corpsefuscated.CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(data, GameString.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated(), false);
 	// Without this entry nothing is filled and the cached vehicle array is left as it was, because
 	// the method returns before the final assignment.
-	if (wairToSkipRepeat == null) {
+	if (playerEntry == null) {
 	  return ;
 	}
 
@@ -39,9 +39,9 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 	  CF_2e84c18521247840401e47ce3cf1a46c1e235fbc_Corpsefuscated.CF_d152a4cd80ca250f1a54a84ec2a83f64040b66d6_Corpsefuscated(
 		GetWeaponIconName(GameString.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated(), data),
 		(int)(PhysicsGameController.CF_e01132794e99e96a3faf030a45f57f324db75a53_Corpsefuscated.side - 1),
-		wairToSkipRepeat[(string)GameString.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()].ToString(),
-		StringConvertTool.CF_4a3fd9c140ebb0d2e456441f70947f92b9ed5a1e_Corpsefuscated(wairToSkipRepeat[(string)GameString.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]),
-		wairToSkipRepeat[(string)GameString.CF_24e0d1b5299d66d6e2b82f286a5b14548c989b28_Corpsefuscated()].ToString(),
+		playerEntry[(string)GameString.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()].ToString(),
+		StringConvertTool.CF_4a3fd9c140ebb0d2e456441f70947f92b9ed5a1e_Corpsefuscated(playerEntry[(string)GameString.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]),
+		playerEntry[(string)GameString.CF_24e0d1b5299d66d6e2b82f286a5b14548c989b28_Corpsefuscated()].ToString(),
 		true
 	  );
 
@@ -52,17 +52,17 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 		  string pref = GameString.CF_d40cd171e4a8256427fe9107398b68b4c27663df_Corpsefuscated() + actor.characterID;
 
 		  // A loaded actor with no entry in the data is skipped, so its slot stays blank.
-		  Dictionary<string, object>  wairToSkipRepeatSoldier = (Dictionary<string, object> )CF_96c8d1f01869241edd13c97dd96bf5eb9c6a2fcf_Corpsefuscated.CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(data, pref, true);
-		  if (wairToSkipRepeatSoldier == null) {
+		  Dictionary<string, object>  actorEntry = (Dictionary<string, object> )CF_96c8d1f01869241edd13c97dd96bf5eb9c6a2fcf_Corpsefuscated.CF_d3b2f8ad1b6a41b78f8b9cecab63e56b5a3f46d3_Corpsefuscated(data, pref, true);
+		  if (actorEntry == null) {
 			continue;
 		  }
 
 		  CF_2e84c18521247840401e47ce3cf1a46c1e235fbc_Corpsefuscated.CF_d152a4cd80ca250f1a54a84ec2a83f64040b66d6_Corpsefuscated(
 			GetWeaponIconName(pref, data),
 			(int)(actor.side - 1),
-			wairToSkipRepeatSoldier[(string)GameString.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()].ToString(),
-			StringConvertTool.CF_4a3fd9c140ebb0d2e456441f70947f92b9ed5a1e_Corpsefuscated(wairToSkipRepeatSoldier[(string)GameString.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]),
-			wairToSkipRepeatSoldier[(string)GameString.CF_24e0d1b5299d66d6e2b82f286a5b14548c989b28_Corpsefuscated()].ToString(),
+			actorEntry[(string)GameString.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()].ToString(),
+			StringConvertTool.CF_4a3fd9c140ebb0d2e456441f70947f92b9ed5a1e_Corpsefuscated(actorEntry[(string)GameString.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]),
+			actorEntry[(string)GameString.CF_24e0d1b5299d66d6e2b82f286a5b14548c989b28_Corpsefuscated()].ToString(),
 			false
 		  );
 		}
@@ -71,9 +71,9 @@ public static partial class CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefu
 	  CF_2e84c18521247840401e47ce3cf1a46c1e235fbc_Corpsefuscated.CF_d152a4cd80ca250f1a54a84ec2a83f64040b66d6_Corpsefuscated(
 		GetWeaponIconName(GameString.CF_97bd31f05473c4ddb370e3b1a26804ab1b97fdda_Corpsefuscated(), data),
 		0,
-		wairToSkipRepeat[(string)GameString.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()].ToString(),
-		StringConvertTool.CF_4a3fd9c140ebb0d2e456441f70947f92b9ed5a1e_Corpsefuscated(wairToSkipRepeat[(string)GameString.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]),
-		wairToSkipRepeat[(string)GameString.CF_24e0d1b5299d66d6e2b82f286a5b14548c989b28_Corpsefuscated()].ToString(),
+		playerEntry[(string)GameString.CF_2f794232eea4fbe66a1aa92fba9ce39ed988a799_Corpsefuscated()].ToString(),
+		StringConvertTool.CF_4a3fd9c140ebb0d2e456441f70947f92b9ed5a1e_Corpsefuscated(playerEntry[(string)GameString.CF_fe19aa3765d986be31039bc8052f221ab50a36bf_Corpsefuscated()]),
+		playerEntry[(string)GameString.CF_24e0d1b5299d66d6e2b82f286a5b14548c989b28_Corpsefuscated()].ToString(),
 		true
 	  );
 	}
