@@ -292,8 +292,8 @@ public partial class CF_59de20f786fadaaf074e77cba0900709d70a76f0_Corpsefuscated 
     }
 
     /// <summary>
-    /// Drops the target in either of the two checked states when it no longer has the required tag
-    /// or its name matches the excluded name.
+    /// Drops the target in either of the two checked states when it has neither the required tag
+    /// nor the special name.
     /// </summary>
     private void CF_2cbe5f43de7352ca036e49900719698fe30ff3fa_Corpsefuscated()
     {
