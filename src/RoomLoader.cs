@@ -252,7 +252,7 @@ public static partial class RoomLoader
             for (int exitIndex = 0; exitIndex < mapGenerator.generatedRoomList[roomID].exits.Count; exitIndex++)
             {
             	var exit = mapGenerator.generatedRoomList[roomID].exits[exitIndex];
-                if (exitIndex >= roomSystem.exits.Count || exitIndex >= roomSystem.exitGameObjects.Count())
+                if (exitIndex >= roomSystem.exits.Count || exitIndex >= roomSystem.exitGameObjects.Count)
                 {
                     continue;
                 }
