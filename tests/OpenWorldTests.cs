@@ -151,6 +151,45 @@ public class OpenWorldTests : IDisposable
 		Assert.Empty(scene.Exceptions());
 	}
 
+	/// <summary>Tiles loaded from their own scenes in the same frame each take the root of their own scene.</summary>
+	[Fact]
+	public void OpenWorldTilesFromScenes()
+	{
+		MainSceneTests.SpawnLocalPlayer();
+		WorldManager.mapInfo = Data(GameStrings.MapSizeXKey(), 2, GameStrings.MapSizeYKey(), 1);
+		WorldManager.mapTiles = Data("0_0", Data(GameStrings.OutpostKey(), false, GameStrings.ZoneNameKey(), "South", GameStrings.TileSceneKey(), "Town", GameStrings.TileRotationKey(), 90, GameStrings.HasLocationsKey(), false),
+			"1_0", Data(GameStrings.OutpostKey(), false, GameStrings.ZoneNameKey(), "North", GameStrings.TileSceneKey(), "Road", GameStrings.TileRotationKey(), 0, GameStrings.HasLocationsKey(), false));
+		MapController.worldSettings = Data(GameStrings.OpenWorldSettingsKey(), Data(GameStrings.LoadTileDistanceKey(), 40.5f, GameStrings.MapStyleKey(), GameStrings.MapStyleDestroy(), GameStrings.GridLoadTimeoutKey(), 10f),
+			GameStrings.LootSectionKey(), Data(GameStrings.LootTablesKey(), Data(), GameStrings.LootSectionNameKey(), "Ruins"));
+		new GameObject("Spawner").AddComponent<TileSpawner>();
+		foreach (string tileScene in new[] { "Town", "Road" })
+		{
+			EngineHost.RegisterScene(tileScene + GameStrings.TileSceneSuffix(), () =>
+			{
+				GameObject root = new GameObject(GameStrings.TileRootName());
+				root.SetActive(false);
+				Generator generator = root.AddComponent<Generator>();
+				generator.builtDoorExits = new RoomDoor[0];
+				generator.builtLootSpots = new LootSpot[0];
+				generator.builtVehicles = new Vehicle[0];
+				generator.builtCharacterSpawnPoints = new CF_2eaf4efa7613d19112d9c0234752ca09f4bd157a_Corpsefuscated[0];
+				generator.builtDeadBodies = new CF_beb877a8c0efd8e467cf7cee7f260e2bf78d0245_Corpsefuscated[0];
+				generator.builtNavMeshLinks = new UnityEngine.AI.NavMeshLink[0];
+			});
+		}
+		GameObject world = new GameObject("OpenWorld");
+		world.SetActive(false);
+		OpenWorldBuilder builder = world.AddComponent<OpenWorldBuilder>();
+		builder.preloadTiles = false;
+		world.SetActive(true);
+		EngineHost.Run(5);
+		Assert.True(builder.openWorldBuilt);
+		Assert.NotSame(builder.grid[Vector2.zero], builder.grid[new Vector2(1f, 0f)]);
+		Assert.Equal(90f, builder.grid[Vector2.zero].transform.eulerAngles.y, 3);
+		Assert.Equal(0f, builder.grid[new Vector2(1f, 0f)].transform.position.y);
+		Assert.Empty(scene.Exceptions());
+	}
+
 	/// <summary>The HUD's auto map draws the player's floor of the generated map with its stairs and steps to the next floor, wrapping round.</summary>
 	[Fact]
 	public void DungeonMapFloors()
