@@ -935,8 +935,8 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 	}
 	
 	/// <summary>
-	/// Retries every 5 seconds, 10 times. The action runs on each attempt that passes validation,
-	/// so it can run more than once.
+	/// Retries every 5 seconds, 10 times. The action runs on the first attempt that passes
+	/// validation, and the retries stop there.
 	/// </summary>
 	public IEnumerator CF_d15cfd8ee23aa868e53d08feb239b38cdcad4214_Corpsefuscated (string action, Dictionary<CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated, object> data)
 	{
@@ -944,6 +944,7 @@ internal class CF_9a6fa9ca5c47c0caed813bb121edef9b79381e9b_Corpsefuscated : XmlL
 			yield return new WaitForSeconds(5);
 			if (ValidateFormData(action, true, data)) {
 				CF_4945ce42cb9d5977a98aec48993672aef5a8bfe7_Corpsefuscated(action);
+				yield break;
 			}
 		}
 	}
