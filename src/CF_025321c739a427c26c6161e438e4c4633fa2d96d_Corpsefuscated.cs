@@ -1199,11 +1199,11 @@ public partial class CF_025321c739a427c26c6161e438e4c4633fa2d96d_Corpsefuscated 
 				{
 					typewriterDelay = 0.3f;
 					
-					PlayTypewriterLetterSound();
+					PlayTypewriterSpaceSound();
 				}
 				else
 				{
-					PlayTypewriterSpaceSound();
+					PlayTypewriterLetterSound();
 				}
 
 				if (typewriterIndex > 1)

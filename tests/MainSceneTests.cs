@@ -415,6 +415,8 @@ public class MainSceneTests : IDisposable
 		EngineHost.Frame();
 		Assert.Equal("Hello\n", hud.chatText.text);
 		Assert.Equal("H", hud.typewriterText.text);
+		// A letter plays a letter sound.
+		Assert.Same(hud.typewriterLetterSounds[0], hud.GetComponent<AudioSource>().lastOneShot);
 
 		RunSeconds(3f);
 		Assert.Equal("Hi, you.", hud.typewriterText.text);
