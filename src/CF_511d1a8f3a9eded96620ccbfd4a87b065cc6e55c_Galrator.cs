@@ -105,14 +105,15 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
                     isMatch = true;
                 }
 
-                // Each entity in the loop overwrites targetName, so the label shows the result for
-                // the last entity enumerated, not whether any entity matched.
+                // The first matching entity sets the marker and ends the search, so a later
+                // entity that does not match cannot reset it.
                 if (isMatch)
                 {
                     // Builds the label from the stored base name for this key, plus a second line
                     // from CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated with "*" and a
                     // string value.
                     CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_0f965948c679b003d0b5fdaef3f27da175e5453b_Corpsefuscated[targetKey].targetName = CF_de08d81285a4cd7b986aa4a10ff2557b24c170c8_Corpsefuscated.CF_56ff14aea5f9d7dbb3ffdfdef420a8302d455d4f_Corpsefuscated[targetKey] + "\n" + CF_e60795493df7066b4297f350df37cf7f87b4044e_Corpsefuscated.CF_ccff0f6e98783bc318f761558d07a80265e389a5_Corpsefuscated("*", CF_d3f5d2968466739282dc8af855eeb580201dae6e_Corpsefuscated.CF_d45c9ed9a871b2771ffa7be073c5c7f64331fb21_Corpsefuscated());
+                    break;
                 }
                 else
                 {
@@ -125,14 +126,13 @@ public partial class CF_511d1a8f3a9eded96620ccbfd4a87b065cc6e55c_Corpsefuscated
     }
 
     /// <summary>
-    /// Returns false only on a definite mismatch. An empty areaName skips the area test. The zone
-    /// test has no such guard, so an empty zoneName only matches an entity whose zone compares
-    /// equal to the empty string. The room is checked only when roomID is above -2 and zoneName is
-    /// not empty, so -2 means "any room".
+    /// Returns false only on a definite mismatch. An empty areaName skips the area test, and an
+    /// empty zoneName skips the zone test. The room is checked only when roomID is above -2 and
+    /// zoneName is not empty, so -2 means "any room".
     /// </summary>
     private static bool CF_06693c6e8aa1b3f18e3de5596d9a9223f49d5253_Corpsefuscated(CF_6d523e861cac59aaa17337ba0b25dc2f1b00486b_Corpsefuscated entity, string areaName = "", string zoneName = "", int roomID = -2)
     {
-        if (entity.CF_8063ca4bdd5ddaf39d5e6a2f48699408b19aef81_Corpsefuscated != (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)areaName && areaName != string.Empty || (entity.CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated != (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)zoneName || entity.CF_7089163f35c7d2686e064c5ac03356b79a1ae8ca_Corpsefuscated != (CF_b927badc0c077f681fb2d6943169f7f87a8dafe1_Corpsefuscated)roomID && roomID > -2 && zoneName != string.Empty))
+        if (entity.CF_8063ca4bdd5ddaf39d5e6a2f48699408b19aef81_Corpsefuscated != (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)areaName && areaName != string.Empty || (entity.CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated != (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)zoneName && zoneName != string.Empty || entity.CF_7089163f35c7d2686e064c5ac03356b79a1ae8ca_Corpsefuscated != (CF_b927badc0c077f681fb2d6943169f7f87a8dafe1_Corpsefuscated)roomID && roomID > -2 && zoneName != string.Empty))
         {
             return false;
         }

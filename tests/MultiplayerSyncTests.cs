@@ -233,6 +233,9 @@ public class MultiplayerSyncTests : IDisposable
 		RemoteUser("Ann", 30);
 		Character ann = Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[30];
 		ann.CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"Ship";
+		// Another player elsewhere, enumerated after the match, leaves the marker.
+		RemoteUser("Bob", 31);
+		Sync.CF_78e5226fc8b2d1abbcd32a01b60987fbdee0fc97_Corpsefuscated[31].CF_eca8d0846eb802914bed22129efca3f59fad2079_Corpsefuscated = (CF_ec968591e767d1492f40bdcb2d76c205e4e7ae2d_Corpsefuscated)"Dock";
 
 		EngineHost.Run(70);
 		Assert.StartsWith("Ship\n", marker.targetName);
